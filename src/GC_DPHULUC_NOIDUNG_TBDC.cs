@@ -1,0 +1,136 @@
+namespace VELBEVIK {
+	public class GC_DPHULUC_NOIDUNG_TBDC: TableBase {
+
+		// Field variables
+
+		private string m_HD_ID;
+		private string m_PK_ID;
+		private string m_MA_LPK;
+		private string m_MA_TB;
+		private double? m_SL_TRUOCDC = double.Parse("0");
+		private double? m_SL_SAUDC = double.Parse("0");
+
+		// Constructor
+
+		public GC_DPHULUC_NOIDUNG_TBDC() {
+		}
+
+		// Properties
+
+		public override bool IsView {
+			get { return false; }
+		}
+
+		public string HD_ID {
+			get { return m_HD_ID; }
+			set {
+				if (m_HD_ID != value) {
+					SendPropertyChanging("HD_ID");
+					m_HD_ID = value;
+					SendPropertyChanged("HD_ID");
+				}
+			}
+		}
+
+		public string PK_ID {
+			get { return m_PK_ID; }
+			set {
+				if (m_PK_ID != value) {
+					SendPropertyChanging("PK_ID");
+					m_PK_ID = value;
+					SendPropertyChanged("PK_ID");
+				}
+			}
+		}
+
+		public string MA_LPK {
+			get { return m_MA_LPK; }
+			set {
+				if (m_MA_LPK != value) {
+					SendPropertyChanging("MA_LPK");
+					m_MA_LPK = value;
+					SendPropertyChanged("MA_LPK");
+				}
+			}
+		}
+
+		public string MA_TB {
+			get { return m_MA_TB; }
+			set {
+				if (m_MA_TB != value) {
+					SendPropertyChanging("MA_TB");
+					m_MA_TB = value;
+					SendPropertyChanged("MA_TB");
+				}
+			}
+		}
+
+		public double? SL_TRUOCDC {
+			get { return m_SL_TRUOCDC; }
+			set {
+				if (m_SL_TRUOCDC != value) {
+					SendPropertyChanging("SL_TRUOCDC");
+					m_SL_TRUOCDC = value;
+					SendPropertyChanged("SL_TRUOCDC");
+				}
+			}
+		}
+
+		public double? SL_SAUDC {
+			get { return m_SL_SAUDC; }
+			set {
+				if (m_SL_SAUDC != value) {
+					SendPropertyChanging("SL_SAUDC");
+					m_SL_SAUDC = value;
+					SendPropertyChanged("SL_SAUDC");
+				}
+			}
+		}
+
+		// Methods
+
+		public override string SelectStatement(string Fields, string WhereClause, string OrderClause) {
+			return "SELECT " + Fields + " FROM GC_DPHULUC_NOIDUNG_TBDC " + (string.IsNullOrEmpty(WhereClause) ? string.Empty : " WHERE " + WhereClause) + (string.IsNullOrEmpty(OrderClause) ? string.Empty : " ORDER BY " + OrderClause);
+		}
+
+		public override string SelectStatement(string WhereClause, string OrderClause) {
+			return SelectStatement("HD_ID, PK_ID, MA_LPK, MA_TB, SL_TRUOCDC, SL_SAUDC", WhereClause, OrderClause);
+		}
+
+		public override string SelectStatement(string WhereClause) {
+			return SelectStatement(WhereClause, string.Empty);
+		}
+
+		public override string SelectStatement() {
+			return SelectStatement(WhereById());
+		}
+
+		public override string InsertStatement() {
+			return "INSERT INTO GC_DPHULUC_NOIDUNG_TBDC(HD_ID, PK_ID, MA_LPK, MA_TB, SL_TRUOCDC, SL_SAUDC) VALUES(" + clsAll.IsDBNULL(HD_ID, FieldValueType.MONEY) + ", " + clsAll.IsDBNULL(PK_ID, FieldValueType.MONEY) + ", " + clsAll.IsDBNULL(MA_LPK, FieldValueType.TEXT) + ", " + clsAll.IsDBNULL(MA_TB, FieldValueType.TEXT) + ", " + clsAll.IsDBNULL(SL_TRUOCDC, FieldValueType.MONEY) + ", " + clsAll.IsDBNULL(SL_SAUDC, FieldValueType.MONEY) + ")";
+		}
+
+		public override string UpdateStatement(string Fields, string WhereClause) {
+			return "UPDATE GC_DPHULUC_NOIDUNG_TBDC SET " + Fields + (string.IsNullOrEmpty(WhereClause) ? string.Empty : " WHERE " + WhereClause);
+		}
+
+		public override string UpdateStatement(string WhereClause) {
+			return UpdateStatement("SL_TRUOCDC = " + clsAll.IsDBNULL(SL_TRUOCDC, FieldValueType.MONEY) + ", SL_SAUDC = " + clsAll.IsDBNULL(SL_SAUDC, FieldValueType.MONEY), WhereClause);
+		}
+
+		public override string UpdateStatement() {
+			return UpdateStatement(WhereById());
+		}
+
+		public override string DeleteStatement(string WhereClause) {
+			return "DELETE * FROM GC_DPHULUC_NOIDUNG_TBDC" + (string.IsNullOrEmpty(WhereClause) ? string.Empty : " WHERE " + WhereClause);
+		}
+
+		public override string DeleteStatement() {
+			return DeleteStatement(WhereById());
+		}
+
+		public override string WhereById() {
+			return "HD_ID = " + clsAll.IsDBNULL(HD_ID, FieldValueType.MONEY)+ " AND PK_ID = " + clsAll.IsDBNULL(PK_ID, FieldValueType.MONEY)+ " AND MA_LPK = " + clsAll.IsDBNULL(MA_LPK, FieldValueType.TEXT)+ " AND MA_TB = " + clsAll.IsDBNULL(MA_TB, FieldValueType.TEXT)+ "";
+		}
+	}
+}

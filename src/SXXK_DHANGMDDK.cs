@@ -1,0 +1,223 @@
+using System;
+using System.Data;
+
+
+namespace VELBEVIK
+{
+    	public class SXXK_DHANGMDDK : TableBase
+	    {        
+	        #region members
+        private string m_TK_ID = "0";
+        private string m_HANG_ID = "0";
+        private string m_STT = "0";
+        private string m_MA_HANG;
+        private string m_TEN_HANG;
+        private string m_MA_HS;
+        private string m_NUOC_XX;
+        private System.Nullable<decimal> m_LUONG = new System.Nullable<decimal>(decimal.Parse("0"));
+        private string m_MA_DVT;
+        private System.Nullable<double> m_DGIA_KB = new System.Nullable<double>(double.Parse("0"));
+        private System.Nullable<double> m_DGIA_TT = new System.Nullable<double>(double.Parse("0"));
+        private System.Nullable<double> m_TRIGIA_KB = new System.Nullable<double>(double.Parse("0"));
+        private System.Nullable<double> m_TRIGIA_TT = new System.Nullable<double>(double.Parse("0"));
+        private System.Nullable<decimal> m_TS_XNK = new System.Nullable<decimal>(decimal.Parse("0"));
+        private System.Nullable<decimal> m_TS_TTDB = new System.Nullable<decimal>(decimal.Parse("0"));
+        private System.Nullable<decimal> m_TS_VAT = new System.Nullable<decimal>(decimal.Parse("0"));
+        private System.Nullable<double> m_THUE_XNK = new System.Nullable<double>(double.Parse("0"));
+        private System.Nullable<double> m_THUE_TTDB = new System.Nullable<double>(double.Parse("0"));
+        private System.Nullable<double> m_THUE_VAT = new System.Nullable<double>(double.Parse("0"));
+        private System.Nullable<double> m_THUE_TONG = new System.Nullable<double>(double.Parse("0"));
+        private string m_XOA = "false";
+        private System.Nullable<double> m_TL_PHU_THU;
+        private System.Nullable<double> m_PHU_THU;
+	#endregion
+		//---------------------------------------------------------------------------------------------
+		public SXXK_DHANGMDDK()
+		{
+		}
+        public override bool IsView 
+        {
+           get
+            {
+                return false;
+            }
+        }
+        	#region Properties
+			public string TK_ID
+			{
+				set{ if (m_TK_ID != value) { SendPropertyChanging("TK_ID"); m_TK_ID=value; SendPropertyChanged("TK_ID"); } }
+				get{ return m_TK_ID; }
+			}
+			public string HANG_ID
+			{
+				set{ if (m_HANG_ID != value) { SendPropertyChanging("HANG_ID"); m_HANG_ID=value; SendPropertyChanged("HANG_ID"); } }
+				get{ return m_HANG_ID; }
+			}
+			public string STT
+			{
+				set{ if (m_STT != value) { SendPropertyChanging("STT"); m_STT=value; SendPropertyChanged("STT"); } }
+				get{ return m_STT; }
+			}
+			public string MA_HANG
+			{
+				set{ if (m_MA_HANG != value) { SendPropertyChanging("MA_HANG"); m_MA_HANG=value; SendPropertyChanged("MA_HANG"); } }
+				get{ return m_MA_HANG; }
+			}
+			public string TEN_HANG
+			{
+				set{ if (m_TEN_HANG != value) { SendPropertyChanging("TEN_HANG"); m_TEN_HANG=value; SendPropertyChanged("TEN_HANG"); } }
+				get{ return m_TEN_HANG; }
+			}
+			public string MA_HS
+			{
+				set{ if (m_MA_HS != value) { SendPropertyChanging("MA_HS"); m_MA_HS=value; SendPropertyChanged("MA_HS"); } }
+				get{ return m_MA_HS; }
+			}
+			public string NUOC_XX
+			{
+				set{ if (m_NUOC_XX != value) { SendPropertyChanging("NUOC_XX"); m_NUOC_XX=value; SendPropertyChanged("NUOC_XX"); } }
+				get{ return m_NUOC_XX; }
+			}
+			public System.Nullable<decimal> LUONG
+			{
+				set{ if (m_LUONG != value) { SendPropertyChanging("LUONG"); m_LUONG=value; SendPropertyChanged("LUONG"); } }
+				get{ return m_LUONG; }
+			}
+			public string MA_DVT
+			{
+				set{ if (m_MA_DVT != value) { SendPropertyChanging("MA_DVT"); m_MA_DVT=value; SendPropertyChanged("MA_DVT"); } }
+				get{ return m_MA_DVT; }
+			}
+			public System.Nullable<double> DGIA_KB
+			{
+				set{ if (m_DGIA_KB != value) { SendPropertyChanging("DGIA_KB"); m_DGIA_KB=value; SendPropertyChanged("DGIA_KB"); } }
+				get{ return m_DGIA_KB; }
+			}
+			public System.Nullable<double> DGIA_TT
+			{
+				set{ if (m_DGIA_TT != value) { SendPropertyChanging("DGIA_TT"); m_DGIA_TT=value; SendPropertyChanged("DGIA_TT"); } }
+				get{ return m_DGIA_TT; }
+			}
+			public System.Nullable<double> TRIGIA_KB
+			{
+				set{ if (m_TRIGIA_KB != value) { SendPropertyChanging("TRIGIA_KB"); m_TRIGIA_KB=value; SendPropertyChanged("TRIGIA_KB"); } }
+				get{ return m_TRIGIA_KB; }
+			}
+			public System.Nullable<double> TRIGIA_TT
+			{
+				set{ if (m_TRIGIA_TT != value) { SendPropertyChanging("TRIGIA_TT"); m_TRIGIA_TT=value; SendPropertyChanged("TRIGIA_TT"); } }
+				get{ return m_TRIGIA_TT; }
+			}
+			public System.Nullable<decimal> TS_XNK
+			{
+				set{ if (m_TS_XNK != value) { SendPropertyChanging("TS_XNK"); m_TS_XNK=value; SendPropertyChanged("TS_XNK"); } }
+				get{ return m_TS_XNK; }
+			}
+			public System.Nullable<decimal> TS_TTDB
+			{
+				set{ if (m_TS_TTDB != value) { SendPropertyChanging("TS_TTDB"); m_TS_TTDB=value; SendPropertyChanged("TS_TTDB"); } }
+				get{ return m_TS_TTDB; }
+			}
+			public System.Nullable<decimal> TS_VAT
+			{
+				set{ if (m_TS_VAT != value) { SendPropertyChanging("TS_VAT"); m_TS_VAT=value; SendPropertyChanged("TS_VAT"); } }
+				get{ return m_TS_VAT; }
+			}
+			public System.Nullable<double> THUE_XNK
+			{
+				set{ if (m_THUE_XNK != value) { SendPropertyChanging("THUE_XNK"); m_THUE_XNK=value; SendPropertyChanged("THUE_XNK"); } }
+				get{ return m_THUE_XNK; }
+			}
+			public System.Nullable<double> THUE_TTDB
+			{
+				set{ if (m_THUE_TTDB != value) { SendPropertyChanging("THUE_TTDB"); m_THUE_TTDB=value; SendPropertyChanged("THUE_TTDB"); } }
+				get{ return m_THUE_TTDB; }
+			}
+			public System.Nullable<double> THUE_VAT
+			{
+				set{ if (m_THUE_VAT != value) { SendPropertyChanging("THUE_VAT"); m_THUE_VAT=value; SendPropertyChanged("THUE_VAT"); } }
+				get{ return m_THUE_VAT; }
+			}
+			public System.Nullable<double> THUE_TONG
+			{
+				set{ if (m_THUE_TONG != value) { SendPropertyChanging("THUE_TONG"); m_THUE_TONG=value; SendPropertyChanged("THUE_TONG"); } }
+				get{ return m_THUE_TONG; }
+			}
+			public string XOA
+			{
+				set{ if (m_XOA != value) { SendPropertyChanging("XOA"); m_XOA=value; SendPropertyChanged("XOA"); } }
+				get{ return m_XOA; }
+			}
+        public System.Nullable<double> TL_PHU_THU
+        {
+            set { if (m_TL_PHU_THU != value) { SendPropertyChanging("TL_PHU_THU"); m_TL_PHU_THU = value; SendPropertyChanged("TL_PHU_THU"); } }
+            get { return m_TL_PHU_THU; }
+        }
+
+        public System.Nullable<double> PHU_THU
+        {
+            set { if (m_PHU_THU != value) { SendPropertyChanging("PHU_THU"); m_PHU_THU = value; SendPropertyChanged("PHU_THU"); } }
+            get { return m_PHU_THU; }
+        }
+			#endregion
+		//---------------------------------------------------------------------------------------------
+		
+	    public override string SelectStatement(string Fields, string WhereClause, string OrderClause)
+		{
+			return "SELECT " + Fields + " FROM SXXK_DHANGMDDK " + (string.IsNullOrEmpty(WhereClause) ? string.Empty : " WHERE " + WhereClause) + (string.IsNullOrEmpty(OrderClause) ? string.Empty : " ORDER BY " + OrderClause);
+		}
+		//---------------------------------------------------------------------------------------------
+		public override string SelectStatement(string WhereClause, string OrderClause)
+		{
+			return SelectStatement("TK_ID, HANG_ID, STT, MA_HANG, TEN_HANG, MA_HS, NUOC_XX, LUONG, MA_DVT, DGIA_KB, DGIA_TT, TRIGIA_KB, TRIGIA_TT, TS_XNK, TS_TTDB, TS_VAT, THUE_XNK, THUE_TTDB, THUE_VAT, THUE_TONG, XOA, TL_PHU_THU, PHU_THU", WhereClause, OrderClause);
+		}
+		//---------------------------------------------------------------------------------------------
+		public override string SelectStatement(string WhereClause)
+		{
+            return SelectStatement(WhereClause, string.Empty);   
+		}
+	    //---------------------------------------------------------------------------------------------
+		public override string SelectStatement()
+		{
+            return SelectStatement(this.WhereById());
+		}
+		//---------------------------------------------------------------------------------------------
+		public override string InsertStatement()
+		{
+            return "INSERT INTO SXXK_DHANGMDDK(TK_ID, HANG_ID, STT, MA_HANG, TEN_HANG, MA_HS, NUOC_XX, LUONG, MA_DVT, DGIA_KB, DGIA_TT, TRIGIA_KB, TRIGIA_TT, TS_XNK, TS_TTDB, TS_VAT, THUE_XNK, THUE_TTDB, THUE_VAT, THUE_TONG, XOA, TL_PHU_THU, PHU_THU) VALUES(" + clsAll.IsDBNULL(TK_ID, DbType.Numeric) + ", " + clsAll.IsDBNULL(HANG_ID, DbType.Numeric) + ", " + clsAll.IsDBNULL(STT, DbType.Numeric) + ", " + clsAll.IsDBNULL(MA_HANG, DbType.String) + ", " + clsAll.IsDBNULL(TEN_HANG, DbType.String) + ", " + clsAll.IsDBNULL(MA_HS, DbType.String) + ", " + clsAll.IsDBNULL(NUOC_XX, DbType.String) + ", " + clsAll.IsDBNULL(LUONG, DbType.Numeric) + ", " + clsAll.IsDBNULL(MA_DVT, DbType.String) + ", " + clsAll.IsDBNULL(DGIA_KB, DbType.Numeric) + ", " + clsAll.IsDBNULL(DGIA_TT, DbType.Numeric) + ", " + clsAll.IsDBNULL(TRIGIA_KB, DbType.Numeric) + ", " + clsAll.IsDBNULL(TRIGIA_TT, DbType.Numeric) + ", " + clsAll.IsDBNULL(TS_XNK, DbType.Numeric) + ", " + clsAll.IsDBNULL(TS_TTDB, DbType.Numeric) + ", " + clsAll.IsDBNULL(TS_VAT, DbType.Numeric) + ", " + clsAll.IsDBNULL(THUE_XNK, DbType.Numeric) + ", " + clsAll.IsDBNULL(THUE_TTDB, DbType.Numeric) + ", " + clsAll.IsDBNULL(THUE_VAT, DbType.Numeric) + ", " + clsAll.IsDBNULL(THUE_TONG, DbType.Numeric) + ", " + clsAll.IsDBNULL(XOA, DbType.Numeric) + ", " + clsAll.IsDBNULL(TL_PHU_THU, DbType.Numeric) + ", " + clsAll.IsDBNULL(PHU_THU, DbType.Numeric) + ")";
+		}
+		//---------------------------------------------------------------------------------------------
+		
+		public override string UpdateStatement(string Fields, string WhereClause)
+		{
+			return "UPDATE SXXK_DHANGMDDK SET " + Fields + (string.IsNullOrEmpty(WhereClause) ? string.Empty : " WHERE " + WhereClause);
+		}
+        //---------------------------------------------------------------------------------------------
+
+		public override string UpdateStatement(string WhereClause)
+		{
+            return UpdateStatement("STT = " + clsAll.IsDBNULL(STT, DbType.Numeric) + ", MA_HANG = " + clsAll.IsDBNULL(MA_HANG, DbType.String) + ", TEN_HANG = " + clsAll.IsDBNULL(TEN_HANG, DbType.String) + ", MA_HS = " + clsAll.IsDBNULL(MA_HS, DbType.String) + ", NUOC_XX = " + clsAll.IsDBNULL(NUOC_XX, DbType.String) + ", LUONG = " + clsAll.IsDBNULL(LUONG, DbType.Numeric) + ", MA_DVT = " + clsAll.IsDBNULL(MA_DVT, DbType.String) + ", DGIA_KB = " + clsAll.IsDBNULL(DGIA_KB, DbType.Numeric) + ", DGIA_TT = " + clsAll.IsDBNULL(DGIA_TT, DbType.Numeric) + ", TRIGIA_KB = " + clsAll.IsDBNULL(TRIGIA_KB, DbType.Numeric) + ", TRIGIA_TT = " + clsAll.IsDBNULL(TRIGIA_TT, DbType.Numeric) + ", TS_XNK = " + clsAll.IsDBNULL(TS_XNK, DbType.Numeric) + ", TS_TTDB = " + clsAll.IsDBNULL(TS_TTDB, DbType.Numeric) + ", TS_VAT = " + clsAll.IsDBNULL(TS_VAT, DbType.Numeric) + ", THUE_XNK = " + clsAll.IsDBNULL(THUE_XNK, DbType.Numeric) + ", THUE_TTDB = " + clsAll.IsDBNULL(THUE_TTDB, DbType.Numeric) + ", THUE_VAT = " + clsAll.IsDBNULL(THUE_VAT, DbType.Numeric) + ", THUE_TONG = " + clsAll.IsDBNULL(THUE_TONG, DbType.Numeric) + ", XOA = " + clsAll.IsDBNULL(XOA, DbType.Numeric) + ", TL_PHU_THU = " + clsAll.IsDBNULL(TL_PHU_THU, DbType.Numeric) + ", PHU_THU = " + clsAll.IsDBNULL(PHU_THU, DbType.Numeric), WhereClause);
+		}
+        //---------------------------------------------------------------------------------------------
+		public override string UpdateStatement()
+		{
+            return UpdateStatement(this.WhereById());
+		}
+		//---------------------------------------------------------------------------------------------
+		public override string DeleteStatement(string WhereClause)
+		{
+			return "DELETE * FROM SXXK_DHANGMDDK" + (string.IsNullOrEmpty(WhereClause) ? string.Empty : " WHERE " + WhereClause);
+		}
+		//---------------------------------------------------------------------------------------------
+		public override string DeleteStatement()
+		{
+			return this.DeleteStatement(this.WhereById());
+		}
+//---------------------------------------WhereById
+		public override string WhereById()
+		{
+            return "TK_ID = " + clsAll.IsDBNULL(TK_ID, DbType.Numeric)+ " AND HANG_ID = " + clsAll.IsDBNULL(HANG_ID, DbType.Numeric);
+		}
+		//---------------------------------------------------------------------------------------------
+    }
+}

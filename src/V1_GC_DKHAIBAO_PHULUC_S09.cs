@@ -1,0 +1,412 @@
+namespace VELBEVIK
+{
+	public class V1_GC_DKHAIBAO_PHULUC_S09 : ViewBase
+	{
+#region "Fields"	
+		private string m_HD_ID;
+
+		private string m_SO_PK;
+
+		private string m_PK_ID;
+
+		private string m_MA_PK;
+
+		private string m_P_CODE;
+
+		private string m_HS_CODE;
+
+		private string m_TEN_SP;
+
+		private double? m_SO_LUONG;
+
+		private string m_MA_DVT;
+
+		private string m_MA_SP;
+
+		private string m_XUAT_XU;
+
+		private string m_DONGIA;
+
+		private string m_OLDINFO;
+
+		private string m_TINHTRANG;
+
+		private string m_TRIGIA;
+
+		private string m_MA_LOAISP;
+
+		private string m_MA_NT;
+
+		
+		
+#endregion
+
+#region "Constructor"
+		
+		public V1_GC_DKHAIBAO_PHULUC_S09()
+		{
+
+		}
+
+		public override bool IsView
+		{
+			get
+			{
+				return true;
+			}
+		}
+#endregion
+
+#region "Properties"		
+
+		public string HD_ID
+		{
+			get
+			{
+				return this.m_HD_ID;
+			}
+			set
+			{
+
+				if (this.m_HD_ID != value)
+				{
+
+					SendPropertyChanging("HD_ID");
+					this.m_HD_ID = value;
+					SendPropertyChanged("HD_ID");
+				}
+			}
+		}
+
+		public string SO_PK
+		{
+			get
+			{
+				return this.m_SO_PK;
+			}
+			set
+			{
+
+				if (this.m_SO_PK != value)
+				{
+
+					SendPropertyChanging("SO_PK");
+					this.m_SO_PK = value;
+					SendPropertyChanged("SO_PK");
+				}
+			}
+		}
+
+		public string PK_ID
+		{
+			get
+			{
+				return this.m_PK_ID;
+			}
+			set
+			{
+
+				if (this.m_PK_ID != value)
+				{
+
+					SendPropertyChanging("PK_ID");
+					this.m_PK_ID = value;
+					SendPropertyChanged("PK_ID");
+				}
+			}
+		}
+
+		public string MA_PK
+		{
+			get
+			{
+				return this.m_MA_PK;
+			}
+			set
+			{
+
+				if (this.m_MA_PK != value)
+				{
+
+					SendPropertyChanging("MA_PK");
+					this.m_MA_PK = value;
+					SendPropertyChanged("MA_PK");
+				}
+			}
+		}
+
+		public string P_CODE
+		{
+			get
+			{
+				return this.m_P_CODE;
+			}
+			set
+			{
+
+				if (this.m_P_CODE != value)
+				{
+
+					SendPropertyChanging("P_CODE");
+					this.m_P_CODE = value;
+					SendPropertyChanged("P_CODE");
+				}
+			}
+		}
+
+		public string HS_CODE
+		{
+			get
+			{
+				return this.m_HS_CODE;
+			}
+			set
+			{
+
+				if (this.m_HS_CODE != value)
+				{
+
+					SendPropertyChanging("HS_CODE");
+					this.m_HS_CODE = value;
+					SendPropertyChanged("HS_CODE");
+				}
+			}
+		}
+
+		public string TEN_SP
+		{
+			get
+			{
+				return this.m_TEN_SP;
+			}
+			set
+			{
+
+				if (this.m_TEN_SP != value)
+				{
+
+					SendPropertyChanging("TEN_SP");
+					this.m_TEN_SP = value;
+					SendPropertyChanged("TEN_SP");
+				}
+			}
+		}
+
+		public double? SO_LUONG
+		{
+			get
+			{
+				return this.m_SO_LUONG;
+			}
+			set
+			{
+
+				if (this.m_SO_LUONG.GetValueOrDefault() != value.GetValueOrDefault() || this.m_SO_LUONG.HasValue != value.HasValue)
+				{
+
+					SendPropertyChanging("SO_LUONG");
+					this.m_SO_LUONG = value;
+					SendPropertyChanged("SO_LUONG");
+				}
+			}
+		}
+
+		public string MA_DVT
+		{
+			get
+			{
+				return this.m_MA_DVT;
+			}
+			set
+			{
+
+				if (this.m_MA_DVT != value)
+				{
+
+					SendPropertyChanging("MA_DVT");
+					this.m_MA_DVT = value;
+					SendPropertyChanged("MA_DVT");
+				}
+			}
+		}
+
+		public string MA_SP
+		{
+			get
+			{
+				return this.m_MA_SP;
+			}
+			set
+			{
+
+				if (this.m_MA_SP != value)
+				{
+
+					SendPropertyChanging("MA_SP");
+					this.m_MA_SP = value;
+					SendPropertyChanged("MA_SP");
+				}
+			}
+		}
+
+		public string XUAT_XU
+		{
+			get
+			{
+				return this.m_XUAT_XU;
+			}
+			set
+			{
+
+				if (this.m_XUAT_XU != value)
+				{
+
+					SendPropertyChanging("XUAT_XU");
+					this.m_XUAT_XU = value;
+					SendPropertyChanged("XUAT_XU");
+				}
+			}
+		}
+
+		public string DONGIA
+		{
+			get
+			{
+				return this.m_DONGIA;
+			}
+			set
+			{
+
+				if (this.m_DONGIA != value)
+				{
+
+					SendPropertyChanging("DONGIA");
+					this.m_DONGIA = value;
+					SendPropertyChanged("DONGIA");
+				}
+			}
+		}
+
+		public string OLDINFO
+		{
+			get
+			{
+				return this.m_OLDINFO;
+			}
+			set
+			{
+
+				if (this.m_OLDINFO != value)
+				{
+
+					SendPropertyChanging("OLDINFO");
+					this.m_OLDINFO = value;
+					SendPropertyChanged("OLDINFO");
+				}
+			}
+		}
+
+		public string TINHTRANG
+		{
+			get
+			{
+				return this.m_TINHTRANG;
+			}
+			set
+			{
+
+				if (this.m_TINHTRANG != value)
+				{
+
+					SendPropertyChanging("TINHTRANG");
+					this.m_TINHTRANG = value;
+					SendPropertyChanged("TINHTRANG");
+				}
+			}
+		}
+
+		public string TRIGIA
+		{
+			get
+			{
+				return this.m_TRIGIA;
+			}
+			set
+			{
+
+				if (this.m_TRIGIA != value)
+				{
+
+					SendPropertyChanging("TRIGIA");
+					this.m_TRIGIA = value;
+					SendPropertyChanged("TRIGIA");
+				}
+			}
+		}
+
+		public string MA_LOAISP
+		{
+			get
+			{
+				return this.m_MA_LOAISP;
+			}
+			set
+			{
+
+				if (this.m_MA_LOAISP != value)
+				{
+
+					SendPropertyChanging("MA_LOAISP");
+					this.m_MA_LOAISP = value;
+					SendPropertyChanged("MA_LOAISP");
+				}
+			}
+		}
+
+		public string MA_NT
+		{
+			get
+			{
+				return this.m_MA_NT;
+			}
+			set
+			{
+
+				if (this.m_MA_NT != value)
+				{
+
+					SendPropertyChanging("MA_NT");
+					this.m_MA_NT = value;
+					SendPropertyChanged("MA_NT");
+				}
+			}
+		}		
+
+#endregion
+
+#region "Public Methods"
+
+		public override string SelectStatement(string Fields, string WhereClause, string OrderClause)
+		{
+			return "SELECT " + Fields + " FROM V1_GC_DKHAIBAO_PHULUC_S09 " + (string.IsNullOrEmpty(WhereClause) ? string.Empty : " WHERE " + WhereClause) + (string.IsNullOrEmpty(OrderClause) ? string.Empty : " ORDER BY " + OrderClause);
+		}
+
+		public override string SelectStatement(string WhereClause, string OrderClause)
+		{
+			return SelectStatement("HD_ID, SO_PK, PK_ID, MA_PK, P_CODE, HS_CODE, TEN_SP, SO_LUONG, MA_DVT, MA_SP, XUAT_XU, DONGIA, OLDINFO, TINHTRANG, TRIGIA, MA_LOAISP, MA_NT", WhereClause, OrderClause);
+		}
+
+		public override string SelectStatement(string WhereClause)
+		{
+			return SelectStatement(WhereClause, string.Empty);
+		}		
+
+#endregion
+
+#region "Private Methods"
+
+
+#endregion
+
+	}
+}

@@ -1,0 +1,499 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace VELBEVIK
+{
+	public partial class frmSXTKXK : nForm
+	{
+		private void KHAIBAO()
+		{
+			DialogResult dialogResult = clsMx.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại hình tờ khai:       '" + this.cbxTENLH.Text + "'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao);
+			if (dialogResult == DialogResult.Yes)
+			{
+				this.tabControl1.SelectTab("T1");
+				this.EnableControl(false);
+				Application.DoEvents();
+				clsKB_SX_TKXK clsKB = new clsKB_SX_TKXK();
+				clsObject.objFROMTO fromTO = default(clsObject.objFROMTO);
+				clsObject.objTKMD objTKMD = clsObject.GETobjTKMD_KDT_SXXK(this.ouTKMD.TK_ID);
+				DataSet dataSet = clsDalOLE.GetDataSet("SELECT MA_HANG,MA_HS, TEN_HANG,NUOC_XX,LUONG,MA_DVT,DGIA_KB, TRIGIA_KB,DGIA_TT,TRIGIA_TT,TS_XNK,TS_TTDB,TS_VAT,THUE_XNK,THUE_TTDB,THUE_VAT,TL_PHU_THU,PHU_THU FROM SXXK_DHANGMDDK WHERE TK_ID=" + this.ouTKMD.TK_ID + " ORDER BY STT");
+				fromTO.MA_HQ = Qk.Settings.fMAHQ;
+				fromTO.TEN_HQ = Qk.Settings.fTENHQ;
+				fromTO.MA_DV = Qk.Settings.fMADV;
+				fromTO.TEN_DV = Qk.Settings.fTENDV;
+				clsKB.FromTo = fromTO;
+				clsKB.myTKMD = objTKMD;
+				clsKB.ListHangTKMD = dataSet;
+				clsKB.MessageID = Guid.NewGuid().ToString();
+				clsKB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
+				string text = clsKB.KB_GET_SENDXML();
+				try
+				{
+					this.lblSTATUSDG.Text = "Đang gửi dữ liệu tờ khai...";
+					clsPrivate.ProgressMe(this.prgPrssDG, 100, true);
+					string text2 = clsKDTService.Send(text);
+					XmlDocument xmlDocument = new XmlDocument();
+					xmlDocument.LoadXml(text2);
+					XmlNode xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+					XmlNode xmlNode2;
+					string value = xmlNode.Attributes["Err"].Value;
+					string value2 = xmlNode.Attributes["TrangThai"].Value;
+					string text3 = clsAll.T2U(xmlNode.InnerText);
+					if (value == "yes")
+					{
+						this.EnableControl(true);
+						clsMx.Show("Khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
+						if (text3.IndexOf("Sai mật khẩu hoặc") != -1)
+						{
+							frmDefault frmDefault = new frmDefault();
+							frmMDIMain myMDIMain = Qk.Settings.myMDIMain;
+							frmDefault.LoadValues();
+							myMDIMain.LoadForm(frmDefault, false);
+							frmDefault.timer1.Start();
+						}
+					}
+					else
+					{
+						clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE='" + clsKB.ReferenceID + "',NGAY_KB=date(),TRANG_THAI=1 WHERE TK_ID=" + this.ouTKMD.TK_ID);
+						this.KhoaTrangThai(2);
+						this.lblSTATUSDG.Text = "Đã gửi thành công, đang chờ phản hồi...";
+						clsKB.MessageID = Guid.NewGuid().ToString();
+						text = clsKB.PH_GET_SENDXML();
+						bool flag = false;
+						for (int i = 1; i <= 16; i++)
+						{
+							clsPrivate.ProgressMe(this.prgPrssDG, 150000, true);
+							text2 = clsKDTService.Send(text);
+							xmlDocument.LoadXml(text2);
+							xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+							value = xmlNode.Attributes["Err"].Value;
+							value2 = xmlNode.Attributes["TrangThai"].Value;
+							text3 = clsAll.T2U(xmlNode.InnerText);
+							if (value == "yes")
+							{
+								flag = true;
+								this.EnableControl(true);
+								clsMx.Show("Khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
+								clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
+								this.KhoaTrangThai(1);
+								break;
+							}
+							if (value == "no" && value2 == "yes")
+							{
+								flag = true;
+								xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK");
+								value2 = xmlNode.Attributes["TRANG_THAI"].Value;
+								if (value2.ToUpper() == "LOI")
+								{
+									xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU/TT_LOI");
+									text3 = xmlNode2.InnerText;
+									this.EnableControl(true);
+									clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
+									this.KhoaTrangThai(1);
+									clsMx.Show("Khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "Khai Bao");
+									break;
+								}
+								xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
+								string value3 = xmlNode2.Attributes["SO_TN"].Value;
+								string value4 = xmlNode2.Attributes["NAM_TN"].Value;
+								string text4 = Convert.ToDateTime(Qk.Settings.ToDayOnServer).ToString("dd/MM/yyyy");
+								clsDalOLE.AffectData(string.Concat(new string[]
+								{
+									"UPDATE SXXK_DTOKHAIMD SET SOTK=NULL,NAMDK=NULL,NGAY_DK=NULL,SO_TNDT='",
+									value3.Replace("'", "''"),
+									"',NAM_TNDT='",
+									value4.Replace("'", "''"),
+									"',NGAY_TNDT='",
+									clsAll.DateVN2US(text4),
+									"',TRANG_THAI=2 WHERE TK_ID=",
+									this.ouTKMD.TK_ID.ToString()
+								}));
+								Qk.Settings.LuongTK++;
+								clsDalOLE.AffectData("UPDATE SDONVI SET LUONG_TK='" + Qk.Settings.LuongTK.ToString() + "' WHERE MA_DV='" + Qk.Settings.fMADV.Replace("'", "''") + "'");
+								this.EnableControl(true);
+								this.LoadTKMD(this.ouTKMD.TK_ID);
+								Qk.Settings.myMDIMain.SendToKhaiToSerVer(this.ouTKMD.MA_LH);
+								clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + value3 + "', ngày tiếp nhận '" + text4 + "'!", eAlertType.ThongTin);
+								break;
+							}
+							if (value == "yes:system" && value2 == "no")
+							{
+								flag = true;
+								this.EnableControl(true);
+								clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + text3, base.Name, "Khai Bao");
+								break;
+							}
+						}
+						if (!flag)
+						{
+							this.EnableControl(true);
+							clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+						}
+					}
+				}
+				catch (Exception ex)
+				{
+					this.EnableControl(true);
+					clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+				}
+			}
+		}
+
+		private void HUYKHAIBAO()
+		{
+			this.tabControl1.SelectTab("T1");
+			this.EnableControl(false);
+			Application.DoEvents();
+			clsKB_SX_TKXK clsKB = new clsKB_SX_TKXK();
+			clsObject.objFROMTO fromTO = default(clsObject.objFROMTO);
+			fromTO.MA_HQ = Qk.Settings.fMAHQ;
+			fromTO.TEN_HQ = Qk.Settings.fTENHQ;
+			fromTO.MA_DV = Qk.Settings.fMADV;
+			fromTO.TEN_DV = Qk.Settings.fTENDV;
+			try
+			{
+				clsKB.FromTo = fromTO;
+				clsKB.SoTNDT = this.txtSOTNDT.Text;
+				clsKB.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(this.txtNGAYTNDT.Text)).Year.ToString();
+				clsKB.MessageID = Guid.NewGuid().ToString();
+				clsKB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
+				string text = clsKB.HUY_GET_SENDXML();
+				this.lblSTATUSDG.Text = "Đang gửi yêu cầu hủy...";
+				clsPrivate.ProgressMe(this.prgPrssDG, 100, true);
+				string text2 = clsKDTService.Send(text);
+				XmlDocument xmlDocument = new XmlDocument();
+				xmlDocument.LoadXml(text2);
+				XmlNode xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+				string value = xmlNode.Attributes["Err"].Value;
+				string value2 = xmlNode.Attributes["TrangThai"].Value;
+				string text3 = clsAll.T2U(xmlNode.InnerText);
+				if (value == "yes")
+				{
+					this.EnableControl(true);
+					clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
+					if (text3.IndexOf("Sai mật khẩu hoặc") != -1)
+					{
+						frmDefault frmDefault = new frmDefault();
+						frmMDIMain myMDIMain = Qk.Settings.myMDIMain;
+						frmDefault.LoadValues();
+						myMDIMain.LoadForm(frmDefault, false);
+						frmDefault.timer1.Start();
+					}
+				}
+				else
+				{
+					clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE='" + clsKB.ReferenceID + "' WHERE TK_ID=" + this.ouTKMD.TK_ID);
+					this.lblSTATUSDG.Text = "Đã gửi yêu cầu hủy, đang chờ kết quả...";
+					clsKB.MessageID = Guid.NewGuid().ToString();
+					text = clsKB.PH_GET_SENDXML();
+					bool flag = false;
+					for (int i = 1; i <= 16; i++)
+					{
+						clsPrivate.ProgressMe(this.prgPrssDG, 150000, true);
+						text2 = clsKDTService.Send(text);
+						xmlDocument.LoadXml(text2);
+						xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+						value = xmlNode.Attributes["Err"].Value;
+						value2 = xmlNode.Attributes["TrangThai"].Value;
+						text3 = clsAll.T2U(xmlNode.InnerText);
+						if (value == "yes")
+						{
+							flag = true;
+							this.EnableControl(true);
+							clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
+							break;
+						}
+						if (value == "no" && value2 == "yes")
+						{
+							flag = true;
+							xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK");
+							value2 = xmlNode.Attributes["TRANG_THAI"].Value;
+							if (value2.ToUpper() == "LOI")
+							{
+								XmlNode xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU/TT_LOI");
+								text3 = xmlNode2.InnerText;
+								this.EnableControl(true);
+								if (text3.IndexOf("đã được xử lý") != -1)
+								{
+									DialogResult dialogResult = clsMx.Show("Tờ khai đã được Hải quan duyệt, không thể hủy! Bạn có muốn lấy số tờ khai về không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.BaoLoiMsg);
+									if (dialogResult == DialogResult.Yes)
+									{
+										this.btnPHANHOI.PerformClick();
+									}
+								}
+								else
+								{
+									clsMx.Show("Hủy khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "HuyKB");
+								}
+							}
+							else
+							{
+								clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL, SOTK=NULL,NAMDK=NULL,NGAY_DK=NULL,NGAY_KB=NULL,SO_TNDT=NULL,NAM_TNDT=NULL,NGAY_TNDT=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
+								this.EnableControl(true);
+								this.LoadTKMD(this.ouTKMD.TK_ID);
+								clsMx.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
+							}
+							break;
+						}
+						if (value == "yes:system" && value2 == "no")
+						{
+							flag = true;
+							this.EnableControl(true);
+							clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + text3, base.Name, "Khai Bao");
+							break;
+						}
+					}
+					if (!flag)
+					{
+						this.EnableControl(true);
+						clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				this.EnableControl(true);
+				clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+			}
+		}
+
+		private void XACNHANKHAIBAO()
+		{
+			this.tabControl1.SelectTab("T1");
+			this.EnableControl(false);
+			Application.DoEvents();
+			clsKB_SX_TKXK clsKB = new clsKB_SX_TKXK();
+			clsObject.objFROMTO fromTO = default(clsObject.objFROMTO);
+			fromTO.MA_HQ = Qk.Settings.fMAHQ;
+			fromTO.TEN_HQ = Qk.Settings.fTENHQ;
+			fromTO.MA_DV = Qk.Settings.fMADV;
+			fromTO.TEN_DV = Qk.Settings.fTENDV;
+			clsKB.FromTo = fromTO;
+			clsKB.SoTNDT = this.txtSOTNDT.Text;
+			clsKB.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(this.txtNGAYTNDT.Text)).Year.ToString();
+			clsKB.MessageID = Guid.NewGuid().ToString();
+			clsKB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
+			string text = clsKB.XNKB_GET_SENDXML();
+			try
+			{
+				this.lblSTATUSDG.Text = "Đang gửi yêu cầu xác nhận khai báo...";
+				clsPrivate.ProgressMe(this.prgPrssDG, 100, true);
+				string text2 = clsKDTService.Send(text);
+				XmlDocument xmlDocument = new XmlDocument();
+				xmlDocument.LoadXml(text2);
+				XmlNode xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+				XmlNode xmlNode2;
+				string value = xmlNode.Attributes["Err"].Value;
+				string value2 = xmlNode.Attributes["TrangThai"].Value;
+				string text3 = clsAll.T2U(xmlNode.InnerText);
+				if (value == "yes")
+				{
+					this.EnableControl(true);
+					clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "XacNhanKB");
+					if (text3.IndexOf("Sai mật khẩu hoặc") != -1)
+					{
+						frmDefault frmDefault = new frmDefault();
+						frmMDIMain myMDIMain = Qk.Settings.myMDIMain;
+						frmDefault.LoadValues();
+						myMDIMain.LoadForm(frmDefault, false);
+						frmDefault.timer1.Start();
+					}
+				}
+				else
+				{
+					clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE='" + clsKB.ReferenceID + "' WHERE TK_ID=" + this.ouTKMD.TK_ID);
+					this.lblSTATUSDG.Text = "Đang chờ kết quả xác nhận khai báo...";
+					clsKB.MessageID = Guid.NewGuid().ToString();
+					text = clsKB.PH_GET_SENDXML();
+					bool flag = false;
+					for (int i = 1; i <= 16; i++)
+					{
+						clsPrivate.ProgressMe(this.prgPrssDG, 150000, true);
+						text2 = clsKDTService.Send(text);
+						xmlDocument.LoadXml(text2);
+						xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+						value = xmlNode.Attributes["Err"].Value;
+						value2 = xmlNode.Attributes["TrangThai"].Value;
+						text3 = clsAll.T2U(xmlNode.InnerText);
+						if (value == "yes")
+						{
+							flag = true;
+							this.EnableControl(true);
+							clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "XacNhanKB");
+							break;
+						}
+						if (value == "no" && value2 == "yes")
+						{
+							flag = true;
+							xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK");
+							value2 = xmlNode.Attributes["TRANG_THAI"].Value;
+							if (value2.ToUpper() == "LOI")
+							{
+								xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU/TT_LOI");
+								text3 = xmlNode2.InnerText;
+								this.EnableControl(true);
+								clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
+								this.KhoaTrangThai(1);
+								clsMx.Show("Khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "Khai Bao");
+							}
+							else
+							{
+								this.EnableControl(true);
+								xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
+								string value3 = xmlNode2.Attributes["TRANG_THAI"].Value;
+								if (value3 == "CHUA_XU_LY")
+								{
+									clsMx.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
+								}
+								else if (value3 == "TU_CHOI")
+								{
+									clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL, TRANG_THAI=4 WHERE TK_ID=" + this.ouTKMD.TK_ID);
+									this.LoadTKMD(this.ouTKMD.TK_ID);
+									clsMx.Show("Tờ khai đã bị Hải quan từ chối.", eAlertType.BaoLoiMsg);
+								}
+								else
+								{
+									this.EnableControl(true);
+									if (xmlNode2.Attributes["SO_TK"] != null)
+									{
+										string value4 = xmlNode2.Attributes["SO_TK"].Value;
+										string value5 = xmlNode2.Attributes["MA_LH"].Value;
+										string value6 = xmlNode2.Attributes["NAM_DK"].Value;
+										string value7 = xmlNode2.Attributes["NGAY_DK"].Value;
+										clsDalOLE.AffectData(string.Concat(new string[]
+										{
+											"UPDATE SXXK_DTOKHAIMD SET SOTK='",
+											value4.Replace("'", "''"),
+											"',NAMDK='",
+											value6.Replace("'", "''"),
+											"',NGAY_DK='",
+											Convert.ToDateTime(value7).ToString(),
+											"',TRANG_THAI=3 WHERE TK_ID=",
+											this.ouTKMD.TK_ID.ToString()
+										}));
+										this.LoadTKMD(this.ouTKMD.TK_ID);
+										clsMx.Show("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + value4 + "/" + value5 + "/" + value6 + "], ngày đăng ký [" + Convert.ToDateTime(value7).ToString("dd/MM/yyyy") + "]", eAlertType.ThongTin);
+									}
+									else if (xmlNode2.Attributes["SO_TN"] != null)
+									{
+										clsMx.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
+									}
+								}
+							}
+							break;
+						}
+						if (value == "yes:system" && value2 == "no")
+						{
+							flag = true;
+							this.EnableControl(true);
+							clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + text3, base.Name, "Khai Bao");
+							break;
+						}
+					}
+					if (!flag)
+					{
+						this.EnableControl(true);
+						clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				this.EnableControl(true);
+				clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+			}
+		}
+
+		private void LAYPHANHOI()
+		{
+			this.tabControl1.SelectTab("T1");
+			this.EnableControl(false);
+			Application.DoEvents();
+			clsKB_SX_TKXK clsKB = new clsKB_SX_TKXK();
+			clsObject.objFROMTO fromTO = default(clsObject.objFROMTO);
+			fromTO.MA_HQ = Qk.Settings.fMAHQ;
+			fromTO.TEN_HQ = Qk.Settings.fTENHQ;
+			fromTO.MA_DV = Qk.Settings.fMADV;
+			fromTO.TEN_DV = Qk.Settings.fTENDV;
+			clsKB.FromTo = fromTO;
+			clsKB.MessageID = Guid.NewGuid().ToString();
+			clsKB.ReferenceID = clsDalOLE.GetFValue("SELECT HQ_REFERENCE FROM SXXK_DTOKHAIMD WHERE TK_ID=" + this.ouTKMD.TK_ID.ToString());
+			try
+			{
+				this.lblSTATUSDG.Text = "Đang lấy thông tin phản hồi...";
+				clsPrivate.ProgressMe(this.prgPrssDG, 10000, true);
+				string text = clsKB.PH_GET_SENDXML();
+				string text2 = clsKDTService.Send(text);
+				XmlDocument xmlDocument = new XmlDocument();
+				xmlDocument.LoadXml(text2);
+				XmlNode xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+				XmlNode xmlNode2;
+				string value = xmlNode.Attributes["Err"].Value;
+				string value2 = xmlNode.Attributes["TrangThai"].Value;
+				string text3 = clsAll.T2U(xmlNode.InnerText);
+				if (value == "yes")
+				{
+					this.EnableControl(true);
+					clsMx.Show("Khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
+					if (text3.IndexOf("Sai mật khẩu hoặc") != -1)
+					{
+						frmDefault frmDefault = new frmDefault();
+						frmMDIMain myMDIMain = Qk.Settings.myMDIMain;
+						frmDefault.LoadValues();
+						myMDIMain.LoadForm(frmDefault, false);
+						frmDefault.timer1.Start();
+					}
+					clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
+					this.KhoaTrangThai(1);
+				}
+				else if (value == "no" && value2 == "no")
+				{
+					this.EnableControl(true);
+					clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+				}
+				else
+				{
+					xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK");
+					value2 = xmlNode.Attributes["TRANG_THAI"].Value;
+					if (value2.ToUpper() == "LOI")
+					{
+						xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU/TT_LOI");
+						text3 = xmlNode2.InnerText;
+						this.EnableControl(true);
+						clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
+						this.KhoaTrangThai(1);
+						clsMx.Show("Khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "Khai Bao");
+					}
+					else
+					{
+						xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
+						string value3 = xmlNode2.Attributes["SO_TN"].Value;
+						string value4 = xmlNode2.Attributes["NAM_TN"].Value;
+						string text4 = Convert.ToDateTime(Qk.Settings.ToDayOnServer).ToString("dd/MM/yyyy");
+						clsDalOLE.AffectData(string.Concat(new string[]
+						{
+							"UPDATE SXXK_DTOKHAIMD SET SOTK=NULL,NAMDK=NULL,NGAY_DK=NULL,SO_TNDT='",
+							value3.Replace("'", "''"),
+							"',NAM_TNDT='",
+							value4.Replace("'", "''"),
+							"',NGAY_TNDT='",
+							clsAll.DateVN2US(text4),
+							"',TRANG_THAI=2 WHERE TK_ID=",
+							this.ouTKMD.TK_ID.ToString()
+						}));
+						this.EnableControl(true);
+						this.LoadTKMD(this.ouTKMD.TK_ID);
+						clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + value3 + "', ngày tiếp nhận '" + text4 + "'!", eAlertType.ThongTin);
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				this.EnableControl(true);
+				clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+			}
+		}
+	}
+}
