@@ -284,19 +284,19 @@ namespace VELBEVIK
         public override string InsertStatement()
         {
             return "INSERT INTO DTKTG_PP1(TK_ID, NGAY_XK, CAP_DO_TM, QUYEN_SD, PHU_THUOC, TRA_THEM, TIEU_THUC, QUAN_HE, ANH_HUONG, NEU_RO, NGAY_KB, NGUOI_KB, CHUC_DANH) VALUES("
-                + @clsAll.IsDBNULL(TK_ID, (int)EIsDBNull.Int)
+                + @clsAll.IsDBNULL(TK_ID, 3)
                 + ", " + @clsAll.DateVN2SQL(NGAY_XK)
-                + ", " + @clsAll.IsDBNULL(CAP_DO_TM, (int)EIsDBNull.Text)
-                + ", " + @clsAll.IsDBNULL(QUYEN_SD, (int)EIsDBNull.Int)
-                + ", " + @clsAll.IsDBNULL(PHU_THUOC, (int)EIsDBNull.Int)
-                + ", " + @clsAll.IsDBNULL(TRA_THEM, (int)EIsDBNull.Int)
-                + ", " + @clsAll.IsDBNULL(TIEU_THUC, (int)EIsDBNull.Int)
-                + ", " + @clsAll.IsDBNULL(QUAN_HE, (int)EIsDBNull.Int)
-                + ", " + @clsAll.IsDBNULL(ANH_HUONG, (int)EIsDBNull.Int)
-                + ", " + @clsAll.IsDBNULL(NEU_RO, (int)EIsDBNull.Text)
+                + ", " + @clsAll.IsDBNULL(CAP_DO_TM, 1)
+                + ", " + @clsAll.IsDBNULL(QUYEN_SD, 3)
+                + ", " + @clsAll.IsDBNULL(PHU_THUOC, 3)
+                + ", " + @clsAll.IsDBNULL(TRA_THEM, 3)
+                + ", " + @clsAll.IsDBNULL(TIEU_THUC, 3)
+                + ", " + @clsAll.IsDBNULL(QUAN_HE, 3)
+                + ", " + @clsAll.IsDBNULL(ANH_HUONG, 3)
+                + ", " + @clsAll.IsDBNULL(NEU_RO, 1)
                 + ", " + @clsAll.DateVN2SQL(NGAY_KB)
-                + ", " + @clsAll.IsDBNULL(NGUOI_KB, (int)EIsDBNull.Text)
-                + ", " + @clsAll.IsDBNULL(CHUC_DANH, (int)EIsDBNull.Text)
+                + ", " + @clsAll.IsDBNULL(NGUOI_KB, 1)
+                + ", " + @clsAll.IsDBNULL(CHUC_DANH, 1)
                 + ")";
         }
 
@@ -308,7 +308,7 @@ namespace VELBEVIK
 
         public override string UpdateStatement(string WhereClause)
         {
-            return UpdateStatement("NGAY_XK = " + @clsAll.DateVN2SQL(NGAY_XK) + ", CAP_DO_TM = " + @clsAll.IsDBNULL(CAP_DO_TM, (int)EIsDBNull.Text) + ", QUYEN_SD = " + @clsAll.IsDBNULL(QUYEN_SD, (int)EIsDBNull.Int) + ", PHU_THUOC = " + @clsAll.IsDBNULL(PHU_THUOC, (int)EIsDBNull.Int) + ", TRA_THEM = " + @clsAll.IsDBNULL(TRA_THEM, (int)EIsDBNull.Int) + ", TIEU_THUC = " + @clsAll.IsDBNULL(TIEU_THUC, (int)EIsDBNull.Int) + ", QUAN_HE = " + @clsAll.IsDBNULL(QUAN_HE, (int)EIsDBNull.Int) + ", ANH_HUONG = " + @clsAll.IsDBNULL(ANH_HUONG, (int)EIsDBNull.Int) + ", NEU_RO = " + @clsAll.IsDBNULL(NEU_RO, (int)EIsDBNull.Text) + ", NGAY_KB = " + @clsAll.DateVN2SQL(NGAY_KB) + ", NGUOI_KB = " + @clsAll.IsDBNULL(NGUOI_KB, (int)EIsDBNull.Text) + ", CHUC_DANH = " + @clsAll.IsDBNULL(CHUC_DANH, (int)EIsDBNull.Text), WhereClause);
+            return UpdateStatement("NGAY_XK = " + @clsAll.DateVN2SQL(NGAY_XK) + ", CAP_DO_TM = " + @clsAll.IsDBNULL(CAP_DO_TM, 1) + ", QUYEN_SD = " + @clsAll.IsDBNULL(QUYEN_SD, 3) + ", PHU_THUOC = " + @clsAll.IsDBNULL(PHU_THUOC, 3) + ", TRA_THEM = " + @clsAll.IsDBNULL(TRA_THEM, 3) + ", TIEU_THUC = " + @clsAll.IsDBNULL(TIEU_THUC, 3) + ", QUAN_HE = " + @clsAll.IsDBNULL(QUAN_HE, 3) + ", ANH_HUONG = " + @clsAll.IsDBNULL(ANH_HUONG, 3) + ", NEU_RO = " + @clsAll.IsDBNULL(NEU_RO, 1) + ", NGAY_KB = " + @clsAll.DateVN2SQL(NGAY_KB) + ", NGUOI_KB = " + @clsAll.IsDBNULL(NGUOI_KB, 1) + ", CHUC_DANH = " + @clsAll.IsDBNULL(CHUC_DANH, 1), WhereClause);
         }
 
         public override string UpdateStatement()
@@ -330,7 +330,7 @@ namespace VELBEVIK
 
         public override string WhereById()
         {
-            return "TK_ID = " + @clsAll.IsDBNULL(TK_ID, (int)EIsDBNull.Int);
+            return "TK_ID = " + @clsAll.IsDBNULL(TK_ID, 3);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using ADODB;
 using System.Windows.Forms;
 
 

@@ -7,7 +7,6 @@
  * writes it to the table, and deletes ask for confirmation first. All SQL is built as strings,
  * with quotes doubled by EscapeSql.
  */
-using FClassBUS;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using System.ComponentModel;
@@ -18,7 +17,7 @@ using _Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
-    public partial class DeliveryConditionForm : nForm
+    public partial class frmSysDKGH : nForm
     {
         private IContainer components;
 
@@ -389,7 +388,7 @@ namespace VELBEVIK
             ResumeLayout(false);
         }
 
-        public DeliveryConditionForm()
+        public frmSysDKGH()
         {
             InitializeComponent();
         }
@@ -437,7 +436,7 @@ namespace VELBEVIK
             {
                 try
                 {
-                    OleDbDataAccess.AffectData("INSERT INTO SDKGH(MA_GH) VALUES ('" + EscapeSql(bE.Value[1]) + "')");
+                    clsDalOLE.AffectData("INSERT INTO SDKGH(MA_GH) VALUES ('" + EscapeSql(bE.Value[1]) + "')");
                     RefreshForm(FistLoad: false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -462,7 +461,7 @@ namespace VELBEVIK
                 // Old key against new text: editing FOB to CIF sends SET MA_GH='CIF' WHERE
                 // MA_GH='FOB'.
                 bE.Value[2] = EditID;
-                OleDbDataAccess.AffectData("UPDATE SDKGH SET MA_GH='" + EscapeSql(bE.Value[1]) + "' WHERE MA_GH='" + EscapeSql(bE.Value[2]) + "'");
+                clsDalOLE.AffectData("UPDATE SDKGH SET MA_GH='" + EscapeSql(bE.Value[1]) + "' WHERE MA_GH='" + EscapeSql(bE.Value[2]) + "'");
                 RefreshForm(FistLoad: false);
                 clsAll.ShowFlashMess("Ghi thông tin thành công!");
             }
@@ -552,7 +551,7 @@ namespace VELBEVIK
                     KeyValueBag bE = new KeyValueBag();
                     bE.Value[1] = grdListData.CurrentRow.Cells["MA_GH"].Value.ToString();
                     bE.Value[2] = num.ToString();
-                    OleDbDataAccess.AffectData("UPDATE SDKGH SET HIEN_THI=" + bE.Value[2] + " WHERE MA_GH='" + EscapeSql(bE.Value[1]) + "'");
+                    clsDalOLE.AffectData("UPDATE SDKGH SET HIEN_THI=" + bE.Value[2] + " WHERE MA_GH='" + EscapeSql(bE.Value[1]) + "'");
                     connOLE.Close();
                 }
             }
@@ -571,7 +570,7 @@ namespace VELBEVIK
         private void RefreshForm(bool FistLoad)
         {
             // Always rebinds from the table, sorted by code, so the grid reflects every write.
-            grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_GH, HIEN_THI FROM SDKGH ORDER BY MA_GH");
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_GH, HIEN_THI FROM SDKGH ORDER BY MA_GH");
             if (!FistLoad)
             {
                 txtMAGH.Text = "";
@@ -612,14 +611,14 @@ namespace VELBEVIK
         {
             if (ALL)
             {
-                DialogResult dialogResult = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult dialogResult = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (dialogResult != DialogResult.Yes)
                 {
                     return;
                 }
                 try
                 {
-                    OleDbDataAccess.AffectData("DELETE * FROM SDKGH");
+                    clsDalOLE.AffectData("DELETE * FROM SDKGH");
                     RefreshForm(FistLoad: false);
                     clsAll.ShowFlashMess("Đã xoá thành công!");
                     // Returns on both outcomes so the single-row path below never runs after a
@@ -645,14 +644,14 @@ namespace VELBEVIK
             // clause.
             string stMess = grdListData.CurrentRow.Cells["MA_GH"].Value.ToString().Trim();
             string text = grdListData.CurrentRow.Cells["MA_GH"].Value.ToString().Trim();
-            DialogResult dialogResult2 = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + stMess + "'?", VELBEVIK.Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+            DialogResult dialogResult2 = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + stMess + "'?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
             if (dialogResult2 != DialogResult.Yes)
             {
                 return;
             }
             try
             {
-                OleDbDataAccess.AffectData("DELETE * FROM SDKGH  WHERE MA_GH='" + EscapeSql(text) + "'");
+                clsDalOLE.AffectData("DELETE * FROM SDKGH  WHERE MA_GH='" + EscapeSql(text) + "'");
                 // On success the grid reloads, and FocusID still holds the last saved code for
                 // repositioning.
                 RefreshForm(FistLoad: false);

@@ -51,7 +51,7 @@ namespace VELBEVIK
         #region INSERT
         public override string InsertStatement()
         {
-            return "INSERT INTO GC_DDINHMUC(HD_ID, MA_SP, MA_NPL, DM_SD, TL_HH) VALUES(" + clsAll.IsDBNULL(HD_ID, clsAll.dbtype.dbString) + ", " + clsAll.IsDBNULL(MA_SP, clsAll.dbtype.dbInteger) + ", " + clsAll.IsDBNULL(MA_NPL, clsAll.dbtype.dbInteger) + ", " + clsAll.IsDBNULL(DM_SD, clsAll.dbtype.dbString) + ", " + clsAll.IsDBNULL(TL_HH, clsAll.dbtype.dbString) + ")";
+            return "INSERT INTO GC_DDINHMUC(HD_ID, MA_SP, MA_NPL, DM_SD, TL_HH) VALUES(" + clsAll.IsDBNULL(HD_ID, 3) + ", " + clsAll.IsDBNULL(MA_SP, 1) + ", " + clsAll.IsDBNULL(MA_NPL, 1) + ", " + clsAll.IsDBNULL(DM_SD, 3) + ", " + clsAll.IsDBNULL(TL_HH, 3) + ")";
         }
         #endregion
 
@@ -63,7 +63,7 @@ namespace VELBEVIK
 
         public override string UpdateStatement(string WhereClause)
         {
-            return UpdateStatement("DM_SD = " + clsAll.IsDBNULL(DM_SD, clsAll.dbtype.dbString) + ", TL_HH = " + clsAll.IsDBNULL(TL_HH, clsAll.dbtype.dbString), WhereClause);
+            return UpdateStatement("DM_SD = " + clsAll.IsDBNULL(DM_SD, 3) + ", TL_HH = " + clsAll.IsDBNULL(TL_HH, 3), WhereClause);
         }
 
         public override string UpdateStatement()
@@ -87,7 +87,7 @@ namespace VELBEVIK
         #region Method
         public override string WhereById()
         {
-            return "HD_ID = " + clsAll.IsDBNULL(HD_ID, clsAll.dbtype.dbString) + " AND MA_SP = " + clsAll.IsDBNULL(MA_SP, clsAll.dbtype.dbInteger) + " AND MA_NPL = " + clsAll.IsDBNULL(MA_NPL, clsAll.dbtype.dbInteger);
+            return "HD_ID = " + clsAll.IsDBNULL(HD_ID, 3) + " AND MA_SP = " + clsAll.IsDBNULL(MA_SP, 1) + " AND MA_NPL = " + clsAll.IsDBNULL(MA_NPL, 1);
         }
         #endregion
     }

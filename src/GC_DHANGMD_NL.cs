@@ -74,7 +74,7 @@ namespace VELBEVIK
 
         public override string InsertStatement()
         {
-            return "INSERT INTO GC_DHANGMD_NL(" + "HD_ID" + ", " + "TK_ID" + ", " + "MA_HANG" + ", " + "MA_PHU" + ") VALUES(" + clsAll.IsDBNULL(this.HD_ID, (int)enmSQLType.strType) + ", " + clsAll.IsDBNULL(this.TK_ID, (int)enmSQLType.strType) + ", " + clsAll.IsDBNULL(this.MA_HANG, (int)enmSQLType.numType) + ", " + clsAll.IsDBNULL(this.MA_PHU, (int)enmSQLType.strType) + ")";
+            return "INSERT INTO GC_DHANGMD_NL(" + "HD_ID" + ", " + "TK_ID" + ", " + "MA_HANG" + ", " + "MA_PHU" + ") VALUES(" + clsAll.IsDBNULL(this.HD_ID, 3) + ", " + clsAll.IsDBNULL(this.TK_ID, 3) + ", " + clsAll.IsDBNULL(this.MA_HANG, 1) + ", " + clsAll.IsDBNULL(this.MA_PHU, 3) + ")";
         }
 
         public override string UpdateStatement(string Fields, string WhereClause)
@@ -104,7 +104,7 @@ namespace VELBEVIK
 
         public override string WhereById()
         {
-            return "HD_ID = " + clsAll.IsDBNULL(HD_ID, (int)enmSQLType.strType) + " AND " + "TK_ID = " + clsAll.IsDBNULL(TK_ID, (int)enmSQLType.strType) + " AND " + "MA_HANG = " + clsAll.IsDBNULL(MA_HANG, (int)enmSQLType.numType) + " AND " + "MA_PHU = " + clsAll.IsDBNULL(MA_PHU, (int)enmSQLType.strType);
+            return "HD_ID = " + clsAll.IsDBNULL(HD_ID, 3) + " AND " + "TK_ID = " + clsAll.IsDBNULL(TK_ID, 3) + " AND " + "MA_HANG = " + clsAll.IsDBNULL(MA_HANG, 1) + " AND " + "MA_PHU = " + clsAll.IsDBNULL(MA_PHU, 3);
         }
 		#endregion
 	}

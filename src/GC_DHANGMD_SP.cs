@@ -109,7 +109,7 @@ namespace VELBEVIK
         public override string InsertStatement()
         {
             return "INSERT INTO GC_DHANGMD_SP(HD_ID, TK_ID, MA_HANG, MA_PHU) " +
-                   "VALUES(" + clsAll.IsDBNULL(HD_ID, (int)General.DataType.GTNUMBER) + ", " + clsAll.IsDBNULL(TK_ID, (int)General.DataType.GTNUMBER) + ", " + clsAll.IsDBNULL(MA_HANG, (int)General.DataType.GTSTRING) + ", " + clsAll.IsDBNULL(MA_PHU, (int)General.DataType.GTNUMBER) + ")";
+                   "VALUES(" + clsAll.IsDBNULL(HD_ID, 3) + ", " + clsAll.IsDBNULL(TK_ID, 3) + ", " + clsAll.IsDBNULL(MA_HANG, 1) + ", " + clsAll.IsDBNULL(MA_PHU, 3) + ")";
         }
         public override string UpdateStatement(string Fields, string WhereClause)
         {
@@ -133,7 +133,7 @@ namespace VELBEVIK
         }
         public override string WhereById()
         {
-            return "HD_ID = " + clsAll.IsDBNULL(HD_ID, (int)General.DataType.GTNUMBER) + " AND TK_ID = " + clsAll.IsDBNULL(TK_ID, (int)General.DataType.GTNUMBER) + " AND MA_HANG = " + clsAll.IsDBNULL(MA_HANG, (int)General.DataType.GTSTRING) + " AND MA_PHU = " + clsAll.IsDBNULL(MA_PHU, (int)General.DataType.GTNUMBER) + "";
+            return "HD_ID = " + clsAll.IsDBNULL(HD_ID, 3) + " AND TK_ID = " + clsAll.IsDBNULL(TK_ID, 3) + " AND MA_HANG = " + clsAll.IsDBNULL(MA_HANG, 1) + " AND MA_PHU = " + clsAll.IsDBNULL(MA_PHU, 3) + "";
         }
         #endregion
     }

@@ -1,4 +1,3 @@
-using Business.Library;
 
 namespace VELBEVIK
 {
@@ -179,7 +178,7 @@ namespace VELBEVIK
         /// <returns>Sql statement</returns>
 		public override string InsertStatement()
 		{
-			return "INSERT INTO GC_DPHULUC_NOIDUNG(HD_ID, PK_ID, MA_LPK, DOI_TUONG, KIEU_DC, NGAY_TRUOCGH, NGAY_SAUGH) VALUES(" + clsAll.IsDBNULL(HD_ID,ColumnType.Int) + ", " + clsAll.IsDBNULL(PK_ID,ColumnType.Int) + ", " + clsAll.IsDBNULL(MA_LPK,ColumnType.NChar) + ", " + clsAll.IsDBNULL(DOI_TUONG,ColumnType.NChar) + ", " + clsAll.IsDBNULL(KIEU_DC,ColumnType.NChar) + ", " + clsAll.DateVN2SQL(NGAY_TRUOCGH) + ", " + clsAll.DateVN2SQL(NGAY_SAUGH) + ")";
+			return "INSERT INTO GC_DPHULUC_NOIDUNG(HD_ID, PK_ID, MA_LPK, DOI_TUONG, KIEU_DC, NGAY_TRUOCGH, NGAY_SAUGH) VALUES(" + clsAll.IsDBNULL(HD_ID,3) + ", " + clsAll.IsDBNULL(PK_ID,3) + ", " + clsAll.IsDBNULL(MA_LPK,1) + ", " + clsAll.IsDBNULL(DOI_TUONG,1) + ", " + clsAll.IsDBNULL(KIEU_DC,1) + ", " + clsAll.DateVN2SQL(NGAY_TRUOCGH) + ", " + clsAll.DateVN2SQL(NGAY_SAUGH) + ")";
 		}
 		#endregion
 		
@@ -202,7 +201,7 @@ namespace VELBEVIK
         /// <returns>Sql statement</returns>
 		public override string UpdateStatement(string WhereClause)
 		{
-			return UpdateStatement("DOI_TUONG = " + clsAll.IsDBNULL(DOI_TUONG,ColumnType.NChar) + ", KIEU_DC = " + clsAll.IsDBNULL(KIEU_DC,ColumnType.NChar) + ", NGAY_TRUOCGH = " + clsAll.DateVN2SQL(NGAY_TRUOCGH) + ", NGAY_SAUGH = " + clsAll.DateVN2SQL(NGAY_SAUGH), WhereClause);
+			return UpdateStatement("DOI_TUONG = " + clsAll.IsDBNULL(DOI_TUONG,1) + ", KIEU_DC = " + clsAll.IsDBNULL(KIEU_DC,1) + ", NGAY_TRUOCGH = " + clsAll.DateVN2SQL(NGAY_TRUOCGH) + ", NGAY_SAUGH = " + clsAll.DateVN2SQL(NGAY_SAUGH), WhereClause);
 		}
 
 		/// <summary>
@@ -242,7 +241,7 @@ namespace VELBEVIK
         /// </summary>
 		public override string WhereById()
 		{
-			return "HD_ID = " + clsAll.IsDBNULL(HD_ID,ColumnType.Int) + " AND PK_ID = " + clsAll.IsDBNULL(PK_ID,ColumnType.Int) + " AND MA_LPK = " + clsAll.IsDBNULL(MA_LPK,ColumnType.NChar);
+			return "HD_ID = " + clsAll.IsDBNULL(HD_ID,3) + " AND PK_ID = " + clsAll.IsDBNULL(PK_ID,3) + " AND MA_LPK = " + clsAll.IsDBNULL(MA_LPK,1);
         }
         #endregion
 		#endregion

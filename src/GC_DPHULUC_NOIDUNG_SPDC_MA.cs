@@ -95,7 +95,7 @@ namespace VELBEVIK
 
         public override string InsertStatement()
         {
-            return "INSERT INTO GC_DPHULUC_NOIDUNG_SPDC_MA(" + "HD_ID" + ", " + "PK_ID" + ", " + "MA_LPK" + ", " + "MA_SP" + ", " + "MASP_TRUOCDC" + ", " + "MASP_SAUDC" + ", " + "MASP_HIENTAI" + ") VALUES(" + clsAll.IsDBNULL(this.HD_ID, (int)enmSQLType.strType) + ", " + clsAll.IsDBNULL(this.PK_ID, (int)enmSQLType.strType) + ", " + clsAll.IsDBNULL(this.MA_LPK, (int)enmSQLType.numType) + ", " + clsAll.IsDBNULL(this.MA_SP, (int)enmSQLType.numType) + ", " + clsAll.IsDBNULL(this.MASP_TRUOCDC, (int)enmSQLType.numType) + ", " + clsAll.IsDBNULL(this.MASP_SAUDC, (int)enmSQLType.numType) + ", " + clsAll.IsDBNULL(this.MASP_HIENTAI, (int)enmSQLType.numType) + ")";
+            return "INSERT INTO GC_DPHULUC_NOIDUNG_SPDC_MA(" + "HD_ID" + ", " + "PK_ID" + ", " + "MA_LPK" + ", " + "MA_SP" + ", " + "MASP_TRUOCDC" + ", " + "MASP_SAUDC" + ", " + "MASP_HIENTAI" + ") VALUES(" + clsAll.IsDBNULL(this.HD_ID, 3) + ", " + clsAll.IsDBNULL(this.PK_ID, 3) + ", " + clsAll.IsDBNULL(this.MA_LPK, 1) + ", " + clsAll.IsDBNULL(this.MA_SP, 1) + ", " + clsAll.IsDBNULL(this.MASP_TRUOCDC, 1) + ", " + clsAll.IsDBNULL(this.MASP_SAUDC, 1) + ", " + clsAll.IsDBNULL(this.MASP_HIENTAI, 1) + ")";
         }
 
         public override string UpdateStatement(string Fields, string WhereClause)
@@ -105,7 +105,7 @@ namespace VELBEVIK
 
         public override string UpdateStatement(string WhereClause)
         {
-            return UpdateStatement("MASP_TRUOCDC = " + clsAll.IsDBNULL(this.MASP_TRUOCDC, (int)enmSQLType.numType) + ", " + "MASP_SAUDC = " + clsAll.IsDBNULL(this.MASP_SAUDC, (int)enmSQLType.numType) + ", " + "MASP_HIENTAI = " + clsAll.IsDBNULL(this.MASP_HIENTAI, (int)enmSQLType.numType), WhereClause);
+            return UpdateStatement("MASP_TRUOCDC = " + clsAll.IsDBNULL(this.MASP_TRUOCDC, 1) + ", " + "MASP_SAUDC = " + clsAll.IsDBNULL(this.MASP_SAUDC, 1) + ", " + "MASP_HIENTAI = " + clsAll.IsDBNULL(this.MASP_HIENTAI, 1), WhereClause);
         }
 
         public override string UpdateStatement()
@@ -125,7 +125,7 @@ namespace VELBEVIK
 
         public override string WhereById()
         {
-            return "HD_ID = " + clsAll.IsDBNULL(HD_ID, (int)enmSQLType.strType) + " AND " + "PK_ID = " + clsAll.IsDBNULL(PK_ID, (int)enmSQLType.strType) + " AND " + "MA_LPK = " + clsAll.IsDBNULL(MA_LPK, (int)enmSQLType.numType) + " AND " + "MA_SP = " + clsAll.IsDBNULL(MA_SP, (int)enmSQLType.numType);
+            return "HD_ID = " + clsAll.IsDBNULL(HD_ID, 3) + " AND " + "PK_ID = " + clsAll.IsDBNULL(PK_ID, 3) + " AND " + "MA_LPK = " + clsAll.IsDBNULL(MA_LPK, 1) + " AND " + "MA_SP = " + clsAll.IsDBNULL(MA_SP, 1);
         }
 		#endregion
 	}

@@ -106,7 +106,7 @@ namespace VELBEVIK {
 		}
 
 		public override string InsertStatement() {
-			return "INSERT INTO GC_DPHULUC_NOIDUNG_TBDC(HD_ID, PK_ID, MA_LPK, MA_TB, SL_TRUOCDC, SL_SAUDC) VALUES(" + clsAll.IsDBNULL(HD_ID, FieldValueType.MONEY) + ", " + clsAll.IsDBNULL(PK_ID, FieldValueType.MONEY) + ", " + clsAll.IsDBNULL(MA_LPK, FieldValueType.TEXT) + ", " + clsAll.IsDBNULL(MA_TB, FieldValueType.TEXT) + ", " + clsAll.IsDBNULL(SL_TRUOCDC, FieldValueType.MONEY) + ", " + clsAll.IsDBNULL(SL_SAUDC, FieldValueType.MONEY) + ")";
+			return "INSERT INTO GC_DPHULUC_NOIDUNG_TBDC(HD_ID, PK_ID, MA_LPK, MA_TB, SL_TRUOCDC, SL_SAUDC) VALUES(" + clsAll.IsDBNULL(HD_ID, 3) + ", " + clsAll.IsDBNULL(PK_ID, 3) + ", " + clsAll.IsDBNULL(MA_LPK, 1) + ", " + clsAll.IsDBNULL(MA_TB, 1) + ", " + clsAll.IsDBNULL(SL_TRUOCDC, 3) + ", " + clsAll.IsDBNULL(SL_SAUDC, 3) + ")";
 		}
 
 		public override string UpdateStatement(string Fields, string WhereClause) {
@@ -114,7 +114,7 @@ namespace VELBEVIK {
 		}
 
 		public override string UpdateStatement(string WhereClause) {
-			return UpdateStatement("SL_TRUOCDC = " + clsAll.IsDBNULL(SL_TRUOCDC, FieldValueType.MONEY) + ", SL_SAUDC = " + clsAll.IsDBNULL(SL_SAUDC, FieldValueType.MONEY), WhereClause);
+			return UpdateStatement("SL_TRUOCDC = " + clsAll.IsDBNULL(SL_TRUOCDC, 3) + ", SL_SAUDC = " + clsAll.IsDBNULL(SL_SAUDC, 3), WhereClause);
 		}
 
 		public override string UpdateStatement() {
@@ -130,7 +130,7 @@ namespace VELBEVIK {
 		}
 
 		public override string WhereById() {
-			return "HD_ID = " + clsAll.IsDBNULL(HD_ID, FieldValueType.MONEY)+ " AND PK_ID = " + clsAll.IsDBNULL(PK_ID, FieldValueType.MONEY)+ " AND MA_LPK = " + clsAll.IsDBNULL(MA_LPK, FieldValueType.TEXT)+ " AND MA_TB = " + clsAll.IsDBNULL(MA_TB, FieldValueType.TEXT)+ "";
+			return "HD_ID = " + clsAll.IsDBNULL(HD_ID, 3)+ " AND PK_ID = " + clsAll.IsDBNULL(PK_ID, 3)+ " AND MA_LPK = " + clsAll.IsDBNULL(MA_LPK, 1)+ " AND MA_TB = " + clsAll.IsDBNULL(MA_TB, 1)+ "";
 		}
 	}
 }

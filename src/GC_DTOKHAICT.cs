@@ -147,7 +147,7 @@ namespace VELBEVIK
 		//---------------------------------------------------------------------------------------------
 		public override string InsertStatement()
 		{
-            return "INSERT INTO GC_DTOKHAICT(HD_ID, TK_ID, SO_HDKIA, NGAY_KYHDKIA, NGAY_HHHDKIA, MA_GIAO, TEN_GIAO, MA_NHAN, TEN_NHAN, TEN_DLY, DIA_DIEM, MA_HQKIA, NGUOI_CDGIAO, NGUOI_CDNHAN, NGAY_GIAONHAN, MA_NT, TYGIA_VND) VALUES(" + clsAll.IsDBNULL(HD_ID, DbType.Numeric) + ", " + clsAll.IsDBNULL(TK_ID, DbType.Numeric) + ", " + clsAll.IsDBNULL(SO_HDKIA, DbType.String) + ", " + clsAll.DateVN2SQL(NGAY_KYHDKIA) + ", " + clsAll.DateVN2SQL(NGAY_HHHDKIA) + ", " + clsAll.IsDBNULL(MA_GIAO, DbType.String) + ", " + clsAll.IsDBNULL(TEN_GIAO, DbType.String) + ", " + clsAll.IsDBNULL(MA_NHAN, DbType.String) + ", " + clsAll.IsDBNULL(TEN_NHAN, DbType.String) + ", " + clsAll.IsDBNULL(TEN_DLY, DbType.String) + ", " + clsAll.IsDBNULL(DIA_DIEM, DbType.String) + ", " + clsAll.IsDBNULL(MA_HQKIA, DbType.String) + ", " + clsAll.IsDBNULL(NGUOI_CDGIAO, DbType.String) + ", " + clsAll.IsDBNULL(NGUOI_CDNHAN, DbType.String) + ", " + clsAll.DateVN2SQL(NGAY_GIAONHAN) + ", " + clsAll.IsDBNULL(MA_NT, DbType.String) + ", " + clsAll.IsDBNULL(TYGIA_VND, DbType.Numeric) + ")";
+            return "INSERT INTO GC_DTOKHAICT(HD_ID, TK_ID, SO_HDKIA, NGAY_KYHDKIA, NGAY_HHHDKIA, MA_GIAO, TEN_GIAO, MA_NHAN, TEN_NHAN, TEN_DLY, DIA_DIEM, MA_HQKIA, NGUOI_CDGIAO, NGUOI_CDNHAN, NGAY_GIAONHAN, MA_NT, TYGIA_VND) VALUES(" + clsAll.IsDBNULL(HD_ID, 3) + ", " + clsAll.IsDBNULL(TK_ID, 3) + ", " + clsAll.IsDBNULL(SO_HDKIA, 1) + ", " + clsAll.DateVN2SQL(NGAY_KYHDKIA) + ", " + clsAll.DateVN2SQL(NGAY_HHHDKIA) + ", " + clsAll.IsDBNULL(MA_GIAO, 1) + ", " + clsAll.IsDBNULL(TEN_GIAO, 1) + ", " + clsAll.IsDBNULL(MA_NHAN, 1) + ", " + clsAll.IsDBNULL(TEN_NHAN, 1) + ", " + clsAll.IsDBNULL(TEN_DLY, 1) + ", " + clsAll.IsDBNULL(DIA_DIEM, 1) + ", " + clsAll.IsDBNULL(MA_HQKIA, 1) + ", " + clsAll.IsDBNULL(NGUOI_CDGIAO, 1) + ", " + clsAll.IsDBNULL(NGUOI_CDNHAN, 1) + ", " + clsAll.DateVN2SQL(NGAY_GIAONHAN) + ", " + clsAll.IsDBNULL(MA_NT, 1) + ", " + clsAll.IsDBNULL(TYGIA_VND, 3) + ")";
 		}
 		//---------------------------------------------------------------------------------------------
 		
@@ -159,7 +159,7 @@ namespace VELBEVIK
 
 		public override string UpdateStatement(string WhereClause)
 		{
-            return UpdateStatement("SO_HDKIA = " + clsAll.IsDBNULL(SO_HDKIA, DbType.String) + ", NGAY_KYHDKIA = " + clsAll.DateVN2SQL(NGAY_KYHDKIA) + ", NGAY_HHHDKIA = " + clsAll.DateVN2SQL(NGAY_HHHDKIA) + ", MA_GIAO = " + clsAll.IsDBNULL(MA_GIAO, DbType.String) + ", TEN_GIAO = " + clsAll.IsDBNULL(TEN_GIAO, DbType.String) + ", MA_NHAN = " + clsAll.IsDBNULL(MA_NHAN, DbType.String) + ", TEN_NHAN = " + clsAll.IsDBNULL(TEN_NHAN, DbType.String) + ", TEN_DLY = " + clsAll.IsDBNULL(TEN_DLY, DbType.String) + ", DIA_DIEM = " + clsAll.IsDBNULL(DIA_DIEM, DbType.String) + ", MA_HQKIA = " + clsAll.IsDBNULL(MA_HQKIA, DbType.String) + ", NGUOI_CDGIAO = " + clsAll.IsDBNULL(NGUOI_CDGIAO, DbType.String) + ", NGUOI_CDNHAN = " + clsAll.IsDBNULL(NGUOI_CDNHAN, DbType.String) + ", NGAY_GIAONHAN = " + clsAll.DateVN2SQL(NGAY_GIAONHAN) + ", MA_NT = " + clsAll.IsDBNULL(MA_NT, DbType.String) + ", TYGIA_VND = " + clsAll.IsDBNULL(TYGIA_VND, DbType.Numeric), WhereClause);
+            return UpdateStatement("SO_HDKIA = " + clsAll.IsDBNULL(SO_HDKIA, 1) + ", NGAY_KYHDKIA = " + clsAll.DateVN2SQL(NGAY_KYHDKIA) + ", NGAY_HHHDKIA = " + clsAll.DateVN2SQL(NGAY_HHHDKIA) + ", MA_GIAO = " + clsAll.IsDBNULL(MA_GIAO, 1) + ", TEN_GIAO = " + clsAll.IsDBNULL(TEN_GIAO, 1) + ", MA_NHAN = " + clsAll.IsDBNULL(MA_NHAN, 1) + ", TEN_NHAN = " + clsAll.IsDBNULL(TEN_NHAN, 1) + ", TEN_DLY = " + clsAll.IsDBNULL(TEN_DLY, 1) + ", DIA_DIEM = " + clsAll.IsDBNULL(DIA_DIEM, 1) + ", MA_HQKIA = " + clsAll.IsDBNULL(MA_HQKIA, 1) + ", NGUOI_CDGIAO = " + clsAll.IsDBNULL(NGUOI_CDGIAO, 1) + ", NGUOI_CDNHAN = " + clsAll.IsDBNULL(NGUOI_CDNHAN, 1) + ", NGAY_GIAONHAN = " + clsAll.DateVN2SQL(NGAY_GIAONHAN) + ", MA_NT = " + clsAll.IsDBNULL(MA_NT, 1) + ", TYGIA_VND = " + clsAll.IsDBNULL(TYGIA_VND, 3), WhereClause);
 		}
         //---------------------------------------------------------------------------------------------
 		public override string UpdateStatement()
@@ -179,7 +179,7 @@ namespace VELBEVIK
 //---------------------------------------WhereById
         public override string WhereById()
         {
-            return "HD_ID = " + clsAll.IsDBNULL(HD_ID, DbType.Numeric)+ " AND TK_ID = " + clsAll.IsDBNULL(TK_ID, DbType.Numeric);
+            return "HD_ID = " + clsAll.IsDBNULL(HD_ID, 3)+ " AND TK_ID = " + clsAll.IsDBNULL(TK_ID, 3);
         }	
 		//---------------------------------------------------------------------------------------------
     }

@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using VELBEVIK;
 using VELBEVIK.Qk;
-using VELBEVIK.VD;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace VELBEVIK
@@ -19,7 +18,7 @@ namespace VELBEVIK
         {
             if (!this.isHotKey)
             {
-                clsMx.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
                 return;
             }
             this.tabControl1.SelectTab("T2");
@@ -45,12 +44,12 @@ namespace VELBEVIK
         {
             if (!this.isHotKey)
             {
-                clsMx.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
                 return;
             }
             if (!this.grdListData.CurrentRow.IsNewRow)
             {
-                DialogResult dialogResult = clsMx.Show("Bạn có chắc chắn xoá dòng hàng này?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult dialogResult = MessageBoxHelper.Show("Bạn có chắc chắn xoá dòng hàng này?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (dialogResult == DialogResult.Yes)
                 {
                     try
@@ -69,7 +68,7 @@ namespace VELBEVIK
                     catch (Exception ex)
                     {
                         string message = ex.Message;
-                        clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + message, base.Name, ex.StackTrace);
+                        MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + message, base.Name, ex.StackTrace);
                     }
                 }
             }
@@ -80,12 +79,12 @@ namespace VELBEVIK
         {
             if (!this.isHotKey)
             {
-                clsMx.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
                 return;
             }
             if (this.grdListData.RowCount > 0)
             {
-                DialogResult dialogResult = clsMx.Show("Bạn có chắc chắn xoá toàn bộ hàng không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult dialogResult = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ hàng không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (dialogResult == DialogResult.Yes)
                 {
                     for (int i = this.grdListData.RowCount - 1; i >= 0; i--)
@@ -136,7 +135,7 @@ namespace VELBEVIK
         {
             if (!this.isHotKey)
             {
-                clsMx.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
                 return;
             }
             this.grdListData.CurrentCell = this.grdListData.Rows[this.grdListData.Rows.Count - 1].Cells["TEN_HANG"];
@@ -147,7 +146,7 @@ namespace VELBEVIK
         {
             if (!this.isHotKey)
             {
-                clsMx.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
                 return;
             }
             try
@@ -279,7 +278,7 @@ namespace VELBEVIK
 
         private void mCheDoSua_Click(object sender, EventArgs e)
         {
-            DialogResult dialogResult = clsMx.Show("Chú ý: Việc sủa lại dữ liệu nếu đã khai báo đến Hải quan có thể gây sai lệch dữ liệu giữa Doanh nghiệp và Hải quan và ảnh hưởng đến quá trình theo dõi số liệu.Vì vậy, chỉ nên sửa dữ liệu trong một số tình huống đặc biệt nào đó nhằm mục đích làm cho dữ liệu chính xác hơn. Một khi chương trình không cho sửa nghĩa là nhằm bảo vệ dữ liệu tránh bị thay đổi ngoài ý muốn. Bạn có quyết định chuyển sang chế độ sửa không?", Settings.lLuaChon, eButtonType.QuyetThoi, eAlertType.CanhBao);
+            DialogResult dialogResult = MessageBoxHelper.Show("Chú ý: Việc sủa lại dữ liệu nếu đã khai báo đến Hải quan có thể gây sai lệch dữ liệu giữa Doanh nghiệp và Hải quan và ảnh hưởng đến quá trình theo dõi số liệu.Vì vậy, chỉ nên sửa dữ liệu trong một số tình huống đặc biệt nào đó nhằm mục đích làm cho dữ liệu chính xác hơn. Một khi chương trình không cho sửa nghĩa là nhằm bảo vệ dữ liệu tránh bị thay đổi ngoài ý muốn. Bạn có quyết định chuyển sang chế độ sửa không?", Settings.lLuaChon, eButtonType.QuyetThoi, eAlertType.CanhBao);
             if (dialogResult == DialogResult.Yes)
             {
                 this.KhoaTrangThai(1);
@@ -473,7 +472,7 @@ namespace VELBEVIK
             catch (Exception ex)
             {
                 string message = ex.Message;
-                clsMx.Show("Không đọc được thông tin hàng tờ khai. Nội dung lỗi: " + message, base.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Không đọc được thông tin hàng tờ khai. Nội dung lỗi: " + message, base.Name, ex.StackTrace);
             }
         }
 

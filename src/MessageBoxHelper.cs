@@ -8,7 +8,7 @@
  * is kept between calls apart from the Settings values they read or write.
  */
 using System;
-using Settings = VELBEVIK.Config.Settings;
+using Settings = VELBEVIK.Qk.Settings;
 using System.Windows.Forms;
 using VELBEVIK.Properties;
 using System.Data;
@@ -336,7 +336,7 @@ namespace VELBEVIK
 		/// </summary>
 		public static DialogResult Show(string text, string frmName, string ErrorSource)                        // SAIERROR
 		{
-			DataSet findError = OleDbDataAccess.GetDataSet("SELECT CLICK_NAME, DEF_BEFOR, DEF_APTER, REASON, TODO FROM SAIERROR WHERE FORM_NAME='" + (frmName ?? string.Empty).Replace("'", "''") + "'") ;
+			DataSet findError = clsDalOLE.GetDataSet("SELECT CLICK_NAME, DEF_BEFOR, DEF_APTER, REASON, TODO FROM SAIERROR WHERE FORM_NAME='" + (frmName ?? string.Empty).Replace("'", "''") + "'") ;
 			string ErrorGuidLine=string.Empty;
 			// The flag is reset before the search, so it ends as 1 only when this call finds a
 			// match; with no rows, or no matching row, it stays 0.

@@ -82,7 +82,7 @@ namespace VELBEVIK {
 		}
 
 		public override string InsertStatement() {
-			return "INSERT INTO SAIHISTORY(STT, VER_NO, VER_DATE, VER_DESC) VALUES(" + clsAll.IsDBNULL(STT, FieldValueType.MONEY) + ", " + clsAll.IsDBNULL(VER_NO, FieldValueType.MONEY) + ", " + clsAll.DateVN2SQL(VER_DATE) + ", " + clsAll.IsDBNULL(VER_DESC, FieldValueType.TEXT) + ")";
+			return "INSERT INTO SAIHISTORY(STT, VER_NO, VER_DATE, VER_DESC) VALUES(" + clsAll.IsDBNULL(STT, 3) + ", " + clsAll.IsDBNULL(VER_NO, 3) + ", " + clsAll.DateVN2SQL(VER_DATE) + ", " + clsAll.IsDBNULL(VER_DESC, 1) + ")";
 		}
 
 		public override string UpdateStatement(string Fields, string WhereClause) {
@@ -90,7 +90,7 @@ namespace VELBEVIK {
 		}
 
 		public override string UpdateStatement(string WhereClause) {
-			return UpdateStatement("VER_NO = " + clsAll.IsDBNULL(VER_NO, FieldValueType.MONEY) + ", VER_DATE = " + clsAll.DateVN2SQL(VER_DATE) + ", VER_DESC = " + clsAll.IsDBNULL(VER_DESC, FieldValueType.TEXT), WhereClause);
+			return UpdateStatement("VER_NO = " + clsAll.IsDBNULL(VER_NO, 3) + ", VER_DATE = " + clsAll.DateVN2SQL(VER_DATE) + ", VER_DESC = " + clsAll.IsDBNULL(VER_DESC, 1), WhereClause);
 		}
 
 		public override string UpdateStatement() {
@@ -106,7 +106,7 @@ namespace VELBEVIK {
 		}
 
 		public override string WhereById() {
-			return "STT = " + clsAll.IsDBNULL(STT, FieldValueType.MONEY)+ "";
+			return "STT = " + clsAll.IsDBNULL(STT, 3)+ "";
 		}
 	}
 }

@@ -1,4 +1,3 @@
-using Business.Library;
 
 namespace VELBEVIK
 {
@@ -149,7 +148,7 @@ namespace VELBEVIK
         /// <returns>Sql statement</returns>
 		public override string InsertStatement()
 		{
-			return "INSERT INTO SAIQUESTION(STT, MA_DV, LINH_VUC, QUESTION, ANSWER) VALUES(" + clsAll.IsDBNULL(STT,ColumnType.Int) + ", " + clsAll.IsDBNULL(MA_DV,ColumnType.NChar) + ", " + clsAll.IsDBNULL(LINH_VUC,ColumnType.NChar) + ", " + clsAll.IsDBNULL(QUESTION,ColumnType.NChar) + ", " + clsAll.IsDBNULL(ANSWER,ColumnType.NChar) + ")";
+			return "INSERT INTO SAIQUESTION(STT, MA_DV, LINH_VUC, QUESTION, ANSWER) VALUES(" + clsAll.IsDBNULL(STT,3) + ", " + clsAll.IsDBNULL(MA_DV,1) + ", " + clsAll.IsDBNULL(LINH_VUC,1) + ", " + clsAll.IsDBNULL(QUESTION,1) + ", " + clsAll.IsDBNULL(ANSWER,1) + ")";
 		}
 		#endregion
 		
@@ -172,7 +171,7 @@ namespace VELBEVIK
         /// <returns>Sql statement</returns>
 		public override string UpdateStatement(string WhereClause)
 		{
-			return UpdateStatement("MA_DV = " + clsAll.IsDBNULL(MA_DV,ColumnType.NChar) + ", LINH_VUC = " + clsAll.IsDBNULL(LINH_VUC,ColumnType.NChar) + ", QUESTION = " + clsAll.IsDBNULL(QUESTION,ColumnType.NChar) + ", ANSWER = " + clsAll.IsDBNULL(ANSWER,ColumnType.NChar), WhereClause);
+			return UpdateStatement("MA_DV = " + clsAll.IsDBNULL(MA_DV,1) + ", LINH_VUC = " + clsAll.IsDBNULL(LINH_VUC,1) + ", QUESTION = " + clsAll.IsDBNULL(QUESTION,1) + ", ANSWER = " + clsAll.IsDBNULL(ANSWER,1), WhereClause);
 		}
 
 		/// <summary>
@@ -212,7 +211,7 @@ namespace VELBEVIK
         /// </summary>
 		public override string WhereById()
 		{
-			return "STT = " + clsAll.IsDBNULL(STT,ColumnType.Int);
+			return "STT = " + clsAll.IsDBNULL(STT,3);
         }
         #endregion
 		#endregion

@@ -35,7 +35,7 @@ namespace VELBEVIK
         public override string SelectStatement() { return SelectStatement(WhereById()); }
         public override string InsertStatement()
         {
-            return "INSERT INTO SAIVERSION(VER_NO) VALUES(" + clsAll.IsDBNULL(VER_NO, DataTypes.Numeric) + ")";
+            return "INSERT INTO SAIVERSION(VER_NO) VALUES(" + clsAll.IsDBNULL(VER_NO, 3) + ")";
         }
         public override string UpdateStatement(string Fields, string WhereClause)
         {
@@ -50,7 +50,7 @@ namespace VELBEVIK
         public override string DeleteStatement() { return DeleteStatement(WhereById()); }
         public override string WhereById()
         {
-            return "VER_NO = " + clsAll.IsDBNULL(VER_NO, DataTypes.Numeric) + "";
+            return "VER_NO = " + clsAll.IsDBNULL(VER_NO, 3) + "";
         }
 		
     }//End of SaiVersion Table

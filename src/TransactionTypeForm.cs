@@ -14,7 +14,7 @@ using System.ComponentModel;
 
 namespace VELBEVIK
 {
-    public class TransactionTypeForm : VELBEVIK.nForm
+    public class frmSysLOAIHINH : VELBEVIK.nForm
     {
         /// <summary>
         /// Key (MA_LH) of the row loaded by SuaDuLieu. The update's WHERE clause matches on it, so
@@ -59,7 +59,7 @@ namespace VELBEVIK
         private nCheckBox chkALL;
         private nLabelTitle nLabelTitle1;
         private nButton btnTHOAT;
-        public TransactionTypeForm()
+        public frmSysLOAIHINH()
         {
 
             InitializeComponent();
@@ -105,7 +105,7 @@ namespace VELBEVIK
             {
                 try
                 {
-                    OleDbDataAccess.AffectData("INSERT INTO SLHINHMD(MA_LH,TEN_LH,TEN_VT) " + 
+                    clsDalOLE.AffectData("INSERT INTO SLHINHMD(MA_LH,TEN_LH,TEN_VT) " + 
                                          "VALUES ('" + EscapeSql(x.Value[1]) + "','" + EscapeSql(x.Value[2]) + "','" + EscapeSql(x.Value[3])  + "')");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
@@ -131,7 +131,7 @@ namespace VELBEVIK
                     x.Value[4] = EditID;
                     // SET writes the possibly changed code from the box, while WHERE matches
                     // EditID, the key as it was loaded.
-                    OleDbDataAccess.AffectData("UPDATE SLHINHMD SET MA_LH='" + EscapeSql(x.Value[1]) + "', TEN_LH='" + EscapeSql(x.Value[2]) + "', TEN_VT='" + EscapeSql(x.Value[3]) + "' WHERE MA_LH='" + EscapeSql(x.Value[4]) + "'");
+                    clsDalOLE.AffectData("UPDATE SLHINHMD SET MA_LH='" + EscapeSql(x.Value[1]) + "', TEN_LH='" + EscapeSql(x.Value[2]) + "', TEN_VT='" + EscapeSql(x.Value[3]) + "' WHERE MA_LH='" + EscapeSql(x.Value[4]) + "'");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -219,7 +219,7 @@ namespace VELBEVIK
                         KeyValueBag BIEN = new KeyValueBag();
                         BIEN.Value[1] = grdListData.CurrentRow.Cells["MA_LH"].Value.ToString();
                         BIEN.Value[2] = Options.ToString();
-                        OleDbDataAccess.AffectData("UPDATE SLHINHMD SET HIEN_THI=" + BIEN.Value[2] + " WHERE MA_LH='" + EscapeSql(BIEN.Value[1]) + "'");
+                        clsDalOLE.AffectData("UPDATE SLHINHMD SET HIEN_THI=" + BIEN.Value[2] + " WHERE MA_LH='" + EscapeSql(BIEN.Value[1]) + "'");
                         conn.Close();
                     }
                 }
@@ -245,7 +245,7 @@ namespace VELBEVIK
         {
             // Rebinds from the table every time, ordered by MA_LH, so the grid shows the rows as
             // last written.
-            grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_LH,TEN_LH,TEN_VT, HIEN_THI FROM SLHINHMD ORDER BY MA_LH");
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_LH,TEN_LH,TEN_VT, HIEN_THI FROM SLHINHMD ORDER BY MA_LH");
             // Inputs are reset only after the first load: boxes cleared, focus on the code box,
             // update mode off.
             if (!FistLoad)
@@ -289,14 +289,14 @@ namespace VELBEVIK
             // row's code is deleted, and its name is shown in the prompt.
             if (ALL)
             {
-                DialogResult rs = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult rs = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (rs == DialogResult.Yes)
                 {
                     try
                     {
                         // One statement deletes the whole table. On failure RefreshForm is not
                         // reached, so the grid and boxes stay as they were.
-                        OleDbDataAccess.AffectData("DELETE * FROM SLHINHMD");
+                        clsDalOLE.AffectData("DELETE * FROM SLHINHMD");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }
@@ -318,12 +318,12 @@ namespace VELBEVIK
                 // Read before asking, so the prompt names the row that will be deleted.
                 string MA = grdListData.CurrentRow.Cells["MA_LH"].Value.ToString().Trim();
                 string TEN = grdListData.CurrentRow.Cells["TEN_LH"].Value.ToString().Trim();
-                DialogResult rs = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + TEN + "'?", Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult rs = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + TEN + "'?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (rs == DialogResult.Yes)
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SLHINHMD WHERE MA_LH='" + EscapeSql(MA) + "'");
+                        clsDalOLE.AffectData("DELETE * FROM SLHINHMD WHERE MA_LH='" + EscapeSql(MA) + "'");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }
@@ -828,7 +828,7 @@ namespace VELBEVIK
             this.btnTHOAT.UseVisualStyleBackColor = false;
             this.btnTHOAT.Click += new System.EventHandler(this.btnTHOAT_Click);
             // 
-            // TransactionTypeForm
+            // frmSysLOAIHINH
             // 
             this.AcceptButton = this.btnAdd;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

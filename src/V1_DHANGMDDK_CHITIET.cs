@@ -1,5 +1,4 @@
 using System;
-using Business.Library;
 
 namespace VELBEVIK
 {

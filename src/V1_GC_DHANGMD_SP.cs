@@ -1,7 +1,5 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Business.Common;
-using Business.Common.KTX;
 namespace VELBEVIK
 {
 	/// <summary>

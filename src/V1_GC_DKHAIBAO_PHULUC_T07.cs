@@ -1,4 +1,3 @@
-using HQCORE;
 using System.Data.OleDb;
 namespace VELBEVIK
 {

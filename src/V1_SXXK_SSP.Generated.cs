@@ -1,6 +1,5 @@
 using System.Data.Sql;
 using System.Data.SqlClient;
-using NORLELIO.TORNETIX;
 
 namespace VELBEVIK {
 	public class V1_SXXK_SSP : ViewBase

@@ -1,6 +1,5 @@
 using System.Data.Sql;
 using System.Data.SqlClient;
-using NORLELIO.TORNETIX;
 
 namespace VELBEVIK {
 	public class V2_GC_SSPCODM : ViewBase

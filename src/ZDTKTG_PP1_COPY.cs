@@ -308,7 +308,7 @@ return SelectStatement(WhereClause, string.Empty);
 
 public override string InsertStatement()
 {
-return "INSERT INTO ZDTKTG_PP1_COPY(TK_ID, NGAY_XK, CAP_DO_TM, QUYEN_SD, PHU_THUOC, TRA_THEM, TIEU_THUC, QUAN_HE, ANH_HUONG, NEU_RO, NGAY_KB, NGUOI_KB, CHUC_DANH) VALUES(" +  clsAll.IsDBNULL(TK_ID, formatNumeric.Int)  + ", " + clsAll.DateVN2SQL(NGAY_XK)  + ", " + clsAll.IsDBNULL(CAP_DO_TM, formatNumeric.Varchar)  + ", " + clsAll.IsDBNULL(QUYEN_SD, formatNumeric.Int)  + ", " + clsAll.IsDBNULL(PHU_THUOC, formatNumeric.Int)  + ", " + clsAll.IsDBNULL(TRA_THEM, formatNumeric.Int)  + ", " + clsAll.IsDBNULL(TIEU_THUC, formatNumeric.Int)  + ", " + clsAll.IsDBNULL(QUAN_HE, formatNumeric.Int)  + ", " + clsAll.IsDBNULL(ANH_HUONG, formatNumeric.Int)  + ", " + clsAll.IsDBNULL(NEU_RO, formatNumeric.Varchar)  + ", " + clsAll.DateVN2SQL(NGAY_KB)  + ", " + clsAll.IsDBNULL(NGUOI_KB, formatNumeric.Varchar)  + ", " + clsAll.IsDBNULL(CHUC_DANH, formatNumeric.Varchar)  + ")"; 
+return "INSERT INTO ZDTKTG_PP1_COPY(TK_ID, NGAY_XK, CAP_DO_TM, QUYEN_SD, PHU_THUOC, TRA_THEM, TIEU_THUC, QUAN_HE, ANH_HUONG, NEU_RO, NGAY_KB, NGUOI_KB, CHUC_DANH) VALUES(" +  clsAll.IsDBNULL(TK_ID, 3)  + ", " + clsAll.DateVN2SQL(NGAY_XK)  + ", " + clsAll.IsDBNULL(CAP_DO_TM, 1)  + ", " + clsAll.IsDBNULL(QUYEN_SD, 3)  + ", " + clsAll.IsDBNULL(PHU_THUOC, 3)  + ", " + clsAll.IsDBNULL(TRA_THEM, 3)  + ", " + clsAll.IsDBNULL(TIEU_THUC, 3)  + ", " + clsAll.IsDBNULL(QUAN_HE, 3)  + ", " + clsAll.IsDBNULL(ANH_HUONG, 3)  + ", " + clsAll.IsDBNULL(NEU_RO, 1)  + ", " + clsAll.DateVN2SQL(NGAY_KB)  + ", " + clsAll.IsDBNULL(NGUOI_KB, 1)  + ", " + clsAll.IsDBNULL(CHUC_DANH, 1)  + ")"; 
 }
 
 
@@ -322,7 +322,7 @@ return "UPDATE ZDTKTG_PP1_COPY SET " + Fields + (string.IsNullOrEmpty(WhereClaus
 
 public override string UpdateStatement(string WhereClause)
 {
-return UpdateStatement("TK_ID = " + clsAll.IsDBNULL(TK_ID, formatNumeric.Int)  + ", NGAY_XK = " + clsAll.DateVN2SQL(NGAY_XK)  + ", CAP_DO_TM = " + clsAll.IsDBNULL(CAP_DO_TM, formatNumeric.Varchar)  + ", QUYEN_SD = " + clsAll.IsDBNULL(QUYEN_SD, formatNumeric.Int)  + ", PHU_THUOC = " + clsAll.IsDBNULL(PHU_THUOC, formatNumeric.Int)  + ", TRA_THEM = " + clsAll.IsDBNULL(TRA_THEM, formatNumeric.Int)  + ", TIEU_THUC = " + clsAll.IsDBNULL(TIEU_THUC, formatNumeric.Int)  + ", QUAN_HE = " + clsAll.IsDBNULL(QUAN_HE, formatNumeric.Int)  + ", ANH_HUONG = " + clsAll.IsDBNULL(ANH_HUONG, formatNumeric.Int)  + ", NEU_RO = " + clsAll.IsDBNULL(NEU_RO, formatNumeric.Varchar)  + ", NGAY_KB = " + clsAll.DateVN2SQL(NGAY_KB)  + ", NGUOI_KB = " + clsAll.IsDBNULL(NGUOI_KB, formatNumeric.Varchar)  + ", CHUC_DANH = " + clsAll.IsDBNULL(CHUC_DANH, formatNumeric.Varchar) , WhereClause); 
+return UpdateStatement("TK_ID = " + clsAll.IsDBNULL(TK_ID, 3)  + ", NGAY_XK = " + clsAll.DateVN2SQL(NGAY_XK)  + ", CAP_DO_TM = " + clsAll.IsDBNULL(CAP_DO_TM, 1)  + ", QUYEN_SD = " + clsAll.IsDBNULL(QUYEN_SD, 3)  + ", PHU_THUOC = " + clsAll.IsDBNULL(PHU_THUOC, 3)  + ", TRA_THEM = " + clsAll.IsDBNULL(TRA_THEM, 3)  + ", TIEU_THUC = " + clsAll.IsDBNULL(TIEU_THUC, 3)  + ", QUAN_HE = " + clsAll.IsDBNULL(QUAN_HE, 3)  + ", ANH_HUONG = " + clsAll.IsDBNULL(ANH_HUONG, 3)  + ", NEU_RO = " + clsAll.IsDBNULL(NEU_RO, 1)  + ", NGAY_KB = " + clsAll.DateVN2SQL(NGAY_KB)  + ", NGUOI_KB = " + clsAll.IsDBNULL(NGUOI_KB, 1)  + ", CHUC_DANH = " + clsAll.IsDBNULL(CHUC_DANH, 1) , WhereClause); 
 }
 
 

@@ -154,7 +154,7 @@ return SelectStatement(WhereById());
 
 public override string InsertStatement()
 {
-return "INSERT INTO ZGC_DDINHMUC_COPY(HD_ID, MA_SP, MA_NPL, DM_SD, TL_HH) VALUES(" +  clsAll.IsDBNULL(HD_ID, formatNumeric.Int)  + ", " + clsAll.IsDBNULL(MA_SP, formatNumeric.Varchar)  + ", " + clsAll.IsDBNULL(MA_NPL, formatNumeric.Varchar)  + ", " + clsAll.IsDBNULL(DM_SD, formatNumeric.Int)  + ", " + clsAll.IsDBNULL(TL_HH, formatNumeric.Int)  + ")"; 
+return "INSERT INTO ZGC_DDINHMUC_COPY(HD_ID, MA_SP, MA_NPL, DM_SD, TL_HH) VALUES(" +  clsAll.IsDBNULL(HD_ID, 3)  + ", " + clsAll.IsDBNULL(MA_SP, 1)  + ", " + clsAll.IsDBNULL(MA_NPL, 1)  + ", " + clsAll.IsDBNULL(DM_SD, 3)  + ", " + clsAll.IsDBNULL(TL_HH, 3)  + ")"; 
 }
 
 
@@ -168,7 +168,7 @@ return "UPDATE ZGC_DDINHMUC_COPY SET " + Fields + (string.IsNullOrEmpty(WhereCla
 
 public override string UpdateStatement(string WhereClause)
 {
-return UpdateStatement("DM_SD = " + clsAll.IsDBNULL(DM_SD, formatNumeric.Int)  + ", TL_HH = " + clsAll.IsDBNULL(TL_HH, formatNumeric.Int) , WhereClause); 
+return UpdateStatement("DM_SD = " + clsAll.IsDBNULL(DM_SD, 3)  + ", TL_HH = " + clsAll.IsDBNULL(TL_HH, 3) , WhereClause); 
 }
 
 
@@ -196,7 +196,7 @@ return DeleteStatement(WhereById());
 
 public override string WhereById()
 {
-return "HD_ID = " + clsAll.IsDBNULL(HD_ID, formatNumeric.Int)  + " AND MA_SP = " + clsAll.IsDBNULL(MA_SP, formatNumeric.Varchar)  + " AND MA_NPL = " + clsAll.IsDBNULL(MA_NPL, formatNumeric.Varchar)  + ""; 
+return "HD_ID = " + clsAll.IsDBNULL(HD_ID, 3)  + " AND MA_SP = " + clsAll.IsDBNULL(MA_SP, 1)  + " AND MA_NPL = " + clsAll.IsDBNULL(MA_NPL, 1)  + ""; 
 }
 #endregion
 

@@ -134,7 +134,7 @@ return SelectStatement(WhereById());
 
 public override string InsertStatement()
 {
-return "INSERT INTO ZGC_DHANGMD_TB_COPY(HD_ID, TK_ID, MA_HANG, MA_PHU) VALUES(" +  clsAll.IsDBNULL(HD_ID, formatNumeric.Int)  + ", " + clsAll.IsDBNULL(TK_ID, formatNumeric.Int)  + ", " + clsAll.IsDBNULL(MA_HANG, formatNumeric.Varchar)  + ", " + clsAll.IsDBNULL(MA_PHU, formatNumeric.Int)  + ")"; 
+return "INSERT INTO ZGC_DHANGMD_TB_COPY(HD_ID, TK_ID, MA_HANG, MA_PHU) VALUES(" +  clsAll.IsDBNULL(HD_ID, 3)  + ", " + clsAll.IsDBNULL(TK_ID, 3)  + ", " + clsAll.IsDBNULL(MA_HANG, 1)  + ", " + clsAll.IsDBNULL(MA_PHU, 3)  + ")"; 
 }
 
 
@@ -176,7 +176,7 @@ return DeleteStatement(WhereById());
 
 public override string WhereById()
 {
-return "HD_ID = " + clsAll.IsDBNULL(HD_ID, formatNumeric.Int)  + " AND TK_ID = " + clsAll.IsDBNULL(TK_ID, formatNumeric.Int)  + " AND MA_HANG = " + clsAll.IsDBNULL(MA_HANG, formatNumeric.Varchar)  + " AND MA_PHU = " + clsAll.IsDBNULL(MA_PHU, formatNumeric.Int)  + ""; 
+return "HD_ID = " + clsAll.IsDBNULL(HD_ID, 3)  + " AND TK_ID = " + clsAll.IsDBNULL(TK_ID, 3)  + " AND MA_HANG = " + clsAll.IsDBNULL(MA_HANG, 1)  + " AND MA_PHU = " + clsAll.IsDBNULL(MA_PHU, 3)  + ""; 
 }
 #endregion
 

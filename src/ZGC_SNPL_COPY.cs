@@ -263,7 +263,7 @@ namespace VELBEVIK
 
         public override string InsertStatement()
         {
-            return @"INSERT INTO ZGC_SNPL_COPY(HD_ID, MA_NPL, TEN_NPL, MA_HS, MA_DVT, SL_DK, DON_GIA, VAT_TU, PHU_LIEU, TU_CU, DON_GIAVN, NGUON_CC, PK_IDBS, MA_LPKBS, TONBD) VALUES(" + clsAll.IsDBNULL(this.HD_ID, MethodReturn.InsertUpdateValue) + @", " + clsAll.IsDBNULL(this.MA_NPL, MethodReturn.InsertUpdateText) + @", " + clsAll.IsDBNULL(this.TEN_NPL, MethodReturn.InsertUpdateText) + @", " + clsAll.IsDBNULL(this.MA_HS, MethodReturn.InsertUpdateText) + @", " + clsAll.IsDBNULL(this.MA_DVT, MethodReturn.InsertUpdateText) + @", " + clsAll.IsDBNULL(this.SL_DK, MethodReturn.InsertUpdateValue) + @", " + clsAll.IsDBNULL(this.DON_GIA, MethodReturn.InsertUpdateValue) + @", " + clsAll.IsDBNULL(this.VAT_TU, MethodReturn.InsertUpdateValue) + @", " + clsAll.IsDBNULL(this.PHU_LIEU, MethodReturn.InsertUpdateValue) + @", " + clsAll.IsDBNULL(this.TU_CU, MethodReturn.InsertUpdateValue) + @", " + clsAll.IsDBNULL(this.DON_GIAVN, MethodReturn.InsertUpdateValue) + @", " + clsAll.IsDBNULL(this.NGUON_CC, MethodReturn.InsertUpdateText) + @", " + clsAll.IsDBNULL(this.PK_IDBS, MethodReturn.InsertUpdateValue) + @", " + clsAll.IsDBNULL(this.MA_LPKBS, MethodReturn.InsertUpdateText) + @", " + clsAll.IsDBNULL(this.TONBD, MethodReturn.InsertUpdateValue) + ")";
+            return @"INSERT INTO ZGC_SNPL_COPY(HD_ID, MA_NPL, TEN_NPL, MA_HS, MA_DVT, SL_DK, DON_GIA, VAT_TU, PHU_LIEU, TU_CU, DON_GIAVN, NGUON_CC, PK_IDBS, MA_LPKBS, TONBD) VALUES(" + clsAll.IsDBNULL(this.HD_ID, 3) + @", " + clsAll.IsDBNULL(this.MA_NPL, 1) + @", " + clsAll.IsDBNULL(this.TEN_NPL, 1) + @", " + clsAll.IsDBNULL(this.MA_HS, 1) + @", " + clsAll.IsDBNULL(this.MA_DVT, 1) + @", " + clsAll.IsDBNULL(this.SL_DK, 3) + @", " + clsAll.IsDBNULL(this.DON_GIA, 3) + @", " + clsAll.IsDBNULL(this.VAT_TU, 3) + @", " + clsAll.IsDBNULL(this.PHU_LIEU, 3) + @", " + clsAll.IsDBNULL(this.TU_CU, 3) + @", " + clsAll.IsDBNULL(this.DON_GIAVN, 3) + @", " + clsAll.IsDBNULL(this.NGUON_CC, 1) + @", " + clsAll.IsDBNULL(this.PK_IDBS, 3) + @", " + clsAll.IsDBNULL(this.MA_LPKBS, 1) + @", " + clsAll.IsDBNULL(this.TONBD, 3) + ")";
         }
 
         public override string UpdateStatement(string Fields, string WhereClause)
@@ -273,7 +273,7 @@ namespace VELBEVIK
 
         public override string UpdateStatement(string WhereClause)
         {
-            return this.UpdateStatement(@"TEN_NPL = " + clsAll.IsDBNULL(this.TEN_NPL, MethodReturn.InsertUpdateText) + @", MA_HS = " + clsAll.IsDBNULL(this.MA_HS, MethodReturn.InsertUpdateText) + @", MA_DVT = " + clsAll.IsDBNULL(this.MA_DVT, MethodReturn.InsertUpdateText) + @", SL_DK = " + clsAll.IsDBNULL(this.SL_DK, MethodReturn.InsertUpdateValue) + @", DON_GIA = " + clsAll.IsDBNULL(this.DON_GIA, MethodReturn.InsertUpdateValue) + @", VAT_TU = " + clsAll.IsDBNULL(this.VAT_TU, MethodReturn.InsertUpdateValue) + @", PHU_LIEU = " + clsAll.IsDBNULL(this.PHU_LIEU, MethodReturn.InsertUpdateValue) + @", TU_CU = " + clsAll.IsDBNULL(this.TU_CU, MethodReturn.InsertUpdateValue) + @", DON_GIAVN = " + clsAll.IsDBNULL(this.DON_GIAVN, MethodReturn.InsertUpdateValue) + @", NGUON_CC = " + clsAll.IsDBNULL(this.NGUON_CC, MethodReturn.InsertUpdateText) + @", PK_IDBS = " + clsAll.IsDBNULL(this.PK_IDBS, MethodReturn.InsertUpdateValue) + @", MA_LPKBS = " + clsAll.IsDBNULL(this.MA_LPKBS, MethodReturn.InsertUpdateText) + @", TONBD = " + clsAll.IsDBNULL(this.TONBD, MethodReturn.InsertUpdateValue), WhereClause);
+            return this.UpdateStatement(@"TEN_NPL = " + clsAll.IsDBNULL(this.TEN_NPL, 1) + @", MA_HS = " + clsAll.IsDBNULL(this.MA_HS, 1) + @", MA_DVT = " + clsAll.IsDBNULL(this.MA_DVT, 1) + @", SL_DK = " + clsAll.IsDBNULL(this.SL_DK, 3) + @", DON_GIA = " + clsAll.IsDBNULL(this.DON_GIA, 3) + @", VAT_TU = " + clsAll.IsDBNULL(this.VAT_TU, 3) + @", PHU_LIEU = " + clsAll.IsDBNULL(this.PHU_LIEU, 3) + @", TU_CU = " + clsAll.IsDBNULL(this.TU_CU, 3) + @", DON_GIAVN = " + clsAll.IsDBNULL(this.DON_GIAVN, 3) + @", NGUON_CC = " + clsAll.IsDBNULL(this.NGUON_CC, 1) + @", PK_IDBS = " + clsAll.IsDBNULL(this.PK_IDBS, 3) + @", MA_LPKBS = " + clsAll.IsDBNULL(this.MA_LPKBS, 1) + @", TONBD = " + clsAll.IsDBNULL(this.TONBD, 3), WhereClause);
         }
 
         public override string UpdateStatement()
@@ -294,7 +294,7 @@ namespace VELBEVIK
 
         public override string WhereById()
         {
-            return @"HD_ID = " + clsAll.IsDBNULL(this.HD_ID, MethodReturn.InsertUpdateValue) + @" AND MA_NPL = " + clsAll.IsDBNULL(this.MA_NPL, MethodReturn.InsertUpdateText);
+            return @"HD_ID = " + clsAll.IsDBNULL(this.HD_ID, 3) + @" AND MA_NPL = " + clsAll.IsDBNULL(this.MA_NPL, 1);
         }
 	}
 }

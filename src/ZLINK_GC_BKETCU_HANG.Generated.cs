@@ -1,6 +1,5 @@
 using System.Data.Sql;
 using System.Data.SqlClient;
-using NORLELIO.TORNETIX;
 
 namespace VELBEVIK {
 	public class ZLINK_GC_BKETCU_HANG : ViewBase

@@ -70,7 +70,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show( Settings.ctrmsg15 + ex.Message, "clsExelHelper.Export2Excel", ex.StackTrace);
+                MessageBoxHelper.Show( Settings.ctrmsg15 + ex.Message, "clsExelHelper.Export2Excel", ex.StackTrace);
             }   
             return false;
         }
@@ -112,7 +112,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show(Settings.ctrmsg15 + ex.Message, "clsExelHelper.Export2Excel", ex.StackTrace);
+                MessageBoxHelper.Show(Settings.ctrmsg15 + ex.Message, "clsExelHelper.Export2Excel", ex.StackTrace);
             }
             return false;
         }

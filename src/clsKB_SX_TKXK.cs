@@ -1,10 +1,10 @@
 /*
  * Builds outgoing customs XML messages as plain strings and provides a bindable row type for a
- * contract product view. CustomsMessageBuilder is filled through its properties first, and then
+ * contract product view. clsKB_SX_TKXK is filled through its properties first, and then
  * one of its four *_GET_SENDXML methods is called. Each method rebuilds the whole envelope from
  * scratch, so one instance can produce several messages in any order. All four share the same
  * header layout and the sender and receiver block taken from FromTo. They differ in the function
- * code, the root element and the body data they read. ProcessingProductView holds one row, raises
+ * code, the root element and the body data they read. V1_GC_SSP holds one row, raises
  * change notifications through its base class and composes the SELECT text used to load rows.
  */
 using System;
@@ -19,7 +19,7 @@ namespace VELBEVIK
     /// a null Declaration in KB_GET_SENDXML, throws NullReferenceException when first read. A null
     /// string property simply concatenates as empty text and leaves an empty element or attribute.
     /// </summary>
-    public class CustomsMessageBuilder
+    public class clsKB_SX_TKXK
     {
         /// <summary>
         /// Backing fields for the public properties below; being protected, subclasses can read or
@@ -348,9 +348,9 @@ namespace VELBEVIK
     /// One row of the V1_GC_SSP view. Each property setter calls the base class's
     /// SendPropertyChanging before a change and SendPropertyChanged after it.
     /// </summary>
-    public class ProcessingProductView : ViewBase
+    public class V1_GC_SSP : ViewBase
     {
-        public ProcessingProductView() {}
+        public V1_GC_SSP() {}
 
         private string m_HD_ID;
         private string m_MA_LOAISP;

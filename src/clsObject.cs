@@ -28,7 +28,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Hàng tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Hàng tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -44,7 +44,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Hàng tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Hàng tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -65,7 +65,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Hàng tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Hàng tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -81,7 +81,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Hàng tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Hàng tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -99,7 +99,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Định mức từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Định mức từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
 
@@ -119,7 +119,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -138,7 +138,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -152,7 +152,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -171,7 +171,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -186,7 +186,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -201,7 +201,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -215,7 +215,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Nguyên phụ liệu từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Nguyên phụ liệu từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -229,7 +229,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Nguyên phụ liệu từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Nguyên phụ liệu từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -243,7 +243,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Sản phẩm từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Sản phẩm từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -258,7 +258,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Sản phẩm từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Sản phẩm từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -277,7 +277,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Máy móc thiết bị từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Máy móc thiết bị từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -291,7 +291,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Máy móc thiết bị từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Máy móc thiết bị từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -311,7 +311,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Định mức từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Định mức từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -326,7 +326,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Định mức từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Định mức từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -351,7 +351,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -370,7 +370,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai chuyển tiếp từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai chuyển tiếp từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -394,7 +394,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Hàng tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Hàng tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return ds;
         }
@@ -464,12 +464,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai có số thứ tự = '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai có số thứ tự = '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKMD;
         }
@@ -535,12 +535,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai có số thứ tự = '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai có số thứ tự = '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKMD;
         }
@@ -602,12 +602,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai có số = '" + xSOTK + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai có số = '" + xSOTK + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKMD;
         }
@@ -668,12 +668,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai có ID = '" + xTKID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai có ID = '" + xTKID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKMD;
         }
@@ -734,12 +734,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai có ID = '" + xTKID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai có ID = '" + xTKID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKMD;
         }
@@ -804,12 +804,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai có số thứ tự = '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai có số thứ tự = '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKMD;
         }
@@ -875,12 +875,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai có số thứ tự = '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai có số thứ tự = '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKMD;
         }
@@ -912,12 +912,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai trị giá có số thứ tự = '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai trị giá có số thứ tự = '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai trị giá từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai trị giá từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKTG;
         }
@@ -949,7 +949,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai trị giá từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai trị giá từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKTG;
         }
@@ -995,12 +995,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được chi tiêt thàng Tờ khai trị giá có số thứ tự = '" + STT + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được chi tiêt thàng Tờ khai trị giá có số thứ tự = '" + STT + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin hàng Tờ khai trị giá từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin hàng Tờ khai trị giá từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oHANGTKTG;
         }
@@ -1084,7 +1084,7 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được hợp đồng gia công có mã " + HD_ID + ". Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được hợp đồng gia công có mã " + HD_ID + ". Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch
@@ -1116,12 +1116,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Loại sản phẩm gia công có mã '" + MA_LSP + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Loại sản phẩm gia công có mã '" + MA_LSP + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Loại sản phẩm gia công từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Loại sản phẩm gia công từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oLOAISP;
         }
@@ -1155,12 +1155,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Phụ kiện hợp đồng có mã " + PK_ID + ". Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Phụ kiện hợp đồng có mã " + PK_ID + ". Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oPKHD;
         }
@@ -1188,12 +1188,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Phụ kiện hợp đồng có mã " + PK_ID + ". Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Phụ kiện hợp đồng có mã " + PK_ID + ". Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Phụ kiện hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oPKHD;
         }
@@ -1228,12 +1228,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Nguyên phụ liệu có mã '" + MA_NPL + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Nguyên phụ liệu có mã '" + MA_NPL + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Nguyên phụ liệu từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Nguyên phụ liệu từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oNPLGC;
         }
@@ -1266,12 +1266,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Sản phẩm có mã '" + MA_SP + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Sản phẩm có mã '" + MA_SP + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Sản phẩm từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Sản phẩm từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oSPGC;
         }
@@ -1308,12 +1308,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Thiết bị có mã '" + MA_TB + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Thiết bị có mã '" + MA_TB + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Thiết bị từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Thiết bị từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTB;
         }
@@ -1347,12 +1347,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Định mức của mã Sản phẩm '" + MA_SP + "' liên quan đến nguyên liệu có mã '" + MA_NPL + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Định mức của mã Sản phẩm '" + MA_SP + "' liên quan đến nguyên liệu có mã '" + MA_NPL + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Định mức từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Định mức từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oDMGC;
         }
@@ -1421,12 +1421,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai có số thứ tự '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai có số thứ tự '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKMDGC;
         }
@@ -1489,12 +1489,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai có số thứ tự '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai có số thứ tự '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKMDGC;
         }
@@ -1541,12 +1541,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai chuyển tiếp có số thứ tự '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai chuyển tiếp có số thứ tự '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai chuyển tiếp từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai chuyển tiếp từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKCT;
         }
@@ -1593,12 +1593,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được Tờ khai chuyển tiếp có số thứ tự '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được Tờ khai chuyển tiếp có số thứ tự '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai chuyển tiếp từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai chuyển tiếp từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oTKCT;
         }
@@ -1641,12 +1641,12 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không lấy được dòng hàng có mã nguyên liệu '" + MA_HANG + " (Mã phụ=" + MA_PHU + ")' của tờ khai có số thứ tự '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
+                    MessageBoxHelper.Show("Không lấy được dòng hàng có mã nguyên liệu '" + MA_HANG + " (Mã phụ=" + MA_PHU + ")' của tờ khai có số thứ tự '" + TK_ID + "'. Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin dòng hàng nguyên liệu từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin dòng hàng nguyên liệu từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oHANGTKGC;
         }
@@ -1677,7 +1677,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin Tờ khai chuyển tiếp từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Tờ khai chuyển tiếp từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oBKETCU;
         }

@@ -45,7 +45,7 @@ namespace VELBEVIK
                 if(Err == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "Khai Bao");
                     if (noiDungPhanHoi.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault abc = new frmDefault();
@@ -75,7 +75,7 @@ namespace VELBEVIK
                         {
                             result = true;
                             EnableControl(true);
-                            clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "Khai Bao");
                             break;
                         }
                         else if (Err == "no" && TrangThai == "yes")
@@ -91,7 +91,7 @@ namespace VELBEVIK
                                 EnableControl(true);
                                 if (noiDungPhanHoi.IndexOf("đã được xử lý") != -1)
                                 {
-                                    DialogResult _rs = clsMx.Show("Tờ khai đã được Hải quan duyệt, không thể hủy! Bạn có muốn lấy số tờ khai về không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.BaoLoiMsg);
+                                    DialogResult _rs = MessageBoxHelper.Show("Tờ khai đã được Hải quan duyệt, không thể hủy! Bạn có muốn lấy số tờ khai về không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.BaoLoiMsg);
                                     if (_rs != DialogResult.Yes)
                                     {
                                         break;
@@ -102,7 +102,7 @@ namespace VELBEVIK
                                         break;
                                     }
                                 }
-                                clsMx.Show("Hủy khai báo không thành công do lỗi sau: '" + noiDungPhanHoi + "'", this.Name, "HuyKB");
+                                MessageBoxHelper.Show("Hủy khai báo không thành công do lỗi sau: '" + noiDungPhanHoi + "'", this.Name, "HuyKB");
                                 break;
                             }
                             else
@@ -110,7 +110,7 @@ namespace VELBEVIK
                                 clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL, SOTK=NULL,NAMDK=NULL,NGAY_DK=NULL,NGAY_KB=NULL,SO_TNDT=NULL,NAM_TNDT=NULL,NGAY_TNDT=NULL,TRANG_THAI=0 WHERE TK_ID=" + ouTKMD.TK_ID);
                                 EnableControl(true);
                                 LoadTKMD(ouTKMD.TK_ID);
-                                clsMx.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
+                                MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
                                 break;
                             }
                         }
@@ -118,21 +118,21 @@ namespace VELBEVIK
                         {
                             result = true;
                             EnableControl(true);
-                            clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + noiDungPhanHoi, this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + noiDungPhanHoi, this.Name, "Khai Bao");
                             break;
                         }
                     }
                     if (!result)
                     {
                         EnableControl(true);
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             } 
         }
         
@@ -169,7 +169,7 @@ namespace VELBEVIK
                 if (Err == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "XacNhanKB");
+                    MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "XacNhanKB");
                     if (noiDungPhanHoi.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault abc = new frmDefault();
@@ -199,7 +199,7 @@ namespace VELBEVIK
                         {
                             result = true;
                             EnableControl(true);
-                            clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "XacNhanKB");
+                            MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "XacNhanKB");
                             break;
                         }
                         else if (Err == "no" && TrangThai == "yes")
@@ -215,7 +215,7 @@ namespace VELBEVIK
                                 EnableControl(true);
                                 clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + ouTKMD.TK_ID);
                                 KhoaTrangThai(1);
-                                clsMx.Show("Khai báo không thành công do lỗi sau: '" + noiDungPhanHoi + "'", this.Name, "Khai Bao");
+                                MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + noiDungPhanHoi + "'", this.Name, "Khai Bao");
                                 break;
                             }
                             else
@@ -225,14 +225,14 @@ namespace VELBEVIK
                                 string TRANG_THAI = envelope.Attributes["TRANG_THAI"].Value;
                                 if (TRANG_THAI == "CHUA_XU_LY")
                                 {
-                                    clsMx.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
+                                    MessageBoxHelper.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
                                     break;
                                 }
                                 if (TRANG_THAI == "TU_CHOI")
                                 {
                                     clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL, TRANG_THAI=4 WHERE TK_ID=" + ouTKMD.TK_ID);
                                     LoadTKMD(ouTKMD.TK_ID);
-                                    clsMx.Show("Tờ khai đã bị Hải quan từ chối.", eAlertType.BaoLoiMsg);
+                                    MessageBoxHelper.Show("Tờ khai đã bị Hải quan từ chối.", eAlertType.BaoLoiMsg);
                                     break;
                                 }
                                 EnableControl(true);
@@ -244,12 +244,12 @@ namespace VELBEVIK
                                     string NGAY_DK = envelope.Attributes["NGAY_DK"].Value;
                                     clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET SOTK='" + SoTK.Replace("'", "''") + "',NAMDK='" + NAM_DK.Replace("'", "''") + "',NGAY_DK='" + System.Convert.ToDateTime(NGAY_DK) + "',TRANG_THAI=3 WHERE TK_ID=" + ouTKMD.TK_ID);
                                     LoadTKMD(ouTKMD.TK_ID);
-                                    clsMx.Show("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + SoTK + "/" + MaLH + "/" + NAM_DK + "], ngày đăng ký [" + System.Convert.ToDateTime(NGAY_DK).ToString("dd/MM/yyyy") + "]", eAlertType.ThongTin);
+                                    MessageBoxHelper.Show("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + SoTK + "/" + MaLH + "/" + NAM_DK + "], ngày đăng ký [" + System.Convert.ToDateTime(NGAY_DK).ToString("dd/MM/yyyy") + "]", eAlertType.ThongTin);
                                     break;
                                 }
                                 else if (envelope.Attributes["SO_TN"] != null)
                                 {
-                                    clsMx.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
+                                    MessageBoxHelper.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
                                     break;
                                 }
                                 break;
@@ -259,21 +259,21 @@ namespace VELBEVIK
                         {
                             result = true;
                             EnableControl(true);
-                            clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + noiDungPhanHoi, this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + noiDungPhanHoi, this.Name, "Khai Bao");
                             break;
                         }
                     }
                     if (!result)
                     {
                         EnableControl(true);
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             } 
         }
         
@@ -308,7 +308,7 @@ namespace VELBEVIK
                 if (Err == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "Khai Bao");
                     if (noiDungPhanHoi.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault abc = new frmDefault();
@@ -323,7 +323,7 @@ namespace VELBEVIK
                 else if(Err == "no" && TrangThai == "no")
                 {
                     EnableControl(true);
-                    clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                 }
                 else
                 {
@@ -337,7 +337,7 @@ namespace VELBEVIK
                         EnableControl(true);
                         clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + ouTKMD.TK_ID);
                         KhoaTrangThai(1);
-                        clsMx.Show("Khai báo không thành công do lỗi sau: '" + noiDungPhanHoi + "'", this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + noiDungPhanHoi + "'", this.Name, "Khai Bao");
                         
                     }
                     else
@@ -350,14 +350,14 @@ namespace VELBEVIK
                         clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET SOTK=NULL,NAMDK=NULL,NGAY_DK=NULL,SO_TNDT='" + SoTN.Replace("'", "''") + "',NAM_TNDT='" + NAM_TN.Replace("'", "''") + "',NGAY_TNDT='" + clsAll.DateVN2US(NGAYTN) + "',TRANG_THAI=2 WHERE TK_ID=" + ouTKMD.TK_ID);                        
                         EnableControl(true);
                         LoadTKMD(ouTKMD.TK_ID);                      
-                        clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + SoTN + "', ngày tiếp nhận '" + NGAYTN + "'!", eAlertType.ThongTin);                        
+                        MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SoTN + "', ngày tiếp nhận '" + NGAYTN + "'!", eAlertType.ThongTin);                        
                     }
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             } 
         }
     }

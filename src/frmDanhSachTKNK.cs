@@ -709,7 +709,7 @@ namespace VELBEVIK
                 MA_HS.MaxInputLength = Qk.Settings.fLE_HS;
                 grdListTK.DataSource = clsDalOLE.GetBindView("SELECT TK_ID,SOTK,Format$(NGAY_DK,'dd/MM/yyyy') AS NGAY_DK,MA_HQ,MA_LH,TONG_TGKB,MA_NT FROM V1_DTOKHAIMD WHERE MA_DV='" + ("" + Qk.Settings.fMADV).Replace("'", "''") + "' AND MA_LH LIKE 'N%' AND SOTK>0 ORDER BY NGAY_DK,SOTK");
             }
-            catch (Exception ex) { clsMx.Show("Có lỗi khi đọc danh sách tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace); }
+            catch (Exception ex) { MessageBoxHelper.Show("Có lỗi khi đọc danh sách tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace); }
         }
 
 

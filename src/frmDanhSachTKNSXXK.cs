@@ -36,7 +36,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc danh sách tờ khai. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc danh sách tờ khai. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
             }
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using VELBEVIK.Qk;
-using VELBEVIK.Qk.DataBinding;
 
 namespace VELBEVIK
 {
@@ -83,7 +82,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc danh sách tờ khai. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc danh sách tờ khai. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
             }
         }
 

@@ -69,7 +69,7 @@ namespace VELBEVIK
                 //Lấy danh sách tờ khai xuất
                 grdListTK.DataSource = clsDalOLE.GetBindView("SELECT TK_ID,SOTK,Format$(NGAY_DK,'dd/MM/yyyy') AS NGAY_DK,MA_HQ,MA_LH,TONG_TGKB,MA_NT FROM V1_SXXK_DTOKHAIMD WHERE MA_DV='" + Convert.ToString(Settings.fMADV).Replace("'", "''") + "' AND MA_LH LIKE 'X%' AND SOTK>0 ORDER BY NGAY_DK,SOTK");
             }
-            catch (Exception ex) { clsMx.Show("Có lỗi khi đọc danh sách tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace); }
+            catch (Exception ex) { MessageBoxHelper.Show("Có lỗi khi đọc danh sách tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace); }
         }
 
         private void grdListTK_SelectionChanged(object sender, EventArgs e)

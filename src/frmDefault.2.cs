@@ -17,7 +17,7 @@ namespace VELBEVIK
         {
             if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM SDONVI WHERE MA_DV='" + EscapeSql(this.txtMADV.Text) + "'"))
             {
-                DialogResult tlSS = clsMx.Show("Mã doanh nghiệp hiện để trống hoặc chưa được nhập vào danh mục chuẩn. Xin vui lòng đọc qua hướng dẫn sử dụng 1 lần để biết cách sử dụng phần mềm này. Bạn có muốn chuyển qua chức năng cập nhật mã doanh nghiệp sử dụng không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult tlSS = MessageBoxHelper.Show("Mã doanh nghiệp hiện để trống hoặc chưa được nhập vào danh mục chuẩn. Xin vui lòng đọc qua hướng dẫn sử dụng 1 lần để biết cách sử dụng phần mềm này. Bạn có muốn chuyển qua chức năng cập nhật mã doanh nghiệp sử dụng không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (tlSS == DialogResult.Yes)
                 {
                     this.HuongDanThongMinh();
@@ -31,7 +31,7 @@ namespace VELBEVIK
             if (string.IsNullOrEmpty(this.txtHQIP.Text))
             {
                 timer3.Start();
-                DialogResult dialogResult = clsMx.Show("Chú ý: Địa chỉ IP của Hải quan hiện tại còn thiếu (đang bị để trống) nên chắc chắn khi khai báo sẽ bị lỗi! Bạn có muốn quay lại để nhập địa chỉ IP của Hải quan không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.CanhBao);
+                DialogResult dialogResult = MessageBoxHelper.Show("Chú ý: Địa chỉ IP của Hải quan hiện tại còn thiếu (đang bị để trống) nên chắc chắn khi khai báo sẽ bị lỗi! Bạn có muốn quay lại để nhập địa chỉ IP của Hải quan không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.CanhBao);
                 if (dialogResult != DialogResult.No)
                 {
                     this.tabControl1.SelectTab("T1");
@@ -43,7 +43,7 @@ namespace VELBEVIK
             if (string.IsNullOrEmpty(this.txtHQUSER.Text) || string.IsNullOrEmpty(this.txtHQPASS.Text))
             {
                 timer1.Start();
-                if (clsMx.Show("Chú ý: Tên hoặc mật khẩu kết nối với Hải quan hiện còn thiếu (đang bị để trống). Nếu đã có tên và mật khẩu kết nối thì bạn nên nhập vào để có thể khai báo tới Hải quan được. Nếu chỉ cần hoặc tên hoặc mật khẩu để trống hoặc nhập không chính xác thì chắc chắn khi khai báo sẽ bị lỗi! Bạn có muốn quay lại để nhập tên và mật khẩu kết nối tới Hải quan không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.CanhBao) != DialogResult.No)
+                if (MessageBoxHelper.Show("Chú ý: Tên hoặc mật khẩu kết nối với Hải quan hiện còn thiếu (đang bị để trống). Nếu đã có tên và mật khẩu kết nối thì bạn nên nhập vào để có thể khai báo tới Hải quan được. Nếu chỉ cần hoặc tên hoặc mật khẩu để trống hoặc nhập không chính xác thì chắc chắn khi khai báo sẽ bị lỗi! Bạn có muốn quay lại để nhập tên và mật khẩu kết nối tới Hải quan không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.CanhBao) != DialogResult.No)
                 {
                     this.tabControl1.SelectTab("T1");
                     this.txtHQUSER.Focus();
@@ -671,7 +671,7 @@ namespace VELBEVIK
             }
             catch (Exception error)
             {
-                clsMx.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + error.Message, this.Name, error.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + error.Message, this.Name, error.StackTrace);
             }
         }
     }

@@ -13,7 +13,7 @@ namespace VELBEVIK
     {
         private void btnHELP_Click(object sender, EventArgs e)
         {
-            DialogResult select = clsMx.Show("HƯỚNG DẪN CÁCH CHỌN DOANH NGHIỆP KHAI BÁO: " + Environment.NewLine + "Bạn chỉ có thể thiết lập được doanh nghiệp khai báo khi doanh nghiệp đó đã được cập nhật vào danh sách từ chức năng [Danh Muc Chuẩn]>>[Doanh nghiệp xuất nhập khẩu]. Khi bắt đầu sử dụng chương trình, bạn dự định khai báo cho bao nhiêu doanh nghiệp thì vào chức năng đó để nhập danh sách các doanh nghiệp. Sau khi đã cập nhật xong, bạn mới sử dụng chức năng này để chọn doanh nghiệp từ danh sách. Nếu bạn không tìm thấy tên doanh nghiệp trong ô ComboBox bên trên nghĩa là doanh nghiệp chưa được nhập vào danh sách. Bạn có muốn chuyển qua chức năng cập nhật danh sách doanh nghiệp không?" + Environment.NewLine, Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+            DialogResult select = MessageBoxHelper.Show("HƯỚNG DẪN CÁCH CHỌN DOANH NGHIỆP KHAI BÁO: " + Environment.NewLine + "Bạn chỉ có thể thiết lập được doanh nghiệp khai báo khi doanh nghiệp đó đã được cập nhật vào danh sách từ chức năng [Danh Muc Chuẩn]>>[Doanh nghiệp xuất nhập khẩu]. Khi bắt đầu sử dụng chương trình, bạn dự định khai báo cho bao nhiêu doanh nghiệp thì vào chức năng đó để nhập danh sách các doanh nghiệp. Sau khi đã cập nhật xong, bạn mới sử dụng chức năng này để chọn doanh nghiệp từ danh sách. Nếu bạn không tìm thấy tên doanh nghiệp trong ô ComboBox bên trên nghĩa là doanh nghiệp chưa được nhập vào danh sách. Bạn có muốn chuyển qua chức năng cập nhật danh sách doanh nghiệp không?" + Environment.NewLine, Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
             if (select == DialogResult.Yes)
             {
                 this.HuongDanThongMinh();
@@ -28,18 +28,18 @@ namespace VELBEVIK
                 return;
             }
 
-            DialogResult select = clsMx.Show("Chú thích: Chức năng này sẽ sao lưu tên và mật khẩu kết nối với Hải quan lên Internet giúp bạn. Một khi dữ liệu đã được lưu trên Internet, với mã bảo vệ đúng, bạn có thể phục hồi về khi không mang theo phần mềm để khai báo hoặc phần mềm bị hư hại cần phải thực hiện lại từ đầu. Chức năng này cũng cho phép bạn không nhất thiết phải mang phần mềm khai báo này theo mình mà có thể thực hiện ở bất cứ đâu có Internet bằng cách tải phần mềm về, nhập mã doanh nghiệp, đơn vị Hải quan vào và đồng bộ phục hồi lại tài khoản kết nối. Bạn có muốn tiếp tục thực hiện sao lưu tài khoản kết nối tới Hải quan không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+            DialogResult select = MessageBoxHelper.Show("Chú thích: Chức năng này sẽ sao lưu tên và mật khẩu kết nối với Hải quan lên Internet giúp bạn. Một khi dữ liệu đã được lưu trên Internet, với mã bảo vệ đúng, bạn có thể phục hồi về khi không mang theo phần mềm để khai báo hoặc phần mềm bị hư hại cần phải thực hiện lại từ đầu. Chức năng này cũng cho phép bạn không nhất thiết phải mang phần mềm khai báo này theo mình mà có thể thực hiện ở bất cứ đâu có Internet bằng cách tải phần mềm về, nhập mã doanh nghiệp, đơn vị Hải quan vào và đồng bộ phục hồi lại tài khoản kết nối. Bạn có muốn tiếp tục thực hiện sao lưu tài khoản kết nối tới Hải quan không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
             if (select == DialogResult.Yes)
             {
                 if (String.IsNullOrEmpty(txtHQUSER.Text) || String.IsNullOrEmpty(txtHQPASS.Text))
                 {
-                    clsMx.Show("Tên tài khoản và mật khẩu hiện tại để trống, không thể sao lưu!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Tên tài khoản và mật khẩu hiện tại để trống, không thể sao lưu!", eAlertType.CanhBao);
                     return;
                 }
 
                 if (String.IsNullOrEmpty(txtSYNCPASS.Text))
                 {
-                    clsMx.Show("Mã bảo vệ chống đánh cắp thông tin không được để trống!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Mã bảo vệ chống đánh cắp thông tin không được để trống!", eAlertType.CanhBao);
                     return;
                 }
 
@@ -64,7 +64,7 @@ namespace VELBEVIK
                 }
                 catch
                 {
-                    clsMx.Show("Không thể kết nối được với dịch vụ sao lưu. Có thể máy tính bạn đang sử dụng không có Internet hoặc dịch vụ tạm ngưng bảo trì. Xin vui lòng kiểm tra lại đường truyền Internet hoặc thực hiện lại sau!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Không thể kết nối được với dịch vụ sao lưu. Có thể máy tính bạn đang sử dụng không có Internet hoặc dịch vụ tạm ngưng bảo trì. Xin vui lòng kiểm tra lại đường truyền Internet hoặc thực hiện lại sau!", eAlertType.CanhBao);
                 }
             }
         }
@@ -77,12 +77,12 @@ namespace VELBEVIK
                 return;
             }
 
-            DialogResult select = clsMx.Show("Chú thích: Chức năng này phục hồi lại tên và mật khẩu kết nối với Hải quan lên Internet mà bạn đã từng sao lưu trước đây. Bạn phải nhập đúng mã bảo vệ mới có thể phục hồi được tài khoản. Bạn có muốn tiếp tục thực hiện phục hồi tài khoản kết nối tới Hải quan không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+            DialogResult select = MessageBoxHelper.Show("Chú thích: Chức năng này phục hồi lại tên và mật khẩu kết nối với Hải quan lên Internet mà bạn đã từng sao lưu trước đây. Bạn phải nhập đúng mã bảo vệ mới có thể phục hồi được tài khoản. Bạn có muốn tiếp tục thực hiện phục hồi tài khoản kết nối tới Hải quan không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
             if (select == DialogResult.Yes)
             {
                 if (String.IsNullOrEmpty(txtSYNCPASS.Text))
                 {
-                    clsMx.Show("Mã bảo vệ chống đánh cắp thông tin không được để trống!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Mã bảo vệ chống đánh cắp thông tin không được để trống!", eAlertType.CanhBao);
                     return;
                 }
 
@@ -104,19 +104,19 @@ namespace VELBEVIK
                     }
                     else
                     {
-                        clsMx.Show("Bạn chưa từng sao lưu tài khoản kết nối với Hải quan (hoặc Mã bảo vệ không chính xác) nên không có thông tin để phục hồi. Hãy kiểm tra lại!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Bạn chưa từng sao lưu tài khoản kết nối với Hải quan (hoặc Mã bảo vệ không chính xác) nên không có thông tin để phục hồi. Hãy kiểm tra lại!", eAlertType.CanhBao);
                     }
                 }
                 catch
                 {
-                    clsMx.Show("Không thể kết nối được với dịch vụ phục hồi. Có thể máy tính bạn đang sử dụng không có Internet hoặc dịch vụ tạm ngưng bảo trì. Xin vui lòng kiểm tra lại đường truyền Internet hoặc thực hiện lại sau!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Không thể kết nối được với dịch vụ phục hồi. Có thể máy tính bạn đang sử dụng không có Internet hoặc dịch vụ tạm ngưng bảo trì. Xin vui lòng kiểm tra lại đường truyền Internet hoặc thực hiện lại sau!", eAlertType.CanhBao);
                 }
             }
         }
 
         private void btnDETECTPROXY_Click(object sender, EventArgs e)
         {
-            DialogResult select = clsMx.Show("Chú thích: Proxy được hiểu đơn giản là một máy tính có kết nối Internet và chia sẻ Internet đó cho các máy còn lại trong mạng máy tính. Ở các công ty lớn, bộ phận tin học thường chỉ cho 1 máy tính kết nối trực tiếp với Internet và các máy khác muốn ra Internet phải thông qua máy tính kết nối đó. Để ra được Internet từ một máy bất kỳ, người ta thường thiết lập thông tin Proxy trong Internet Explorer và đa phần người sử dụng là không hiểu gì nhiều lắm về Proxy mà chỉ biết sử dụng. "
+            DialogResult select = MessageBoxHelper.Show("Chú thích: Proxy được hiểu đơn giản là một máy tính có kết nối Internet và chia sẻ Internet đó cho các máy còn lại trong mạng máy tính. Ở các công ty lớn, bộ phận tin học thường chỉ cho 1 máy tính kết nối trực tiếp với Internet và các máy khác muốn ra Internet phải thông qua máy tính kết nối đó. Để ra được Internet từ một máy bất kỳ, người ta thường thiết lập thông tin Proxy trong Internet Explorer và đa phần người sử dụng là không hiểu gì nhiều lắm về Proxy mà chỉ biết sử dụng. "
                                  + Environment.NewLine + "Phần mềm này có khả năng tự phát hiện ra Proxy mà bạn đã thiết lập trong Internet Explorer để cài đặt luôn cho bạn. Nếu Proxy có quản lý bằng user và password thì bạn nhập thêm vào 2 mục tương ứng. Trong trường hợp máy tính ra Internet trực tiếp mà bạn đặt Proxy thì cũng không ảnh hưởng gì vì phần mềm sẽ tự động phát hiện và điều chỉnh đường ra Internet!", eAlertType.ThongTin);
             if (select == DialogResult.Yes)
             {
@@ -183,8 +183,6 @@ namespace VELBEVIK
             }
         }
 
-        private string xMACUCHQ = "";
-        private String xIPVELBEVIK = "";
         private void cbxTENHQ_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (xAntiDoubleHQ)

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using AccessControl;
 
 
 namespace VELBEVIK
@@ -30,7 +29,7 @@ namespace VELBEVIK
 			clsAll.SetRegValue("LeftPrint","26" );
 			clsAll.SetRegValue("TopPrint","17" );
 			clsDalOLE.GetDefault(Qk.Settings.myUserName);
-			clsMx.Show("Đã huỷ toàn bộ các thiết lập mặc định!",eAlertType.ThongTin);
+			MessageBoxHelper.Show("Đã huỷ toàn bộ các thiết lập mặc định!",eAlertType.ThongTin);
 		}
 	}
 }

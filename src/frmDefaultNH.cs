@@ -5,15 +5,11 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using VELBEVIK.Qk;
-using VELBEVIK.Qk.Functions;
 using Microsoft.Win32;
 
 namespace VELBEVIK {    
     public partial class frmDefault : nForm
     {
-        private string xMACUCHQ;
-        private string xIPVELBEVIK;
-        private string xMADV;
 
         private static string QuoteSql(string value)
         {
@@ -474,7 +470,7 @@ namespace VELBEVIK {
         private void HuongDanThongMinh()
         {
             frmSysDONVI objN = new frmSysDONVI();
-            frmMain objMain = Settings.myMDIMain as frmMain;
+            frmMDIMain objMain = Settings.myMDIMain as frmMDIMain;
             objN.ShowDialog();
             Application.DoEvents();
             cbxTENDV.DataSource = clsDalOLE.GetBindBox("SELECT MA_DV,TEN_DV FROM SDONVI ORDER BY TEN_DV");

@@ -309,7 +309,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {                
-                clsMx.Show("Lấy thông tin hướng dẫn sử lý bị lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Lấy thông tin hướng dẫn sử lý bị lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
             return false;
         }

@@ -10,7 +10,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 //
-using Config;
+using VELBEVIK.Qk;
 
 namespace VELBEVIK
 {
@@ -53,7 +53,7 @@ namespace VELBEVIK
         void GetData()
         {
             string sql = string.Format("SELECT MA_DV, LINH_VUC, QUESTION, ANSWER FROM SAIQUESTION");
-            data = OleDbDataAccess.GetDataSet(sql).Tables[0];
+            data = clsDalOLE.GetDataSet(sql).Tables[0];
         }
         // Form load
         private void frmFeedBackLibrary_Load(object sender, EventArgs e)

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using VELBEVIK.Config;
+using VELBEVIK.Qk;
 namespace VELBEVIK
 {
     public partial class frmFeedBackSend : nForm

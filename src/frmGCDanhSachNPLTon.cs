@@ -32,7 +32,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc dữ liệu danh mục. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu danh mục. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
             }
             return false;
         }
@@ -52,7 +52,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc dữ liệu Hợp đồng. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu Hợp đồng. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
             }
             return false;
         }
@@ -77,11 +77,11 @@ namespace VELBEVIK
                         if (m == null)
                             m = delegate 
                             {
-                                clsMx.Show("Có lỗi khi đọc dữ liệu Nguyên phụ liệu tồn. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu Nguyên phụ liệu tồn. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
                             };
                                 Invoke(m);
                     }
-                    else clsMx.Show("Có lỗi khi đọc dữ liệu Nguyên phụ liệu tồn. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                    else MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu Nguyên phụ liệu tồn. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
                 }
             }
             return false;

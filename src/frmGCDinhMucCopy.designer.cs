@@ -7,15 +7,15 @@ namespace VELBEVIK
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private myLib.nLabelTitle nLabelTitle1;
-        private myLib.nDataGridView grdRIENG;
+        private VELBEVIK.nLabelTitle nLabelTitle1;
+        private VELBEVIK.nDataGridView grdRIENG;
         private System.Windows.Forms.DataGridViewTextBoxColumn STT;
         private System.Windows.Forms.DataGridViewTextBoxColumn MA_SP;
         private System.Windows.Forms.DataGridViewTextBoxColumn TEN_SP;
-        private myLib.nButton btnTHOAT;
-        private myLib.nButton btnGHI;
-        private myLib.nGroupBox nGroupBox2;
-        private myLib.nTextBox txtHSLOC;
+        private VELBEVIK.nButton btnTHOAT;
+        private VELBEVIK.nButton btnGHI;
+        private VELBEVIK.nGroupBox nGroupBox2;
+        private VELBEVIK.nTextBox txtHSLOC;
 
         /// <summary> 
         /// Clean up any resources being used.
@@ -49,12 +49,12 @@ namespace VELBEVIK
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.nLabelTitle1 = new myLib.nLabelTitle(this.components);
-            this.grdRIENG = new myLib.nDataGridView(this.components);
-            this.btnTHOAT = new myLib.nButton(this.components);
-            this.btnGHI = new myLib.nButton(this.components);
-            this.nGroupBox2 = new myLib.nGroupBox(this.components);
-            this.txtHSLOC = new myLib.nTextBox(this.components);
+            this.nLabelTitle1 = new VELBEVIK.nLabelTitle(this.components);
+            this.grdRIENG = new VELBEVIK.nDataGridView(this.components);
+            this.btnTHOAT = new VELBEVIK.nButton(this.components);
+            this.btnGHI = new VELBEVIK.nButton(this.components);
+            this.nGroupBox2 = new VELBEVIK.nGroupBox(this.components);
+            this.txtHSLOC = new VELBEVIK.nTextBox(this.components);
             this.STT = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.MA_SP = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TEN_SP = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -2,6 +2,7 @@
 using System;
 using System.Data.OleDb;
 using VELBEVIK.Qk;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
@@ -81,7 +82,7 @@ namespace VELBEVIK
                 catch (Exception ex)
                 {
                     this.txtFileName.Text = "";
-                    clsMx.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, Name, ex.StackTrace);
+                    MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, Name, ex.StackTrace);
                 }
             }
             else
@@ -227,7 +228,7 @@ namespace VELBEVIK
             {
                 // lỗi là rollback
                 transOLE.Rollback();
-                clsMx.Show("Có lỗi khi nhập đinh mức từ file Excel. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi nhập đinh mức từ file Excel. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
             }
 
             // dọn rác

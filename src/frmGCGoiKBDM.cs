@@ -7,7 +7,7 @@ using System.Xml;
 
 namespace VELBEVIK
 {
-    public partial class frmGCGoiKBDM : VELBEVIK.VAGUS.nForm
+    public partial class frmGCGoiKBDM : VELBEVIK.nForm
     {
         private int CurRowIndex = 99999;
         private string xKBID = "";
@@ -50,7 +50,7 @@ namespace VELBEVIK
             }
             xKBID = grdListGoiKB.CurrentRow.Cells["KB_ID"].Value.ToString();
             System.Windows.Forms.DialogResult r;
-            r = clsMx.Show("Bạn có chắc chắn gói khai báo số '" + xKBID + "' không?",
+            r = MessageBoxHelper.Show("Bạn có chắc chắn gói khai báo số '" + xKBID + "' không?",
                 VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
             if (r == System.Windows.Forms.DialogResult.Yes)
             {
@@ -80,7 +80,7 @@ namespace VELBEVIK
                     }
                     else
                     {
-                        clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                        MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                     }
                 }
                 conn.Close();
@@ -103,7 +103,7 @@ namespace VELBEVIK
             }
             if (Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM GC_SSP WHERE DMKB_ID=" + xKBID)) <= 0)
             {
-                clsMx.Show("Gói khai báo này không có nội dung, không thể khai báo!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Gói khai báo này không có nội dung, không thể khai báo!", eAlertType.CanhBao);
                 return;
             }
 
@@ -117,7 +117,7 @@ namespace VELBEVIK
                     ma_sp = ma_sp + xDSLoi.Tables[0].Rows[zIndex]["MA_SP"].ToString() + ", ";
                 }
                 ma_sp = ma_sp.Substring(0, ma_sp.Length - 2);
-                clsMx.Show("Gói khai báo Định Mức này khi khai chắc chắn sẽ bị lỗi vì các Mã Sản Phẩm sau đây chưa được khai báo tới Hải quan:\r\n" +
+                MessageBoxHelper.Show("Gói khai báo Định Mức này khi khai chắc chắn sẽ bị lỗi vì các Mã Sản Phẩm sau đây chưa được khai báo tới Hải quan:\r\n" +
                     ma_sp + "\r\nVui lòng khai báo các Sản Phẩm Xuất Khẩu trước khi khai báo gói này!", eAlertType.CanhBao);
                 return;
             }
@@ -132,7 +132,7 @@ namespace VELBEVIK
                     ma_npl = ma_npl + xDSLoi2.Tables[0].Rows[zIndex]["MA_NPL"].ToString() + ", ";
                 }
                 ma_npl = ma_npl.Substring(0, ma_npl.Length - 2);
-                clsMx.Show("Gói khai báo Định Mức này khi khai chắc chắn sẽ bị lỗi vì trong các Định Mức của gói khai báo có một số Mã Nguyên Liệu sau đây chưa được khai báo tới Hải quan:\r\n" +
+                MessageBoxHelper.Show("Gói khai báo Định Mức này khi khai chắc chắn sẽ bị lỗi vì trong các Định Mức của gói khai báo có một số Mã Nguyên Liệu sau đây chưa được khai báo tới Hải quan:\r\n" +
                     ma_npl + "\r\nVui lòng khai báo hết các Nguyên Phụ Liệu nhập khẩu nêu trên trước khi khai báo gói Định Mức này!", eAlertType.CanhBao);
                 return;
             }
@@ -145,7 +145,7 @@ namespace VELBEVIK
             if (!string.IsNullOrEmpty(xHQ_REF))
             {
                 System.Windows.Forms.DialogResult r;
-                r = clsMx.Show("Gói này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại?", VELBEVIK.Qk.Settings.lLuaChon,
+                r = MessageBoxHelper.Show("Gói này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại?", VELBEVIK.Qk.Settings.lLuaChon,
                             eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
                 if (r == System.Windows.Forms.DialogResult.Yes)
                 {
@@ -211,7 +211,7 @@ namespace VELBEVIK
             }
             else
             {
-                clsMx.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
             }
         }
         /// <summary>
@@ -231,7 +231,7 @@ namespace VELBEVIK
             }
             else
             {
-                clsMx.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
             }
         }
         // Nhấn nút Ghi nội dung
@@ -549,7 +549,7 @@ namespace VELBEVIK
         private void KHAIBAO()
         {
             System.Windows.Forms.DialogResult r;
-            r = clsMx.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n" +
+            r = MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n" +
                 "      1. Doanh nghiệp khai:   '" + VELBEVIK.Qk.Settings.fTENDV + "'\r\n" +
                 "      2. Loại danh mục:          'Định mức của Sản phẩm gia công'\r\n" +
                 "Dữ liệu sẽ được gửi tới '" + VELBEVIK.Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", VELBEVIK.Qk.Settings.lThongBao,
@@ -591,7 +591,7 @@ namespace VELBEVIK
                     if (xErr == "yes")
                     {
                         EnableControl(true);
-                        clsMx.Show("Khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
                         if (xMessage.IndexOf("Sai mật khẩu hoặc") != -1)
                         {
                             VELBEVIK.frmDefault frm;
@@ -628,7 +628,7 @@ namespace VELBEVIK
                                 xMessage = clsAll.T2U(xMessage);
                                 success = true;
                                 EnableControl(true);
-                                clsMx.Show("Khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
+                                MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
                                 clsDalOLE.AffectData("UPDATE GC_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
                                 RefreshForm();
                                 break;
@@ -642,14 +642,14 @@ namespace VELBEVIK
                                 clsDalOLE.AffectData("UPDATE GC_DKHAIBAO SET SO_TNDT='" + xSoTNDT.Replace("'", "''") + "',NGAY_TNDT='" + clsAll.DateVN2US(xNgayTNDT).Replace("'", "''") + "',TRANG_THAI=2 WHERE KB_ID=" + xKBID);
                                 EnableControl(true);
                                 RefreshForm();
-                                clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + xSoTNDT + "', ngày tiếp nhận '" + xNgayTNDT + "'!", eAlertType.ThongTin);
+                                MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + xSoTNDT + "', ngày tiếp nhận '" + xNgayTNDT + "'!", eAlertType.ThongTin);
                                 break;
                             }
                             if (xErr == "yes:system" && xtrangthai == "no")
                             {
                                 success = true;
                                 EnableControl(true);
-                                clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xMessage, this.Name, "Khai Bao");
+                                MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xMessage, this.Name, "Khai Bao");
                                 clsDalOLE.AffectData("UPDATE GC_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
                                 RefreshForm();
                                 break;
@@ -658,14 +658,14 @@ namespace VELBEVIK
                         if (!success)
                         {
                             EnableControl(true);
-                            clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                         }
                     }
                 }
                 catch (Exception ex)
                 {
                     EnableControl(true);
-                    clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                 }
             }
         }
@@ -703,7 +703,7 @@ namespace VELBEVIK
                 if (xErr == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
                     if (xMessage.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         VELBEVIK.frmDefault frm;
@@ -736,7 +736,7 @@ namespace VELBEVIK
                         {
                             success = true;
                             EnableControl(true);
-                            clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
                             break;
                         }
                         if (xErr == "no" && xtrangthai == "yes")
@@ -746,28 +746,28 @@ namespace VELBEVIK
                             EnableControl(true);
                             RefreshForm();
                             LoadNoiDungKB();
-                            clsMx.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
+                            MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
                             break;
                         }
                         if (xErr == "yes:system" && xtrangthai == "no")
                         {
                             success = true;
                             EnableControl(true);
-                            clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xMessage, this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xMessage, this.Name, "Khai Bao");
                             break;
                         }
                     }
                     if (!success)
                     {
                         EnableControl(true);
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
         // Gửi yêu cầu xác nhận kêt quả khai báo
@@ -802,7 +802,7 @@ namespace VELBEVIK
                 if (xErr == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "XacNhanKB");
+                    MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "XacNhanKB");
                     if (xMessage.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         VELBEVIK.frmDefault frm;
@@ -838,7 +838,7 @@ namespace VELBEVIK
                         {
                             success = true;
                             EnableControl(true);
-                            clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "XacNhanKB");
+                            MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "XacNhanKB");
                             break;
                         }
                         if (xErr == "no" && xtrangthai == "yes" || xMessage.Contains("không tồn tại"))
@@ -871,7 +871,7 @@ namespace VELBEVIK
                                 // Cập nhật TRANG_THAI=3
                                 clsDalOLE.AffectData("UPDATE GC_DKHAIBAO SET TRANG_THAI=3 WHERE KB_ID=" + xKBID);
                                 RefreshForm();
-                                clsMx.Show("Định mức đã được duyệt." +
+                                MessageBoxHelper.Show("Định mức đã được duyệt." +
                                     (string.IsNullOrEmpty(xMegs) ? string.Empty : "\r\nÝ kiến phản hồi của Hải quan:\r\n" + xMegs), eAlertType.ThongTin);
                                 break;
                             }
@@ -879,13 +879,13 @@ namespace VELBEVIK
                             {
                                 clsDalOLE.AffectData("UPDATE GC_DKHAIBAO SET HQ_REFERENCE=NULL, TRANG_THAI=4 WHERE KB_ID=" + xKBID);
                                 RefreshForm();
-                                clsMx.Show("Định mức đã bị Hải quan từ chối." +
+                                MessageBoxHelper.Show("Định mức đã bị Hải quan từ chối." +
                                     (string.IsNullOrEmpty(xMegs) ? string.Empty : "\r\nÝ kiến phản hồi của Hải quan:\r\n" + xMegs), eAlertType.BaoLoiMsg);
                                 break;
                             }
                             else
                             {
-                                clsMx.Show("Định mức chưa được duyệt!" + 
+                                MessageBoxHelper.Show("Định mức chưa được duyệt!" + 
                                     (string.IsNullOrEmpty(xMegs) ? string.Empty : "\r\nÝ kiến phản hồi của Hải quan:\r\n" + xMegs), eAlertType.CanhBao);
                                 break;
                             }
@@ -894,21 +894,21 @@ namespace VELBEVIK
                         {
                             success = true;
                             EnableControl(true);
-                            clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xMessage, this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xMessage, this.Name, "Khai Bao");
                             break;
                         }
                     }
                     if (!success)
                     {
                         EnableControl(true);
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
         // Gửi yêu cầu lấy phản hồi từ Hải quan
@@ -943,7 +943,7 @@ namespace VELBEVIK
                 {
                     xMessage = clsAll.T2U(xMessage);
                     EnableControl(true);
-                    clsMx.Show("Khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
                     if (xMessage.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         VELBEVIK.frmDefault frm;
@@ -969,25 +969,25 @@ namespace VELBEVIK
                     clsDalOLE.AffectData("UPDATE GC_DKHAIBAO SET SO_TNDT='" + xSoTNDT.Replace("'", "''") + "',NGAY_TNDT='" + clsAll.DateVN2US(xNgayTNDT).Replace("'", "''") + "',TRANG_THAI=2 WHERE KB_ID=" + xKBID);
                     EnableControl(true);
                     RefreshForm();
-                    clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + xSoTNDT + "', ngày tiếp nhận '" + xNgayTNDT + "'!", eAlertType.ThongTin);
+                    MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + xSoTNDT + "', ngày tiếp nhận '" + xNgayTNDT + "'!", eAlertType.ThongTin);
                 }
                 else if (xErr == "yes:system" && xtrangthai == "no")
                 {
                     EnableControl(true);
-                    clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xMessage, this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xMessage, this.Name, "Khai Bao");
                     clsDalOLE.AffectData("UPDATE GC_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
                     RefreshForm();
                 }
                 else
                 {
                     EnableControl(true);
-                    clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
     }

@@ -2,41 +2,41 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Data.OleDb;
-using TORNETIX.Company;
 using VELBEVIK.Qk;
+using Excel = Microsoft.Office.Interop.Excel;
 namespace VELBEVIK
 {
-    public class frmGCNhapExcelNPL : TORNETIX.Company.nForm
+    public class frmGCNhapExcelNPL : VELBEVIK.nForm
     {
         private System.ComponentModel.IContainer components;
-        private TORNETIX.Company.nLabelTitle nLabelTitle1;
-        private TORNETIX.Company.nButton btnTHOAT;
-        private TORNETIX.Company.nButton btnGHI;
-        private TORNETIX.Company.nGroupBox nGroupBox1;
-        private TORNETIX.Company.nLabel nLabel1;
-        private TORNETIX.Company.nListBox cbxSheetName;
-        private TORNETIX.Company.nButton btnChon;
-        private TORNETIX.Company.nTextBox txtFileName;
-        private TORNETIX.Company.nLabel nLabel2;
-        private TORNETIX.Company.ctrSmProgress prgRefresh;
-        private TORNETIX.Company.nLabel txtTrangThai;
-        private TORNETIX.Company.nTextBox txtMANPL;
-        private TORNETIX.Company.nLabel nLabel5;
-        private TORNETIX.Company.nLabel nLabel4;
-        private TORNETIX.Company.nLabel nLabel3;
-        private TORNETIX.Company.nLabel nLabel6;
-        private TORNETIX.Company.nTextBox txtDVT;
-        private TORNETIX.Company.nTextBox txtMAHS;
-        private TORNETIX.Company.nTextBox txtTENNPL;
-        private TORNETIX.Company.nTextBox txtDongSo;
-        private TORNETIX.Company.nLabel nLabel12;
-        private TORNETIX.Company.nLabel nLabel13;
-        private TORNETIX.Company.nCheckBox chkVNI;
-        private TORNETIX.Company.nCheckBox chkTCVN3;
-        private TORNETIX.Company.nTextBox txtDONGIA;
-        private TORNETIX.Company.nTextBox txtLUONG;
-        private TORNETIX.Company.nLabel nLabel8;
-        private TORNETIX.Company.nLabel nLabel7;
+        private VELBEVIK.nLabelTitle nLabelTitle1;
+        private VELBEVIK.nButton btnTHOAT;
+        private VELBEVIK.nButton btnGHI;
+        private VELBEVIK.nGroupBox nGroupBox1;
+        private VELBEVIK.nLabel nLabel1;
+        private VELBEVIK.nListBox cbxSheetName;
+        private VELBEVIK.nButton btnChon;
+        private VELBEVIK.nTextBox txtFileName;
+        private VELBEVIK.nLabel nLabel2;
+        private VELBEVIK.ctrSmProgress prgRefresh;
+        private VELBEVIK.nLabel txtTrangThai;
+        private VELBEVIK.nTextBox txtMANPL;
+        private VELBEVIK.nLabel nLabel5;
+        private VELBEVIK.nLabel nLabel4;
+        private VELBEVIK.nLabel nLabel3;
+        private VELBEVIK.nLabel nLabel6;
+        private VELBEVIK.nTextBox txtDVT;
+        private VELBEVIK.nTextBox txtMAHS;
+        private VELBEVIK.nTextBox txtTENNPL;
+        private VELBEVIK.nTextBox txtDongSo;
+        private VELBEVIK.nLabel nLabel12;
+        private VELBEVIK.nLabel nLabel13;
+        private VELBEVIK.nCheckBox chkVNI;
+        private VELBEVIK.nCheckBox chkTCVN3;
+        private VELBEVIK.nTextBox txtDONGIA;
+        private VELBEVIK.nTextBox txtLUONG;
+        private VELBEVIK.nLabel nLabel8;
+        private VELBEVIK.nLabel nLabel7;
         public clsObject.objHDGC ouHDGC = default(clsObject.objHDGC);
         public frmGCNhapExcelNPL()
         {
@@ -84,7 +84,7 @@ namespace VELBEVIK
                     catch
                     {
                     }
-                    string strFile = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, TORNETIX.Company.clsSecurity.MakeID() + ".XLS");
+                    string strFile = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, VELBEVIK.clsSecurity.MakeID() + ".XLS");
                     System.IO.File.Copy(txtFileName.Text, strFile, true);
                     object m = System.Reflection.Missing.Value;
                     Excel.Application xls = new Excel.ApplicationClass();
@@ -101,7 +101,7 @@ namespace VELBEVIK
                 catch (Exception ex)
                 {
                     this.txtFileName.Text = "";
-                    clsMx.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
                 }
             }
             else
@@ -137,27 +137,27 @@ namespace VELBEVIK
 
                
                 try { 
-                    TORNETIX.Company.clsAll.SetRegValue("HQGCNL_MANPL", strA);
-                    TORNETIX.Company.clsAll.SetRegValue("HQGCNL_TENNPL", strB);
-                    TORNETIX.Company.clsAll.SetRegValue("HQGCNL_MAHS", strC);
-                    TORNETIX.Company.clsAll.SetRegValue("HQGCNL_DVT", strD);
-                    TORNETIX.Company.clsAll.SetRegValue("HQGCNL_LUONG", strL);
-                    TORNETIX.Company.clsAll.SetRegValue("HQGCNL_DONGIA", strF);
+                    VELBEVIK.clsAll.SetRegValue("HQGCNL_MANPL", strA);
+                    VELBEVIK.clsAll.SetRegValue("HQGCNL_TENNPL", strB);
+                    VELBEVIK.clsAll.SetRegValue("HQGCNL_MAHS", strC);
+                    VELBEVIK.clsAll.SetRegValue("HQGCNL_DVT", strD);
+                    VELBEVIK.clsAll.SetRegValue("HQGCNL_LUONG", strL);
+                    VELBEVIK.clsAll.SetRegValue("HQGCNL_DONGIA", strF);
                 } catch {}
                 int i = 0;
                 for (i = Convert.ToInt32(this.txtDongSo.Text); i <= 65000; i += 1)
                 {
                     try { 
                         maNPL = theWorksheet.Range[strA + i.ToString(), strA + i.ToString()].Value.ToString();
-                        if (chkTCVN3.Checked) { maNPL = TORNETIX.Company.clsAll.T2U(maNPL); }
-                        if (chkVNI.Checked) { maNPL = TORNETIX.Company.clsAll.VN2UN(maNPL); }
+                        if (chkTCVN3.Checked) { maNPL = VELBEVIK.clsAll.T2U(maNPL); }
+                        if (chkVNI.Checked) { maNPL = VELBEVIK.clsAll.VN2UN(maNPL); }
                     }
                     catch { maNPL = ""; break; }
 
                     try { 
                         tenNPL = theWorksheet.Range[strB + i.ToString(), strB + i.ToString()].Value.ToString();
-                        if (chkTCVN3.Checked) { tenNPL = TORNETIX.Company.clsAll.T2U(tenNPL); }
-                        if (chkVNI.Checked) { tenNPL = TORNETIX.Company.clsAll.VN2UN(tenNPL); }
+                        if (chkTCVN3.Checked) { tenNPL = VELBEVIK.clsAll.T2U(tenNPL); }
+                        if (chkVNI.Checked) { tenNPL = VELBEVIK.clsAll.VN2UN(tenNPL); }
                     }
                     catch { tenNPL = ""; break; }
 
@@ -174,8 +174,8 @@ namespace VELBEVIK
                     if (!string.IsNullOrEmpty(DVT))
                     {
                         {
-                            if (chkTCVN3.Checked) { DVT = TORNETIX.Company.clsAll.T2U(DVT); }
-                            if (chkVNI.Checked) { DVT = TORNETIX.Company.clsAll.VN2UN(DVT); }
+                            if (chkTCVN3.Checked) { DVT = VELBEVIK.clsAll.T2U(DVT); }
+                            if (chkVNI.Checked) { DVT = VELBEVIK.clsAll.VN2UN(DVT); }
                         }
                         string _MaDVT = clsDalOLE.GetFValue("SELECT MA_DVT FROM SDVT WHERE TEN_DVT='" + DVT.Replace("'", "''") + "'");
                         {
@@ -213,7 +213,7 @@ namespace VELBEVIK
             {
                 transaction.Rollback();
                 conn.Close();
-                clsMx.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
 
@@ -267,34 +267,34 @@ namespace VELBEVIK
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.nLabelTitle1 = new TORNETIX.Company.nLabelTitle(this.components);
-            this.btnTHOAT = new TORNETIX.Company.nButton(this.components);
-            this.btnGHI = new TORNETIX.Company.nButton(this.components);
-            this.nGroupBox1 = new TORNETIX.Company.nGroupBox(this.components);
-            this.chkVNI = new TORNETIX.Company.nCheckBox(this.components);
-            this.chkTCVN3 = new TORNETIX.Company.nCheckBox(this.components);
-            this.nLabel13 = new TORNETIX.Company.nLabel(this.components);
-            this.txtDongSo = new TORNETIX.Company.nTextBox(this.components);
-            this.txtDVT = new TORNETIX.Company.nTextBox(this.components);
-            this.txtMAHS = new TORNETIX.Company.nTextBox(this.components);
-            this.txtTENNPL = new TORNETIX.Company.nTextBox(this.components);
-            this.txtMANPL = new TORNETIX.Company.nTextBox(this.components);
-            this.prgRefresh = new TORNETIX.Company.ctrSmProgress();
-            this.nLabel12 = new TORNETIX.Company.nLabel(this.components);
-            this.txtTrangThai = new TORNETIX.Company.nLabel(this.components);
-            this.nLabel6 = new TORNETIX.Company.nLabel(this.components);
-            this.nLabel5 = new TORNETIX.Company.nLabel(this.components);
-            this.nLabel4 = new TORNETIX.Company.nLabel(this.components);
-            this.nLabel2 = new TORNETIX.Company.nLabel(this.components);
-            this.nLabel1 = new TORNETIX.Company.nLabel(this.components);
-            this.cbxSheetName = new TORNETIX.Company.nListBox(this.components);
-            this.btnChon = new TORNETIX.Company.nButton(this.components);
-            this.txtFileName = new TORNETIX.Company.nTextBox(this.components);
-            this.nLabel3 = new TORNETIX.Company.nLabel(this.components);
-            this.nLabel7 = new TORNETIX.Company.nLabel(this.components);
-            this.txtLUONG = new TORNETIX.Company.nTextBox(this.components);
-            this.nLabel8 = new TORNETIX.Company.nLabel(this.components);
-            this.txtDONGIA = new TORNETIX.Company.nTextBox(this.components);
+            this.nLabelTitle1 = new VELBEVIK.nLabelTitle(this.components);
+            this.btnTHOAT = new VELBEVIK.nButton(this.components);
+            this.btnGHI = new VELBEVIK.nButton(this.components);
+            this.nGroupBox1 = new VELBEVIK.nGroupBox(this.components);
+            this.chkVNI = new VELBEVIK.nCheckBox(this.components);
+            this.chkTCVN3 = new VELBEVIK.nCheckBox(this.components);
+            this.nLabel13 = new VELBEVIK.nLabel(this.components);
+            this.txtDongSo = new VELBEVIK.nTextBox(this.components);
+            this.txtDVT = new VELBEVIK.nTextBox(this.components);
+            this.txtMAHS = new VELBEVIK.nTextBox(this.components);
+            this.txtTENNPL = new VELBEVIK.nTextBox(this.components);
+            this.txtMANPL = new VELBEVIK.nTextBox(this.components);
+            this.prgRefresh = new VELBEVIK.ctrSmProgress();
+            this.nLabel12 = new VELBEVIK.nLabel(this.components);
+            this.txtTrangThai = new VELBEVIK.nLabel(this.components);
+            this.nLabel6 = new VELBEVIK.nLabel(this.components);
+            this.nLabel5 = new VELBEVIK.nLabel(this.components);
+            this.nLabel4 = new VELBEVIK.nLabel(this.components);
+            this.nLabel2 = new VELBEVIK.nLabel(this.components);
+            this.nLabel1 = new VELBEVIK.nLabel(this.components);
+            this.cbxSheetName = new VELBEVIK.nListBox(this.components);
+            this.btnChon = new VELBEVIK.nButton(this.components);
+            this.txtFileName = new VELBEVIK.nTextBox(this.components);
+            this.nLabel3 = new VELBEVIK.nLabel(this.components);
+            this.nLabel7 = new VELBEVIK.nLabel(this.components);
+            this.txtLUONG = new VELBEVIK.nTextBox(this.components);
+            this.nLabel8 = new VELBEVIK.nLabel(this.components);
+            this.txtDONGIA = new VELBEVIK.nTextBox(this.components);
             this.nGroupBox1.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -59,7 +59,7 @@ namespace VELBEVIK
                     if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DLOAISPGC WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_HQ='" + Settings.fMAHQ + "' AND MA_LOAISP='" + SqlText(grdListData.Rows[i].Cells["TEN_LOAISP"].Value.ToString())+ "' AND PK_IDBS<>" + ouPKHD.PK_ID))
                     {
                         grdListData.Rows[i].DefaultCellStyle.BackColor = System.Drawing.Color.Yellow;
-                        clsMx.Show("Mặt hàng gia công '" + grdListData.Rows[i].Cells["TEN_LOAISP"].Value.ToString() + "' đã tồn tại trong danh mục, xin vui lòng đổi mã khác!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Mặt hàng gia công '" + grdListData.Rows[i].Cells["TEN_LOAISP"].Value.ToString() + "' đã tồn tại trong danh mục, xin vui lòng đổi mã khác!", eAlertType.CanhBao);
 						return;
                     }
                     else
@@ -73,7 +73,7 @@ namespace VELBEVIK
 
             if (isEmp)
             {
-                clsMx.Show("Một số dòng chưa nhập đủ thông tin hoặc lượng, giá gia công bằng 0, xin vui lòng kiểm tra lại!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Một số dòng chưa nhập đủ thông tin hoặc lượng, giá gia công bằng 0, xin vui lòng kiểm tra lại!", eAlertType.CanhBao);
                 return;
             }
             
@@ -134,7 +134,7 @@ namespace VELBEVIK
                 }
                 else if (ex.Message.Contains("related"))
                 {
-                    clsMx.Show("Không thể xoá, sửa nội dung phụ lục này do Mặt hàng gia công này đã được gán sản phẩm gia công chi tiết mã. Muốn xoá, sửa Mặt hàng gia công nào thì phải mở danh mục Sản phẩm để gỡ hết tất cả các Sản phẩm ra khỏi mặt hàng gia công trước!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Không thể xoá, sửa nội dung phụ lục này do Mặt hàng gia công này đã được gán sản phẩm gia công chi tiết mã. Muốn xoá, sửa Mặt hàng gia công nào thì phải mở danh mục Sản phẩm để gỡ hết tất cả các Sản phẩm ra khỏi mặt hàng gia công trước!", eAlertType.CanhBao);
                 }
                 else if (ex.Message.Contains("Violation"))
                 {
@@ -146,7 +146,7 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                 }
                 return;
             }
@@ -168,7 +168,7 @@ namespace VELBEVIK
                     grdListData.RefreshEdit();
                     if (!String.IsNullOrEmpty(grdListData.CurrentRow.Cells["MA_LOAISPCU"].Value.ToString()))
                     {
-                        if (clsMx.Show("Chú ý: Chương trình sẽ xoá vĩnh viễn luôn mặt hàng này khỏi cơ sở dữ liệu tức là nếu bạn xoá nó đi thì cho dù bạn thoát cửa sổ này (không ghi kết quả) sau đó mở lại cũng sẽ không còn mặt hàng này trong nội dung phụ lục này nữa. Bạn có quyết định xoá không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes) return;
+                        if (MessageBoxHelper.Show("Chú ý: Chương trình sẽ xoá vĩnh viễn luôn mặt hàng này khỏi cơ sở dữ liệu tức là nếu bạn xoá nó đi thì cho dù bạn thoát cửa sổ này (không ghi kết quả) sau đó mở lại cũng sẽ không còn mặt hàng này trong nội dung phụ lục này nữa. Bạn có quyết định xoá không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes) return;
                     }
                     clsDalOLE.AffectData("DELETE * FROM GC_DLOAISPGC WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_LOAISP='" + SqlText(grdListData.CurrentRow.Cells["MA_LOAISPCU"].Value.ToString()) + "' AND PK_IDBS=" + ouPKHD.PK_ID + " AND MA_LPKBS='S15'");
                     grdListData.Rows.RemoveAt(grdListData.CurrentRow.Index);
@@ -181,7 +181,7 @@ namespace VELBEVIK
                     }
                     else
                     {
-                        clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                        MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                     }
                 }				
             }

@@ -80,7 +80,7 @@ namespace VELBEVIK
 					if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_SNPL WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_NPL='" + this.grdListData.Rows[i].Cells["MA_NPL"].Value.ToString().Replace("'", "''") + "' AND PK_IDBS<>" + ouPKHD.PK_ID))
 					{
 						this.grdListData.Rows[i].DefaultCellStyle.BackColor = Color.Yellow;
-					    clsMx.Show("Mã Nguyên phụ liệu '" + this.grdListData.Rows[i].Cells["MA_NPL"].Value.ToString() + "' đã tồn tại trong danh mục, xin vui lòng đổi mã khác!",eAlertType.CanhBao);
+					    MessageBoxHelper.Show("Mã Nguyên phụ liệu '" + this.grdListData.Rows[i].Cells["MA_NPL"].Value.ToString() + "' đã tồn tại trong danh mục, xin vui lòng đổi mã khác!",eAlertType.CanhBao);
 						return;
 					}
 					else
@@ -91,7 +91,7 @@ namespace VELBEVIK
 			}
 			if (bNotRight)
 			{
-			    clsMx.Show("Một số dòng chưa nhập đủ thông tin hoặc lượng đăng ký bằng 0, xin vui lòng kiểm tra lại!", eAlertType.CanhBao);
+			    MessageBoxHelper.Show("Một số dòng chưa nhập đủ thông tin hoặc lượng đăng ký bằng 0, xin vui lòng kiểm tra lại!", eAlertType.CanhBao);
 				return;
 			}
 
@@ -144,7 +144,7 @@ namespace VELBEVIK
 				else if (Err.Message.Contains("duplicate"))
 					clsAll.ShowGlobalDuplicate(Err);
 				else
-                    clsMx.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + Err.Message, this.Name, Err.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + Err.Message, this.Name, Err.StackTrace);
 
 				return;
 			}
@@ -230,7 +230,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show(Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show(Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
             }
             finally
             {
@@ -252,7 +252,7 @@ namespace VELBEVIK
 					this.grdListData.RefreshEdit();
                     if (!string.IsNullOrEmpty(this.grdListData.CurrentRow.Cells["MA_NPLCU"].Value.ToString()))
 					{
-                        DialogResult res = clsMx.Show("Chú ý: Chương trình sẽ xoá vĩnh viễn luôn nguyên phụ liệu này khỏi cơ sở dữ liệu tức là nếu bạn xoá nó đi thì cho dù bạn thoát cửa sổ này (không ghi kết quả) sau đó mở lại cũng sẽ không còn nguyên phụ liệu này trong nội dung phụ lục này nữa. Bạn có quyết định xoá không?",
+                        DialogResult res = MessageBoxHelper.Show("Chú ý: Chương trình sẽ xoá vĩnh viễn luôn nguyên phụ liệu này khỏi cơ sở dữ liệu tức là nếu bạn xoá nó đi thì cho dù bạn thoát cửa sổ này (không ghi kết quả) sau đó mở lại cũng sẽ không còn nguyên phụ liệu này trong nội dung phụ lục này nữa. Bạn có quyết định xoá không?",
                             Settings.lLuaChon, eButtonType.CoKhong,eAlertType.HoiDap);
 						if (res != DialogResult.Yes) return;
 					}
@@ -265,7 +265,7 @@ namespace VELBEVIK
 					if (Err.Message.Contains("conflicted"))
                         clsAll.ShowGlobalConflict("Nguyên phụ liệu",Err,true);
 					else
-                        clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + Err.Message, this.Name, Err.StackTrace);
+                        MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + Err.Message, this.Name, Err.StackTrace);
 				}
 			}
 

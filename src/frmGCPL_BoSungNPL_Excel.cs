@@ -3,6 +3,7 @@ using System.Windows.Forms;
  using System.Data.OleDb; 
 using VELBEVIK.Qk;
 using System.IO;
+using Excel = Microsoft.Office.Interop.Excel;
 namespace VELBEVIK 
 {
 	public class frmGCPL_BoSungNPL_Excel : nForm 
@@ -612,7 +613,7 @@ namespace VELBEVIK
                 catch (Exception ex)
                 {
                     txtFileName.Text = "";
-                    clsMx.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
 
                 }
 
@@ -749,7 +750,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
 

@@ -5,7 +5,7 @@ namespace VELBEVIK
     using System.Data.OleDb;
     using System.IO;
     using System.Windows.Forms;
-    using Excel;
+    using Excel = Microsoft.Office.Interop.Excel;
     using VELBEVIK.Qk;
 
     public partial class frmGCPL_BoSungSP : nForm {
@@ -50,7 +50,7 @@ namespace VELBEVIK
                 } else {
                     if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_SSP WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_SP='" + clsAll.MakeMeSecure(grdListData.Rows[i].Cells["MA_SP"].Value.ToString()) + "' AND PK_IDBS<>" + ouPKHD.PK_ID)) {
                         grdListData.Rows[i].DefaultCellStyle.BackColor = System.Drawing.Color.Yellow;
-                        clsMx.Show("Mã Sản Phẩm '" + grdListData.Rows[i].Cells["MA_SP"].Value.ToString() + "' đã tồn tại trong danh mục, xin vui lòng đổi mã khác!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Mã Sản Phẩm '" + grdListData.Rows[i].Cells["MA_SP"].Value.ToString() + "' đã tồn tại trong danh mục, xin vui lòng đổi mã khác!", eAlertType.CanhBao);
                         return;
                     } else {
                         grdListData.Rows[i].DefaultCellStyle.BackColor = System.Drawing.Color.White;
@@ -58,7 +58,7 @@ namespace VELBEVIK
                 }
             }
             if (xCoTrong) {
-                clsMx.Show("Một số dòng chưa nhập đủ thông tin hoặc lượng đăng ký bằng 0, xin vui lòng kiểm tra lại!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Một số dòng chưa nhập đủ thông tin hoặc lượng đăng ký bằng 0, xin vui lòng kiểm tra lại!", eAlertType.CanhBao);
                 return;
             }
             #endregion
@@ -101,7 +101,7 @@ namespace VELBEVIK
                 } else if (ex.Message.Contains("duplicate")) {
                     clsAll.ShowGlobalDuplicate(ex);
                 } else {
-                    clsMx.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                 }
                 return;
             }
@@ -179,7 +179,7 @@ namespace VELBEVIK
             fTRA_CONGTAC_BCO.Visible = true;
             fTRA_CONGTAC_BCO.Save(str + "x");
             } catch (Exception exception) {
-                clsMx.Show(Qk.Settings.ctrmsg15 + exception.Message, this.Name, exception.StackTrace);
+                MessageBoxHelper.Show(Qk.Settings.ctrmsg15 + exception.Message, this.Name, exception.StackTrace);
             } finally {
                 fTRA_CONGTAC_BCO.Visible = true;
             }
@@ -194,7 +194,7 @@ namespace VELBEVIK
                 try {
                     grdListData.RefreshEdit();
                     if (!string.IsNullOrEmpty(grdListData.CurrentRow.Cells["MA_SPCU"].Value.ToString())) {
-                        DialogResult xR = clsMx.Show("Chú ý: Chương trình sẽ xoá vĩnh viễn luôn sản phẩm này khỏi cơ sở dữ liệu tức là nếu bạn xoá nó đi thì cho dù bạn thoát cửa sổ này (không ghi kết quả) sau đó mở lại cũng sẽ không còn sản phẩm này trong nội dung phụ lục này nữa. Bạn có quyết định xoá không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                        DialogResult xR = MessageBoxHelper.Show("Chú ý: Chương trình sẽ xoá vĩnh viễn luôn sản phẩm này khỏi cơ sở dữ liệu tức là nếu bạn xoá nó đi thì cho dù bạn thoát cửa sổ này (không ghi kết quả) sau đó mở lại cũng sẽ không còn sản phẩm này trong nội dung phụ lục này nữa. Bạn có quyết định xoá không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                         if (xR != DialogResult.Yes) {
                             return;
                         }
@@ -205,7 +205,7 @@ namespace VELBEVIK
                     if (ex.Message.Contains("conflicted")) {
                         clsAll.ShowGlobalConflict("Sản Phẩm", ex, true);
                     } else {
-                        clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                        MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                     }
                 }
             }

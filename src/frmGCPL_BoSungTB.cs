@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
@@ -34,14 +35,14 @@ namespace VELBEVIK
 					grdListData.Rows[i].DefaultCellStyle.BackColor = System.Drawing.Color.MistyRose;
 				} else if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DTHIETBI WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_TB='" + SqlText(grdListData.Rows[i].Cells["MA_TB"].Value.ToString()) + "' AND PK_IDBS<>" + ouPKHD.PK_ID)) {
 					grdListData.Rows[i].DefaultCellStyle.BackColor = System.Drawing.Color.Yellow;
-					clsMx.Show("Mã Thiết bị '" + grdListData.Rows[i].Cells["MA_TB"].Value.ToString() + "' đã tồn tại trong danh mục, xin vui lòng đổi mã khác!", eAlertType.CanhBao);
+					MessageBoxHelper.Show("Mã Thiết bị '" + grdListData.Rows[i].Cells["MA_TB"].Value.ToString() + "' đã tồn tại trong danh mục, xin vui lòng đổi mã khác!", eAlertType.CanhBao);
 					return;
 				} else {
 					grdListData.Rows[i].DefaultCellStyle.BackColor = System.Drawing.Color.White;
 				}
 			}
 			if (isErr) {
-				clsMx.Show("Một số dòng chưa nhập đủ thông tin hoặc lượng đăng ký bằng 0, xin vui lòng kiểm tra lại!", eAlertType.CanhBao);
+				MessageBoxHelper.Show("Một số dòng chưa nhập đủ thông tin hoặc lượng đăng ký bằng 0, xin vui lòng kiểm tra lại!", eAlertType.CanhBao);
 				return;
 			}
 			// ----
@@ -87,7 +88,7 @@ namespace VELBEVIK
 				} else if (ex.Message.Contains("duplicate")) {
 					clsAll.ShowGlobalDuplicate(ex);
 				} else {
-					clsMx.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+					MessageBoxHelper.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
 				}
 				return;
 			}
@@ -177,7 +178,7 @@ namespace VELBEVIK
 				xlApp.Visible = true;
 				xlApp.Save(TempFile + "x");
 			} catch (Exception exp) {
-				clsMx.Show(Qk.Settings.ctrmsg15 + exp.Message, this.Name, exp.StackTrace);
+				MessageBoxHelper.Show(Qk.Settings.ctrmsg15 + exp.Message, this.Name, exp.StackTrace);
 			} finally {
 				xlApp.Visible = true;
 			}
@@ -213,7 +214,7 @@ namespace VELBEVIK
 				try {
 					grdListData.RefreshEdit();
 					if (!string.IsNullOrEmpty(grdListData.CurrentRow.Cells["MA_TBCU"].Value.ToString())) {
-						DialogResult r = clsMx.Show("Chú ý: Chương trình sẽ xoá vĩnh viễn luôn thiết bị này khỏi cơ sở dữ liệu tức là nếu bạn xoá nó đi thì cho dù bạn thoát cửa sổ này (không ghi kết quả) sau đó mở lại cũng sẽ không còn thiết bị này trong nội dung phụ lục này nữa. Bạn có quyết định xoá không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+						DialogResult r = MessageBoxHelper.Show("Chú ý: Chương trình sẽ xoá vĩnh viễn luôn thiết bị này khỏi cơ sở dữ liệu tức là nếu bạn xoá nó đi thì cho dù bạn thoát cửa sổ này (không ghi kết quả) sau đó mở lại cũng sẽ không còn thiết bị này trong nội dung phụ lục này nữa. Bạn có quyết định xoá không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
 						if (!(r == DialogResult.Yes))
 							return;
 					}
@@ -223,7 +224,7 @@ namespace VELBEVIK
 					if (ex.Message.Contains("conflicted")) {
 						clsAll.ShowGlobalConflict("Thiết bị", ex, true);
 					} else {
-						clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+						MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
 					}
 				}
 			}

@@ -10,10 +10,6 @@ using Excel = Microsoft.Office.Interop.Excel;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using IWshRuntimeLibrary;
-using ADOX;
-using DAO;
-using ADODB;
 using System.Web.Services;
 
 using VELBEVIK.Qk;
@@ -114,7 +110,7 @@ namespace VELBEVIK
                 catch (Exception ex)
                 {
                     txtFileName.Text = "";
-                    clsMx.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
                 }
                
             }
@@ -374,7 +370,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
         private void btnTHOAT_Click(object sender, EventArgs e)

@@ -105,7 +105,7 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ErrMsg.Message, this.Name, ErrMsg.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ErrMsg.Message, this.Name, ErrMsg.StackTrace);
                 }
                 connTMP.Close();
                 return;

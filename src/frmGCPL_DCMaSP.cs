@@ -111,7 +111,7 @@ namespace VELBEVIK
                 }
                 else if (obj.Message.Contains("related"))
                 {
-                    clsMx.Show("Không thể sửa được nội dung này do Sản phẩm đã được sử dụng trong tờ khai xuất khẩu. Muốn sửa sản phẩm này thì cần phải xoá bỏ trong tờ khai xuất khẩu trước!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Không thể sửa được nội dung này do Sản phẩm đã được sử dụng trong tờ khai xuất khẩu. Muốn sửa sản phẩm này thì cần phải xoá bỏ trong tờ khai xuất khẩu trước!", eAlertType.CanhBao);
                 }
                 else if (obj.Message.Contains("Violation"))
                 {
@@ -123,7 +123,7 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + obj.Message, Name, obj.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + obj.Message, Name, obj.StackTrace);
                 }
                 return;
             }

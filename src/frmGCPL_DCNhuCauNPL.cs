@@ -121,7 +121,7 @@ namespace VELBEVIK
                         clsAll.ShowGlobalDuplicate(ex);
                     }
                     else
-                        clsMx.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                        MessageBoxHelper.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                 OlConn.Close();
                 return;
             }

@@ -109,7 +109,7 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + exception.Message, this.Name, exception.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + exception.Message, this.Name, exception.StackTrace);
                 }
                 return;
             }

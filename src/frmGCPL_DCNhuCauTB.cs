@@ -84,7 +84,7 @@ namespace VELBEVIK
                 if (ex.Message.Contains("conflicted")) clsAll.ShowGlobalConflict("một trong các mã thiết bị trong danh sách", ex, false);
                 else if (ex.Message.Contains("Violation")) clsAll.ShowGlobalDuplicate(ex);
                 else if (ex.Message.Contains("duplicate")) clsAll.ShowGlobalDuplicate(ex);
-                else clsMx.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                else MessageBoxHelper.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                 return;
             }
             oleConn.Close();

@@ -89,7 +89,7 @@ namespace VELBEVIK
 				{
 					if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC WHERE SO_PK='" + objPKHD.SO_PK.Replace("'", "''") + "' AND HD_ID=" + objPKHD.HD_ID, (System.Data.IDbConnection)conn))
 					{
-						clsMx.Show("Số phụ lục này đã tồn tại, 1 Hợp đồng không được có 2 phụ lục trùng số!", eAlertType.CanhBao);
+						MessageBoxHelper.Show("Số phụ lục này đã tồn tại, 1 Hợp đồng không được có 2 phụ lục trùng số!", eAlertType.CanhBao);
 						return;
 					}
 					clsDalOLE.AffectData("INSERT INTO GC_DPHULUC(HD_ID,PK_ID,NGAY_NHAP,SO_PK,NGAY_PK,NGUOI_DUYET,VB_CHOPHEP,GHI_CHU) VALUES(" + objPKHD.HD_ID + ",'" + objPKHD.PK_ID + "'," + objPKHD.NGAY_NHAP + ",'" + objPKHD.SO_PK.Replace("'", "''") + "'," + objPKHD.NGAY_PK + ",'" + objPKHD.NGUOI_DUYET.Replace("'", "''") + "','" + objPKHD.VB_CHOPHEP.Replace("'", "''") + "','" + objPKHD.GHI_CHU.Replace("'", "''") + "')", (System.Data.IDbConnection)conn);
@@ -99,7 +99,7 @@ namespace VELBEVIK
 					objPKHD.PK_ID = Convert.ToInt32(this.txtSOTHEODOI.Text).ToString();
 					if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC WHERE SO_PK='" + objPKHD.SO_PK.Replace("'", "''") + "' AND HD_ID=" + objPKHD.HD_ID + " AND PK_ID<>" + objPKHD.PK_ID, (System.Data.IDbConnection)conn))
 					{
-						clsMx.Show("Số phụ lục này đã tồn tại, 1 Hợp đồng không được có 2 phụ lục trùng số!", eAlertType.CanhBao);
+						MessageBoxHelper.Show("Số phụ lục này đã tồn tại, 1 Hợp đồng không được có 2 phụ lục trùng số!", eAlertType.CanhBao);
 						return;
 					}
 					clsDalOLE.AffectData(string.Concat(new string[] { "UPDATE GC_DPHULUC SET SO_PK='", objPKHD.SO_PK.Replace("'", "''"), "',NGAY_PK=", objPKHD.NGAY_PK, ",NGUOI_DUYET='", objPKHD.NGUOI_DUYET.Replace("'", "''"), "',VB_CHOPHEP='", objPKHD.VB_CHOPHEP.Replace("'", "''"), "',GHI_CHU='", objPKHD.GHI_CHU.Replace("'", "''"), "' WHERE HD_ID=", objPKHD.HD_ID, " AND PK_ID=", objPKHD.PK_ID }), (System.Data.IDbConnection)conn);
@@ -127,7 +127,7 @@ namespace VELBEVIK
 					clsAll.ShowGlobalDuplicate(ex);
 					return;
 				}
-				clsMx.Show("Không ghi được phụ lục hợp đồng. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+				MessageBoxHelper.Show("Không ghi được phụ lục hợp đồng. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
 			}
 		}
 		private void btnXOAPL_Click(object sender, EventArgs e)
@@ -136,7 +136,7 @@ namespace VELBEVIK
 			{
 				try
 				{
-					DialogResult dialogResult = clsMx.Show("Bạn có chắc chắn xoá phụ lục này không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+					DialogResult dialogResult = MessageBoxHelper.Show("Bạn có chắc chắn xoá phụ lục này không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
 					if (dialogResult == DialogResult.Yes)
 					{
 						clsDalOLE.AffectData("DELETE * FROM GC_DPHULUC WHERE HD_ID=" + this.ouPKHD.HD_ID + " AND PK_ID=" + this.ouPKHD.PK_ID);
@@ -152,11 +152,11 @@ namespace VELBEVIK
 					}
 					else if (ex.Message.Contains("related"))
 					{
-						clsMx.Show("Không thể xoá Phụ lục này do Phụ lục đang có nội dung. Muốn xoá phụ lục phải xoá hết các nội dung thuộc phụ lục trước!", eAlertType.CanhBao);
+						MessageBoxHelper.Show("Không thể xoá Phụ lục này do Phụ lục đang có nội dung. Muốn xoá phụ lục phải xoá hết các nội dung thuộc phụ lục trước!", eAlertType.CanhBao);
 					}
 					else
 					{
-						clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+						MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
 					}
 				}
 			}
@@ -194,7 +194,7 @@ namespace VELBEVIK
 				this.ouPKHD.PK_ID
 			}))) <= 0)
 			{
-				clsMx.Show("Phụ lục này chưa có nội dung, không thể khai báo!", eAlertType.CanhBao);
+				MessageBoxHelper.Show("Phụ lục này chưa có nội dung, không thể khai báo!", eAlertType.CanhBao);
 				return;
 			}
 			string fValue = clsDalOLE.GetFValue(string.Concat(new string[]
@@ -206,7 +206,7 @@ namespace VELBEVIK
 			}));
 			if (!string.IsNullOrEmpty(fValue))
 			{
-				DialogResult dialogResult = clsMx.Show("Phụ lục này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại gói mới?", Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
+				DialogResult dialogResult = MessageBoxHelper.Show("Phụ lục này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại gói mới?", Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
 				if (dialogResult == DialogResult.Yes)
 				{
 					if (!string.IsNullOrEmpty(this.txtSOTNDT.Text))
@@ -248,7 +248,7 @@ namespace VELBEVIK
 			}
 			else
 			{
-				clsMx.Show("Phụ lục này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
+				MessageBoxHelper.Show("Phụ lục này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
 			}
 		}
 		private void btnHUYKB_Click(object sender, EventArgs e)
@@ -265,7 +265,7 @@ namespace VELBEVIK
 				this.HUYKHAIBAO();
 				return;
 			}
-			clsMx.Show("Phụ lục này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
+			MessageBoxHelper.Show("Phụ lục này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
 		}
 		private void btnTAOPL_Click(object sender, EventArgs e)
 		{
@@ -472,7 +472,7 @@ namespace VELBEVIK
 			}
 			catch (Exception ex)
 			{
-				clsMx.Show("Có lỗi khi đọc thông tin phụ lục hợp đồng. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi đọc thông tin phụ lục hợp đồng. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
 			}
 		}
 		public clsObject.objHDGC ouHDGC = default(clsObject.objHDGC);

@@ -12,7 +12,7 @@ namespace VELBEVIK
         {
             if (string.IsNullOrEmpty(ouPKHD.PK_ID))
             {
-                clsMx.Show("Phụ lục hiện tại chưa được lưu. Hãy ghi thông tin phụ lục trước khi thêm nội dung!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Phụ lục hiện tại chưa được lưu. Hãy ghi thông tin phụ lục trước khi thêm nội dung!", eAlertType.CanhBao);
                 return;
             }
             try
@@ -25,7 +25,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='H06'"))
                         {
                             if (ds3.Tables[0].Rows.Count > 0)
-                                clsMx.Show("Không thể lập nội dung gia hạn hợp đồng gia công cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung gia hạn hợp đồng tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds3.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung gia hạn hợp đồng! Nếu vẫn muốn lập nội dung gia hạn hợp đồng tại chính phụ lục này thì bạn phải xoá nội dung gia hạn tại phụ lục số '" + ds3.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Không thể lập nội dung gia hạn hợp đồng gia công cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung gia hạn hợp đồng tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds3.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung gia hạn hợp đồng! Nếu vẫn muốn lập nội dung gia hạn hợp đồng tại chính phụ lục này thì bạn phải xoá nội dung gia hạn tại phụ lục số '" + ds3.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
                             else
                             {
                                 frmGCPL_GiaHanHD gcGHHD = new frmGCPL_GiaHanHD { ouHDGC = ouHDGC, ouPKHD = ouPKHD, isSaveND = false };
@@ -40,7 +40,7 @@ namespace VELBEVIK
                             if (ds3.Tables[0].Rows.Count > 0)
                             {
                                 gcGHHD.CanEdit = false;
-                                clsMx.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds3.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung gia hạn hợp đồng. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds3.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung gia hạn hợp đồng. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
                             }
                             else
                                 gcGHHD.CanEdit = btnGHI.Enabled;
@@ -90,7 +90,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='N05'"))
                         {
                             if (ds5.Tables[0].Rows.Count > 0)
-                                clsMx.Show("Không thể lập nội dung điều chỉnh tổng nhu cầu NPL cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung điều chỉnh tổng nhu cầu NPL tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds5.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh tổng nhu cầu NPL! Nếu vẫn muốn lập nội dung điều chỉnh tổng nhu cầu NPL tại chính phụ lục này thì bạn phải xoá nội dung điều chỉnh tổng nhu cầu NPL tại phụ lục số '" + ds5.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Không thể lập nội dung điều chỉnh tổng nhu cầu NPL cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung điều chỉnh tổng nhu cầu NPL tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds5.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh tổng nhu cầu NPL! Nếu vẫn muốn lập nội dung điều chỉnh tổng nhu cầu NPL tại chính phụ lục này thì bạn phải xoá nội dung điều chỉnh tổng nhu cầu NPL tại phụ lục số '" + ds5.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
                             else
                             {
                                 frmGCPL_DCNhuCauNPL gcNPLDC = new frmGCPL_DCNhuCauNPL { ouPKHD = ouPKHD, isSaveND = false };
@@ -108,7 +108,7 @@ namespace VELBEVIK
                             if (ds5.Tables[0].Rows.Count > 0)
                             {
                                 gcNPLDC.CanEdit = false;
-                                clsMx.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds5.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã NPL với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds5.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã NPL với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
                             }
                             else
                                 gcNPLDC.CanEdit = btnGHI.Enabled;
@@ -125,7 +125,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='N06'"))
                         {
                             if (ds6.Tables[0].Rows.Count > 0)
-                                clsMx.Show("Không thể lập nội dung thay đổi đơn vị tính NPL cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung thay đổi đơn vị tính NPL tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds6.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung thay đổi đơn vị tính NPL! Nếu vẫn muốn lập nội dung thay đổi đơn vị tính NPL tại chính phụ lục này thì bạn phải xoá nội dung thay đổi đơn vị tính NPL tại phụ lục số '" + ds6.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Không thể lập nội dung thay đổi đơn vị tính NPL cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung thay đổi đơn vị tính NPL tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds6.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung thay đổi đơn vị tính NPL! Nếu vẫn muốn lập nội dung thay đổi đơn vị tính NPL tại chính phụ lục này thì bạn phải xoá nội dung thay đổi đơn vị tính NPL tại phụ lục số '" + ds6.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
                             else
                             {
                                 frmGCPL_DCDonViTinhNPL gcNPLDV = new frmGCPL_DCDonViTinhNPL { ouPKHD = ouPKHD, isSaveND = false };
@@ -143,7 +143,7 @@ namespace VELBEVIK
                             if (ds6.Tables[0].Rows.Count > 0)
                             {
                                 gcNPLDV.CanEdit = false;
-                                clsMx.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds6.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã NPL với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds6.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã NPL với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
                             }
                             else
                                 gcNPLDV.CanEdit = btnGHI.Enabled;
@@ -160,7 +160,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='S06'"))
                         {
                             if (ds7.Tables[0].Rows.Count > 0)
-                                clsMx.Show("Không thể lập nội dung thay đổi đơn vị tính SP cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung thay đổi đơn vị tính SP tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds7.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung thay đổi đơn vị tính SP! Nếu vẫn muốn lập nội dung thay đổi đơn vị tính SP tại chính phụ lục này thì bạn phải xoá nội dung thay đổi đơn vị tính SP tại phụ lục số '" + ds7.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Không thể lập nội dung thay đổi đơn vị tính SP cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung thay đổi đơn vị tính SP tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds7.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung thay đổi đơn vị tính SP! Nếu vẫn muốn lập nội dung thay đổi đơn vị tính SP tại chính phụ lục này thì bạn phải xoá nội dung thay đổi đơn vị tính SP tại phụ lục số '" + ds7.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
                             else
                             {
                                 frmGCPL_DCDonViTinhSP gcSPDV = new frmGCPL_DCDonViTinhSP { ouPKHD = ouPKHD, isSaveND = false };
@@ -178,7 +178,7 @@ namespace VELBEVIK
                             if (ds7.Tables[0].Rows.Count > 0)
                             {
                                 gcSPDV.CanEdit = false;
-                                clsMx.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds7.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã SP với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds7.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã SP với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
                             }
                             else
                                 gcSPDV.CanEdit = btnGHI.Enabled;
@@ -195,7 +195,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='S10'"))
                         {
                             if (ds10.Tables[0].Rows.Count > 0)
-                                clsMx.Show("Không thể lập nội dung điều chỉnh mã sản phẩm cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi hoặc sản phẩm đã có định mức. Nếu cho phép lập nội dung điều chỉnh mã sản phẩm tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds10.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh mã sản phẩm! Nếu vẫn muốn lập nội dung điều chỉnh mã sản phẩm tại chính phụ lục này thì bạn phải xoá nội dung điều chỉnh mã sản phẩm tại phụ lục số '" + ds10.Tables[0].Rows[0]["PK_ID"].ToString() + "' và xoá định mức của sản phẩm trước!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Không thể lập nội dung điều chỉnh mã sản phẩm cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi hoặc sản phẩm đã có định mức. Nếu cho phép lập nội dung điều chỉnh mã sản phẩm tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds10.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh mã sản phẩm! Nếu vẫn muốn lập nội dung điều chỉnh mã sản phẩm tại chính phụ lục này thì bạn phải xoá nội dung điều chỉnh mã sản phẩm tại phụ lục số '" + ds10.Tables[0].Rows[0]["PK_ID"].ToString() + "' và xoá định mức của sản phẩm trước!", eAlertType.CanhBao);
                             else
                             {
                                 frmGCPL_DCMaSP gcMaSP = new frmGCPL_DCMaSP { ouPKHD = ouPKHD, isSaveND = false };
@@ -213,7 +213,7 @@ namespace VELBEVIK
                             if (ds10.Tables[0].Rows.Count > 0)
                             {
                                 gcMaSP.CanEdit = false;
-                                clsMx.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds10.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã SP với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds10.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã SP với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
                             }
                             else
                                 gcMaSP.CanEdit = btnGHI.Enabled;
@@ -274,7 +274,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='S09'"))
                         {
                             if (ds9.Tables[0].Rows.Count > 0)
-                                clsMx.Show("Không thể lập nội dung điều chỉnh tổng nhu cầu Sản phẩm cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung điều chỉnh tổng nhu cầu Sản phẩm tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds9.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh tổng nhu cầu Sản phẩm! Nếu vẫn muốn lập nội dung điều chỉnh tổng nhu cầu Sản phẩm tại chính phụ lục này thì bạn phải xoá nội dung điều chỉnh tổng nhu cầu Sản phẩm tại phụ lục số '" + ds9.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Không thể lập nội dung điều chỉnh tổng nhu cầu Sản phẩm cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung điều chỉnh tổng nhu cầu Sản phẩm tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds9.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh tổng nhu cầu Sản phẩm! Nếu vẫn muốn lập nội dung điều chỉnh tổng nhu cầu Sản phẩm tại chính phụ lục này thì bạn phải xoá nội dung điều chỉnh tổng nhu cầu Sản phẩm tại phụ lục số '" + ds9.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
                             else
                             {
                                 frmGCPL_DCNhuCauSP gcSPDC = new frmGCPL_DCNhuCauSP { ouPKHD = ouPKHD, isSaveND = false };
@@ -292,7 +292,7 @@ namespace VELBEVIK
                             if (ds9.Tables[0].Rows.Count > 0)
                             {
                                 gcSPDC.CanEdit = false;
-                                clsMx.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds9.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã Sản phẩm với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds9.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã Sản phẩm với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
                             }
                             else
                                 gcSPDC.CanEdit = btnGHI.Enabled;
@@ -309,7 +309,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='T01'"))
                         {
                             if (ds16.Tables[0].Rows.Count > 0)
-                                clsMx.Show("Không thể lập nội dung điều chỉnh tăng giảm thiết bị tạm nhập cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung điều chỉnh tăng giảm thiết bị tạm nhập tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds16.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh tăng giảm thiết bị tạm nhập! Nếu vẫn muốn lập nội dung điều chỉnh tăng giảm thiết bị tạm nhập tại chính phụ lục này thì bạn phải xoá nội dung điều chỉnh tăng giảm thiết bị tạm nhập tại phụ lục số '" + ds16.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Không thể lập nội dung điều chỉnh tăng giảm thiết bị tạm nhập cho phụ lục này vì đã có phụ lục khác gần ngày hơn lập nội dung này rồi. Nếu cho phép lập nội dung điều chỉnh tăng giảm thiết bị tạm nhập tại phụ lục này sẽ gây vỡ tính nhất quán dữ liệu. Vì vậy, chỉ có thể lập hoặc sửa nội dung này ở phụ lục có số theo dõi lớn hơn hoặc bằng số '" + ds16.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh tăng giảm thiết bị tạm nhập! Nếu vẫn muốn lập nội dung điều chỉnh tăng giảm thiết bị tạm nhập tại chính phụ lục này thì bạn phải xoá nội dung điều chỉnh tăng giảm thiết bị tạm nhập tại phụ lục số '" + ds16.Tables[0].Rows[0]["PK_ID"].ToString() + "' trước!", eAlertType.CanhBao);
                             else
                             {
                                 frmGCPL_DCNhuCauTB gcTBDC = new frmGCPL_DCNhuCauTB { ouPKHD = ouPKHD, isSaveND = false };
@@ -327,7 +327,7 @@ namespace VELBEVIK
                             if (ds16.Tables[0].Rows.Count > 0)
                             {
                                 gcTBDC.CanEdit = false;
-                                clsMx.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds16.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã TB với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Chú ý: Nội dung phụ lục này chỉ có thể xem chứ không thể sửa vì đã có phụ lục có số theo dõi '" + ds16.Tables[0].Rows[0]["PK_ID"].ToString() + "' là phụ lục gần nhất có nội dung điều chỉnh trùng các mã TB với nội dung phụ lục này. Việc cho phép sửa sẽ gây vỡ tính nhất quán dữ liệu!", eAlertType.CanhBao);
                             }
                             else
                                 gcTBDC.CanEdit = btnGHI.Enabled;
@@ -364,7 +364,7 @@ namespace VELBEVIK
                     case "N11":
                         break;
                     default:
-                        clsMx.Show("Không xác định được mã loại phụ lục. Lỗi hiếm gặp!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Không xác định được mã loại phụ lục. Lỗi hiếm gặp!", eAlertType.CanhBao);
                         break;
                 }
             }

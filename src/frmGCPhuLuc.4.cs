@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
-using VELBEVIK.Qk.Controls;
 
 namespace VELBEVIK
 {
@@ -32,11 +31,11 @@ namespace VELBEVIK
                         DataSet ds1A = clsDalOLE.GetDataSet("SELECT PK_ID FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID>" + ouPKHD.PK_ID + " AND MA_LPK='H06' ORDER BY PK_ID DESC");
                         if (ds1A.Tables[0].Rows.Count > 0)
                         {
-                            clsMx.Show("Không thể xoá nội dung phụ lục này do đây không phải là phụ lục gần nhất gia hạn hợp đồng. Chỉ có thể xoá tuần tự từ phụ lục phát sinh sau đến phụ lục phát sinh trước vì nội dung phụ lục sau kế thừa kết quả của phụ lục trước. Phụ lục gần nhất có nội dung gia hạn hợp đồng là phụ lục có số theo dõi '" + ds1A.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Không thể xoá nội dung phụ lục này do đây không phải là phụ lục gần nhất gia hạn hợp đồng. Chỉ có thể xoá tuần tự từ phụ lục phát sinh sau đến phụ lục phát sinh trước vì nội dung phụ lục sau kế thừa kết quả của phụ lục trước. Phụ lục gần nhất có nội dung gia hạn hợp đồng là phụ lục có số theo dõi '" + ds1A.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
                             return;
                         }
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         OleDbConnection conn1 = clsConn.getConnOLE();
@@ -67,7 +66,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='H10'"))
                             return;
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         clsDalOLE.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='H10'");
@@ -83,7 +82,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='H11'"))
                             return;
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         clsDalOLE.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='H11'");
@@ -101,7 +100,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='N01'"))
                             return;
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         OleDbConnection conn = clsConn.getConnOLE();
@@ -139,11 +138,11 @@ namespace VELBEVIK
                         DataSet ds5A = clsDalOLE.GetDataSet("SELECT PK_ID FROM GC_DPHULUC_NOIDUNG_NLDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID>" + ouPKHD.PK_ID + " AND MA_LPK='N05' AND MA_NPL IN (SELECT MA_NPL FROM GC_DPHULUC_NOIDUNG_NLDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='N05') ORDER BY PK_ID DESC");
                         if (ds5A.Tables[0].Rows.Count > 0)
                         {
-                            clsMx.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã NPL của phụ lục này. Phụ lục gần nhất có nội dung điều chỉnh tổng nhu cầu NPL trùng mã với phụ lục này là phụ lục có số theo dõi '" + ds5A.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã NPL của phụ lục này. Phụ lục gần nhất có nội dung điều chỉnh tổng nhu cầu NPL trùng mã với phụ lục này là phụ lục có số theo dõi '" + ds5A.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
                             return;
                         }
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         OleDbConnection conn5 = clsConn.getConnOLE();
@@ -185,11 +184,11 @@ namespace VELBEVIK
                         DataSet ds6A = clsDalOLE.GetDataSet("SELECT PK_ID FROM GC_DPHULUC_NOIDUNG_NLDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID>" + ouPKHD.PK_ID + " AND MA_LPK='N06' AND MA_NPL IN (SELECT MA_NPL FROM GC_DPHULUC_NOIDUNG_NLDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='N06') ORDER BY PK_ID DESC");
                         if (ds6A.Tables[0].Rows.Count > 0)
                         {
-                            clsMx.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã NPL của phụ lục này. Phụ lục gần nhất có nội dung thay đổi đơn vị tính NPL trùng mã với phụ lục này là phụ lục có số theo dõi '" + ds6A.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã NPL của phụ lục này. Phụ lục gần nhất có nội dung thay đổi đơn vị tính NPL trùng mã với phụ lục này là phụ lục có số theo dõi '" + ds6A.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
                             return;
                         }
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         OleDbConnection conn6 = clsConn.getConnOLE();
@@ -231,11 +230,11 @@ namespace VELBEVIK
                         DataSet dss6A = clsDalOLE.GetDataSet("SELECT PK_ID FROM GC_DPHULUC_NOIDUNG_SPDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID>" + ouPKHD.PK_ID + " AND MA_LPK='S06' AND MA_SP IN (SELECT MA_SP FROM GC_DPHULUC_NOIDUNG_SPDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='S06') ORDER BY PK_ID DESC");
                         if (dss6A.Tables[0].Rows.Count > 0)
                         {
-                            clsMx.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã SP của phụ lục này. Phụ lục gần nhất có nội dung thay đổi đơn vị tính SP trùng mã với phụ lục này là phụ lục có số theo dõi '" + dss6A.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã SP của phụ lục này. Phụ lục gần nhất có nội dung thay đổi đơn vị tính SP trùng mã với phụ lục này là phụ lục có số theo dõi '" + dss6A.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
                             return;
                         }
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         OleDbConnection conns6 = clsConn.getConnOLE();
@@ -277,11 +276,11 @@ namespace VELBEVIK
                         DataSet ds10A = clsDalOLE.GetDataSet("SELECT PK_ID FROM GC_DPHULUC_NOIDUNG_SPDC_MA WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID>" + ouPKHD.PK_ID + " AND MA_LPK='S10' AND MASP_TRUOCDC IN (SELECT MASP_SAUDC FROM GC_DPHULUC_NOIDUNG_SPDC_MA WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='S10') ORDER BY PK_ID DESC");
                         if (ds10A.Tables[0].Rows.Count > 0)
                         {
-                            clsMx.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã SP của phụ lục này hoặc sản phẩm này đã có định mức. Phụ lục gần nhất có nội dung điều chỉnh mã sản phẩm trùng mã với phụ lục này là phụ lục có số theo dõi '" + ds10A.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó và xoá định mức của sản phẩm trước!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã SP của phụ lục này hoặc sản phẩm này đã có định mức. Phụ lục gần nhất có nội dung điều chỉnh mã sản phẩm trùng mã với phụ lục này là phụ lục có số theo dõi '" + ds10A.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó và xoá định mức của sản phẩm trước!", eAlertType.CanhBao);
                             return;
                         }
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         OleDbConnection conn10 = clsConn.getConnOLE();
@@ -321,7 +320,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='S13'"))
                             return;
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         OleDbConnection conn13 = clsConn.getConnOLE();
@@ -355,7 +354,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='S15'"))
                             return;
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         OleDbConnection conn15 = clsConn.getConnOLE();
@@ -394,11 +393,11 @@ namespace VELBEVIK
                         DataSet dsss = clsDalOLE.GetDataSet("SELECT PK_ID FROM GC_DPHULUC_NOIDUNG_SPDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID>" + ouPKHD.PK_ID + " AND MA_LPK='S09' AND MA_SP IN (SELECT MA_SP FROM GC_DPHULUC_NOIDUNG_SPDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='S09') ORDER BY PK_ID DESC");
                         if (dsss.Tables[0].Rows.Count > 0)
                         {
-                            clsMx.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã Sản phẩm của phụ lục này. Phụ lục gần nhất có nội dung điều chỉnh tổng nhu cầu Sản phẩm trùng mã với phụ lục này là phụ lục có số theo dõi '" + dsss.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã Sản phẩm của phụ lục này. Phụ lục gần nhất có nội dung điều chỉnh tổng nhu cầu Sản phẩm trùng mã với phụ lục này là phụ lục có số theo dõi '" + dsss.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
                             return;
                         }
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         OleDbConnection connSP = clsConn.getConnOLE();
@@ -440,11 +439,11 @@ namespace VELBEVIK
                         DataSet ds1At01 = clsDalOLE.GetDataSet("SELECT PK_ID FROM GC_DPHULUC_NOIDUNG_TBDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID>" + ouPKHD.PK_ID + " AND MA_LPK='T01' AND MA_TB IN (SELECT MA_TB FROM GC_DPHULUC_NOIDUNG_TBDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='T01') ORDER BY PK_ID DESC");
                         if (ds1At01.Tables[0].Rows.Count > 0)
                         {
-                            clsMx.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã TB của phụ lục này. Phụ lục gần nhất có nội dung điều chỉnh tăng giảm thiết bị tạm nhập trùng mã với phụ lục này là phụ lục có số theo dõi '" + ds1At01.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Không thể xoá nội dung phụ lục này do đã có phụ lục khác cùng điều chỉnh một số mã TB của phụ lục này. Phụ lục gần nhất có nội dung điều chỉnh tăng giảm thiết bị tạm nhập trùng mã với phụ lục này là phụ lục có số theo dõi '" + ds1At01.Tables[0].Rows[0]["PK_ID"].ToString() + "'. Bạn phải xoá nội dung đó trước!", eAlertType.CanhBao);
                             return;
                         }
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         OleDbConnection conn1t01 = clsConn.getConnOLE();
@@ -483,7 +482,7 @@ namespace VELBEVIK
                         if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='T07'"))
                             return;
 
-                        if (clsMx.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Bạn có chắc chắn xoá nội dung phụ lục có mã '" + MaLPK + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
                             return;
 
                         OleDbConnection conn7 = clsConn.getConnOLE();
@@ -516,7 +515,7 @@ namespace VELBEVIK
                     #endregion
 
                     default:
-                        clsMx.Show("Không xác định được mã loại phụ lục. Lỗi hiếm gặp!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Không xác định được mã loại phụ lục. Lỗi hiếm gặp!", eAlertType.CanhBao);
                         break;
                 }
             }
@@ -531,7 +530,7 @@ namespace VELBEVIK
                         if (ex.Message.Contains("duplicate"))
                     clsAll.ShowGlobalDuplicate(ex);
                 else
-                    clsMx.Show("Không xoá được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không xoá được nội dung phụ lục này. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
 

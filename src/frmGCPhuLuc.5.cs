@@ -117,7 +117,7 @@ namespace VELBEVIK
         }
         private void KHAIBAO()
         {
-            DialogResult nQuyen = clsMx.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + VELBEVIK.Qk.Settings.fTENDV + "'\r\n      2. Loại dữ liệu:               'Phụ lục hợp đồng gia công'" +
+            DialogResult nQuyen = MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + VELBEVIK.Qk.Settings.fTENDV + "'\r\n      2. Loại dữ liệu:               'Phụ lục hợp đồng gia công'" +
             "\r\nDữ liệu sẽ được gửi tới '" + VELBEVIK.Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", VELBEVIK.Qk.Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao);
             if (nQuyen == DialogResult.Yes)
             {
@@ -156,7 +156,7 @@ namespace VELBEVIK
                     if (xERR == "yes")
                     {
                         EnableControl(true);
-                        clsMx.Show("Khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
                         if (MSG.IndexOf("Sai mật khẩu hoặc") != -1)
                         {
                             frmDefault myfrm = new frmDefault();
@@ -188,7 +188,7 @@ namespace VELBEVIK
                             {
                                 IsSucced = true;
                                 EnableControl(true);
-                                clsMx.Show("Khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
+                                MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
                                 clsDalOLE.AffectData("UPDATE GC_DPHULUC SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0" +
                                     " WHERE HD_ID=" + ouHDGC.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID);
                                 KhoaTrangThai(1);
@@ -203,14 +203,14 @@ namespace VELBEVIK
                                     " WHERE HD_ID=" + ouHDGC.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID);
                                 EnableControl(true);
                                 LoadPKHD(ouPKHD.HD_ID, ouPKHD.PK_ID);
-                                clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + xSTN + "', ngày tiếp nhận '" + xSND + "'!", eAlertType.ThongTin);
+                                MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + xSTN + "', ngày tiếp nhận '" + xSND + "'!", eAlertType.ThongTin);
                                 break;
                             }
                             else if (xERR == "yes:system" && xTRANGTHAI == "no")
                             {
                                 IsSucced = true;
                                 EnableControl(true);
-                                clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MSG, this.Name, "Khai Bao");
+                                MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MSG, this.Name, "Khai Bao");
                                 clsDalOLE.AffectData("UPDATE GC_DPHULUC SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0" +
                                     " WHERE HD_ID=" + ouHDGC.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID);
                                 KhoaTrangThai(1);
@@ -220,14 +220,14 @@ namespace VELBEVIK
                         if (IsSucced == false)
                         {
                             EnableControl(true);
-                            clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                         }
                     }
                 }
                 catch (Exception ex)
                 {
                     EnableControl(true);
-                    clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                 }
             }
         }
@@ -264,7 +264,7 @@ namespace VELBEVIK
                 if (xERR == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
                     if (MSG.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault myfrm = new frmDefault();
@@ -295,7 +295,7 @@ namespace VELBEVIK
                         {
                             IsSucced = true;
                             EnableControl(true);
-                            clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
                             break;
                         }
                         else if (xERR == "no" && xTRANGTHAI == "yes")
@@ -305,28 +305,28 @@ namespace VELBEVIK
                             " WHERE HD_ID=" + ouHDGC.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID);
                             EnableControl(true);
                             LoadPKHD(ouPKHD.HD_ID, ouPKHD.PK_ID);
-                            clsMx.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
+                            MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
                             break;
                         }
                         else if (xERR == "yes:system" && xTRANGTHAI == "no")
                         {
                             IsSucced = true;
                             EnableControl(true);
-                            clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MSG, this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MSG, this.Name, "Khai Bao");
                             break;
                         }
                     }
                     if (IsSucced == false)
                     {
                         EnableControl(true);
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
         private void XACNHANKHAIBAO()
@@ -362,7 +362,7 @@ namespace VELBEVIK
                 if (xERR == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "XacNhanKB");
+                    MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "XacNhanKB");
                     if (MSG.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault myfrm = new frmDefault();
@@ -393,7 +393,7 @@ namespace VELBEVIK
                         {
                             IsSucced = true;
                             EnableControl(true);
-                            clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "XacNhanKB");
+                            MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "XacNhanKB");
                             break;
                         }
                         else if (xERR == "no" && xTRANGTHAI == "yes" || MSG.Contains("không tồn tại"))
@@ -424,7 +424,7 @@ namespace VELBEVIK
                                 clsDalOLE.AffectData("UPDATE GC_DPHULUC SET TRANG_THAI=3" +
                                     " WHERE HD_ID=" + ouHDGC.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID);
                                 LoadPKHD(ouPKHD.HD_ID, ouPKHD.PK_ID);
-                                clsMx.Show($"Phụ lục đã được duyệt." +
+                                MessageBoxHelper.Show($"Phụ lục đã được duyệt." +
                                     $"{(string.IsNullOrEmpty(phanHoi) ? string.Empty : $"\r\nÝ kiến phản hồi của Hải quan:\r\n{phanHoi}")}", eAlertType.ThongTin);
                             }
                             //Lỗi, hủy khai báo
@@ -433,13 +433,13 @@ namespace VELBEVIK
                                 clsDalOLE.AffectData("UPDATE GC_DPHULUC SET HQ_REFERENCE=NULL, SO_TNDT=NULL, NAM_TNDT=NULL, NGAY_TNDT=NULL, TRANG_THAI=4" +
                                     " WHERE HD_ID=" + ouHDGC.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID);
                                 LoadPKHD(ouPKHD.HD_ID, ouPKHD.PK_ID);
-                                clsMx.Show($"Phụ lục đã bị Hải quan từ chối." +
+                                MessageBoxHelper.Show($"Phụ lục đã bị Hải quan từ chối." +
                                     $"{(string.IsNullOrEmpty(phanHoi) ? string.Empty : $"\r\nÝ kiến phản hồi của Hải quan:\r\n{phanHoi}")}", eAlertType.BaoLoiMsg);
                             }
                             //Chưa duyệt
                             else
                             {
-                                clsMx.Show($"Phụ lục chưa được duyệt!" +
+                                MessageBoxHelper.Show($"Phụ lục chưa được duyệt!" +
                                      $"{(string.IsNullOrEmpty(phanHoi) ? string.Empty : $"\r\nÝ kiến phản hồi của Hải quan:\r\n{phanHoi}")}", eAlertType.CanhBao);
                             }
                             break;
@@ -448,21 +448,21 @@ namespace VELBEVIK
                         {
                             IsSucced = true;
                             EnableControl(true);
-                            clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MSG, this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MSG, this.Name, "Khai Bao");
                             break;
                         }
                     }
                     if (IsSucced == false)
                     {
                         EnableControl(true);
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
         private void LAYPHANHOI()
@@ -495,7 +495,7 @@ namespace VELBEVIK
                 if (xERR == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
                     if (MSG.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault myfrm = new frmDefault();
@@ -519,12 +519,12 @@ namespace VELBEVIK
                         " WHERE HD_ID=" + ouHDGC.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID);
                     EnableControl(true);
                     LoadPKHD(ouPKHD.HD_ID, ouPKHD.PK_ID);
-                    clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + xSTN + "', ngày tiếp nhận '" + xSND + "'!", eAlertType.ThongTin);
+                    MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + xSTN + "', ngày tiếp nhận '" + xSND + "'!", eAlertType.ThongTin);
                 }
                 else if (xERR == "yes:system" && xTRANGTHAI == "no")
                 {
                     EnableControl(true);
-                    clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MSG, this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MSG, this.Name, "Khai Bao");
                     clsDalOLE.AffectData("UPDATE GC_DPHULUC SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0" +
                         " WHERE HD_ID=" + ouHDGC.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID);
                     KhoaTrangThai(1);
@@ -532,13 +532,13 @@ namespace VELBEVIK
                 else
                 {
                     EnableControl(true);
-                    clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
     }

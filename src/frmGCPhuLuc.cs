@@ -1,8 +1,7 @@
 using System.Windows.Forms;
-using IWshRuntimeLibrary;
 namespace VELBEVIK
 {
-	public class frmGCPhuLuc : nForm
+	public partial class frmGCPhuLuc : nForm
 	{
 		private System.ComponentModel.IContainer components;
         private nGroupBox nGroupBox2;

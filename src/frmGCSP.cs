@@ -1142,7 +1142,7 @@ namespace VELBEVIK
                 else if (ex.Message.Contains("duplicate"))
                     clsAll.ShowGlobalDuplicate(ex);
                 else
-                    clsMx.Show("Không ghi được sản phẩm. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được sản phẩm. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
             }
 
             cnnOle.Close();
@@ -1219,7 +1219,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show(Qk.Settings.ctrmsg15 + ex.Message, Name, ex.StackTrace);
+                MessageBoxHelper.Show(Qk.Settings.ctrmsg15 + ex.Message, Name, ex.StackTrace);
             }
             finally
             {
@@ -1350,7 +1350,7 @@ namespace VELBEVIK
 
         private void ContextXuLy_mCapNhatMaHS_Click(object sender, EventArgs e)
         {
-            DialogResult rs = clsMx.Show("Chú ý: Chức năng này từ động chuyển mã HS về 8 ký tự. Bạn có quyết định chuyển không?", Qk.Settings.lLuaChon, eButtonType.QuyetThoi, eAlertType.CanhBao);
+            DialogResult rs = MessageBoxHelper.Show("Chú ý: Chức năng này từ động chuyển mã HS về 8 ký tự. Bạn có quyết định chuyển không?", Qk.Settings.lLuaChon, eButtonType.QuyetThoi, eAlertType.CanhBao);
             if (rs == DialogResult.Yes)
             {
                 try
@@ -1366,7 +1366,7 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
-                    clsMx.Show("Có lỗi trong quá trình thực hiện. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Có lỗi trong quá trình thực hiện. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
                 }
             }
         }
@@ -1461,7 +1461,7 @@ namespace VELBEVIK
             {
                 if (XoaHet)
                 {
-                    DialogResult rs = clsMx.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                    DialogResult rs = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                     if (rs == DialogResult.Yes)
                     {
                         try
@@ -1475,15 +1475,15 @@ namespace VELBEVIK
                             if (ex.Message.Contains("conflicted"))
                                 clsAll.ShowGlobalConflict("Sản phẩm", ex, true);
                             else if (ex.Message.Contains("related"))
-                                clsMx.Show("Không thể xoá Sản phẩm gia công này do nó đã được dùng trong tờ khai xuất khẩu. Muốn xoá sản phẩm này thì cần phải xoá bỏ trong tờ khai xuất khẩu trước!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Không thể xoá Sản phẩm gia công này do nó đã được dùng trong tờ khai xuất khẩu. Muốn xoá sản phẩm này thì cần phải xoá bỏ trong tờ khai xuất khẩu trước!", eAlertType.CanhBao);
                             else
-                                clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                                MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
                         }
                     }
                 }
                 else
                 {
-                    DialogResult rs = clsMx.Show("Bạn có chắc chắn xoá sản phẩm có mã '" + grdListData.CurrentRow.Cells["MA_SP"].Value.ToString() + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                    DialogResult rs = MessageBoxHelper.Show("Bạn có chắc chắn xoá sản phẩm có mã '" + grdListData.CurrentRow.Cells["MA_SP"].Value.ToString() + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                     if (rs == DialogResult.Yes)
                     {
                         try
@@ -1497,9 +1497,9 @@ namespace VELBEVIK
                             if (ex.Message.Contains("conflicted"))
                                 clsAll.ShowGlobalConflict("Sản phẩm", ex, true);
                             else if (ex.Message.Contains("related"))
-                                clsMx.Show("Không thể xoá Sản phẩm gia công này do nó đã được dùng trong tờ khai xuất khẩu. Muốn xoá sản phẩm này thì cần phải xoá bỏ trong tờ khai xuất khẩu trước!", eAlertType.CanhBao);
+                                MessageBoxHelper.Show("Không thể xoá Sản phẩm gia công này do nó đã được dùng trong tờ khai xuất khẩu. Muốn xoá sản phẩm này thì cần phải xoá bỏ trong tờ khai xuất khẩu trước!", eAlertType.CanhBao);
                             else
-                                clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                                MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
                         }
                     }
                 }

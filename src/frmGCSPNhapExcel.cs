@@ -2,6 +2,7 @@ using System ;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK {
 	#region frmGCSPNhapExcel
@@ -742,7 +743,7 @@ namespace VELBEVIK {
 				catch (Exception ex)
 				{
 					txtFileName.Text = "";
-					clsMx.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, Name, ex.StackTrace);
+					MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, Name, ex.StackTrace);
 				}
 			}
 			else
@@ -927,7 +928,7 @@ namespace VELBEVIK {
 			{
                 oleTran.Rollback();
 				oleConn.Close();
-				clsMx.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
 			}
 		}
 

@@ -7,8 +7,8 @@ using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using AMMS247.ClassLibrary;
 using VELBEVIK.Qk;
+using Excel = Microsoft.Office.Interop.Excel;
 
 #endregion
 
@@ -144,7 +144,7 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Không ghi được thiết bị. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được thiết bị. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
                 }
             }
             myConn.Close();
@@ -236,7 +236,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show(Settings.ctrmsg15 + ex.Message, Name, ex.StackTrace);
+                MessageBoxHelper.Show(Settings.ctrmsg15 + ex.Message, Name, ex.StackTrace);
             }
             finally
             {
@@ -467,7 +467,7 @@ namespace VELBEVIK
             {
                 if (XoaHet)
                 {
-                    DialogResult Kq = clsMx.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                    DialogResult Kq = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                     if (Kq == DialogResult.Yes)
                     {
                         try
@@ -484,19 +484,19 @@ namespace VELBEVIK
                             }
                             else if (ex.Message.Contains("related"))
                             {
-                                clsMx.Show("Không thể Thiết bị này do nó đã được dùng trong tờ khai nhập khẩu hoặc xuất khẩu. Muốn xoá sản phẩm này thì cần phải xoá bỏ trong tờ khai trước!",
+                                MessageBoxHelper.Show("Không thể Thiết bị này do nó đã được dùng trong tờ khai nhập khẩu hoặc xuất khẩu. Muốn xoá sản phẩm này thì cần phải xoá bỏ trong tờ khai trước!",
                                     eAlertType.CanhBao);
                             }
                             else
                             {
-                                clsMx.Show(@"Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                                MessageBoxHelper.Show(@"Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
                             }
                         }
                     }
                 }
                 else
                 {
-                    DialogResult Kq = clsMx.Show(@"Bạn có chắc chắn xoá thiết bị có mã '" + grdListData.CurrentRow.Cells["MA_TB"].Value.ToString() + @"' không?", Settings.lLuaChon, eButtonType.CoKhong,
+                    DialogResult Kq = MessageBoxHelper.Show(@"Bạn có chắc chắn xoá thiết bị có mã '" + grdListData.CurrentRow.Cells["MA_TB"].Value.ToString() + @"' không?", Settings.lLuaChon, eButtonType.CoKhong,
                         eAlertType.HoiDap);
                     if (Kq == DialogResult.Yes)
                     {
@@ -514,12 +514,12 @@ namespace VELBEVIK
                             }
                             else if (ex.Message.Contains("related"))
                             {
-                                clsMx.Show("Không thể Thiết bị này do nó đã được dùng trong tờ khai nhập khẩu hoặc xuất khẩu. Muốn xoá sản phẩm này thì cần phải xoá bỏ trong tờ khai trước!",
+                                MessageBoxHelper.Show("Không thể Thiết bị này do nó đã được dùng trong tờ khai nhập khẩu hoặc xuất khẩu. Muốn xoá sản phẩm này thì cần phải xoá bỏ trong tờ khai trước!",
                                     eAlertType.CanhBao);
                             }
                             else
                             {
-                                clsMx.Show(@"Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                                MessageBoxHelper.Show(@"Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
                             }
                         }
                     }
@@ -572,7 +572,7 @@ namespace VELBEVIK
 
         private void ContextXuLy_mCapNhatMaHS_Click(object sender, EventArgs e)
         {
-            var myList = clsMx.Show("Chú ý: Chức năng này từ động chuyển mã HS về 8 ký tự. Bạn có quyết định chuyển không?", Settings.lLuaChon, eButtonType.QuyetThoi, eAlertType.CanhBao);
+            var myList = MessageBoxHelper.Show("Chú ý: Chức năng này từ động chuyển mã HS về 8 ký tự. Bạn có quyết định chuyển không?", Settings.lLuaChon, eButtonType.QuyetThoi, eAlertType.CanhBao);
             if (myList == DialogResult.Yes)
             {
                 try
@@ -587,7 +587,7 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
-                    clsMx.Show("Có lỗi trong quá trình thực hiện. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Có lỗi trong quá trình thực hiện. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
                 }
             }
         }

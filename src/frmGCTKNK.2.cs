@@ -31,7 +31,7 @@ namespace VELBEVIK
 		#region KetNoiKhaiBao
         private void KHAIBAO()
         {
-            if (clsMx.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại hình tờ khai:       '" + cbxTENLH.Text + "'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao) != DialogResult.Yes)
+            if (MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại hình tờ khai:       '" + cbxTENLH.Text + "'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao) != DialogResult.Yes)
                 return;
 
             tabControl1.SelectTab("T1");
@@ -70,13 +70,13 @@ namespace VELBEVIK
                 if (TrangThai == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
                     if (Megs.IndexOf("Sai mật khẩu hoặc")!= -1)
                     {
                         frmDefault frmLogin = new frmDefault();
-                        frmMDIMain frmMain = Qk.Settings.myMDIMain;
+                        frmMDIMain frmMDIMain = Qk.Settings.myMDIMain;
                         frmLogin.LoadValues();
-                        frmMain.LoadForm(frmLogin, false);
+                        frmMDIMain.LoadForm(frmLogin, false);
                         frmLogin.timer1.Start();
                     }
                     return;
@@ -109,7 +109,7 @@ namespace VELBEVIK
                     {
                         bFlag = true;
                         EnableControl(true);
-                        clsMx.Show("Khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
                         clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE HD_ID=" + ouTKGC.HD_ID + " AND TK_ID=" + ouTKGC.TK_ID);
                         KhoaTrangThai(1);
                         break;
@@ -127,14 +127,14 @@ namespace VELBEVIK
                         LoadTKGC(ouTKGC.HD_ID, ouTKGC.TK_ID);
 
                         Qk.Settings.myMDIMain.SendToKhaiToSerVer(ouTKGC.MA_LH);
-                        clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + strSoTNDK + "', ngày tiếp nhận '" + strNgayTNDK + "'!", eAlertType.ThongTin);
+                        MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + strSoTNDK + "', ngày tiếp nhận '" + strNgayTNDK + "'!", eAlertType.ThongTin);
                         break;
                     }
                     else if (TrangThai == "yes:system" && Err == "no")
                     {
                         bFlag = true;
                         EnableControl(true);
-                        clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + Megs, this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + Megs, this.Name, "Khai Bao");
                         clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE HD_ID=" + ouTKGC.HD_ID + " AND TK_ID=" + ouTKGC.TK_ID);
                         KhoaTrangThai(1);
                         break;
@@ -143,13 +143,13 @@ namespace VELBEVIK
                 if (!bFlag)
                 {
                     EnableControl(true);
-                    clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
  
@@ -189,13 +189,13 @@ namespace VELBEVIK
                 if (TrangThai == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
                     if (Megs.IndexOf("Sai mật khẩu hoặc")!= -1)
                     {
                         frmDefault frmLogin = new frmDefault();
-                        frmMDIMain frmMain = Qk.Settings.myMDIMain;
+                        frmMDIMain frmMDIMain = Qk.Settings.myMDIMain;
                         frmLogin.LoadValues();
-                        frmMain.LoadForm(frmLogin, false);
+                        frmMDIMain.LoadForm(frmLogin, false);
                         frmLogin.timer1.Start();
                     }
                     return;
@@ -227,7 +227,7 @@ namespace VELBEVIK
                     {
                         bFlag = true;
                         EnableControl(true);
-                        clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
                         break;
                     }
                     else if (TrangThai == "no" && Err == "yes")
@@ -236,14 +236,14 @@ namespace VELBEVIK
                         clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL, SOTK=NULL,NAMDK=NULL,NGAY_DK=NULL,NGAY_KB=NULL,SO_TNDT=NULL,NAM_TNDT=NULL,NGAY_TNDT=NULL,TRANG_THAI=0 WHERE HD_ID=" + ouTKGC.HD_ID + " AND TK_ID=" + ouTKGC.TK_ID);
                         EnableControl(true);
                         LoadTKGC(ouTKGC.HD_ID, ouTKGC.TK_ID);
-                        clsMx.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
+                        MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
                         break;
                     }
                     else if (TrangThai == "yes:system" && Err == "no")
                     {
                         bFlag = true;
                         EnableControl(true);
-                        clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + Megs, this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + Megs, this.Name, "Khai Bao");
                         break;
                     }
                 }
@@ -251,13 +251,13 @@ namespace VELBEVIK
                 if (!bFlag)
                 {
                     EnableControl(true);
-                    clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
 
@@ -296,13 +296,13 @@ namespace VELBEVIK
                 if (TrangThai == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "XacNhanKB");
+                    MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "XacNhanKB");
                     if (Megs.IndexOf("Sai mật khẩu hoặc")!= -1)
                     {
                         frmDefault frmLogin = new frmDefault();
-                        frmMDIMain frmMain = Qk.Settings.myMDIMain;
+                        frmMDIMain frmMDIMain = Qk.Settings.myMDIMain;
                         frmLogin.LoadValues();
-                        frmMain.LoadForm(frmLogin, false);
+                        frmMDIMain.LoadForm(frmLogin, false);
                         frmLogin.timer1.Start();
                     }
                     return;
@@ -334,7 +334,7 @@ namespace VELBEVIK
                     {
                         bFlag = true;
                         EnableControl(true);
-                        clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "XacNhanKB");
+                        MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "XacNhanKB");
                         break;
                     }
                     else if (TrangThai == "no" && Err == "yes")
@@ -352,16 +352,16 @@ namespace VELBEVIK
                             String strNgayDK = xmlNode1.Attributes["NgayDK"].Value;
                             clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET SOTK='" + strSoTK.Replace("'", "''") + "',NGAY_DK='" + clsAll.DateVN2US(strNgayDK).Replace("'", "''") + "',NAMDK='" + Convert.ToDateTime(clsAll.DateVN2US(strNgayDK)).Year + "', TRANG_THAI=3 WHERE HD_ID=" + ouTKGC.HD_ID + " AND TK_ID=" + ouTKGC.TK_ID);
                             LoadTKGC(ouTKGC.HD_ID, ouTKGC.TK_ID);
-							clsMx.Show("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + strSoTK + "], ngày đăng ký [" + strNgayDK + "]" + (string.IsNullOrEmpty(strMegs) ? string.Empty : ("\r\nÝ kiến phản hồi của Hải quan:\r\n" + strMegs)), eAlertType.ThongTin);
+							MessageBoxHelper.Show("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + strSoTK + "], ngày đăng ký [" + strNgayDK + "]" + (string.IsNullOrEmpty(strMegs) ? string.Empty : ("\r\nÝ kiến phản hồi của Hải quan:\r\n" + strMegs)), eAlertType.ThongTin);
                         }
                         else if (strStatus == "3")
                         {
                             clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL, SO_TNDT=NULL, NAM_TNDT=NULL, NGAY_TNDT=NULL, TRANG_THAI=4 WHERE HD_ID=" + ouTKGC.HD_ID + " AND TK_ID=" + ouTKGC.TK_ID);
                             LoadTKGC(ouTKGC.HD_ID, ouTKGC.TK_ID);
-							clsMx.Show("Tờ khai đã bị Hải quan từ chối." + (string.IsNullOrEmpty(strMegs) ? string.Empty : ("\r\nÝ kiến phản hồi của Hải quan:\r\n" + strMegs)), eAlertType.BaoLoiMsg);
+							MessageBoxHelper.Show("Tờ khai đã bị Hải quan từ chối." + (string.IsNullOrEmpty(strMegs) ? string.Empty : ("\r\nÝ kiến phản hồi của Hải quan:\r\n" + strMegs)), eAlertType.BaoLoiMsg);
                         }
                         else
-                            clsMx.Show("Tờ khai chưa được duyệt!" + (string.IsNullOrEmpty(strMegs) ? string.Empty : ("\r\nÝ kiến phản hồi của Hải quan:\r\n" + strMegs)), eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Tờ khai chưa được duyệt!" + (string.IsNullOrEmpty(strMegs) ? string.Empty : ("\r\nÝ kiến phản hồi của Hải quan:\r\n" + strMegs)), eAlertType.CanhBao);
 
                         break;
                     }
@@ -369,7 +369,7 @@ namespace VELBEVIK
                     {
                         bFlag = true;
                         EnableControl(true);
-                        clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + Megs, this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + Megs, this.Name, "Khai Bao");
                         break;
                     }
                 }
@@ -377,13 +377,13 @@ namespace VELBEVIK
                 if (!bFlag)
                 {
                     EnableControl(true);
-                    clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
 
@@ -421,13 +421,13 @@ namespace VELBEVIK
                 if (TrangThai == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
                     if (Megs.IndexOf("Sai mật khẩu hoặc")!= -1)
                     {
                         frmDefault frmLogin = new frmDefault();
-                        frmMDIMain frmMain = Qk.Settings.myMDIMain;
+                        frmMDIMain frmMDIMain = Qk.Settings.myMDIMain;
                         frmLogin.LoadValues();
-                        frmMain.LoadForm(frmLogin, false);
+                        frmMDIMain.LoadForm(frmLogin, false);
                         frmLogin.timer1.Start();
                     }
                     else
@@ -445,25 +445,25 @@ namespace VELBEVIK
                     EnableControl(true);
                     LoadTKGC(ouTKGC.HD_ID, ouTKGC.TK_ID);
 
-                    clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + strSoTNDK + "', ngày tiếp nhận '" + strNgayTNDK + "'!", eAlertType.ThongTin);
+                    MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + strSoTNDK + "', ngày tiếp nhận '" + strNgayTNDK + "'!", eAlertType.ThongTin);
                 }
                 else if (TrangThai == "yes:system" && Err == "no")
                 {
                     EnableControl(true);
-                    clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + Megs, this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + Megs, this.Name, "Khai Bao");
                     clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE HD_ID=" + ouTKGC.HD_ID + " AND TK_ID=" + ouTKGC.TK_ID);
                     KhoaTrangThai(1);
                 }
                 else
                 {
                     EnableControl(true);
-                    clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
         #endregion

@@ -1,6 +1,6 @@
 namespace VELBEVIK
 {
-    using Excel;
+    using Excel = Microsoft.Office.Interop.Excel;
     using VELBEVIK.Qk;
     using System;
     using System.Data;
@@ -190,7 +190,7 @@ namespace VELBEVIK
             }
             catch (Exception exception)
             {
-                clsMx.Show(Settings.ctrmsg15 + exception.Message, base.Name, exception.StackTrace);
+                MessageBoxHelper.Show(Settings.ctrmsg15 + exception.Message, base.Name, exception.StackTrace);
             }
             finally
             {
@@ -367,7 +367,7 @@ namespace VELBEVIK
             }
             catch (Exception exception)
             {
-                clsMx.Show(Settings.ctrmsg15 + exception.Message, base.Name, exception.StackTrace);
+                MessageBoxHelper.Show(Settings.ctrmsg15 + exception.Message, base.Name, exception.StackTrace);
             }
             finally
             {

@@ -39,7 +39,7 @@ namespace VELBEVIK
 				if (err == "yes")
 				{
 					base.EnableControl(true);
-					clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "Khai Bao");
+					MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "Khai Bao");
 					if (faultString.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						VELBEVIK.frmDefault frmDefault = new VELBEVIK.frmDefault();
@@ -69,7 +69,7 @@ namespace VELBEVIK
 						{
 							phanHoi = true;
 							base.EnableControl(true);
-							clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "Khai Bao");
+							MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "Khai Bao");
 							break;
 						}
 						else
@@ -80,7 +80,7 @@ namespace VELBEVIK
 								clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL, SOTK=NULL,NAMDK=NULL,NGAY_DK=NULL,NGAY_KB=NULL,SO_TNDT=NULL,NAM_TNDT=NULL,NGAY_TNDT=NULL,TRANG_THAI=0 WHERE HD_ID=" + this.ouTKGC.HD_ID + " AND TK_ID=" + this.ouTKGC.TK_ID);
 								base.EnableControl(true);
 								this.LoadTKGC(this.ouTKGC.HD_ID, this.ouTKGC.TK_ID);
-								clsMx.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
+								MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
 								break;
 							}
 							else
@@ -89,7 +89,7 @@ namespace VELBEVIK
 								{
 									phanHoi = true;
 									base.EnableControl(true);
-									clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + faultString, base.Name, "Khai Bao");
+									MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + faultString, base.Name, "Khai Bao");
 									break;
 								}
 							}
@@ -98,14 +98,14 @@ namespace VELBEVIK
 					if (!phanHoi)
 					{
 						base.EnableControl(true);
-						clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
+						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				base.EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
 			}
 		}
 
@@ -141,7 +141,7 @@ namespace VELBEVIK
 				if (err == "yes")
 				{
 					base.EnableControl(true);
-					clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "XacNhanKB");
+					MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "XacNhanKB");
 					if (faultString.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						VELBEVIK.frmDefault frmDefault = new VELBEVIK.frmDefault();
@@ -179,7 +179,7 @@ namespace VELBEVIK
 						{
 							phanHoi = true;
 							base.EnableControl(true);
-							clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "XacNhanKB");
+							MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "XacNhanKB");
 							break;
 						}
 						else
@@ -210,7 +210,7 @@ namespace VELBEVIK
 										this.ouTKGC.TK_ID
 									}));
 									this.LoadTKGC(this.ouTKGC.HD_ID, this.ouTKGC.TK_ID);
-									clsMx.Show(string.Format("Tờ khai đã được Hải quan duyệt. Số tờ khai là [{0}], ngày đăng ký [{1}]{2}", soTK, ngayTK, (string.IsNullOrEmpty(rspMegs) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", rspMegs))), eAlertType.ThongTin);
+									MessageBoxHelper.Show(string.Format("Tờ khai đã được Hải quan duyệt. Số tờ khai là [{0}], ngày đăng ký [{1}]{2}", soTK, ngayTK, (string.IsNullOrEmpty(rspMegs) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", rspMegs))), eAlertType.ThongTin);
 									break;
 								}
 								else
@@ -219,12 +219,12 @@ namespace VELBEVIK
 									{
 										clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL, SO_TNDT=NULL, NAM_TNDT=NULL, NGAY_TNDT=NULL, TRANG_THAI=4 WHERE HD_ID=" + this.ouTKGC.HD_ID + " AND TK_ID=" + this.ouTKGC.TK_ID);
 										this.LoadTKGC(this.ouTKGC.HD_ID, this.ouTKGC.TK_ID);
-										clsMx.Show(string.Format("Tờ khai đã bị Hải quan từ chối.{0}", (string.IsNullOrEmpty(rspMegs) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", rspMegs))), eAlertType.BaoLoiMsg);
+										MessageBoxHelper.Show(string.Format("Tờ khai đã bị Hải quan từ chối.{0}", (string.IsNullOrEmpty(rspMegs) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", rspMegs))), eAlertType.BaoLoiMsg);
 										break;
 									}
 									else
 									{
-										clsMx.Show(string.Format("Tờ khai chưa được duyệt!{0}", (string.IsNullOrEmpty(rspMegs) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", rspMegs))), eAlertType.CanhBao);
+										MessageBoxHelper.Show(string.Format("Tờ khai chưa được duyệt!{0}", (string.IsNullOrEmpty(rspMegs) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", rspMegs))), eAlertType.CanhBao);
 										break;
 									}
 								}
@@ -235,7 +235,7 @@ namespace VELBEVIK
 								{
 									phanHoi = true;
 									base.EnableControl(true);
-									clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + faultString, base.Name, "Khai Bao");
+									MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + faultString, base.Name, "Khai Bao");
 									break;
 								}
 							}
@@ -244,14 +244,14 @@ namespace VELBEVIK
 					if (!phanHoi)
 					{
 						base.EnableControl(true);
-						clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
+						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				base.EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
 			}
 		}
 
@@ -285,7 +285,7 @@ namespace VELBEVIK
 				if (err == "yes")
 				{
 					base.EnableControl(true);
-					clsMx.Show("Khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "Khai Bao");
+					MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "Khai Bao");
 					if (faultString.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						VELBEVIK.frmDefault frmDefault = new VELBEVIK.frmDefault();
@@ -319,7 +319,7 @@ namespace VELBEVIK
 						}));
 						base.EnableControl(true);
 						this.LoadTKGC(this.ouTKGC.HD_ID, this.ouTKGC.TK_ID);
-						clsMx.Show(string.Concat(new string[]
+						MessageBoxHelper.Show(string.Concat(new string[]
 						{
 							"Khai báo thành công. Số tiếp nhận là '",
 							soTN,
@@ -333,14 +333,14 @@ namespace VELBEVIK
 						if (err == "yes:system" && trangThai == "no")
 						{
 							base.EnableControl(true);
-							clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + faultString, base.Name, "Khai Bao");
+							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + faultString, base.Name, "Khai Bao");
 							clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE HD_ID=" + this.ouTKGC.HD_ID + " AND TK_ID=" + this.ouTKGC.TK_ID);
 							this.KhoaTrangThai(1);
 						}
 						else
 						{
 							base.EnableControl(true);
-							clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+							MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
 						}
 					}
 				}
@@ -348,7 +348,7 @@ namespace VELBEVIK
 			catch (Exception ex)
 			{
 				base.EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
 			}
 		}
 

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml;
 using System.Linq;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
@@ -186,7 +187,7 @@ namespace VELBEVIK
 			}
 			catch (Exception ex)
 			{
-				clsMx.Show(Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+				MessageBoxHelper.Show(Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
 			}
 			finally
 			{
@@ -383,7 +384,7 @@ namespace VELBEVIK
 			}
 			catch (Exception ex)
 			{
-				clsMx.Show(Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+				MessageBoxHelper.Show(Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
 			}
 			finally
 			{
@@ -393,7 +394,7 @@ namespace VELBEVIK
 
 		private void KHAIBAO()
 		{
-			DialogResult result = clsMx.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n" +
+			DialogResult result = MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n" +
 					"      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n" +
 					"      2. Loại hình tờ khai:       '" + cbxTENLH.Text + "'\r\n" +
 					"Dữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?",
@@ -441,7 +442,7 @@ namespace VELBEVIK
 					if (strERR == "yes")
 					{
 						EnableControl(true);
-						clsMx.Show("Khai báo không thành công vì lý do sau: '" + strNOIDUNG + "'", this.Name, "Khai Bao");
+						MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + strNOIDUNG + "'", this.Name, "Khai Bao");
 						if (strNOIDUNG.IndexOf("Sai mật khẩu hoặc") != -1)
 						{
 							//tham chieu fomr nay thay the
@@ -486,7 +487,7 @@ namespace VELBEVIK
 								bOK = true;
 								EnableControl(true);
 
-								clsMx.Show("Khai báo không thành công vì lý do sau: '" + strNOIDUNG + "'", this.Name, "Khai Bao");
+								MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + strNOIDUNG + "'", this.Name, "Khai Bao");
 
 								clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 " +
 									"WHERE HD_ID=" + ouTKGC.HD_ID + " AND TK_ID=" + ouTKGC.TK_ID);
@@ -513,7 +514,7 @@ namespace VELBEVIK
 
 								Qk.Settings.myMDIMain.SendToKhaiToSerVer(ouTKGC.MA_LH);
 
-								clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + strSOTN + "', ngày tiếp nhận '" + strNGAYTN + "'!", eAlertType.ThongTin);
+								MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + strSOTN + "', ngày tiếp nhận '" + strNGAYTN + "'!", eAlertType.ThongTin);
 
 								break;
 							}
@@ -522,7 +523,7 @@ namespace VELBEVIK
 								bOK = true;
 								EnableControl(true);
 								//ket thuc ma ko xuat hien so tiep nhan - phai thao tac lai
-								clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + strNOIDUNG, this.Name, "Khai Bao");
+								MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + strNOIDUNG, this.Name, "Khai Bao");
 
 								clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 " +
 									"WHERE HD_ID=" + ouTKGC.HD_ID + " AND TK_ID=" + ouTKGC.TK_ID);
@@ -537,14 +538,14 @@ namespace VELBEVIK
 						if (!bOK)
 						{
 							EnableControl(true);
-							clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+							MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
 						}
 					}
 				}
 				catch (Exception ex)
 				{
 					EnableControl(true);
-					clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+					MessageBoxHelper.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
 				}
 
 			}

@@ -336,7 +336,7 @@ namespace VELBEVIK
                 }
                 grdRIENG.DataSource = myBind1;
             } catch (Exception ex) {
-                clsMx.Show(ex.Message);
+                MessageBoxHelper.Show(ex.Message);
             }
 		}
 

@@ -191,7 +191,7 @@ namespace VELBEVIK
                 clsAll.ShowFlashMess("Đã Ghi Xong");
             }
             else
-                clsMx.Show("Bạn phải click chọn hàng trước khi bấm nút này!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Bạn phải click chọn hàng trước khi bấm nút này!", eAlertType.CanhBao);
             
         }
         #region Windows Form Designer generated code

@@ -8,7 +8,7 @@ namespace VELBEVIK {
 		#region ====== BUTTON EVENTS ======
         private void btnXOATK_Click(object sender, EventArgs e) {
             if (btnGHI.ChếĐộUpdate) {
-                DialogResult r = clsMx.Show("Bạn có chắc chắn xoá tờ khai này không?", Settings.lLuaChon,eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult r = MessageBoxHelper.Show("Bạn có chắc chắn xoá tờ khai này không?", Settings.lLuaChon,eButtonType.CoKhong, eAlertType.HoiDap);
                 if (r == DialogResult.Yes) {
                     try {
                         clsDalOLE.AffectData("DELETE * FROM DTOKHAIMD WHERE TK_ID=" + ouTKMD.TK_ID);
@@ -18,7 +18,7 @@ namespace VELBEVIK {
                         if (ex.Message.Contains("cannot be deleted")) {
                             clsAll.ShowGlobalConflict("Tờ khai",ex, true);
                         } else {
-                            clsMx.Show("Xoá dữ liêu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                            MessageBoxHelper.Show("Xoá dữ liêu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                         }
                     }
                 }
@@ -26,7 +26,7 @@ namespace VELBEVIK {
         }
 
         private void btnIN_Click(object sender, EventArgs e) {
-            DialogResult r = clsMx.Show("Bạn muốn in lên giấy trơn hay in lên ấn chỉ?", "Chú ý!", eButtonType.CoKhong, "Giấy Trơn", "Ấn Chỉ", eAlertType.HoiDap);
+            DialogResult r = MessageBoxHelper.Show("Bạn muốn in lên giấy trơn hay in lên ấn chỉ?", "Chú ý!", eButtonType.CoKhong, "Giấy Trơn", "Ấn Chỉ", eAlertType.HoiDap);
             if (r == DialogResult.Yes) {
                 if (Settings.fInTheoTT15) {
                     InGiayTron15();
@@ -44,14 +44,14 @@ namespace VELBEVIK {
 			btnGHI.PerformClick();
 			if(btnGHI.LastError) { btnGHI.LastError = false; return;	}
 			if(Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM DHANGMDDK WHERE TK_ID=" + ouTKMD.TK_ID)) <= 0) {
-				clsMx.Show("Tờ khai này chưa nhập hoặc ghi thông tin hàng hóa, không thể khai báo!", eAlertType.CanhBao);
+				MessageBoxHelper.Show("Tờ khai này chưa nhập hoặc ghi thông tin hàng hóa, không thể khai báo!", eAlertType.CanhBao);
                 tabControl1.SelectTab("T2");
                 return;
             }
 
 			string refer_data = clsDalOLE.GetFValue("SELECT HQ_REFERENCE FROM DTOKHAIMD WHERE TK_ID=" + ouTKMD.TK_ID);
 			if(!string.IsNullOrEmpty(refer_data)) {
-                DialogResult r = clsMx.Show("Tờ khai này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại gói mới?", Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
+                DialogResult r = MessageBoxHelper.Show("Tờ khai này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại gói mới?", Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
                 if(r == DialogResult.Yes) {
 					if(!string.IsNullOrEmpty(txtSOTNDT.Text)) {
 						XACNHANKHAIBAO();
@@ -71,7 +71,7 @@ namespace VELBEVIK {
             if (!string.IsNullOrEmpty(refer_data)) {
                 HUYKHAIBAO();
             } else {
-                clsMx.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
             }
         }
 
@@ -84,7 +84,7 @@ namespace VELBEVIK {
 					LAYPHANHOI();
 				}
 			} else {
-				clsMx.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao); 
+				MessageBoxHelper.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao); 
             }
 		}
 
@@ -125,7 +125,7 @@ namespace VELBEVIK {
                     LoadTKMD(ouTKMD.TK_ID);
                 }
             } else {
-                clsMx.Show("Xin vui lòng tìm và chọn tờ khai trước khi tự duyệt khai báo!",eAlertType.CanhBao);
+                MessageBoxHelper.Show("Xin vui lòng tìm và chọn tờ khai trước khi tự duyệt khai báo!",eAlertType.CanhBao);
             }
         }
 
@@ -174,7 +174,7 @@ namespace VELBEVIK {
             } catch (Exception ex) {
                 isErr = true;
                 otrans.Rollback();
-                clsMx.Show("Nhân bản tờ khi bị lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Nhân bản tờ khi bị lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
             oconn.Close();
             if (!isErr) {
@@ -203,7 +203,7 @@ namespace VELBEVIK {
 		#region ====== MENU EVENTS ======
 		private void mF9_Click(object sender, EventArgs e) {
 			if(!isHotKey) {
-                clsMx.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!",eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!",eAlertType.CanhBao);
                 return;
             }
 			tabControl1.SelectTab("T2");
@@ -212,11 +212,11 @@ namespace VELBEVIK {
 
         private void mF8_Click(object sender, EventArgs e) {
 			if(!isHotKey) {
-                clsMx.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!",eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!",eAlertType.CanhBao);
                 return;
             }
 			if(!grdListData.CurrentRow.IsNewRow) {
-                DialogResult r = clsMx.Show("Bạn có chắc chắn xoá dòng hàng này?", Settings.lLuaChon,eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult r = MessageBoxHelper.Show("Bạn có chắc chắn xoá dòng hàng này?", Settings.lLuaChon,eButtonType.CoKhong, eAlertType.HoiDap);
 				if(r == DialogResult.Yes) {
 					try {
 						if(!string.IsNullOrEmpty(grdListData.CurrentRow.Cells["HANG_ID"].Value.ToString())) {
@@ -228,7 +228,7 @@ namespace VELBEVIK {
 						grdListData.Rows.RemoveAt(grdListData.CurrentRow.Index);
 						clsAll.ShowFlashMess("Đã xóa xong!", 0.1);
 					} catch(Exception ex) {
-						clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+						MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
 					}
 				}
             }
@@ -236,11 +236,11 @@ namespace VELBEVIK {
 
         private void mF11_Click(object sender, EventArgs e) {
 			if(!isHotKey) {
-                clsMx.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!",eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!",eAlertType.CanhBao);
                 return;
             }
             if (grdListData.RowCount > 0) {
-                DialogResult r = clsMx.Show("Bạn có chắc chắn xoá toàn bộ hàng không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult r = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ hàng không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (r == DialogResult.Yes) {
                     for (int i = grdListData.RowCount - 1; i >= 0; i--) {
                         try {
@@ -272,7 +272,7 @@ namespace VELBEVIK {
 
 		private void mF5_Click(object sender, EventArgs e) {
 			if(!isHotKey) {
-                clsMx.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!",eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!",eAlertType.CanhBao);
                 return;
             }
             grdListData.CurrentCell = grdListData.Rows[grdListData.Rows.Count-1].Cells["TEN_HANG"];
@@ -281,7 +281,7 @@ namespace VELBEVIK {
 
 		private void mF6_Click(object sender, EventArgs e) {
             if(!isHotKey) {
-                clsMx.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!",eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!",eAlertType.CanhBao);
                 return;
             }
             try {
@@ -306,7 +306,7 @@ namespace VELBEVIK {
 
 		private void mF7_Click(object sender, EventArgs e) {
             if (!isHotKey) {
-                clsMx.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
                 return;
             }
             tabControl1.SelectTab("T2");
@@ -314,7 +314,7 @@ namespace VELBEVIK {
 		}
 
 		private void mCheDoSua_Click(object sender, EventArgs e) {
-            DialogResult r = clsMx.Show("Chú ý: Việc sủa lại dữ liệu nếu đã khai báo đến Hải quan có thể gây sai lệch dữ liệu giữa Doanh nghiệp và Hải quan và ảnh hưởng đến quá trình theo dõi số liệu." +
+            DialogResult r = MessageBoxHelper.Show("Chú ý: Việc sủa lại dữ liệu nếu đã khai báo đến Hải quan có thể gây sai lệch dữ liệu giữa Doanh nghiệp và Hải quan và ảnh hưởng đến quá trình theo dõi số liệu." +
                 "Vì vậy, chỉ nên sửa dữ liệu trong một số tình huống đặc biệt nào đó nhằm mục đích làm cho dữ liệu chính xác hơn. " +
                 "Một khi chương trình không cho sửa nghĩa là nhằm bảo vệ dữ liệu tránh bị thay đổi ngoài ý muốn. Bạn có quyết định chuyển sang chế độ sửa không?"
                 , Settings.lLuaChon,eButtonType.QuyetThoi, eAlertType.CanhBao);

@@ -4,9 +4,7 @@ using System.Data.OleDb;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using VELBEVIK.VNACCS;
 using VELBEVIK.Qk;
-using VELBEVIK.Controls;
 
 namespace VELBEVIK
 {
@@ -217,7 +215,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Không đọc được thông tin hàng tờ khai. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Không đọc được thông tin hàng tờ khai. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
             }
         }
 

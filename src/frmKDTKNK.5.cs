@@ -205,7 +205,7 @@ namespace VELBEVIK
             }
             catch (System.Exception ex)
             {
-                clsMx.Show(Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show(Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
             }
             finally
             {

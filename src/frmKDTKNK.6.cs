@@ -10,7 +10,7 @@ namespace VELBEVIK
     {
         void KHAIBAO()
         {
-            if (clsMx.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại hình tờ khai:       '" + cbxTENLH.Text + "'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao) == DialogResult.Yes)
+            if (MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại hình tờ khai:       '" + cbxTENLH.Text + "'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao) == DialogResult.Yes)
             {
                 tabControl1.SelectTab("T1");
 
@@ -82,7 +82,7 @@ namespace VELBEVIK
                     {
                         EnableControl(true);
 
-                        clsMx.Show("Khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "Khai Bao");
 
                         if (REASON.Contains("Sai mật khẩu hoặc"))
                         {
@@ -125,7 +125,7 @@ namespace VELBEVIK
                                 phanHoi = true;
                                 EnableControl(true);
 
-                                clsMx.Show("Khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "Khai Bao");
+                                MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "Khai Bao");
 
                                 clsDalOLE.AffectData("UPDATE DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + ouTKMD.TK_ID);
 
@@ -161,7 +161,7 @@ namespace VELBEVIK
 
                                 Qk.Settings.myMDIMain.SendToKhaiToSerVer(ouTKMD.MA_LH);
 
-                                clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + Ngay_TN + "'!", eAlertType.ThongTin);
+                                MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + Ngay_TN + "'!", eAlertType.ThongTin);
 
                                 break;
                             }
@@ -171,7 +171,7 @@ namespace VELBEVIK
 
                                 EnableControl(true);
 
-                                clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + REASON, this.Name, "Khai Bao");
+                                MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + REASON, this.Name, "Khai Bao");
 
                                 clsDalOLE.AffectData("UPDATE DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + ouTKMD.TK_ID);
 
@@ -184,7 +184,7 @@ namespace VELBEVIK
                         if (!phanHoi)
                         {
                             EnableControl(true);
-                            clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                         }
                     }
                 }
@@ -193,7 +193,7 @@ namespace VELBEVIK
                 catch (Exception EE)
                 {
                     EnableControl(true);
-                    clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + EE.Message, this.Name, EE.StackTrace);
+                    MessageBoxHelper.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + EE.Message, this.Name, EE.StackTrace);
                 }
             }
         }
@@ -257,7 +257,7 @@ namespace VELBEVIK
                 {
                     EnableControl(true);
 
-                    clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "Khai Bao");
 
                     if (REASON.Contains("Sai mật khẩu hoặc"))
                     {
@@ -297,7 +297,7 @@ namespace VELBEVIK
                         {
                             phanHoi = true;
                             EnableControl(true);
-                            clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "Khai Bao");
 
                             break;
                         }
@@ -312,7 +312,7 @@ namespace VELBEVIK
 
                             LoadTKMD(ouTKMD.TK_ID);
 
-                            clsMx.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
+                            MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
 
                             break;
                         }
@@ -322,7 +322,7 @@ namespace VELBEVIK
 
                             EnableControl(true);
 
-                            clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + REASON, this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + REASON, this.Name, "Khai Bao");
 
                             break;
                         }
@@ -332,7 +332,7 @@ namespace VELBEVIK
                     {
                         EnableControl(true);
 
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 }
             }
@@ -341,7 +341,7 @@ namespace VELBEVIK
             {
                 EnableControl(true);
 
-                clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + EE.Message, this.Name, EE.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + EE.Message, this.Name, EE.StackTrace);
             }
         }
         void XACNHANKHAIBAO()
@@ -411,7 +411,7 @@ namespace VELBEVIK
                 {
                     EnableControl(true);
 
-                    clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "XacNhanKB");
+                    MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "XacNhanKB");
 
 
                     if (REASON.Contains("Sai mật khẩu hoặc"))
@@ -457,7 +457,7 @@ namespace VELBEVIK
                         {
                             phanHoi = true;
                             EnableControl(true);
-                            clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "XacNhanKB");
+                            MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "XacNhanKB");
                             break;
                         }
 
@@ -478,7 +478,7 @@ namespace VELBEVIK
 
                                 LoadTKMD(ouTKMD.TK_ID);
 
-                                clsMx.Show(String.Format("Tờ khai đã được Hải quan duyệt. Số tờ khai là [{0}], ngày đăng ký [{1}]{2}",
+                                MessageBoxHelper.Show(String.Format("Tờ khai đã được Hải quan duyệt. Số tờ khai là [{0}], ngày đăng ký [{1}]{2}",
                                                          SOTK, NGAYDK,
                                                          string.IsNullOrEmpty(REASON) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", REASON)),
                                                          eAlertType.ThongTin);
@@ -494,7 +494,7 @@ namespace VELBEVIK
                                 LoadTKMD(ouTKMD.TK_ID);
 
                                 //Hien thi y kien phan hoi nhan dc tu hai quan
-                                clsMx.Show(String.Format("Tờ khai đã bị Hải quan từ chối.{0}",
+                                MessageBoxHelper.Show(String.Format("Tờ khai đã bị Hải quan từ chối.{0}",
                                                          string.IsNullOrEmpty(REASON) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", REASON)),
                                                          eAlertType.BaoLoiMsg);
 
@@ -504,7 +504,7 @@ namespace VELBEVIK
 
                             else
                             {
-                                clsMx.Show(String.Format("Tờ khai chưa được duyệt!{0}",
+                                MessageBoxHelper.Show(String.Format("Tờ khai chưa được duyệt!{0}",
                                                         string.IsNullOrEmpty(REASON) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", REASON)),
                                                         eAlertType.CanhBao);
                                 break;
@@ -517,7 +517,7 @@ namespace VELBEVIK
 
                             EnableControl(true);
 
-                            clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + REASON, this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + REASON, this.Name, "Khai Bao");
 
                             break;
                         }
@@ -527,7 +527,7 @@ namespace VELBEVIK
                     {
                         EnableControl(true);
 
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 }
             }
@@ -536,7 +536,7 @@ namespace VELBEVIK
             {
                 EnableControl(true);
 
-                clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + EE.Message, this.Name, EE.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + EE.Message, this.Name, EE.StackTrace);
             }
         }
         void LAYPHANHOI()
@@ -597,7 +597,7 @@ namespace VELBEVIK
                 {
                     EnableControl(true);
 
-                    clsMx.Show("Khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + REASON + "'", this.Name, "Khai Bao");
 
                     if (REASON.Contains("Sai mật khẩu hoặc"))
                     {
@@ -638,14 +638,14 @@ namespace VELBEVIK
 
                     LoadTKMD(ouTKMD.TK_ID);
 
-                    clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + Ngay_TN + "'!", eAlertType.ThongTin);
+                    MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + Ngay_TN + "'!", eAlertType.ThongTin);
                 }
 
                 else if (ErrMes == "yes:system" && TT == "no")
                 {
                     EnableControl(true);
 
-                    clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + REASON, this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + REASON, this.Name, "Khai Bao");
 
                     clsDalOLE.AffectData("UPDATE DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + ouTKMD.TK_ID);
 
@@ -655,7 +655,7 @@ namespace VELBEVIK
                 else
                 {
                     EnableControl(true);
-                    clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
 
                 }
 
@@ -665,7 +665,7 @@ namespace VELBEVIK
             {
                 EnableControl(true);
 
-                clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + EE.Message, this.Name, EE.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + EE.Message, this.Name, EE.StackTrace);
             }
         }
      

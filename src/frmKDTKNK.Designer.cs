@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using VELBEVIK.Qk;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
@@ -291,7 +292,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show(Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show(Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
             }
             finally
             {

@@ -69,7 +69,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
                 else
@@ -84,7 +84,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
                 else
@@ -99,7 +99,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa có nước xuất xứ, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa có nước xuất xứ, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
                 else
@@ -114,7 +114,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
                 else
@@ -128,7 +128,7 @@ namespace VELBEVIK
                     trigia_temp = Convert.ToDecimal(grdListData.Rows[i].Cells["TRIGIA_KB"].Value);
                     if (trigia_temp <= 0 && !bChoPhep)
                     {
-                        if (clsMx.Show("Một số dòng hàng có trị giá bằng 0, bạn có muốn điều chỉnh lại không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Có", "Không", eAlertType.HoiDap) == DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, bạn có muốn điều chỉnh lại không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Có", "Không", eAlertType.HoiDap) == DialogResult.Yes)
                         {
                             grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                             grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
@@ -153,7 +153,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
                     return;
                 }
 
@@ -188,7 +188,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa nhập lý do miễn thuế, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa nhập lý do miễn thuế, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
                 grdListData.Rows[i].Cells["STT"].Style.BackColor = SystemColors.Control;
@@ -202,7 +202,7 @@ namespace VELBEVIK
             if (!string.IsNullOrEmpty(ouTKMD.MA_HQ)
                 && ouTKMD.MA_HQ != Qk.Settings.fMAHQ)
             {
-                DialogResult bTaoMoi = clsMx.Show("Đơn vị Hải quan của tờ khai vốn là '" + ouTKMD.MA_HQ + "', bạn có muốn ghi đổi thành '"
+                DialogResult bTaoMoi = MessageBoxHelper.Show("Đơn vị Hải quan của tờ khai vốn là '" + ouTKMD.MA_HQ + "', bạn có muốn ghi đổi thành '"
                                             + Qk.Settings.fMAHQ + "' theo như đang cấu hình khai báo hay lưu thành 1 bản khác và vẫn giữ tờ khai thuộc mã Hải quan cũ là '" + ouTKMD.MA_HQ + "'?",
                                             Qk.Settings.lLuaChon, eButtonType.CoKhong, "Đổi Lại", "Tạo Mới", eAlertType.HoiDap);
                 if (bTaoMoi == DialogResult.Yes)
@@ -620,11 +620,11 @@ namespace VELBEVIK
                 }
                 else if (ex.Message.Contains("too small to accept"))
                 {
-                    clsMx.Show("Không ghi được tờ khai do trong danh sách hàng phần THUẾ SUẤT quá lớn, vượt quá mức cho phép (<=1000%). Lỗi này thường do người sử dụng sơ xuất không kiểm tra lại khi nhập hàng từ file Excel!", this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được tờ khai do trong danh sách hàng phần THUẾ SUẤT quá lớn, vượt quá mức cho phép (<=1000%). Lỗi này thường do người sử dụng sơ xuất không kiểm tra lại khi nhập hàng từ file Excel!", this.Name, ex.StackTrace);
                 }
                 else
                 {
-                    clsMx.Show("Không ghi được tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                 }
             }
 

@@ -7,31 +7,30 @@ using System.IO;
 using System.Reflection;
 using Microsoft.VisualBasic;
 using System.Data.OleDb;
-using VELBEVIK.Controls;
-using ADODB;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
 	public class frmKDTKTG : nForm
 	{
 		private System.ComponentModel.IContainer components;
-		private VELBEVIK.Controls.nLabelTitle nLabelTitle1;
-		private VELBEVIK.Controls.nButton btnCHONHANG;
-		private VELBEVIK.Controls.nCheckBox chk44;
-		private VELBEVIK.Controls.nCheckBox chk43;
-		private VELBEVIK.Controls.nCheckBox chk42;
-		private VELBEVIK.Controls.nCheckBox chk41;
-		private VELBEVIK.Controls.nCheckBox chk34;
-		private VELBEVIK.Controls.nCheckBox chk33;
-		private VELBEVIK.Controls.nCheckBox chk32;
-		private VELBEVIK.Controls.nCheckBox chk31;
-		private VELBEVIK.Controls.nCheckBox chk22;
-		private VELBEVIK.Controls.nCheckBox chk21;
-		private VELBEVIK.Controls.nCheckBox chk12;
-		private VELBEVIK.Controls.nCheckBox chk11;
-		private VELBEVIK.Controls.nTextBox txtNGUOIKHAI;
-		private VELBEVIK.Controls.nTextBox txtCHUCDANH;
-		private VELBEVIK.Controls.nTextBox txtMOIQUANHE;
+		private VELBEVIK.nLabelTitle nLabelTitle1;
+		private VELBEVIK.nButton btnCHONHANG;
+		private VELBEVIK.nCheckBox chk44;
+		private VELBEVIK.nCheckBox chk43;
+		private VELBEVIK.nCheckBox chk42;
+		private VELBEVIK.nCheckBox chk41;
+		private VELBEVIK.nCheckBox chk34;
+		private VELBEVIK.nCheckBox chk33;
+		private VELBEVIK.nCheckBox chk32;
+		private VELBEVIK.nCheckBox chk31;
+		private VELBEVIK.nCheckBox chk22;
+		private VELBEVIK.nCheckBox chk21;
+		private VELBEVIK.nCheckBox chk12;
+		private VELBEVIK.nCheckBox chk11;
+		private VELBEVIK.nTextBox txtNGUOIKHAI;
+		private VELBEVIK.nTextBox txtCHUCDANH;
+		private VELBEVIK.nTextBox txtMOIQUANHE;
 		private System.Windows.Forms.Label label8;
 		private System.Windows.Forms.Label label6;
 		private System.Windows.Forms.Label label5;
@@ -39,27 +38,27 @@ namespace VELBEVIK
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label label1;
-		private VELBEVIK.Controls.nMaskTextBox txtNGAYKHAI;
-		private VELBEVIK.Controls.nMaskTextBox txtNGAYXK;
-		private VELBEVIK.Controls.nLabel nLabel3;
-		private VELBEVIK.Controls.nLabel nLabel10;
-		private VELBEVIK.Controls.nLabel nLabel9;
-		private VELBEVIK.Controls.nLabel nLabel8;
-		private VELBEVIK.Controls.nLabel nLabel7;
-		private VELBEVIK.Controls.nLabel nLabel6;
-		private VELBEVIK.Controls.nLabel nLabel5;
-		private VELBEVIK.Controls.nLabel nLabel4;
-		private VELBEVIK.Controls.nLabel nLabel13;
-		private VELBEVIK.Controls.nLabel nLabel12;
-		private VELBEVIK.Controls.nLabel nLabel11;
-		private VELBEVIK.Controls.nLabel nLabel1;
+		private VELBEVIK.nMaskTextBox txtNGAYKHAI;
+		private VELBEVIK.nMaskTextBox txtNGAYXK;
+		private VELBEVIK.nLabel nLabel3;
+		private VELBEVIK.nLabel nLabel10;
+		private VELBEVIK.nLabel nLabel9;
+		private VELBEVIK.nLabel nLabel8;
+		private VELBEVIK.nLabel nLabel7;
+		private VELBEVIK.nLabel nLabel6;
+		private VELBEVIK.nLabel nLabel5;
+		private VELBEVIK.nLabel nLabel4;
+		private VELBEVIK.nLabel nLabel13;
+		private VELBEVIK.nLabel nLabel12;
+		private VELBEVIK.nLabel nLabel11;
+		private VELBEVIK.nLabel nLabel1;
 		private System.Windows.Forms.Label label7;
-		private VELBEVIK.Controls.nButton btnCHITIET;
-		private VELBEVIK.Controls.nButton btnGHI;
-		private VELBEVIK.Controls.nButton btnXOA;
-		private VELBEVIK.Controls.nButton btnTHOAT;
-		internal VELBEVIK.Controls.nDataGridView grdListData;
-		private VELBEVIK.Controls.nButton btnXOAHANG;
+		private VELBEVIK.nButton btnCHITIET;
+		private VELBEVIK.nButton btnGHI;
+		private VELBEVIK.nButton btnXOA;
+		private VELBEVIK.nButton btnTHOAT;
+		internal VELBEVIK.nDataGridView grdListData;
+		private VELBEVIK.nButton btnXOAHANG;
 		private System.Windows.Forms.Button btnGIA;
 		private System.Windows.Forms.DataGridViewTextBoxColumn STT;
 		private System.Windows.Forms.DataGridViewTextBoxColumn HANG_ID;
@@ -72,7 +71,7 @@ namespace VELBEVIK
 		private System.Windows.Forms.PictureBox PictSTNV;
 		private System.Windows.Forms.ContextMenuStrip contextGlobal;
 		private System.Windows.Forms.ToolStripMenuItem mF11;
-		private VELBEVIK.Controls.nButton btnIN;
+		private VELBEVIK.nButton btnIN;
 		private System.Windows.Forms.BindingSource bsHangs;
 		public frmKDTKNK objTKNK;
 		public string xTKID;
@@ -113,23 +112,23 @@ namespace VELBEVIK
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.nLabelTitle1 = new VELBEVIK.Controls.nLabelTitle(this.components);
-            this.btnCHONHANG = new VELBEVIK.Controls.nButton(this.components);
-            this.chk44 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.chk43 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.chk42 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.chk41 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.chk34 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.chk33 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.chk32 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.chk31 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.chk22 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.chk21 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.chk12 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.chk11 = new VELBEVIK.Controls.nCheckBox(this.components);
-            this.txtNGUOIKHAI = new VELBEVIK.Controls.nTextBox(this.components);
-            this.txtCHUCDANH = new VELBEVIK.Controls.nTextBox(this.components);
-            this.txtMOIQUANHE = new VELBEVIK.Controls.nTextBox(this.components);
+            this.nLabelTitle1 = new VELBEVIK.nLabelTitle(this.components);
+            this.btnCHONHANG = new VELBEVIK.nButton(this.components);
+            this.chk44 = new VELBEVIK.nCheckBox(this.components);
+            this.chk43 = new VELBEVIK.nCheckBox(this.components);
+            this.chk42 = new VELBEVIK.nCheckBox(this.components);
+            this.chk41 = new VELBEVIK.nCheckBox(this.components);
+            this.chk34 = new VELBEVIK.nCheckBox(this.components);
+            this.chk33 = new VELBEVIK.nCheckBox(this.components);
+            this.chk32 = new VELBEVIK.nCheckBox(this.components);
+            this.chk31 = new VELBEVIK.nCheckBox(this.components);
+            this.chk22 = new VELBEVIK.nCheckBox(this.components);
+            this.chk21 = new VELBEVIK.nCheckBox(this.components);
+            this.chk12 = new VELBEVIK.nCheckBox(this.components);
+            this.chk11 = new VELBEVIK.nCheckBox(this.components);
+            this.txtNGUOIKHAI = new VELBEVIK.nTextBox(this.components);
+            this.txtCHUCDANH = new VELBEVIK.nTextBox(this.components);
+            this.txtMOIQUANHE = new VELBEVIK.nTextBox(this.components);
             this.label8 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
@@ -137,23 +136,23 @@ namespace VELBEVIK
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtNGAYKHAI = new VELBEVIK.Controls.nMaskTextBox(this.components);
-            this.txtNGAYXK = new VELBEVIK.Controls.nMaskTextBox(this.components);
-            this.nLabel3 = new VELBEVIK.Controls.nLabel(this.components);
-            this.nLabel10 = new VELBEVIK.Controls.nLabel(this.components);
-            this.nLabel9 = new VELBEVIK.Controls.nLabel(this.components);
-            this.nLabel8 = new VELBEVIK.Controls.nLabel(this.components);
-            this.nLabel7 = new VELBEVIK.Controls.nLabel(this.components);
-            this.nLabel6 = new VELBEVIK.Controls.nLabel(this.components);
-            this.nLabel5 = new VELBEVIK.Controls.nLabel(this.components);
-            this.nLabel4 = new VELBEVIK.Controls.nLabel(this.components);
-            this.nLabel13 = new VELBEVIK.Controls.nLabel(this.components);
-            this.nLabel12 = new VELBEVIK.Controls.nLabel(this.components);
-            this.nLabel11 = new VELBEVIK.Controls.nLabel(this.components);
-            this.nLabel1 = new VELBEVIK.Controls.nLabel(this.components);
+            this.txtNGAYKHAI = new VELBEVIK.nMaskTextBox(this.components);
+            this.txtNGAYXK = new VELBEVIK.nMaskTextBox(this.components);
+            this.nLabel3 = new VELBEVIK.nLabel(this.components);
+            this.nLabel10 = new VELBEVIK.nLabel(this.components);
+            this.nLabel9 = new VELBEVIK.nLabel(this.components);
+            this.nLabel8 = new VELBEVIK.nLabel(this.components);
+            this.nLabel7 = new VELBEVIK.nLabel(this.components);
+            this.nLabel6 = new VELBEVIK.nLabel(this.components);
+            this.nLabel5 = new VELBEVIK.nLabel(this.components);
+            this.nLabel4 = new VELBEVIK.nLabel(this.components);
+            this.nLabel13 = new VELBEVIK.nLabel(this.components);
+            this.nLabel12 = new VELBEVIK.nLabel(this.components);
+            this.nLabel11 = new VELBEVIK.nLabel(this.components);
+            this.nLabel1 = new VELBEVIK.nLabel(this.components);
             this.label7 = new System.Windows.Forms.Label();
-            this.btnCHITIET = new VELBEVIK.Controls.nButton(this.components);
-            this.grdListData = new VELBEVIK.Controls.nDataGridView(this.components);
+            this.btnCHITIET = new VELBEVIK.nButton(this.components);
+            this.grdListData = new VELBEVIK.nDataGridView(this.components);
             this.STT = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.HANG_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TEN_HANG = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -162,15 +161,15 @@ namespace VELBEVIK
             this.PHI_BH = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TRIGIA_NGTE = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TRIGIA_VND = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.btnGHI = new VELBEVIK.Controls.nButton(this.components);
-            this.btnXOA = new VELBEVIK.Controls.nButton(this.components);
-            this.btnTHOAT = new VELBEVIK.Controls.nButton(this.components);
-            this.btnXOAHANG = new VELBEVIK.Controls.nButton(this.components);
+            this.btnGHI = new VELBEVIK.nButton(this.components);
+            this.btnXOA = new VELBEVIK.nButton(this.components);
+            this.btnTHOAT = new VELBEVIK.nButton(this.components);
+            this.btnXOAHANG = new VELBEVIK.nButton(this.components);
             this.btnGIA = new System.Windows.Forms.Button();
             this.PictSTNV = new System.Windows.Forms.PictureBox();
             this.contextGlobal = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mF11 = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnIN = new VELBEVIK.Controls.nButton(this.components);
+            this.btnIN = new VELBEVIK.nButton(this.components);
             this.bsHangs = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PictSTNV)).BeginInit();
@@ -1343,13 +1342,13 @@ namespace VELBEVIK
 			}
 			catch (Exception ex)
 			{
-				clsMx.Show("Có lỗi khi ghi tờ khai trị giá. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi ghi tờ khai trị giá. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
 			}
 		}
 
 		private void btnXOA_Click(object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.DialogResult DR = clsMx.Show("Bạn có chắc chắn xóa tờ khai trị giá này không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+			System.Windows.Forms.DialogResult DR = MessageBoxHelper.Show("Bạn có chắc chắn xóa tờ khai trị giá này không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
 			if (DR == System.Windows.Forms.DialogResult.Yes)
 			{
 				clsDalOLE.AffectData("DELETE * FROM DTKTG_PP1 WHERE TK_ID=" + xTKID);
@@ -1366,7 +1365,7 @@ namespace VELBEVIK
 				return ;
 			}
 
-			System.Windows.Forms.DialogResult DR = clsMx.Show("Bạn có chắc chắn xóa hàng số '" + grdListData.CurrentRow.Cells["STT"].Value.ToString() + "' khỏi tờ khai trị giá không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+			System.Windows.Forms.DialogResult DR = MessageBoxHelper.Show("Bạn có chắc chắn xóa hàng số '" + grdListData.CurrentRow.Cells["STT"].Value.ToString() + "' khỏi tờ khai trị giá không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
 			if (DR == System.Windows.Forms.DialogResult.Yes)
 			{
 				clsDalOLE.AffectData("DELETE * FROM DHANGTKTG_PP1 WHERE TK_ID=" + xTKID + " AND HANG_ID=" + grdListData.CurrentRow.Cells["HANG_ID"].Value.ToString());
@@ -1394,7 +1393,7 @@ namespace VELBEVIK
 				return ;
 			}
 
-			System.Windows.Forms.DialogResult DR = clsMx.Show("Bạn có chắc chắn xóa toàn bộ hàng khỏi tờ khai trị giá không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+			System.Windows.Forms.DialogResult DR = MessageBoxHelper.Show("Bạn có chắc chắn xóa toàn bộ hàng khỏi tờ khai trị giá không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
 			if (DR == System.Windows.Forms.DialogResult.Yes)
 			{
 				clsDalOLE.AffectData("DELETE * FROM DHANGTKTG_PP1 WHERE TK_ID=" + xTKID);
@@ -1582,7 +1581,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc thông tin tờ khai trị giá. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin tờ khai trị giá. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
 
@@ -1596,7 +1595,7 @@ namespace VELBEVIK
 			}
 			catch (Exception ex)
 			{
-				clsMx.Show("Có lỗi khi đọc thông tin hàng của tờ khai trị giá. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi đọc thông tin hàng của tờ khai trị giá. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
 			}
 		}
 
@@ -1893,7 +1892,7 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
-                    clsMx.Show(Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show(Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
                 }
         }
 

@@ -8,7 +8,6 @@ using System.Runtime.InteropServices;
 
 using VELBEVIK.Properties;
 using VELBEVIK.Qk;
-using VELBEVIK.Qk.Function;
 #endregion
 
 namespace VELBEVIK 
@@ -1817,7 +1816,7 @@ namespace VELBEVIK
             }
             if (xLastDGKB != txt23.Text)
             {
-                DialogResult ItmDlgRslt = clsMx.Show("Đơn giá khai báo có sự thay đổi, bạn có muốn sửa lại đơn giá này trên Tờ khai nhập khẩu không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult ItmDlgRslt = MessageBoxHelper.Show("Đơn giá khai báo có sự thay đổi, bạn có muốn sửa lại đơn giá này trên Tờ khai nhập khẩu không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (ItmDlgRslt == DialogResult.Yes)
                 {
                     objTKNK.isNeedToReload = true;
@@ -1918,7 +1917,7 @@ namespace VELBEVIK
                 if (!long.TryParse(txtSTT.Text, out xSTTSo)) xSTTSo = 0;
                 if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM V1_DHANGTKTG_PP1 WHERE TK_ID=" + xTKID + @" AND STT=" + xSTTSo))
                 {
-                    clsMx.Show("Không có số thứ tự này trên tờ khai trị giá. Có thể bạn chưa chọn mặt hàng này từ tờ khai nhập khẩu!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Không có số thứ tự này trên tờ khai trị giá. Có thể bạn chưa chọn mặt hàng này từ tờ khai nhập khẩu!", eAlertType.CanhBao);
                     txtSTT.Text = ouChiTietHang.STT;
                     txtSTT.SelectAll();
                     return;

@@ -8,6 +8,7 @@ namespace VELBEVIK
     using System.IO;
     using System.Reflection;
     using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
 
     public partial class frmKDTKXK : nForm
     {
@@ -446,7 +447,7 @@ namespace VELBEVIK
                 }
                 catch (Exception exc)
                 {
-                    clsMx.Show(Settings.ctrmsg15 + exc.Message, this.Name, exc.StackTrace);
+                    MessageBoxHelper.Show(Settings.ctrmsg15 + exc.Message, this.Name, exc.StackTrace);
                 }
                 finally
                 {

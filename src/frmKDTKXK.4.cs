@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.IO;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
@@ -23,10 +24,10 @@ namespace VELBEVIK
 				myExcelApp.Visible = false;
 				try
 				{
-					Directory.CreateDirectory(VELBEVIK.AppSettings.Settings.TEMP_DIR);
+					Directory.CreateDirectory(VELBEVIK.Qk.Settings.TEMP_DIR);
 				}
 				catch {}
-				string tempXls = System.IO.Path.Combine(VELBEVIK.AppSettings.Settings.TEMP_DIR, @"Print-" + clsSecurity.MakeID() + ".xls");
+				string tempXls = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, @"Print-" + clsSecurity.MakeID() + ".xls");
 
                 clsPrivate.ExtractXLS("TOKHAIXK15.XLS", tempXls);
 
@@ -42,7 +43,7 @@ namespace VELBEVIK
 				DateTime dNow=DateTime.Today;			
 				
 				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TEN_CUC_HQ", txtTENCUC.Text.Replace("Cục Hải quan ","").Replace("Tỉnh ",""));
-				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TK_MAHQ", VELBEVIK.AppSettings.Settings.fMAHQ);
+				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TK_MAHQ", VELBEVIK.Qk.Settings.fMAHQ);
 				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TEN_HQ", txtTENHQ.Text);
 				clsExelHelper.SetValue( myExcelWorksheetTKDN, "GOI_REFERENCE", txtSOTNDT.Text);
 				clsExelHelper.SetValue( myExcelWorksheetTKDN, "GOI_NGAYKB", txtNGAYTNDT.Text);
@@ -60,8 +61,8 @@ namespace VELBEVIK
 				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TK_SOPL", txtSOPL.Text);
 				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TK_MALH", txtMALH.Text);
 				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TEN_LH", cbxTENLH.Text);
-				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TK_MADV", clsAll.AddSpace( VELBEVIK.AppSettings.Settings.fMADV));
-				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TEN_DV", VELBEVIK.AppSettings.Settings.fTENDV + "\n" + VELBEVIK.AppSettings.Settings.fDIACHI);
+				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TK_MADV", clsAll.AddSpace( VELBEVIK.Qk.Settings.fMADV));
+				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TEN_DV", VELBEVIK.Qk.Settings.fTENDV + "\n" + VELBEVIK.Qk.Settings.fDIACHI);
 				
 				clsExelHelper.SetValue( myExcelWorksheetTKDN, "DT_TEN", txtTENDT.Text);
 				clsExelHelper.SetValue( myExcelWorksheetTKDN, "TK_MADVUT", clsAll.AddSpace( txtMAUT.Text ));
@@ -177,7 +178,7 @@ namespace VELBEVIK
 
 						if(!onePL)
 						{
-							clsExelHelper.SetValue( myExcelWorksheetPLST, "TK_MAHQ", VELBEVIK.AppSettings.Settings.fMAHQ);
+							clsExelHelper.SetValue( myExcelWorksheetPLST, "TK_MAHQ", VELBEVIK.Qk.Settings.fMAHQ);
 							clsExelHelper.SetValue( myExcelWorksheetPLST, "TEN_HQ", txtTENHQ.Text);
 							clsExelHelper.SetValue( myExcelWorksheetPLST, "TK_SOTK", txtSOTK.Text);
 							if("/  /".Equals(txtNGAYDK.Text.Trim()))
@@ -245,7 +246,7 @@ namespace VELBEVIK
 			}
 			catch(Exception exc)
 			{
-				clsMx.Show(VELBEVIK.AppSettings.Settings.ctrmsg15 + exc.Message, this.Name, exc.StackTrace);
+				MessageBoxHelper.Show(VELBEVIK.Qk.Settings.ctrmsg15 + exc.Message, this.Name, exc.StackTrace);
 			}
 			finally
 			{
@@ -268,10 +269,10 @@ namespace VELBEVIK
 				myExcelApp.Visible = false;
 				try
 				{ 
-					Directory.CreateDirectory(VELBEVIK.AppSettings.Settings.TEMP_DIR);
+					Directory.CreateDirectory(VELBEVIK.Qk.Settings.TEMP_DIR);
 				}
 				catch {}
-				string tempXls = System.IO.Path.Combine(VELBEVIK.AppSettings.Settings.TEMP_DIR, @"Print-" + clsSecurity.MakeID() + ".xls");
+				string tempXls = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, @"Print-" + clsSecurity.MakeID() + ".xls");
                 clsPrivate.ExtractXLS("TKMDXK.XLS", tempXls);
 
 				object objOpt = System.Reflection.Missing.Value;
@@ -286,8 +287,8 @@ namespace VELBEVIK
 				try
 				{
 					//1-     in anh chi                   1-
-					myExcelWorksheetTK.get_Range("A1","A1").ColumnWidth = VELBEVIK.AppSettings.Settings.fLE_LEFT;
-					myExcelWorksheetTK.get_Range("A1","A1").RowHeight = VELBEVIK.AppSettings.Settings.fLE_TOP;
+					myExcelWorksheetTK.get_Range("A1","A1").ColumnWidth = VELBEVIK.Qk.Settings.fLE_LEFT;
+					myExcelWorksheetTK.get_Range("A1","A1").RowHeight = VELBEVIK.Qk.Settings.fLE_TOP;
 				}
 				catch{}
 
@@ -299,14 +300,14 @@ namespace VELBEVIK
 				myExcelWorksheetTK.get_Range("T4","T4").Value2 = txtSOPL.Text;
 				//Ma don vi
 				string Ma_DV="  ";
-				for(int i=0;i<VELBEVIK.AppSettings.Settings.fMADV.Length;i++)
+				for(int i=0;i<VELBEVIK.Qk.Settings.fMADV.Length;i++)
 				{
-					Ma_DV += VELBEVIK.AppSettings.Settings.fMADV.Substring(i,1) + "    ";
+					Ma_DV += VELBEVIK.Qk.Settings.fMADV.Substring(i,1) + "    ";
 				}
 				myExcelWorksheetTK.get_Range("G6","G6").Value2 = Ma_DV;
 				//Ten don vi
-				myExcelWorksheetTK.get_Range("B7","B7").Value2 = VELBEVIK.AppSettings.Settings.fTENDV;
-				myExcelWorksheetTK.get_Range("B8","B8").Value2 = VELBEVIK.AppSettings.Settings.fDIACHI;
+				myExcelWorksheetTK.get_Range("B7","B7").Value2 = VELBEVIK.Qk.Settings.fTENDV;
+				myExcelWorksheetTK.get_Range("B8","B8").Value2 = VELBEVIK.Qk.Settings.fDIACHI;
 				//Doi tac
 				myExcelWorksheetTK.get_Range("B11","B11").Value2 = txtTENDT.Text;
 				
@@ -476,7 +477,7 @@ namespace VELBEVIK
 			}
 			catch(Exception exc)
 			{
-				clsMx.Show(VELBEVIK.AppSettings.Settings.ctrmsg15 + exc.Message, this.Name, exc.StackTrace); 
+				MessageBoxHelper.Show(VELBEVIK.Qk.Settings.ctrmsg15 + exc.Message, this.Name, exc.StackTrace); 
 			}
 			finally
 			{

@@ -20,7 +20,7 @@ namespace VELBEVIK
 
         private void KHAIBAO()
         {
-            DialogResult cs = clsMx.Show(
+            DialogResult cs = MessageBoxHelper.Show(
             	"Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n" +
                 "      1. Doanh nghiệp khai:   '" + Settings.fTENDV + "'\r\n      2. Loại hình tờ khai:       '" + cbxTENLH.Text + "'\r\n" +
             	"Dữ liệu sẽ được gửi tới '" + Settings.fTENHQ + "'. Bạn có đồng ý không?",
@@ -81,7 +81,7 @@ namespace VELBEVIK
                     {
                         EnableControl(true);
 
-                        clsMx.Show("Khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "Khai Bao");
                         if (errString.IndexOf("Sai mật khẩu hoặc") != -1)
                         {
                             frmDefault obj = new frmDefault();
@@ -121,7 +121,7 @@ namespace VELBEVIK
                                 issent = true;
                                 EnableControl(true);
 
-                                clsMx.Show("Khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "Khai Bao");
+                                MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "Khai Bao");
 
                                 clsDalOLE.AffectData("UPDATE DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + ouTKMD.TK_ID);
                                 KhoaTrangThai(1);
@@ -145,7 +145,7 @@ namespace VELBEVIK
                                     LoadTKMD(ouTKMD.TK_ID);
                                     Settings.myMDIMain.SendToKhaiToSerVer(ouTKMD.MA_LH);
 
-                                    clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + Ngay_TN + "'!", eAlertType.ThongTin);
+                                    MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + Ngay_TN + "'!", eAlertType.ThongTin);
                                     break;
                                 }
                                 else if (Err == "yes:system" && trangthai == "no") // Loi he thong
@@ -153,7 +153,7 @@ namespace VELBEVIK
                                     issent = true;
                                     EnableControl(true);
 
-                                    clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + errString, this.Name, "Khai Bao");
+                                    MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + errString, this.Name, "Khai Bao");
 
                                     clsDalOLE.AffectData("UPDATE DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + ouTKMD.TK_ID);
                                     KhoaTrangThai(1);
@@ -167,14 +167,14 @@ namespace VELBEVIK
                         if (issent == false)
                         {
                             EnableControl(true);
-                            clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                         }
                     } // if (Err != "yes")
                 }
                 catch (Exception ex)
                 {
                     EnableControl(true);
-                    clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                 }
             }
 
@@ -230,7 +230,7 @@ namespace VELBEVIK
                 {
                     EnableControl(true);
 
-                    clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "Khai Bao");
                     if (errString.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault obj = new frmDefault();
@@ -269,7 +269,7 @@ namespace VELBEVIK
                             issent = true;
                             EnableControl(true);
 
-                            clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "Khai Bao");
 
                             break; // Thoat khoi vong lap
                         }
@@ -283,7 +283,7 @@ namespace VELBEVIK
                                 EnableControl(true);
                                 LoadTKMD(ouTKMD.TK_ID);
 
-                                clsMx.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
+                                MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
                                 break;
                             }
                             else if (err == "yes:system" && trangthai == "no") // Loi he thong
@@ -291,7 +291,7 @@ namespace VELBEVIK
                                 issent = true;
                                 EnableControl(true);
 
-                                clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + errString, this.Name, "Khai Bao");
+                                MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + errString, this.Name, "Khai Bao");
 
                                 break; // Thoat khoi vong lap
                             }
@@ -302,14 +302,14 @@ namespace VELBEVIK
                     if (!issent)
                     {
                         EnableControl(true);
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 } // if (err != "yes")
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
 
             return;
@@ -368,7 +368,7 @@ namespace VELBEVIK
 
                     EnableControl(true);
 
-                    clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "XacNhanKB");
+                    MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "XacNhanKB");
                     if (errString.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault obj = new frmDefault();
@@ -414,7 +414,7 @@ namespace VELBEVIK
                             issent = true;
                             EnableControl(true);
 
-                            clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "XacNhanKB");
+                            MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "XacNhanKB");
 
                             break; // Thoat khoi vong lap
                         }
@@ -430,19 +430,19 @@ namespace VELBEVIK
                                 string RNGAYDK = myNode.Attributes["NGAYDK"].Value;
                                 clsDalOLE.AffectData("UPDATE DTOKHAIMD SET SOTK='" + SqlText(RSOTK) + "',NAMDK='" + SqlText(RNAMDK) + "',NGAY_DK='" + SqlText(clsAll.DateVN2US(RNGAYDK)) + "',TRANG_THAI=3 WHERE TK_ID=" + ouTKMD.TK_ID);
                                 LoadTKMD(ouTKMD.TK_ID);
-                                clsMx.Show(string.Format("Tờ khai đã được Hải quan duyệt. Số tờ khai là [{0}], ngày đăng ký [{1}]{2}", RSOTK, RNGAYDK, string.IsNullOrEmpty(errString) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", errString)), eAlertType.ThongTin);
+                                MessageBoxHelper.Show(string.Format("Tờ khai đã được Hải quan duyệt. Số tờ khai là [{0}], ngày đăng ký [{1}]{2}", RSOTK, RNGAYDK, string.IsNullOrEmpty(errString) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", errString)), eAlertType.ThongTin);
                                 break;
                             }
                             else if (trangthai2 == "3") // bị Hai quan không cho khai báo
                             {
                                 clsDalOLE.AffectData("UPDATE DTOKHAIMD SET HQ_REFERENCE=NULL, SO_TNDT=NULL, NAM_TNDT=NULL, NGAY_TNDT=NULL, TRANG_THAI=4 WHERE TK_ID=" + ouTKMD.TK_ID);
                                 LoadTKMD(ouTKMD.TK_ID);
-                                clsMx.Show(string.Format("Tờ khai đã bị Hải quan từ chối.{0}", string.IsNullOrEmpty(errString) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", errString)), eAlertType.BaoLoiMsg);
+                                MessageBoxHelper.Show(string.Format("Tờ khai đã bị Hải quan từ chối.{0}", string.IsNullOrEmpty(errString) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", errString)), eAlertType.BaoLoiMsg);
                                 break;
                             }
                             else // Chua duoc Hai quan duyet
                             {
-                                clsMx.Show(string.Format("Tờ khai chưa được duyệt!{0}", string.IsNullOrEmpty(errString) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", errString)), eAlertType.CanhBao);
+                                MessageBoxHelper.Show(string.Format("Tờ khai chưa được duyệt!{0}", string.IsNullOrEmpty(errString) ? string.Empty : string.Format("\r\nÝ kiến phản hồi của Hải quan:\r\n{0}", errString)), eAlertType.CanhBao);
                                 break;
                             }
 
@@ -452,7 +452,7 @@ namespace VELBEVIK
                             issent = true;
                             EnableControl(true);
 
-                            clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + errString, this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + errString, this.Name, "Khai Bao");
 
                             break; // Thoat khoi vong lap
                         }
@@ -463,14 +463,14 @@ namespace VELBEVIK
                     if (!issent)
                     {
                         EnableControl(true);
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 } // if (err != "yes")
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
 
             return;
@@ -516,7 +516,7 @@ namespace VELBEVIK
                 {
                     EnableControl(true);
 
-                    clsMx.Show("Khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + errString + "'", this.Name, "Khai Bao");
                     if (errString.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault obj = new frmDefault();
@@ -542,13 +542,13 @@ namespace VELBEVIK
                     EnableControl(true);
                     LoadTKMD(ouTKMD.TK_ID);
 
-                    clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + Ngay_TN + "'!", eAlertType.ThongTin);
+                    MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + Ngay_TN + "'!", eAlertType.ThongTin);
                 }
                 else if ((Err == "yes:system" && trangthai == "no")) // Loi he thong
                 {
                     EnableControl(true);
 
-                    clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + errString, this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + errString, this.Name, "Khai Bao");
 
                     clsDalOLE.AffectData("UPDATE DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + ouTKMD.TK_ID);
                     KhoaTrangThai(1);
@@ -556,13 +556,13 @@ namespace VELBEVIK
                 else
                 {
                     EnableControl(true);
-                    clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
 
             return;

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Web.Services.Protocols;
 
-using VELBEVIK.KD;
-using VELBEVIK.KDService;
 using VELBEVIK.Qk;
 
 namespace VELBEVIK
@@ -74,7 +72,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
                 else
@@ -89,7 +87,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
                 else
@@ -104,7 +102,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa có nước xuất xứ, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa có nước xuất xứ, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
                 else
@@ -119,7 +117,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
                 else
@@ -133,7 +131,7 @@ namespace VELBEVIK
                     _TRIGIANH = Convert.ToDecimal(grdListData.Rows[i].Cells["TRIGIA_KB"].Value);
                     if (_TRIGIANH <= 0 && !isConfirm)
                     {
-                        if (clsMx.Show("Một số dòng hàng có trị giá bằng 0, bạn có muốn điều chỉnh lại không?", Settings.lLuaChon, eButtonType.CoKhong, "Có", "Không", eAlertType.HoiDap) == System.Windows.Forms.DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, bạn có muốn điều chỉnh lại không?", Settings.lLuaChon, eButtonType.CoKhong, "Có", "Không", eAlertType.HoiDap) == System.Windows.Forms.DialogResult.Yes)
                         {
                             grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                             grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
@@ -154,14 +152,14 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
                     return;
                 }
             }
 
             if (!string.IsNullOrEmpty(ouTKMD.MA_HQ) && ouTKMD.MA_HQ != Settings.fMAHQ)
             {
-                DialogResult okRET = clsMx.Show("Đơn vị Hải quan của tờ khai vốn là '" + ouTKMD.MA_HQ + "', bạn có muốn ghi đổi thành '" + Settings.fMAHQ + "' theo như đang cấu hình khai báo hay lưu thành 1 bản khác và vẫn giữ tờ khai thuộc mã Hải quan cũ là '" + ouTKMD.MA_HQ + "'?", Settings.lLuaChon, eButtonType.CoKhong, "Đổi Lại", "Tạo Mới", eAlertType.HoiDap);
+                DialogResult okRET = MessageBoxHelper.Show("Đơn vị Hải quan của tờ khai vốn là '" + ouTKMD.MA_HQ + "', bạn có muốn ghi đổi thành '" + Settings.fMAHQ + "' theo như đang cấu hình khai báo hay lưu thành 1 bản khác và vẫn giữ tờ khai thuộc mã Hải quan cũ là '" + ouTKMD.MA_HQ + "'?", Settings.lLuaChon, eButtonType.CoKhong, "Đổi Lại", "Tạo Mới", eAlertType.HoiDap);
                 if (okRET == DialogResult.Yes)
                     btnGHI.ChếĐộUpdate = true;
                 else if (okRET == DialogResult.No)
@@ -415,9 +413,9 @@ namespace VELBEVIK
                 else if (ex.Message.Contains("duplicate"))
                     clsAll.ShowGlobalDuplicate(ex);
                 else if (ex.Message.Contains("too small to accept"))
-                    clsMx.Show("Không ghi được tờ khai do trong danh sách hàng phần THUẾ SUẤT quá lớn, vượt quá mức cho phép (<=1000%). Lỗi này thường do người sử dụng sơ xuất không kiểm tra lại khi nhập hàng từ file Excel!", this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được tờ khai do trong danh sách hàng phần THUẾ SUẤT quá lớn, vượt quá mức cho phép (<=1000%). Lỗi này thường do người sử dụng sơ xuất không kiểm tra lại khi nhập hàng từ file Excel!", this.Name, ex.StackTrace);
                 else
-                    clsMx.Show("Không ghi được tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
             con.Close();
         }
@@ -426,7 +424,7 @@ namespace VELBEVIK
         {
             if (btnGHI.ChếĐộUpdate)
             {
-                DialogResult r = clsMx.Show("Bạn có chắc chắn xoá tờ khai này không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult r = MessageBoxHelper.Show("Bạn có chắc chắn xoá tờ khai này không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (r == DialogResult.Yes)
                     try
                     {
@@ -440,7 +438,7 @@ namespace VELBEVIK
                         if (ex.Message.Contains("cannot be deleted"))
                             clsAll.ShowGlobalConflict("Tờ khai", ex, true);
                         else
-                            clsMx.Show("Xoá dữ liêu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                            MessageBoxHelper.Show("Xoá dữ liêu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                     }
             }
         }
@@ -493,7 +491,7 @@ namespace VELBEVIK
                 }
             }
             else
-                clsMx.Show("Xin vui lòng tìm và chọn tờ khai trước khi tự duyệt khai báo!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Xin vui lòng tìm và chọn tờ khai trước khi tự duyệt khai báo!", eAlertType.CanhBao);
         }
 
         private void btnTHOAT_Click(object sender, EventArgs e)
@@ -533,7 +531,7 @@ namespace VELBEVIK
             {
                 IsError = true;
                 trans.Rollback();
-                clsMx.Show("Nhân bản tờ khi bị lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Nhân bản tờ khi bị lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
             conn.Close();
 
@@ -559,7 +557,7 @@ namespace VELBEVIK
             int check_happber = Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM DHANGMDDK WHERE TK_ID=" + ouTKMD.TK_ID));
             if (check_happber <= 0)
             {
-                clsMx.Show("Tờ khai này chưa nhập hoặc ghi thông tin hàng hóa, không thể khai báo!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai này chưa nhập hoặc ghi thông tin hàng hóa, không thể khai báo!", eAlertType.CanhBao);
                 tabControl1.SelectTab("T2");
                 return;
             }
@@ -568,7 +566,7 @@ namespace VELBEVIK
             string _HQ_REFERENCE = clsDalOLE.GetFValue("SELECT HQ_REFERENCE FROM DTOKHAIMD WHERE TK_ID=" + ouTKMD.TK_ID);
             if (!string.IsNullOrEmpty(_HQ_REFERENCE))
             {
-                DialogResult yn = clsMx.Show("Tờ khai này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại gói mới?", Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
+                DialogResult yn = MessageBoxHelper.Show("Tờ khai này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại gói mới?", Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
                 if (yn == DialogResult.Yes)
                 {
                     if (!string.IsNullOrEmpty(txtSOTNDT.Text))

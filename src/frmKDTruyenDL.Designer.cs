@@ -101,7 +101,7 @@ namespace VELBEVIK
                 }
             }
             catch {
-                clsMx.Show("Không thể kết nối được tới dịch vụ chuyển phát dữ liệu trên Server điều khiển. Vui lòng kiểm tra lại trạng thái kết nối Internet và kết nối Server NORLELIO.KTX trên phần mềm!", eAlertType.BaoLoiMsg);
+                MessageBoxHelper.Show("Không thể kết nối được tới dịch vụ chuyển phát dữ liệu trên Server điều khiển. Vui lòng kiểm tra lại trạng thái kết nối Internet và kết nối Server NORLELIO.KTX trên phần mềm!", eAlertType.BaoLoiMsg);
                 DialogResult = System.Windows.Forms.DialogResult.No;
             }
         }

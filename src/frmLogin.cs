@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using SyntaxLib;
 
 namespace VELBEVIK
 {
@@ -30,7 +29,7 @@ namespace VELBEVIK
 			Tag="ON";
 			timer1.Start();
 			try {
-				txtUser.Text = OleDbDataAccess.GetFValue("SELECT LOGIN_NAME FROM SLASTLOGIN WHERE COMPUTER='" + System.Environment.MachineName.Replace("'", "''") + "'");
+				txtUser.Text = clsDalOLE.GetFValue("SELECT LOGIN_NAME FROM SLASTLOGIN WHERE COMPUTER='" + System.Environment.MachineName.Replace("'", "''") + "'");
 				if (!string.IsNullOrEmpty(txtUser.Text.Trim())) {
 					txtPass.Focus();
 				} else {
@@ -62,29 +61,29 @@ namespace VELBEVIK
 			
 			try {
 				System.Data.OleDb.OleDbConnection myConnectionOLE = clsConn.getConnOLE();
-				if (!OleDbDataAccess.CheckExist("SELECT COUNT(*) FROM SUSERINFO WHERE LOGIN_NAME='" + clsAll.MakeMeSecure(txtUser.Text) + "'", myConnectionOLE)) {
+				if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM SUSERINFO WHERE LOGIN_NAME='" + clsAll.MakeMeSecure(txtUser.Text) + "'", myConnectionOLE)) {
 					MessageBoxHelper.Show("Mã doanh nghiệp này chưa được nhập vào Danh Mục Doanh Nghiệp trong phần mềm. Chương trình tự động chuyển về chế độ đăng nhập mặc định với mã doanh nghiệp = 'KTX', mật khẩu để trống!", eAlertType.CanhBao);
 					txtUser.Text = "KTX";
 					txtPass.Text = "";
 					return;
 				} else {
-					if (OleDbDataAccess.CheckExist("SELECT COUNT(*) FROM SUSERINFO WHERE LOGIN_NAME='" + clsAll.MakeMeSecure(txtUser.Text) + "' AND PASS_WORD='" + clsSecurity.GetMD5(txtPass.Text) + "'", myConnectionOLE)) {
-						Config.Settings.CBD = "[NORLELIO.KTX]";
-						DataSet ds = OleDbDataAccess.GetDataSet("SELECT mID FROM V1_LOGIN WHERE LOGIN_NAME='" + clsAll.MakeMeSecure(txtUser.Text) + "'", myConnectionOLE);
-						Config.Settings.myUserName = clsAll.MakeMeSecure(txtUser.Text);
-						if (OleDbDataAccess.CheckExist("SELECT COUNT(*) FROM SLASTLOGIN WHERE COMPUTER='" + System.Environment.MachineName.Replace("'", "''") + "'", myConnectionOLE)) {
-							OleDbDataAccess.AffectData("UPDATE SLASTLOGIN SET LOGIN_NAME='" + clsAll.MakeMeSecure(txtUser.Text) + "' WHERE COMPUTER='" + System.Environment.MachineName.Replace("'", "''") + "'", myConnectionOLE);
+					if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM SUSERINFO WHERE LOGIN_NAME='" + clsAll.MakeMeSecure(txtUser.Text) + "' AND PASS_WORD='" + clsSecurity.GetMD5(txtPass.Text) + "'", myConnectionOLE)) {
+						VELBEVIK.Qk.Settings.CBD = "[NORLELIO.KTX]";
+						DataSet ds = clsDalOLE.GetDataSet("SELECT mID FROM V1_LOGIN WHERE LOGIN_NAME='" + clsAll.MakeMeSecure(txtUser.Text) + "'", myConnectionOLE);
+						VELBEVIK.Qk.Settings.myUserName = clsAll.MakeMeSecure(txtUser.Text);
+						if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM SLASTLOGIN WHERE COMPUTER='" + System.Environment.MachineName.Replace("'", "''") + "'", myConnectionOLE)) {
+							clsDalOLE.AffectData("UPDATE SLASTLOGIN SET LOGIN_NAME='" + clsAll.MakeMeSecure(txtUser.Text) + "' WHERE COMPUTER='" + System.Environment.MachineName.Replace("'", "''") + "'", myConnectionOLE);
 						} else {
-							OleDbDataAccess.AffectData("INSERT INTO SLASTLOGIN(COMPUTER,LOGIN_NAME) VALUES('" + System.Environment.MachineName.Replace("'", "''") + "','" + clsAll.MakeMeSecure(txtUser.Text) + "')", myConnectionOLE);
+							clsDalOLE.AffectData("INSERT INTO SLASTLOGIN(COMPUTER,LOGIN_NAME) VALUES('" + System.Environment.MachineName.Replace("'", "''") + "','" + clsAll.MakeMeSecure(txtUser.Text) + "')", myConnectionOLE);
 						}
 						int i;
 						string menu = "|";
 						for (i = 0; i <= (ds.Tables[0].Rows.Count - 1); i++) {
 							menu += ds.Tables[0].Rows[i]["mID"] + "|";
 						}
-						frmMDIMain frmParent = Config.Settings.myMDIMain;
+						frmMDIMain frmParent = VELBEVIK.Qk.Settings.myMDIMain;
 						clsMenu.MenuOpenByLogin(frmParent.menuStrip1, frmParent.toolStrip1, menu);
-						OleDbDataAccess.GetDefault(Config.Settings.myUserName);
+						clsDalOLE.GetDefault(VELBEVIK.Qk.Settings.myUserName);
 						clsReg.LayThongTinDangKy();
 						clsMdiParent.ChangeState(frmParent, true);
 						frmParent.GetStatus();
@@ -112,11 +111,11 @@ namespace VELBEVIK
 					UnlockNumber = UnlockNumber + 1;
 					if (UnlockNumber>=7) {
 						UnlockNumber = 0;
-						int lockCount = Convert.ToInt32(OleDbDataAccess.GetFValue("SELECT COUNT(*) FROM SRECOVERY WHERE KEYVAL='LOCK'"));
+						int lockCount = Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM SRECOVERY WHERE KEYVAL='LOCK'"));
 						if (lockCount==0) {
-							frmMDIMain frmParent = Config.Settings.myMDIMain;
+							frmMDIMain frmParent = VELBEVIK.Qk.Settings.myMDIMain;
 							clsMenu.MenuUnLockAll(frmParent.menuStrip1, frmParent.toolStrip1);
-							OleDbDataAccess.AffectData("INSERT INTO SRECOVERY(KEYVAL) VALUES('LOCK')");
+							clsDalOLE.AffectData("INSERT INTO SRECOVERY(KEYVAL) VALUES('LOCK')");
 							Dispose();
 						}
 					}

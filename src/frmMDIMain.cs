@@ -2613,7 +2613,7 @@ namespace VELBEVIK
 
         private void DonRac()
         {
-            DialogResult dlr = clsMx.Show("Chú thích: Chức năng này sẽ dọn dẹp loại bỏ dữ liệu dư thừa và làm nhỏ cơ sở dữ liệu tới mức đáng kể (bạn có thể so sánh kích thước file DATA.MDF trước và sau khi thực hiện để kiểm chứng) và giúp cho việc lưu dữ liệu gòn gàng hơn. Bạn nên thực hiện động tác này khi cảm thấy file DATA.MDF và DATA_log.LDF phình ra quá lớn. Xin vui lòng nhấn Đồng Ý để bắt đầu!", "VELBEVIK", eButtonType.DongY, eAlertType.CanhBao, Color.Black, Color.White);
+            DialogResult dlr = MessageBoxHelper.Show("Chú thích: Chức năng này sẽ dọn dẹp loại bỏ dữ liệu dư thừa và làm nhỏ cơ sở dữ liệu tới mức đáng kể (bạn có thể so sánh kích thước file DATA.MDF trước và sau khi thực hiện để kiểm chứng) và giúp cho việc lưu dữ liệu gòn gàng hơn. Bạn nên thực hiện động tác này khi cảm thấy file DATA.MDF và DATA_log.LDF phình ra quá lớn. Xin vui lòng nhấn Đồng Ý để bắt đầu!", "VELBEVIK", eButtonType.DongY, eAlertType.CanhBao, Color.Black, Color.White);
             if (dlr == System.Windows.Forms.DialogResult.Yes)
             {
                 try
@@ -2794,7 +2794,7 @@ namespace VELBEVIK
                         VELBEVIK.Qk.Settings.ActiveGC = "0";
                         VELBEVIK.Qk.Settings.ActiveSX = "0";
                         VELBEVIK.Qk.Settings.ActiveKDSTOP = "";
-                        clsMx.Show(VELBEVIK.Qk.Settings.fMADV + ": [LOCKED] Mã doanh nghiệp này hiện đang bị tạm khóa chờ khôi phục trạng thái đăng ký. Việc tạm khóa chờ khôi phục trạng thái đăng ký thường do khách hàng thay đổi thời hạn sử dụng phần mềm (hủy giao dịch đã kích hoạt) hoặc do doanh nghiệp không nằm trong diện kiểm soát của Server điều khiển. Bạn vui lòng đăng ký sử dụng lại phần mềm. Mọi quyền lợi của bạn liên quan đến phần mềm vẫn được bảo toàn nguyên vẹn!", eAlertType.BaoLoiMsg);
+                        MessageBoxHelper.Show(VELBEVIK.Qk.Settings.fMADV + ": [LOCKED] Mã doanh nghiệp này hiện đang bị tạm khóa chờ khôi phục trạng thái đăng ký. Việc tạm khóa chờ khôi phục trạng thái đăng ký thường do khách hàng thay đổi thời hạn sử dụng phần mềm (hủy giao dịch đã kích hoạt) hoặc do doanh nghiệp không nằm trong diện kiểm soát của Server điều khiển. Bạn vui lòng đăng ký sử dụng lại phần mềm. Mọi quyền lợi của bạn liên quan đến phần mềm vẫn được bảo toàn nguyên vẹn!", eAlertType.BaoLoiMsg);
                     }
                     else
                     {
@@ -2802,7 +2802,7 @@ namespace VELBEVIK
                         bool.TryParse(objService.Send<string>("003") as string, out registered);
                         if (!registered)
                         {
-                            clsMx.Show(VELBEVIK.Qk.Settings.fMADV + ": [COPYRIGHTS] Trạng thái đăng ký của doanh nghiệp không tồn tại trên Server quản lý. Để bảo vệ quyền lợi của khách hàng khi Server bị lỗi hoặc bị tấn công, chúng tôi sẽ kiểm tra lại Server...Nếu trạng thái Server tốt nghĩa là bạn sẽ phải thực hiện kích hoạt lại phần mềm!", eAlertType.BaoLoiMsg);
+                            MessageBoxHelper.Show(VELBEVIK.Qk.Settings.fMADV + ": [COPYRIGHTS] Trạng thái đăng ký của doanh nghiệp không tồn tại trên Server quản lý. Để bảo vệ quyền lợi của khách hàng khi Server bị lỗi hoặc bị tấn công, chúng tôi sẽ kiểm tra lại Server...Nếu trạng thái Server tốt nghĩa là bạn sẽ phải thực hiện kích hoạt lại phần mềm!", eAlertType.BaoLoiMsg);
                             OmDangKy.PerformClick();
                         }
                         else
@@ -2913,7 +2913,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi gửi dữ liệu. Nội dung lỗi: " + ex.Message, "All", ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi gửi dữ liệu. Nội dung lỗi: " + ex.Message, "All", ex.StackTrace);
             }
             return false;
         }
@@ -2930,7 +2930,7 @@ namespace VELBEVIK
                     return;
                 }
             }
-            clsMx.Show("Có lỗi khi gửi dữ liệu. Nội dung lỗi: " + (e.Error != null ? e.Error.Message : e.Result), this.Name, e.Error != null ? e.Error.StackTrace : string.Empty);
+            MessageBoxHelper.Show("Có lỗi khi gửi dữ liệu. Nội dung lỗi: " + (e.Error != null ? e.Error.Message : e.Result), this.Name, e.Error != null ? e.Error.StackTrace : string.Empty);
         }
 
         private int CheckNewVersion()
@@ -2997,7 +2997,7 @@ namespace VELBEVIK
                 }
                 else
                 {
-                    clsMx.Show("Có lỗi khi tải phiên bản mới. Nội dung lỗi: " + e.Error.Message, this.Name, e.Error.StackTrace);
+                    MessageBoxHelper.Show("Có lỗi khi tải phiên bản mới. Nội dung lỗi: " + e.Error.Message, this.Name, e.Error.StackTrace);
                 }
             }
             catch { }
@@ -3156,17 +3156,17 @@ namespace VELBEVIK
             {
                 case 0:
                     {
-                        clsMx.Show("Phiên bản bạn đang dùng là phiên bản mới nhất của chương trình NORLELIO.KTX.", VELBEVIK.Qk.Settings.lThongBao, eButtonType.DongY, eAlertType.ThongTin);
+                        MessageBoxHelper.Show("Phiên bản bạn đang dùng là phiên bản mới nhất của chương trình NORLELIO.KTX.", VELBEVIK.Qk.Settings.lThongBao, eButtonType.DongY, eAlertType.ThongTin);
                         break;
                     }
                 case -1:
                     {
-                        clsMx.Show("Hiện tại không thể kiểm tra phiên bản mới. Bạn hảy kiểm tra lại đường truyền Internet.", VELBEVIK.Qk.Settings.lThongBao, eButtonType.DongY, eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hiện tại không thể kiểm tra phiên bản mới. Bạn hảy kiểm tra lại đường truyền Internet.", VELBEVIK.Qk.Settings.lThongBao, eButtonType.DongY, eAlertType.CanhBao);
                         break;
                     }
                 default:
                     {
-                        DialogResult dlr = clsMx.Show("Hiện tại đã có phiên bản nâng cấp mới (V" + i + ").\nBạn có muốn nâng cấp không?", VELBEVIK.Qk.Settings.lThongBao, eButtonType.CoKhong, eAlertType.HoiDap);
+                        DialogResult dlr = MessageBoxHelper.Show("Hiện tại đã có phiên bản nâng cấp mới (V" + i + ").\nBạn có muốn nâng cấp không?", VELBEVIK.Qk.Settings.lThongBao, eButtonType.CoKhong, eAlertType.HoiDap);
                         if (dlr == System.Windows.Forms.DialogResult.Yes)
                         {
                             hienThiMsg = true;

@@ -11,7 +11,7 @@
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using VELBEVIK.Config;
+using VELBEVIK.Qk;
 
 #endregion
 
@@ -82,7 +82,7 @@ namespace VELBEVIK
 				{
 					// Single quotes are doubled, so a name typed as O'Neil goes into the literal
 					// as 'O''Neil' and is stored as O'Neil.
-					OleDbDataAccess.AffectData("INSERT INTO SGROUP(GNAME)  VALUES('" + groupname2insert.Replace("'", "''") + "')");
+					clsDalOLE.AffectData("INSERT INTO SGROUP(GNAME)  VALUES('" + groupname2insert.Replace("'", "''") + "')");
 					// RefreshForm rebinds the list, clears the name box and returns btnAdd to
 					// insert mode.
 					RefreshForm();
@@ -101,7 +101,7 @@ namespace VELBEVIK
 				{
 					// Targets the group remembered at Edit time, and RefreshForm then resets
 					// ChếĐộUpdate so the next click inserts again.
-					OleDbDataAccess.AffectData("UPDATE SGROUP SET GNAME='" + groupname2update.Replace("'", "''") + "' WHERE GID=" + rememberGroupID);
+					clsDalOLE.AffectData("UPDATE SGROUP SET GNAME='" + groupname2update.Replace("'", "''") + "' WHERE GID=" + rememberGroupID);
 					RefreshForm();
 					clsAll.ShowFlashMess("Sửa thành công!");
 				}
@@ -143,7 +143,7 @@ namespace VELBEVIK
 				{
 					// Runs only after the user answers Yes above, and deletes by the GID of the
 					// current selection.
-					OleDbDataAccess.AffectData("DELETE * FROM SGROUP WHERE GID=" + myCurrentGroupValue);
+					clsDalOLE.AffectData("DELETE * FROM SGROUP WHERE GID=" + myCurrentGroupValue);
 					RefreshForm();
 					clsAll.ShowFlashMess("Xoá thông tin thành công!");
 				}
@@ -172,7 +172,7 @@ namespace VELBEVIK
               // Save replaces rather than merges. All rights of the group are removed first, then
               // SaveCheck inserts one row per checked node. For nodes A, A1 and B with A and A1
               // checked, only (GID,A) and (GID,A1) remain.
-              OleDbDataAccess.AffectData("DELETE * FROM SUSERRIGHTS WHERE GID=" + myBE.Value[1]
+              clsDalOLE.AffectData("DELETE * FROM SUSERRIGHTS WHERE GID=" + myBE.Value[1]
                   , myConn); 
 				SaveCheck(treeView1, myConn);
 				clsAll.ShowFlashMess("Đã thiết lập thành công!");
@@ -341,7 +341,7 @@ namespace VELBEVIK
 						myBE.Value[1] = myCurrentGroupValue;
 						myBE.Value[2] = node.Name;
 
-                        int count = Convert.ToInt32( OleDbDataAccess.GetFValue("SELECT COUNT(*) FROM SUSERRIGHTS WHERE GID="
+                        int count = Convert.ToInt32( clsDalOLE.GetFValue("SELECT COUNT(*) FROM SUSERRIGHTS WHERE GID="
                             + myBE.Value[1] + " AND MID='" + myBE.Value[2] + "'", myConn) ); 
 						if (count > 0)
 						{
@@ -359,7 +359,7 @@ namespace VELBEVIK
 						KeyValueBag myBE = new KeyValueBag();
 						myBE.Value[1] = myCurrentGroupValue;
 						myBE.Value[2] = node.Name;
-                        int count = Convert.ToInt32(OleDbDataAccess.GetFValue("SELECT COUNT(*) FROM SUSERRIGHTS WHERE GID=" 
+                        int count = Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM SUSERRIGHTS WHERE GID=" 
                             + myBE.Value[1] + " AND MID='" + myBE.Value[2] + "'", myConn)); 
 						if (count > 0)
 						{
@@ -412,7 +412,7 @@ namespace VELBEVIK
             KeyValueBag myBE = new KeyValueBag();
             myBE.Value[1] = gID;
             myBE.Value[2] = mID;
-            OleDbDataAccess.AffectData("INSERT INTO SUSERRIGHTS(GID,MID) VALUES('"
+            clsDalOLE.AffectData("INSERT INTO SUSERRIGHTS(GID,MID) VALUES('"
                 + myBE.Value[1] + "','" + myBE.Value[2] + "')", myConn);
         }
 
@@ -420,7 +420,7 @@ namespace VELBEVIK
 		{
 			// Loads the groups sorted by name and maps display and value to the gName and gID
 			// columns. Resetting ChếĐộUpdate also cancels a pending Edit.
-			txtGroupList.DataSource =OleDbDataAccess.GetBindView("SELECT * FROM SGROUP ORDER BY GNAME");
+			txtGroupList.DataSource =clsDalOLE.GetBindView("SELECT * FROM SGROUP ORDER BY GNAME");
 			txtGroupList.DisplayMember = "gName";
 			txtGroupList.ValueMember = "gID";
 			txtGroupName.Text = "";

@@ -673,7 +673,7 @@ namespace VELBEVIK
 				//Ghi thông tin mới nhập vào trong cơ sở dữ liệu
 				try 
 				{
-					OleDbDataAccess.AffectData("INSERT INTO SUSERINFO(LOGIN_NAME,PASS_WORD,FIRST_NAME,GID,DATE_CREATED) VALUES('" + SqlText(obj.Value[(int)boSUSERINFO.eLOGIN_NAME]) + "','" + obj.Value[(int)boSUSERINFO.ePASS_WORD] + "','" + SqlText(obj.Value[(int)boSUSERINFO.eFIRST_NAME]) + "','" + obj.Value[(int)boSUSERINFO.eGID] + "','" + obj.Value[(int)boSUSERINFO.eDATE_CREATED] + "')");
+					clsDalOLE.AffectData("INSERT INTO SUSERINFO(LOGIN_NAME,PASS_WORD,FIRST_NAME,GID,DATE_CREATED) VALUES('" + SqlText(obj.Value[(int)boSUSERINFO.eLOGIN_NAME]) + "','" + obj.Value[(int)boSUSERINFO.ePASS_WORD] + "','" + SqlText(obj.Value[(int)boSUSERINFO.eFIRST_NAME]) + "','" + obj.Value[(int)boSUSERINFO.eGID] + "','" + obj.Value[(int)boSUSERINFO.eDATE_CREATED] + "')");
 					RefreshForm(true,false);
 					clsAll.ShowFlashMess("Thêm người sử dụng thành công!");
 				}
@@ -697,11 +697,11 @@ namespace VELBEVIK
 				{
 					if(txtPass1.Text != "**********")
 					{
-						OleDbDataAccess.AffectData("UPDATE SUSERINFO SET PASS_WORD='" + obj.Value[(int)boSUSERINFO.ePASS_WORD] + "',FIRST_NAME='" + SqlText(obj.Value[(int)boSUSERINFO.eFIRST_NAME]) + "',GID=" + obj.Value[(int)boSUSERINFO.eGID] + " WHERE LOGIN_NAME='"+SqlText(txtLoginName.Text)+"'");
+						clsDalOLE.AffectData("UPDATE SUSERINFO SET PASS_WORD='" + obj.Value[(int)boSUSERINFO.ePASS_WORD] + "',FIRST_NAME='" + SqlText(obj.Value[(int)boSUSERINFO.eFIRST_NAME]) + "',GID=" + obj.Value[(int)boSUSERINFO.eGID] + " WHERE LOGIN_NAME='"+SqlText(txtLoginName.Text)+"'");
 					}
 					else
 					{
-						OleDbDataAccess.AffectData("UPDATE SUSERINFO SET FIRST_NAME='" + SqlText(obj.Value[(int)boSUSERINFO.eFIRST_NAME]) + "',GID=" + obj.Value[(int)boSUSERINFO.eGID] + " WHERE LOGIN_NAME='"+SqlText(txtLoginName.Text)+"'");
+						clsDalOLE.AffectData("UPDATE SUSERINFO SET FIRST_NAME='" + SqlText(obj.Value[(int)boSUSERINFO.eFIRST_NAME]) + "',GID=" + obj.Value[(int)boSUSERINFO.eGID] + " WHERE LOGIN_NAME='"+SqlText(txtLoginName.Text)+"'");
 					}
 					//Khoi tao lai chuong trinh
 					RefreshForm(true,false);
@@ -725,12 +725,12 @@ namespace VELBEVIK
 			//Neu tham so ReloadView duoc bat len, thi load du lieu cho luoi hien thi
 			if(ReloadView) 
 			{
-				grdUsers.DataSource = OleDbDataAccess.GetBindView("SELECT SUSERINFO.LOGIN_NAME,SUSERINFO.FIRST_NAME,\tSGROUP.GID, SGROUP.GNAME,SUSERINFO.DATE_CREATED FROM  SGROUP,SUSERINFO WHERE SGROUP.GID = SUSERINFO.GID");
+				grdUsers.DataSource = clsDalOLE.GetBindView("SELECT SUSERINFO.LOGIN_NAME,SUSERINFO.FIRST_NAME,\tSGROUP.GID, SGROUP.GNAME,SUSERINFO.DATE_CREATED FROM  SGROUP,SUSERINFO WHERE SGROUP.GID = SUSERINFO.GID");
 			}
 			//Neu tham so ReaLoadBox duoc bat len, thi load du lieu cho cac Box nhap lieu
 			if(ReloadBox) 
 			{
-				cbxGoupID.DataSource = OleDbDataAccess.GetBindBox("SELECT * FROM SGROUP ORDER BY GNAME");
+				cbxGoupID.DataSource = clsDalOLE.GetBindBox("SELECT * FROM SGROUP ORDER BY GNAME");
 				//bien hien thi
 				cbxGoupID.DisplayMember="gName";
 				//de phan biet
@@ -789,17 +789,17 @@ namespace VELBEVIK
 			//Lay Login_name
 			string strDel = grdUsers.CurrentRow.Cells["LOGIN_NAME"].Value + string.Empty;
 			//Neu user truy cap chinh user do thi khong duoc xoa
-			if(strDel.ToUpper()== Config.Settings.myUserName)
+			if(strDel.ToUpper()== VELBEVIK.Qk.Settings.myUserName)
 			{
 				MessageBoxHelper.Show("Không được tự xóa chính tên truy cập mà mình đang sử dụng!",eAlertType.CanhBao);
 				return;
 			}
-			DialogResult result = MessageBoxHelper.Show("Bạn có chắc chắn xoá người sử dụng có tên đăng nhập '" + strDel + "'?",Config.Settings.lLuaChon,eButtonType.CoKhong,eAlertType.HoiDap);
+			DialogResult result = MessageBoxHelper.Show("Bạn có chắc chắn xoá người sử dụng có tên đăng nhập '" + strDel + "'?",VELBEVIK.Qk.Settings.lLuaChon,eButtonType.CoKhong,eAlertType.HoiDap);
 			if(result == DialogResult.Yes) 
 			{
 				try
 				{
-					OleDbDataAccess.AffectData("DELETE * FROM SUSERINFO WHERE LOGIN_NAME='"+SqlText(strDel)+"'");
+					clsDalOLE.AffectData("DELETE * FROM SUSERINFO WHERE LOGIN_NAME='"+SqlText(strDel)+"'");
 					RefreshForm(true,false);
 					clsAll.ShowFlashMess("Xoá thông tin thành công!");
 				}

@@ -1,9 +1,9 @@
 /*
  * Runs a trial-registration dialog. The constructor builds the controls, then fills the company
- * and agent boxes from Config.Settings and leaves the user's own boxes blank. The register button
+ * and agent boxes from VELBEVIK.Qk.Settings and leaves the user's own boxes blank. The register button
  * checks that the server can be reached, then builds an XML fragment from all twelve boxes and
  * sends it through clsNORLELIOService with code "045". It shows the reply, writes a changed agent
- * code back to Config.Settings and closes. If anything fails, the form stays open and shows the
+ * code back to VELBEVIK.Qk.Settings and closes. If anything fails, the form stays open and shows the
  * error.
  */
 using System;
@@ -68,14 +68,14 @@ namespace VELBEVIK
             this.txtNGUOI_SODIDONG.Text = "";
             // Each launch shows the company and agent values saved last time, so the user only
             // edits what changed.
-            this.txtDV_MA.Text = Config.Settings.fMADV;
-            this.txtDV_SODT.Text = Config.Settings.fSODT;
-            this.txtDV_TEN.Text = Config.Settings.fTENDV;
-            this.txtDV_DIACHI.Text = Config.Settings.fDIACHI;
-            this.txtDL_MA.Text = Config.Settings.fDL_MA;
-            this.txtDL_SODIENTHOAI.Text = Config.Settings.fDL_DIENTHOAIBAN;
-            this.txtDL_TEN.Text = Config.Settings.fDL_TEN;
-            this.txtDL_DIACHI.Text = Config.Settings.fDL_DIACHI;
+            this.txtDV_MA.Text = VELBEVIK.Qk.Settings.fMADV;
+            this.txtDV_SODT.Text = VELBEVIK.Qk.Settings.fSODT;
+            this.txtDV_TEN.Text = VELBEVIK.Qk.Settings.fTENDV;
+            this.txtDV_DIACHI.Text = VELBEVIK.Qk.Settings.fDIACHI;
+            this.txtDL_MA.Text = VELBEVIK.Qk.Settings.fDL_MA;
+            this.txtDL_SODIENTHOAI.Text = VELBEVIK.Qk.Settings.fDL_DIENTHOAIBAN;
+            this.txtDL_TEN.Text = VELBEVIK.Qk.Settings.fDL_TEN;
+            this.txtDL_DIACHI.Text = VELBEVIK.Qk.Settings.fDL_DIACHI;
         }
 
         private void btnDangKyDungThu_Click(Object sender, EventArgs e)
@@ -123,9 +123,9 @@ namespace VELBEVIK
                 // Runs only after Send returns, so a failed send never changes the saved agent
                 // code. For example, with "0101" saved and "0102" typed, the setting becomes
                 // "0102".
-                if (!this.txtDL_MA.Text.Equals(Config.Settings.fDL_MA))
+                if (!this.txtDL_MA.Text.Equals(VELBEVIK.Qk.Settings.fDL_MA))
                 {
-                    Config.Settings.fDL_MA = this.txtDL_MA.Text;
+                    VELBEVIK.Qk.Settings.fDL_MA = this.txtDL_MA.Text;
                 }
 
                 // The form closes only on success; the catch below leaves it open so the user can
@@ -142,7 +142,7 @@ namespace VELBEVIK
 
         private void btnTHOAT_Click(Object sender, EventArgs e)
         {
-            // Closes without sending anything and without touching Config.Settings.
+            // Closes without sending anything and without touching VELBEVIK.Qk.Settings.
             this.Close();
         }
 

@@ -127,7 +127,7 @@ namespace VELBEVIK
             } 
             catch (Exception ex) { clsAll.ShowGlobalError(this.Name,ex); }
 
-			if (daCoHangDuocChon) { clsAll.ShowFlashMess("Đã Ghi Xong"); }else { clsMx.Show("Bạn phải click chọn hàng trước khi bấm nút này!", eAlertType.CanhBao); }
+			if (daCoHangDuocChon) { clsAll.ShowFlashMess("Đã Ghi Xong"); }else { MessageBoxHelper.Show("Bạn phải click chọn hàng trước khi bấm nút này!", eAlertType.CanhBao); }
         }
 	}
 }

@@ -139,7 +139,7 @@ namespace VELBEVIK
             }
             else
             {
-                clsMx.Show("Bạn phải click chọn hàng trước khi bấm nút này!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Bạn phải click chọn hàng trước khi bấm nút này!", eAlertType.CanhBao);
             }
         }
 

@@ -433,7 +433,7 @@ namespace VELBEVIK
             }
             catch (Exception exception)
             {
-                clsMx.Show("Có lỗi khi đọc dữ liệu danh mục. Nội dung lỗi: " + exception.Message, this.Name, exception.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu danh mục. Nội dung lỗi: " + exception.Message, this.Name, exception.StackTrace);
             }
             return false;
         }
@@ -453,7 +453,7 @@ namespace VELBEVIK
             }
             catch (Exception exception)
             {
-                clsMx.Show("Có lỗi khi đọc dữ liệu Nguyên phụ liệu tồn. Nội dung lỗi: " + exception.Message, this.Name, exception.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu Nguyên phụ liệu tồn. Nội dung lỗi: " + exception.Message, this.Name, exception.StackTrace);
             }
             return false;
         }

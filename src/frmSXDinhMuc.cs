@@ -4,9 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using BaoCao;
 using System.Data.SqlClient;
 using System.Data.OleDb;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
@@ -47,7 +47,7 @@ namespace VELBEVIK
             }
             else
             {
-                clsMx.Show("Bạn chưa chọn sản phẩm cần nhập định mức. Để chọn sản phẩm, hãy nhấn double-click vào mã sản phẩm hoặc nhấn phím Enter. Khi sản phẩm được chọn, bạn sẽ thấy tên sản phẩm bên trên khung Bảng định mức!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Bạn chưa chọn sản phẩm cần nhập định mức. Để chọn sản phẩm, hãy nhấn double-click vào mã sản phẩm hoặc nhấn phím Enter. Khi sản phẩm được chọn, bạn sẽ thấy tên sản phẩm bên trên khung Bảng định mức!", eAlertType.CanhBao);
             }
         }
         private void mXoaNPL_Click(object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show(Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show(Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
             }
             finally
             {
@@ -181,7 +181,7 @@ namespace VELBEVIK
             }
             if (hasError)
             {
-                DialogResult r2 = clsMx.Show("Một số dòng chưa có số liệu định mức. Bạn có tiếp tục ghi không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult r2 = MessageBoxHelper.Show("Một số dòng chưa có số liệu định mức. Bạn có tiếp tục ghi không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (r2 != DialogResult.Yes) return;                
             }
             //Ghi dữ liệu mới
@@ -325,7 +325,7 @@ namespace VELBEVIK
         }
         private void mBatCheDoSua_Click(object sender, EventArgs e)
         {
-            DialogResult r2 = clsMx.Show("Chú ý: Việc sủa lại dữ liệu nếu đã khai báo đến Hải quan có thể gây sai lệch dữ liệu giữa Doanh nghiệp và Hải quan và ảnh hưởng đến quá trình thanh khoản hợp đồng gia công sau này.Vì vậy, chỉ nên sửa dữ liệu trong một số tình huống đặc biệt nào đó nhằm mục đích làm cho dữ liệu chính xác hơn. Một khi chương trình không cho sửa nghĩa là nhằm bảo vệ dữ liệu tránh bị thay đổi ngoài ý muốn. Bạn có quyết định chuyển sang chế độ sửa không?", Qk.Settings.lLuaChon, eButtonType.QuyetThoi, eAlertType.CanhBao);
+            DialogResult r2 = MessageBoxHelper.Show("Chú ý: Việc sủa lại dữ liệu nếu đã khai báo đến Hải quan có thể gây sai lệch dữ liệu giữa Doanh nghiệp và Hải quan và ảnh hưởng đến quá trình thanh khoản hợp đồng gia công sau này.Vì vậy, chỉ nên sửa dữ liệu trong một số tình huống đặc biệt nào đó nhằm mục đích làm cho dữ liệu chính xác hơn. Một khi chương trình không cho sửa nghĩa là nhằm bảo vệ dữ liệu tránh bị thay đổi ngoài ý muốn. Bạn có quyết định chuyển sang chế độ sửa không?", Qk.Settings.lLuaChon, eButtonType.QuyetThoi, eAlertType.CanhBao);
             if (r2 == DialogResult.Yes)
             {
                 CheDoSua(true);
@@ -558,7 +558,7 @@ namespace VELBEVIK
                 //Xoá các NPL
                 if (XoaHet)
                 {
-                    DialogResult r = clsMx.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                    DialogResult r = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                     if (r == DialogResult.Yes)
                     {
                         try
@@ -590,14 +590,14 @@ namespace VELBEVIK
                             }
                             else
                             {
-                                clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                                MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                             }
                         }                      
                     }
                 }
                 else
                 {
-                    DialogResult r = clsMx.Show("Bạn có chắc chắn xoá dòng định mức của nguyên phụ liệu có mã '" + grdListData.CurrentRow.Cells["MA_NPL"].Value.ToString() + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                    DialogResult r = MessageBoxHelper.Show("Bạn có chắc chắn xoá dòng định mức của nguyên phụ liệu có mã '" + grdListData.CurrentRow.Cells["MA_NPL"].Value.ToString() + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                     if (r == DialogResult.Yes)
                     {
                         try
@@ -630,7 +630,7 @@ namespace VELBEVIK
                             }
                             else
                             {
-                                clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                                MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                             }
                         }  
                     }

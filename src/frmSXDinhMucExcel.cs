@@ -7,15 +7,12 @@ using System.Data.OleDb;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using VELBEVIK.Qk;
-using VELBEVIK.GiaoDien.Controls;
-using ADODB;
-using ADOX;
-using DAO;
-using clsObject;
+using static VELBEVIK.clsObject;
 using VELBEVIK.Properties;
 using System.Diagnostics;
 using System.Web;
 using System.Data.SqlClient;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
@@ -91,7 +88,7 @@ namespace VELBEVIK
                 catch (Exception ex)
                 {
                     txtFileName.Text = "";
-                    clsMx.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, Name, ex.StackTrace);
+                    MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, Name, ex.StackTrace);
                 }
 
             }
@@ -200,7 +197,7 @@ namespace VELBEVIK
             {
                 oleTran.Rollback();
                 oleConn_User.Close();
-                clsMx.Show("Có lỗi khi nhập đinh mức từ file Excel. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi nhập đinh mức từ file Excel. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
             }
         }
 

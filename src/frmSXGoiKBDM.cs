@@ -743,7 +743,7 @@ namespace VELBEVIK
             }
 
             string xKBID = grdListGoiKB.CurrentRow.Cells["KB_ID"].Value.ToString();
-            DialogResult dRefresh = clsMx.Show("Bạn có chắc chắn gói khai báo số '" + xKBID + "' không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+            DialogResult dRefresh = MessageBoxHelper.Show("Bạn có chắc chắn gói khai báo số '" + xKBID + "' không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
             if (dRefresh == DialogResult.Yes)
             {
                 System.Data.OleDb.OleDbConnection cn = clsConn.getConnOLE();
@@ -767,7 +767,7 @@ namespace VELBEVIK
                     }
                     else
                     {
-                        clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                        MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                     }
                 }
                 cn.Close();
@@ -791,7 +791,7 @@ namespace VELBEVIK
 
             if (Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM SXXK_SSP WHERE KB_ID_DM=" + xKBID)) <= 0)
             {
-                clsMx.Show("Gói khai báo này không có nội dung, không thể khai báo!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Gói khai báo này không có nội dung, không thể khai báo!", eAlertType.CanhBao);
                 return;
             }
 
@@ -808,7 +808,7 @@ namespace VELBEVIK
                     temp = temp + ds.Tables[0].Rows[i]["MA_SP"].ToString() + ", ";
                 }
                 temp = temp.Substring(0, temp.Length - 2);
-                clsMx.Show("Gói khai báo Định Mức này khi khai chắc chắn sẽ bị lỗi vì các Mã Sản Phẩm sau đây chưa được khai báo tới Hải quan:\r\n" + temp + "\r\nVui lòng khai báo các Sản Phẩm Xuất Khẩu trước khi khai báo gói này!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Gói khai báo Định Mức này khi khai chắc chắn sẽ bị lỗi vì các Mã Sản Phẩm sau đây chưa được khai báo tới Hải quan:\r\n" + temp + "\r\nVui lòng khai báo các Sản Phẩm Xuất Khẩu trước khi khai báo gói này!", eAlertType.CanhBao);
                 return;
             }
 
@@ -821,7 +821,7 @@ namespace VELBEVIK
                     temp = temp + ds.Tables[0].Rows[i]["MA_NPL"].ToString() + ", ";
                 }
                 temp = temp.Substring(0, temp.Length - 2);
-                clsMx.Show("Gói khai báo Định Mức này khi khai chắc chắn sẽ bị lỗi vì trong các Định Mức của gói khai báo có một số Mã Nguyên Liệu sau đây chưa được khai báo tới Hải quan:\r\n" + temp + "\r\nVui lòng khai báo hết các Nguyên Phụ Liệu nhập khẩu nêu trên trước khi khai báo gói Định Mức này!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Gói khai báo Định Mức này khi khai chắc chắn sẽ bị lỗi vì trong các Định Mức của gói khai báo có một số Mã Nguyên Liệu sau đây chưa được khai báo tới Hải quan:\r\n" + temp + "\r\nVui lòng khai báo hết các Nguyên Phụ Liệu nhập khẩu nêu trên trước khi khai báo gói Định Mức này!", eAlertType.CanhBao);
                 return;
             }
 
@@ -834,7 +834,7 @@ namespace VELBEVIK
                 return;
             }
 
-            DialogResult dRefresh = clsMx.Show("Gói này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại?", Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
+            DialogResult dRefresh = MessageBoxHelper.Show("Gói này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại?", Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
             if (dRefresh == DialogResult.Yes)
             {
                 if (!string.IsNullOrEmpty(grdListGoiKB.CurrentRow.Cells["SO_TNDT"].Value.ToString()))
@@ -897,7 +897,7 @@ namespace VELBEVIK
                 }
                 return;
             }
-            clsMx.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
+            MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
         }
 
         private void btnHUYKB_Click(object sender, EventArgs e)
@@ -915,7 +915,7 @@ namespace VELBEVIK
                 HUYKHAIBAO();
                 return;
             }
-            clsMx.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
+            MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
         }
 
         private void btnCHONHANG_Click(object sender, EventArgs e)
@@ -1211,7 +1211,7 @@ namespace VELBEVIK
 
         private void KHAIBAO()
         {
-            DialogResult dRefresh = clsMx.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Settings.fTENDV + "'\r\n      2. Loại danh mục:          'Định mức sản xuất của Sản phẩm XK'\r\nDữ liệu sẽ được gửi tới '" + Settings.fTENHQ + "'. Bạn có đồng ý không?", Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao);
+            DialogResult dRefresh = MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Settings.fTENDV + "'\r\n      2. Loại danh mục:          'Định mức sản xuất của Sản phẩm XK'\r\nDữ liệu sẽ được gửi tới '" + Settings.fTENHQ + "'. Bạn có đồng ý không?", Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao);
             if (dRefresh == DialogResult.Yes)
             {
                 EnableControl(false);
@@ -1253,7 +1253,7 @@ namespace VELBEVIK
                     if (Err == "yes")
                     {
                         EnableControl(true);
-                        clsMx.Show("Khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
                         if (TRANG_THAI.IndexOf("Sai mật khẩu hoặc") != -1)
                         {
                             frmDefault frm = new frmDefault();
@@ -1286,7 +1286,7 @@ namespace VELBEVIK
                                 TRANG_THAI = clsAll.T2U(TRANG_THAI);
                                 isGetFeedback = true;
                                 EnableControl(true);
-                                clsMx.Show("Khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
+                                MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
                                 break;
                             }
                             else if (Err == "no" && TrangThai == "yes")
@@ -1301,7 +1301,7 @@ namespace VELBEVIK
                                     EnableControl(true);
                                     clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
                                     RefreshForm();
-                                    clsMx.Show("Khai báo không thành công do lỗi sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
+                                    MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
                                     break;
                                 }
                                 else
@@ -1315,7 +1315,7 @@ namespace VELBEVIK
                                     clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET SO_TNDT='" + SO_TN.Replace("'", "''") + "',NAM_TNDT='" + NAM_TN.Replace("'", "''") + "',NGAY_TNDT='" + clsAll.DateVN2US(NGAY_TN) + "', TRANG_THAI=2 WHERE KB_ID=" + xKBID);
                                     EnableControl(true);
                                     RefreshForm();
-                                    clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + NGAY_TN + "'!", eAlertType.ThongTin);
+                                    MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + NGAY_TN + "'!", eAlertType.ThongTin);
                                 }
                                 break;
                             }
@@ -1325,21 +1325,21 @@ namespace VELBEVIK
                                 EnableControl(true);
                                 clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
                                 RefreshForm();
-                                clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + TRANG_THAI, this.Name, "Khai Bao");
+                                MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + TRANG_THAI, this.Name, "Khai Bao");
                                 break;
                             }
                         }
                         if (!isGetFeedback)
                         {
                             EnableControl(true);
-                            clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                            MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                         }
                     }
                 }
                 catch (Exception ex)
                 {
                     EnableControl(true);
-                    clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                 }
             }
         }
@@ -1378,7 +1378,7 @@ namespace VELBEVIK
                 if (Err == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
                     if (TRANG_THAI.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault frm = new frmDefault();
@@ -1409,7 +1409,7 @@ namespace VELBEVIK
                         {
                             isGetFeedback = true;
                             EnableControl(true);
-                            clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
                             break;
                         }
                         else if (Err == "no" && TrangThai == "yes")
@@ -1427,12 +1427,12 @@ namespace VELBEVIK
                                 {
                                     clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET TRANG_THAI=3 WHERE KB_ID=" + xKBID);
                                     RefreshForm();
-                                    clsMx.Show("Số tiếp nhận này đã được Hải quan duyệt, không thể hủy!", this.Name, "HuyKB");
+                                    MessageBoxHelper.Show("Số tiếp nhận này đã được Hải quan duyệt, không thể hủy!", this.Name, "HuyKB");
                                     break;
                                 }
                                 else
                                 {
-                                    clsMx.Show("Hủy khai báo không thành công do lỗi sau: '" + TRANG_THAI + "'", this.Name, "HuyKB");
+                                    MessageBoxHelper.Show("Hủy khai báo không thành công do lỗi sau: '" + TRANG_THAI + "'", this.Name, "HuyKB");
                                     break;
                                 }
                             }
@@ -1442,7 +1442,7 @@ namespace VELBEVIK
                                 EnableControl(true);
                                 RefreshForm();
                                 LoadNoiDungKB();
-                                clsMx.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
+                                MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
                             }
                             break;
                         }
@@ -1450,21 +1450,21 @@ namespace VELBEVIK
                         {
                             isGetFeedback = true;
                             EnableControl(true);
-                            clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + TRANG_THAI, this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + TRANG_THAI, this.Name, "Khai Bao");
                             break;
                         }
                     }
                     if (!isGetFeedback)
                     {
                         EnableControl(true);
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
 
@@ -1506,7 +1506,7 @@ namespace VELBEVIK
                 if (Err == "yes")
                 {
                     EnableControl(true);
-                    clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "XacNhanKB");
+                    MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "XacNhanKB");
                     if (TRANG_THAI.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault frm = new frmDefault();
@@ -1538,7 +1538,7 @@ namespace VELBEVIK
                             TRANG_THAI = clsAll.T2U(TRANG_THAI);
                             isGetFeedback = true;
                             EnableControl(true);
-                            clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "XacNhanKB");
+                            MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "XacNhanKB");
                             break;
                         }
                         else if (Err == "no" && TrangThai == "yes")
@@ -1552,7 +1552,7 @@ namespace VELBEVIK
                                 TRANG_THAI = node.InnerText;
                                 EnableControl(true);
                                 RefreshForm();
-                                clsMx.Show("Xác nhận khai báo không thành công do lỗi sau: '" + TRANG_THAI + "'", this.Name, "XacNhanKB");
+                                MessageBoxHelper.Show("Xác nhận khai báo không thành công do lỗi sau: '" + TRANG_THAI + "'", this.Name, "XacNhanKB");
                                 break;
                             }
                             else
@@ -1562,21 +1562,21 @@ namespace VELBEVIK
                                 string xSUPP_TRANG_THAI = node.Attributes["TRANG_THAI"].Value;
                                 if (xSUPP_TRANG_THAI == "CHUA_XU_LY")
                                 {
-                                    clsMx.Show("Danh mục chưa được Hải quan duyệt!", eAlertType.CanhBao);
+                                    MessageBoxHelper.Show("Danh mục chưa được Hải quan duyệt!", eAlertType.CanhBao);
                                     break;
                                 }
                                 else if (xSUPP_TRANG_THAI == "TU_CHOI")
                                 {
                                     clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL, SO_TNDT=NULL, NAM_TNDT=NULL, NGAY_TNDT=NULL, TRANG_THAI=4 WHERE KB_ID=" + xKBID);
                                     RefreshForm();
-                                    clsMx.Show("Danh mục đã bị Hải quan từ chối!", eAlertType.BaoLoiMsg);
+                                    MessageBoxHelper.Show("Danh mục đã bị Hải quan từ chối!", eAlertType.BaoLoiMsg);
                                     break;
                                 }
                                 else
                                 {
                                     clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET TRANG_THAI=3 WHERE KB_ID=" + xKBID);
                                     RefreshForm();
-                                    clsMx.Show("Danh mục đã được Hải quan duyệt!", eAlertType.ThongTin);
+                                    MessageBoxHelper.Show("Danh mục đã được Hải quan duyệt!", eAlertType.ThongTin);
                                     break;
                                 }
                             }
@@ -1585,21 +1585,21 @@ namespace VELBEVIK
                         {
                             isGetFeedback = true;
                             EnableControl(true);
-                            clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + TRANG_THAI, this.Name, "Khai Bao");
+                            MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + TRANG_THAI, this.Name, "Khai Bao");
                             break;
                         }
                     }
                     if (!isGetFeedback)
                     {
                         EnableControl(true);
-                        clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
+                        MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
 
@@ -1640,7 +1640,7 @@ namespace VELBEVIK
                 {
                     TRANG_THAI = clsAll.T2U(TRANG_THAI);
                     EnableControl(true);
-                    clsMx.Show("Khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
                     if (TRANG_THAI.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault frm = new frmDefault();
@@ -1667,7 +1667,7 @@ namespace VELBEVIK
                         EnableControl(true);
                         clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
                         RefreshForm();
-                        clsMx.Show("Khai báo không thành công do lỗi sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
                     }
                     else
                     {
@@ -1680,7 +1680,7 @@ namespace VELBEVIK
                         clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET SO_TNDT='" + SO_TN.Replace("'", "''") + "',NAM_TNDT='" + NAM_TN.Replace("'", "''") + "',NGAY_TNDT='" + clsAll.DateVN2US(NGAY_TN) + "', TRANG_THAI=2 WHERE KB_ID=" + xKBID);
                         EnableControl(true);
                         RefreshForm();
-                        clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + NGAY_TN + "'!", eAlertType.ThongTin);
+                        MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + NGAY_TN + "'!", eAlertType.ThongTin);
                     }
                 }
                 else if (Err == "yes:system" && TrangThai == "no")
@@ -1688,18 +1688,18 @@ namespace VELBEVIK
                     EnableControl(true);
                     clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
                     RefreshForm();
-                    clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + TRANG_THAI, this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + TRANG_THAI, this.Name, "Khai Bao");
                 }
                 else
                 {
                     EnableControl(true);
-                    clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                 }
             }
             catch (Exception ex)
             {
                 EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
 
         }

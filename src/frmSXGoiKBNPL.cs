@@ -56,7 +56,7 @@ namespace VELBEVIK
 				return;
 			}
 			string xID = grdListGoiKB.CurrentRow.Cells["KB_ID"].Value.ToString();
-			DialogResult r = clsMx.Show("Bạn có chắc chắn gói khai báo số '" + xID + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+			DialogResult r = MessageBoxHelper.Show("Bạn có chắc chắn gói khai báo số '" + xID + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
 			if (r == DialogResult.Yes)
 			{
 				OleDbConnection vConn = clsConn.getConnOLE();
@@ -80,7 +80,7 @@ namespace VELBEVIK
 					}
 					else
 					{
-						clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+						MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
 					}
 				}
 				vConn.Close();
@@ -104,14 +104,14 @@ namespace VELBEVIK
 			}
 			if (Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM SXXK_SNPL WHERE KB_ID=" + xKBID)) <= 0)
 			{
-				clsMx.Show("Gói khai báo này không có nội dung, không thể khai báo!", eAlertType.CanhBao);
+				MessageBoxHelper.Show("Gói khai báo này không có nội dung, không thể khai báo!", eAlertType.CanhBao);
 				return;
 			}
 			xLASTID = xKBID;
 			string xREF = clsDalOLE.GetFValue("SELECT HQ_REFERENCE FROM SXXK_DKHAIBAO WHERE KB_ID=" + xKBID);
 			if (!string.IsNullOrEmpty(xREF))
 			{
-				DialogResult r = clsMx.Show("Gói này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
+				DialogResult r = MessageBoxHelper.Show("Gói này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
 				if (r == DialogResult.Yes)
 				{
 					if (!string.IsNullOrEmpty(grdListGoiKB.CurrentRow.Cells["SO_TNDT"].Value.ToString()))
@@ -181,7 +181,7 @@ namespace VELBEVIK
 			}
 			else
 			{
-				clsMx.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
+				MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
 			}
 		}
 		#endregion
@@ -201,7 +201,7 @@ namespace VELBEVIK
 			}
 			else
 			{
-				clsMx.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
+				MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
 			}
 		}
 		#endregion
@@ -507,7 +507,7 @@ namespace VELBEVIK
 
 		private void KHAIBAO()
 		{
-			DialogResult o = clsMx.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại danh mục:          'Danh sách NPL nhập khẩu'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao);
+			DialogResult o = MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại danh mục:          'Danh sách NPL nhập khẩu'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao);
 			if (o == DialogResult.Yes)
 			{
 				EnableControl(false);
@@ -542,7 +542,7 @@ namespace VELBEVIK
 					if (xErr == "yes")
 					{
 						EnableControl(true);
-						clsMx.Show("Khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
+						MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
 						if (xToValue.IndexOf("Sai mật khẩu hoặc") != -1)
 						{
 							frmDefault F = new frmDefault();
@@ -575,7 +575,7 @@ namespace VELBEVIK
 								xToValue = clsAll.T2U(xToValue);
 								flag = true;
 								EnableControl(true);
-								clsMx.Show("Khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
+								MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
 								break;
 							}
 							else if (xErr == "no" && xTT == "yes")
@@ -590,7 +590,7 @@ namespace VELBEVIK
 									EnableControl(true);
 									clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
 									RefreshForm();
-									clsMx.Show("Khai báo không thành công do lỗi sau: '" + xToValue + "'", Name, "Khai Bao");
+									MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + xToValue + "'", Name, "Khai Bao");
 									break;
 								}
 								xn = doc.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
@@ -600,7 +600,7 @@ namespace VELBEVIK
 								clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET SO_TNDT='" + SqlText(xSOTN) + "',NAM_TNDT='" + SqlText(xNAMTN) + "',NGAY_TNDT='" + clsAll.DateVN2US(xNGAYTN) + "', TRANG_THAI=2 WHERE KB_ID=" + xKBID);
 								EnableControl(true);
 								RefreshForm();
-								clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + xSOTN + "', ngày tiếp nhận '" + xNGAYTN + "'!", eAlertType.ThongTin);
+								MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + xSOTN + "', ngày tiếp nhận '" + xNGAYTN + "'!", eAlertType.ThongTin);
 								break;
 							}
 							else if (xErr == "yes:system" && xTT == "no")
@@ -609,21 +609,21 @@ namespace VELBEVIK
 								EnableControl(true);
 								clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
 								RefreshForm();
-								clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xToValue, Name, "Khai Bao");
+								MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xToValue, Name, "Khai Bao");
 								break;
 							}
 						}
 						if (!flag)
 						{
 							EnableControl(true);
-							clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+							MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
 						}
 					}
 				}
 				catch (Exception ex)
 				{
 					EnableControl(true);
-					clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+					MessageBoxHelper.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
 				}
 			}
 		}
@@ -661,7 +661,7 @@ namespace VELBEVIK
 				if (xErr == "yes")
 				{
 					EnableControl(true);
-					clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
+					MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
 					if (xToValue.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						frmDefault F = new frmDefault();
@@ -693,7 +693,7 @@ namespace VELBEVIK
 						{
 							flag = true;
 							EnableControl(true);
-							clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
+							MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
 							break;
 						}
 						else if (xErr == "no" && xTT == "yes")
@@ -711,12 +711,12 @@ namespace VELBEVIK
 								{
 									clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET TRANG_THAI=3 WHERE KB_ID=" + xKBID);
 									RefreshForm();
-									clsMx.Show("Số tiếp nhận này đã được Hải quan duyệt, không thể hủy!", Name, "HuyKB");
+									MessageBoxHelper.Show("Số tiếp nhận này đã được Hải quan duyệt, không thể hủy!", Name, "HuyKB");
 									break;
 								}
 								else
 								{
-									clsMx.Show("Hủy khai báo không thành công do lỗi sau: '" + xToValue + "'", Name, "HuyKB");
+									MessageBoxHelper.Show("Hủy khai báo không thành công do lỗi sau: '" + xToValue + "'", Name, "HuyKB");
 								}
 								break;
 							}
@@ -724,21 +724,21 @@ namespace VELBEVIK
 							EnableControl(true);
 							RefreshForm();
 							LoadNoiDungKB();
-							clsMx.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
+							MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
 							break;
 						}
 						else if (xErr == "yes:system" && xTT == "no")
 						{
 							flag = true;
 							EnableControl(true);
-							clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xToValue, Name, "Khai Bao");
+							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xToValue, Name, "Khai Bao");
 							break;
 						}
 					}
 					if (!flag)
 					{
 						EnableControl(true);
-						clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
+						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
 					}
 				}
 				#endregion
@@ -746,7 +746,7 @@ namespace VELBEVIK
 			catch (Exception ex)
 			{
 				EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
 			}
 		}
 
@@ -782,7 +782,7 @@ namespace VELBEVIK
 				if (xErr == "yes")
 				{
 					EnableControl(true);
-					clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "XacNhanKB");
+					MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "XacNhanKB");
 					if (xToValue.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						frmDefault F = new frmDefault();
@@ -814,7 +814,7 @@ namespace VELBEVIK
 							xToValue = clsAll.T2U(xToValue);
 							flag = true;
 							EnableControl(true);
-							clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "XacNhanKB");
+							MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "XacNhanKB");
 							break;
 						}
 						else if (xErr == "no" && xTT == "yes")
@@ -828,7 +828,7 @@ namespace VELBEVIK
 								xToValue = xn.InnerText;
 								EnableControl(true);
 								RefreshForm();
-								clsMx.Show("Xác nhận khai báo không thành công do lỗi sau: '" + xToValue + "'", Name, "XacNhanKB");
+								MessageBoxHelper.Show("Xác nhận khai báo không thành công do lỗi sau: '" + xToValue + "'", Name, "XacNhanKB");
 								break;
 							}
 							EnableControl(true);
@@ -836,20 +836,20 @@ namespace VELBEVIK
 							string x = xn.Attributes["TRANG_THAI"].Value;
 							if (x == "CHUA_XU_LY")
 							{
-								clsMx.Show("Danh mục chưa được Hải quan duyệt!", eAlertType.CanhBao);
+								MessageBoxHelper.Show("Danh mục chưa được Hải quan duyệt!", eAlertType.CanhBao);
 								break;
 							}
 							else if (x == "TU_CHOI")
 							{
 								clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL, SO_TNDT=NULL, NAM_TNDT=NULL, NGAY_TNDT=NULL, TRANG_THAI=4 WHERE KB_ID=" + xKBID);
 								RefreshForm();
-								clsMx.Show("Danh mục đã bị Hải quan từ chối!", eAlertType.BaoLoiMsg);
+								MessageBoxHelper.Show("Danh mục đã bị Hải quan từ chối!", eAlertType.BaoLoiMsg);
 							}
 							else
 							{
 								clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET TRANG_THAI=3 WHERE KB_ID=" + xKBID);
 								RefreshForm();
-								clsMx.Show("Danh mục đã được Hải quan duyệt!", eAlertType.ThongTin);
+								MessageBoxHelper.Show("Danh mục đã được Hải quan duyệt!", eAlertType.ThongTin);
 							}
 							break;
 						}
@@ -857,21 +857,21 @@ namespace VELBEVIK
 						{
 							flag = true;
 							EnableControl(true);
-							clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xToValue, Name, "Khai Bao");
+							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xToValue, Name, "Khai Bao");
 							break;
 						}
 					}
 					if (!flag)
 					{
 						EnableControl(true);
-						clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
+						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
 			}
 		}
 
@@ -906,7 +906,7 @@ namespace VELBEVIK
 				{
 					xToValue = clsAll.T2U(xToValue);
 					EnableControl(true);
-					clsMx.Show("Khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
+					MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
 					if (xToValue.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						frmDefault F = new frmDefault();
@@ -933,7 +933,7 @@ namespace VELBEVIK
 						EnableControl(true);
 						clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
 						RefreshForm();
-						clsMx.Show("Khai báo không thành công do lỗi sau: '" + xToValue + "'", Name, "Khai Bao");
+						MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + xToValue + "'", Name, "Khai Bao");
 						return;
 					}
 					xn = doc.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
@@ -943,25 +943,25 @@ namespace VELBEVIK
 					clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET SO_TNDT='" + SqlText(xSOTN) + "',NAM_TNDT='" + SqlText(xNAMTN) + "',NGAY_TNDT='" + clsAll.DateVN2US(xNGAYTN) + "', TRANG_THAI=2 WHERE KB_ID=" + xKBID);
 					EnableControl(true);
 					RefreshForm();
-					clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + xSOTN + "', ngày tiếp nhận '" + xNGAYTN + "'!", eAlertType.ThongTin);
+					MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + xSOTN + "', ngày tiếp nhận '" + xNGAYTN + "'!", eAlertType.ThongTin);
 				}
 				else if (xErr == "yes:system" && xTT == "no")
 				{
 					EnableControl(true);
 					clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
 					RefreshForm();
-					clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xToValue, Name, "Khai Bao");
+					MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + xToValue, Name, "Khai Bao");
 				}
 				else
 				{
 					EnableControl(true);
-					clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+					MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
 				}
 			}
 			catch (Exception ex)
 			{
 				EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
 			}
 		}
 		#endregion

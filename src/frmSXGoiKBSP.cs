@@ -9,32 +9,32 @@ using VELBEVIK.Qk;
 
 namespace VELBEVIK
 {
-	public class frmSXGoiKBSP : VELBEVIK.Controls.nForm
+	public class frmSXGoiKBSP : VELBEVIK.nForm
 	{
 
 		private System.ComponentModel.IContainer components;
 
-		private VELBEVIK.Controls.nLabelTitle nLabelTitle1;
-		private VELBEVIK.Controls.nGroupBox nGroupBox3;
-		private VELBEVIK.Controls.nDataGridView grdListData;
-		private VELBEVIK.Controls.nButton btnCHONHD;
-		private VELBEVIK.Controls.nGroupBox nGroupBox4;
-		private VELBEVIK.Controls.nDataGridView grdListGoiKB;
-		private VELBEVIK.Controls.nButton btnTAOMOI;
-		private VELBEVIK.Controls.nButton btnKHAIBAO;
-		private VELBEVIK.Controls.ctrSmProgress prgPrss;
-		private VELBEVIK.Controls.nButton btnTHOAT;
-		private VELBEVIK.Controls.nButton btnXOA;
+		private VELBEVIK.nLabelTitle nLabelTitle1;
+		private VELBEVIK.nGroupBox nGroupBox3;
+		private VELBEVIK.nDataGridView grdListData;
+		private VELBEVIK.nButton btnCHONHD;
+		private VELBEVIK.nGroupBox nGroupBox4;
+		private VELBEVIK.nDataGridView grdListGoiKB;
+		private VELBEVIK.nButton btnTAOMOI;
+		private VELBEVIK.nButton btnKHAIBAO;
+		private VELBEVIK.ctrSmProgress prgPrss;
+		private VELBEVIK.nButton btnTHOAT;
+		private VELBEVIK.nButton btnXOA;
 		private SplitContainer splitContainer1;
-		private VELBEVIK.Controls.nButton btnCHONHANG;
-		private VELBEVIK.Controls.nButton btnTUDUYET;
-		private VELBEVIK.Controls.nButton btnPHANHOI;
+		private VELBEVIK.nButton btnCHONHANG;
+		private VELBEVIK.nButton btnTUDUYET;
+		private VELBEVIK.nButton btnPHANHOI;
 		private PictureBox pictureBox1;
 		private DataGridViewCheckBoxColumn xCheck;
 		private Panel pSTATUS;
-		private VELBEVIK.Controls.ctrSmProgress prgPrssDG;
-		private VELBEVIK.Controls.nLabel lblSTATUSDG;
-		private VELBEVIK.Controls.nButton btnHUYKB;
+		private VELBEVIK.ctrSmProgress prgPrssDG;
+		private VELBEVIK.nLabel lblSTATUSDG;
+		private VELBEVIK.nButton btnHUYKB;
 		private DataGridViewTextBoxColumn MA_SP;
 		private DataGridViewTextBoxColumn TEN_SP;
 		private DataGridViewTextBoxColumn STT2;
@@ -70,17 +70,17 @@ namespace VELBEVIK
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.nLabelTitle1 = new VELBEVIK.Controls.nLabelTitle(this.components);
-            this.nGroupBox3 = new VELBEVIK.Controls.nGroupBox(this.components);
+            this.nLabelTitle1 = new VELBEVIK.nLabelTitle(this.components);
+            this.nGroupBox3 = new VELBEVIK.nGroupBox(this.components);
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.prgPrss = new VELBEVIK.Controls.ctrSmProgress();
-            this.grdListData = new VELBEVIK.Controls.nDataGridView(this.components);
+            this.prgPrss = new VELBEVIK.ctrSmProgress();
+            this.grdListData = new VELBEVIK.nDataGridView(this.components);
             this.xCheck = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.MA_SP = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TEN_SP = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.btnCHONHD = new VELBEVIK.Controls.nButton(this.components);
-            this.nGroupBox4 = new VELBEVIK.Controls.nGroupBox(this.components);
-            this.grdListGoiKB = new VELBEVIK.Controls.nDataGridView(this.components);
+            this.btnCHONHD = new VELBEVIK.nButton(this.components);
+            this.nGroupBox4 = new VELBEVIK.nGroupBox(this.components);
+            this.grdListGoiKB = new VELBEVIK.nDataGridView(this.components);
             this.STT2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.KB_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.NGAY_NHAP = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -88,18 +88,18 @@ namespace VELBEVIK
             this.NGAY_TNDT = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TRANG_THAI = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.MA_TT = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.btnTAOMOI = new VELBEVIK.Controls.nButton(this.components);
-            this.btnKHAIBAO = new VELBEVIK.Controls.nButton(this.components);
-            this.btnTHOAT = new VELBEVIK.Controls.nButton(this.components);
-            this.btnXOA = new VELBEVIK.Controls.nButton(this.components);
+            this.btnTAOMOI = new VELBEVIK.nButton(this.components);
+            this.btnKHAIBAO = new VELBEVIK.nButton(this.components);
+            this.btnTHOAT = new VELBEVIK.nButton(this.components);
+            this.btnXOA = new VELBEVIK.nButton(this.components);
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.btnCHONHANG = new VELBEVIK.Controls.nButton(this.components);
-            this.btnTUDUYET = new VELBEVIK.Controls.nButton(this.components);
-            this.btnPHANHOI = new VELBEVIK.Controls.nButton(this.components);
+            this.btnCHONHANG = new VELBEVIK.nButton(this.components);
+            this.btnTUDUYET = new VELBEVIK.nButton(this.components);
+            this.btnPHANHOI = new VELBEVIK.nButton(this.components);
             this.pSTATUS = new System.Windows.Forms.Panel();
-            this.prgPrssDG = new VELBEVIK.Controls.ctrSmProgress();
-            this.lblSTATUSDG = new VELBEVIK.Controls.nLabel(this.components);
-            this.btnHUYKB = new VELBEVIK.Controls.nButton(this.components);
+            this.prgPrssDG = new VELBEVIK.ctrSmProgress();
+            this.lblSTATUSDG = new VELBEVIK.nLabel(this.components);
+            this.btnHUYKB = new VELBEVIK.nButton(this.components);
             this.nGroupBox3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).BeginInit();
@@ -739,7 +739,7 @@ namespace VELBEVIK
 				return;
 			}
 			string KB_ID = grdListGoiKB.CurrentRow.Cells["KB_ID"].Value.ToString();
-			DialogResult xDlgResult = clsMx.Show("Bạn có chắc chắn gói khai báo số '" + KB_ID + "' không?", Qk.Settings.lLuaChon, clsMx.eButtonType.CoKhong, clsMx.eAlertType.HoiDap);
+			DialogResult xDlgResult = MessageBoxHelper.Show("Bạn có chắc chắn gói khai báo số '" + KB_ID + "' không?", Qk.Settings.lLuaChon, MessageBoxHelper.eButtonType.CoKhong, MessageBoxHelper.eAlertType.HoiDap);
 			if (xDlgResult == DialogResult.Yes) {
 				OleDbConnection xConn = clsConn.getConnOLE();
 				OleDbTransaction xTran = xConn.BeginTransaction();
@@ -758,7 +758,7 @@ namespace VELBEVIK
 						clsAll.ShowGlobalConflict("Gói khai báo", exc, true);
 					}
 					else {
-						clsMx.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + exc.Message, this.Name, exc.StackTrace);
+						MessageBoxHelper.Show("Xoá dữ liệu phát sinh lỗi. Nội dung lỗi: " + exc.Message, this.Name, exc.StackTrace);
 					}
 				}
 				xConn.Close();
@@ -777,13 +777,13 @@ namespace VELBEVIK
 				return;
 			}
 			if (Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM SXXK_SSP WHERE KB_ID_SP=" + xKBID)) <= 0){
-				clsMx.Show("Gói khai báo này không có nội dung, không thể khai báo!", clsMx.eAlertType.CanhBao);
+				MessageBoxHelper.Show("Gói khai báo này không có nội dung, không thể khai báo!", MessageBoxHelper.eAlertType.CanhBao);
 				return;
 			}
 			xLASTID = xKBID;
 			string HQ_REF = clsDalOLE.GetFValue("SELECT HQ_REFERENCE FROM SXXK_DKHAIBAO WHERE KB_ID=" + xKBID);
 			if (!string.IsNullOrEmpty(HQ_REF)){
-				DialogResult xDlgResult = clsMx.Show("Gói này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại?", Qk.Settings.lLuaChon, clsMx.eButtonType.CoKhong, "Phải Hồi", "Khai Lại", clsMx.eAlertType.HoiDap);
+				DialogResult xDlgResult = MessageBoxHelper.Show("Gói này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại?", Qk.Settings.lLuaChon, MessageBoxHelper.eButtonType.CoKhong, "Phải Hồi", "Khai Lại", MessageBoxHelper.eAlertType.HoiDap);
 				if (xDlgResult == DialogResult.Yes){
 					if (!string.IsNullOrEmpty(grdListGoiKB.CurrentRow.Cells["SO_TNDT"].Value.ToString())){
 						XACNHANKHAIBAO();
@@ -837,7 +837,7 @@ namespace VELBEVIK
 				}
 			}
 			else {
-				clsMx.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", clsMx.eAlertType.CanhBao);
+				MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", MessageBoxHelper.eAlertType.CanhBao);
 			}
 		}
 
@@ -852,7 +852,7 @@ namespace VELBEVIK
 				HUYKHAIBAO();
 			}
 			else {
-				clsMx.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", clsMx.eAlertType.CanhBao);
+				MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", MessageBoxHelper.eAlertType.CanhBao);
 			}
 		}
 
@@ -1102,7 +1102,7 @@ namespace VELBEVIK
 
 		private void KHAIBAO()
 		{
-			DialogResult xDlgResult = clsMx.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại danh mục:          'Danh sách SP xuất khẩu'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, clsMx.eButtonType.DongYHuyBo, clsMx.eAlertType.CanhBao);
+			DialogResult xDlgResult = MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại danh mục:          'Danh sách SP xuất khẩu'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, MessageBoxHelper.eButtonType.DongYHuyBo, MessageBoxHelper.eAlertType.CanhBao);
 			if (xDlgResult == DialogResult.Yes){
 				EnableControl(false);
 				Application.DoEvents();
@@ -1133,7 +1133,7 @@ namespace VELBEVIK
 					MoTaLoi = clsAll.T2U(xNode.InnerText);
 					if (Err == "yes") {
 						EnableControl(true);
-						clsMx.Show("Khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
+						MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
 						if (MoTaLoi.IndexOf("Sai mật khẩu hoặc") != -1) {
 							frmDefault xFrm = new frmDefault();
 							frmMDIMain xMDIMain = Qk.Settings.myMDIMain;
@@ -1162,7 +1162,7 @@ namespace VELBEVIK
 								MoTaLoi = clsAll.T2U(MoTaLoi);
 								xFlag = true;
 								EnableControl(true);
-								clsMx.Show("Khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
+								MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
 								break;
 							}
 							else if (Err == "no" & TrangThai == "yes") {
@@ -1175,7 +1175,7 @@ namespace VELBEVIK
 									EnableControl(true);
 									clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
 									RefreshForm();
-									clsMx.Show("Khai báo không thành công do lỗi sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
+									MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
 									break;
 								}
 								xNode = xDoc.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
@@ -1187,7 +1187,7 @@ namespace VELBEVIK
 								clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET SO_TNDT='" + SoTN.Replace("'", "''") + "',NAM_TNDT='" + NamTN.Replace("'", "''") + "',NGAY_TNDT='" + clsAll.DateVN2US(NgayTN) + "', TRANG_THAI=2 WHERE KB_ID=" + xKBID);
 								EnableControl(true);
 								RefreshForm();
-								clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + SoTN + "', ngày tiếp nhận '" + NgayTN + "'!", clsMx.eAlertType.ThongTin);
+								MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SoTN + "', ngày tiếp nhận '" + NgayTN + "'!", MessageBoxHelper.eAlertType.ThongTin);
 								break;
 							}
 							else if (Err == "yes:system" & TrangThai == "no") {
@@ -1195,19 +1195,19 @@ namespace VELBEVIK
 								EnableControl(true);
 								clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
 								RefreshForm();
-								clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MoTaLoi, this.Name, "Khai Bao");
+								MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MoTaLoi, this.Name, "Khai Bao");
 								break;
 							}
 						}
 						if (!xFlag) {
 							EnableControl(true);
-							clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", clsMx.eAlertType.CanhBao);
+							MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", MessageBoxHelper.eAlertType.CanhBao);
 						}
 					}
 				}
 				catch (System.Exception exc){
 					EnableControl(true);
-					clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + exc.Message, this.Name, exc.StackTrace);
+					MessageBoxHelper.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + exc.Message, this.Name, exc.StackTrace);
 				}
 			}
 		}
@@ -1240,7 +1240,7 @@ namespace VELBEVIK
 				string MoTaLoi = clsAll.T2U(xNode.InnerText);
 				if (Err == "yes") {
 					EnableControl(true);
-					clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
+					MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
 					if (MoTaLoi.IndexOf("Sai mật khẩu hoặc") != -1) {
 						frmDefault xFrm = new frmDefault();
 						frmMDIMain xMDIMain = Qk.Settings.myMDIMain;
@@ -1267,7 +1267,7 @@ namespace VELBEVIK
 						if (Err == "yes") {
 							xFlag = true;
 							EnableControl(true);
-							clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
+							MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
 							break;
 						}
 						else if (Err == "no" & TrangThai == "yes") {
@@ -1282,11 +1282,11 @@ namespace VELBEVIK
 								if (MoTaLoi.IndexOf("đã được xử lý") != -1){
 									clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET TRANG_THAI=3 WHERE KB_ID=" + xKBID);
 									RefreshForm();
-									clsMx.Show("Số tiếp nhận này đã được Hải quan duyệt, không thể hủy!", this.Name, "HuyKB");
+									MessageBoxHelper.Show("Số tiếp nhận này đã được Hải quan duyệt, không thể hủy!", this.Name, "HuyKB");
 									break;
 								}
 								else {
-									clsMx.Show("Hủy khai báo không thành công do lỗi sau: '" + MoTaLoi + "'", this.Name, "HuyKB");
+									MessageBoxHelper.Show("Hủy khai báo không thành công do lỗi sau: '" + MoTaLoi + "'", this.Name, "HuyKB");
 									break;
 								}
 							}
@@ -1294,25 +1294,25 @@ namespace VELBEVIK
 							EnableControl(true);
 							RefreshForm();
 							LoadNoiDungKB();
-							clsMx.Show("Hủy khai báo thành công!", clsMx.eAlertType.ThongTin);
+							MessageBoxHelper.Show("Hủy khai báo thành công!", MessageBoxHelper.eAlertType.ThongTin);
 							break;
 						}
 						else if (Err == "yes:system" & TrangThai == "no") {
 							xFlag = true;
 							EnableControl(true);
-							clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MoTaLoi, this.Name, "Khai Bao");
+							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MoTaLoi, this.Name, "Khai Bao");
 							break;
 						}
 					}
 					if (!xFlag) {
 						EnableControl(true);
-						clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", clsMx.eAlertType.CanhBao);
+						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", MessageBoxHelper.eAlertType.CanhBao);
 					}
 				}
 			}
 			catch (System.Exception exc){
 				EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + exc.Message, this.Name, exc.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + exc.Message, this.Name, exc.StackTrace);
 			}
 		}
 
@@ -1348,7 +1348,7 @@ namespace VELBEVIK
 				MoTaLoi = clsAll.T2U(xNode.InnerText);
 				if (Err == "yes") {
 					EnableControl(true);
-					clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "XacNhanKB");
+					MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "XacNhanKB");
 					if (MoTaLoi.IndexOf("Sai mật khẩu hoặc") != -1) {
 						frmDefault xFrm = new frmDefault();
 						frmMDIMain xMDIMain = Qk.Settings.myMDIMain;
@@ -1376,7 +1376,7 @@ namespace VELBEVIK
 							MoTaLoi = clsAll.T2U(MoTaLoi);
 							xFlag = true;
 							EnableControl(true);
-							clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "XacNhanKB");
+							MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "XacNhanKB");
 							break;
 						}
 						else if (Err == "no" & TrangThai == "yes") {
@@ -1388,7 +1388,7 @@ namespace VELBEVIK
 								MoTaLoi = xNode.InnerText;
 								EnableControl(true);
 								RefreshForm();
-								clsMx.Show("Xác nhận khai báo không thành công do lỗi sau: '" + MoTaLoi + "'", this.Name, "XacNhanKB");
+								MessageBoxHelper.Show("Xác nhận khai báo không thành công do lỗi sau: '" + MoTaLoi + "'", this.Name, "XacNhanKB");
 								break;
 							}
 							else {
@@ -1396,19 +1396,19 @@ namespace VELBEVIK
 								xNode2 = xDoc.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
 								string KetQua = xNode2.Attributes["TRANG_THAI"].Value;
 								if (KetQua == "CHUA_XU_LY") {
-									clsMx.Show("Danh mục chưa được Hải quan duyệt!", clsMx.eAlertType.CanhBao);
+									MessageBoxHelper.Show("Danh mục chưa được Hải quan duyệt!", MessageBoxHelper.eAlertType.CanhBao);
 									break;
 								}
 								else if (KetQua == "TU_CHOI") {
 									clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL, SO_TNDT=NULL, NAM_TNDT=NULL, NGAY_TNDT=NULL, TRANG_THAI=4 WHERE KB_ID=" + xKBID);
 									RefreshForm();
-									clsMx.Show("Danh mục đã bị Hải quan từ chối!", clsMx.eAlertType.BaoLoiMsg);
+									MessageBoxHelper.Show("Danh mục đã bị Hải quan từ chối!", MessageBoxHelper.eAlertType.BaoLoiMsg);
 									break;
 								}
 								else {
 									clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET TRANG_THAI=3 WHERE KB_ID=" + xKBID);
 									RefreshForm();
-									clsMx.Show("Danh mục đã được Hải quan duyệt!", clsMx.eAlertType.ThongTin);
+									MessageBoxHelper.Show("Danh mục đã được Hải quan duyệt!", MessageBoxHelper.eAlertType.ThongTin);
 									break;
 								}
 							}
@@ -1416,19 +1416,19 @@ namespace VELBEVIK
 						else if (Err == "yes:system" & TrangThai == "no") {
 							xFlag = true;
 							EnableControl(true);
-							clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MoTaLoi, this.Name, "Khai Bao");
+							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MoTaLoi, this.Name, "Khai Bao");
 							break;
 						}
 					}
 					if (!xFlag) {
 						EnableControl(true);
-						clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", clsMx.eAlertType.CanhBao);
+						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", MessageBoxHelper.eAlertType.CanhBao);
 					}
 				}
 			}
 			catch (System.Exception exc){
 				EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + exc.Message, this.Name, exc.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + exc.Message, this.Name, exc.StackTrace);
 			}
 		}
 
@@ -1459,7 +1459,7 @@ namespace VELBEVIK
 				if (Err == "yes") {
 					MoTaLoi = clsAll.T2U(MoTaLoi);
 					EnableControl(true);
-					clsMx.Show("Khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
+					MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
 					if (MoTaLoi.IndexOf("Sai mật khẩu hoặc") != -1) {
 						frmDefault xFrm = new frmDefault();
 						frmMDIMain xMDIMain = Qk.Settings.myMDIMain;
@@ -1482,7 +1482,7 @@ namespace VELBEVIK
 						EnableControl(true);
 						clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
 						RefreshForm();
-						clsMx.Show("Khai báo không thành công do lỗi sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
+						MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
 					}
 					else {
 						xNode = xDoc.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
@@ -1494,23 +1494,23 @@ namespace VELBEVIK
 						clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET SO_TNDT='" + SoTN.Replace("'", "''") + "',NAM_TNDT='" + NamTN.Replace("'", "''") + "',NGAY_TNDT='" + clsAll.DateVN2US(NgayTN) + "', TRANG_THAI=2 WHERE KB_ID=" + xKBID);
 						EnableControl(true);
 						RefreshForm();
-						clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + SoTN + "', ngày tiếp nhận '" + NgayTN + "'!", clsMx.eAlertType.ThongTin);
+						MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SoTN + "', ngày tiếp nhận '" + NgayTN + "'!", MessageBoxHelper.eAlertType.ThongTin);
 					}
 				}
 				else if (Err == "yes:system" & TrangThai == "no") {
 					EnableControl(true);
 					clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE KB_ID=" + xKBID);
 					RefreshForm();
-					clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MoTaLoi, this.Name, "Khai Bao");
+					MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + MoTaLoi, this.Name, "Khai Bao");
 				}
 				else {
 					EnableControl(true);
-					clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", clsMx.eAlertType.CanhBao);
+					MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", MessageBoxHelper.eAlertType.CanhBao);
 				}
 			}
 			catch (System.Exception exc){
 				EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + exc.Message, this.Name, exc.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + exc.Message, this.Name, exc.StackTrace);
 			}
 		}
 

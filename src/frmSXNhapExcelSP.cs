@@ -4,37 +4,38 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
 using VELBEVIK.Qk;
+using Excel = Microsoft.Office.Interop.Excel;
 
 
 namespace VELBEVIK
 {
-    public class frmSXNhapExcelSP : VELBEVIK.Qk.nForm
+    public class frmSXNhapExcelSP : VELBEVIK.nForm
     {
         private System.ComponentModel.IContainer components;
-        private VELBEVIK.Qk.nLabelTitle nLabelTitle1;
-        private VELBEVIK.Qk.nButton btnTHOAT;
-        private VELBEVIK.Qk.nButton btnGHI;
-        private VELBEVIK.Qk.nGroupBox nGroupBox1;
-        private VELBEVIK.Qk.nLabel nLabel1;
-        private VELBEVIK.Qk.nListBox cbxSheetName;
-        private VELBEVIK.Qk.nButton btnChon;
-        private VELBEVIK.Qk.nTextBox txtFileName;
-        private VELBEVIK.Qk.nLabel nLabel2;
+        private VELBEVIK.nLabelTitle nLabelTitle1;
+        private VELBEVIK.nButton btnTHOAT;
+        private VELBEVIK.nButton btnGHI;
+        private VELBEVIK.nGroupBox nGroupBox1;
+        private VELBEVIK.nLabel nLabel1;
+        private VELBEVIK.nListBox cbxSheetName;
+        private VELBEVIK.nButton btnChon;
+        private VELBEVIK.nTextBox txtFileName;
+        private VELBEVIK.nLabel nLabel2;
         private ctrSmProgress prgRefresh;
-        private VELBEVIK.Qk.nLabel txtTrangThai;
-        private VELBEVIK.Qk.nTextBox txtMASP;
-        private VELBEVIK.Qk.nLabel nLabel5;
-        private VELBEVIK.Qk.nLabel nLabel4;
-        private VELBEVIK.Qk.nLabel nLabel3;
-        private VELBEVIK.Qk.nLabel nLabel6;
-        private VELBEVIK.Qk.nTextBox txtDVT;
-        private VELBEVIK.Qk.nTextBox txtMAHS;
-        private VELBEVIK.Qk.nTextBox txtTENSP;
-        private VELBEVIK.Qk.nTextBox txtDongSo;
-        private VELBEVIK.Qk.nLabel nLabel12;
-        private VELBEVIK.Qk.nLabel nLabel13;
-        private VELBEVIK.Qk.nCheckBox chkVNI;
-        private VELBEVIK.Qk.nCheckBox chkTCVN3;
+        private VELBEVIK.nLabel txtTrangThai;
+        private VELBEVIK.nTextBox txtMASP;
+        private VELBEVIK.nLabel nLabel5;
+        private VELBEVIK.nLabel nLabel4;
+        private VELBEVIK.nLabel nLabel3;
+        private VELBEVIK.nLabel nLabel6;
+        private VELBEVIK.nTextBox txtDVT;
+        private VELBEVIK.nTextBox txtMAHS;
+        private VELBEVIK.nTextBox txtTENSP;
+        private VELBEVIK.nTextBox txtDongSo;
+        private VELBEVIK.nLabel nLabel12;
+        private VELBEVIK.nLabel nLabel13;
+        private VELBEVIK.nCheckBox chkVNI;
+        private VELBEVIK.nCheckBox chkTCVN3;
         internal frmSXSP myParentN;
         private bool isNeedAddNew;
         protected override void Dispose(bool disposing)
@@ -54,30 +55,30 @@ namespace VELBEVIK
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.nLabelTitle1 = new VELBEVIK.Qk.nLabelTitle(this.components);
-            this.btnTHOAT = new VELBEVIK.Qk.nButton(this.components);
-            this.btnGHI = new VELBEVIK.Qk.nButton(this.components);
-            this.nGroupBox1 = new VELBEVIK.Qk.nGroupBox(this.components);
-            this.chkVNI = new VELBEVIK.Qk.nCheckBox(this.components);
-            this.chkTCVN3 = new VELBEVIK.Qk.nCheckBox(this.components);
-            this.nLabel13 = new VELBEVIK.Qk.nLabel(this.components);
-            this.txtDongSo = new VELBEVIK.Qk.nTextBox(this.components);
-            this.txtDVT = new VELBEVIK.Qk.nTextBox(this.components);
-            this.txtMAHS = new VELBEVIK.Qk.nTextBox(this.components);
-            this.txtTENSP = new VELBEVIK.Qk.nTextBox(this.components);
-            this.txtMASP = new VELBEVIK.Qk.nTextBox(this.components);
+            this.nLabelTitle1 = new VELBEVIK.nLabelTitle(this.components);
+            this.btnTHOAT = new VELBEVIK.nButton(this.components);
+            this.btnGHI = new VELBEVIK.nButton(this.components);
+            this.nGroupBox1 = new VELBEVIK.nGroupBox(this.components);
+            this.chkVNI = new VELBEVIK.nCheckBox(this.components);
+            this.chkTCVN3 = new VELBEVIK.nCheckBox(this.components);
+            this.nLabel13 = new VELBEVIK.nLabel(this.components);
+            this.txtDongSo = new VELBEVIK.nTextBox(this.components);
+            this.txtDVT = new VELBEVIK.nTextBox(this.components);
+            this.txtMAHS = new VELBEVIK.nTextBox(this.components);
+            this.txtTENSP = new VELBEVIK.nTextBox(this.components);
+            this.txtMASP = new VELBEVIK.nTextBox(this.components);
             this.prgRefresh = new VELBEVIK.ctrSmProgress();
-            this.nLabel12 = new VELBEVIK.Qk.nLabel(this.components);
-            this.txtTrangThai = new VELBEVIK.Qk.nLabel(this.components);
-            this.nLabel6 = new VELBEVIK.Qk.nLabel(this.components);
-            this.nLabel5 = new VELBEVIK.Qk.nLabel(this.components);
-            this.nLabel4 = new VELBEVIK.Qk.nLabel(this.components);
-            this.nLabel2 = new VELBEVIK.Qk.nLabel(this.components);
-            this.nLabel1 = new VELBEVIK.Qk.nLabel(this.components);
-            this.cbxSheetName = new VELBEVIK.Qk.nListBox(this.components);
-            this.btnChon = new VELBEVIK.Qk.nButton(this.components);
-            this.txtFileName = new VELBEVIK.Qk.nTextBox(this.components);
-            this.nLabel3 = new VELBEVIK.Qk.nLabel(this.components);
+            this.nLabel12 = new VELBEVIK.nLabel(this.components);
+            this.txtTrangThai = new VELBEVIK.nLabel(this.components);
+            this.nLabel6 = new VELBEVIK.nLabel(this.components);
+            this.nLabel5 = new VELBEVIK.nLabel(this.components);
+            this.nLabel4 = new VELBEVIK.nLabel(this.components);
+            this.nLabel2 = new VELBEVIK.nLabel(this.components);
+            this.nLabel1 = new VELBEVIK.nLabel(this.components);
+            this.cbxSheetName = new VELBEVIK.nListBox(this.components);
+            this.btnChon = new VELBEVIK.nButton(this.components);
+            this.txtFileName = new VELBEVIK.nTextBox(this.components);
+            this.nLabel3 = new VELBEVIK.nLabel(this.components);
             this.nGroupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -586,7 +587,7 @@ namespace VELBEVIK
                 catch (System.Exception ex)
                 {
                     txtFileName.Text = "";
-                    clsMx.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
                 }
             }
             else
@@ -727,7 +728,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                clsMx.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, "Có lỗi khi nhập Excel");
+                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, "Có lỗi khi nhập Excel");
             }
         }
         private void btnTHOAT_Click(System.Object sender, System.EventArgs e)

@@ -5,6 +5,7 @@ using System.Data;
 using System.Reflection;
 using VELBEVIK.Qk;
 using VELBEVIK;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
@@ -379,7 +380,7 @@ namespace VELBEVIK
 			}
 			catch (Exception ex)
 			{
-				clsMx.Show(Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+				MessageBoxHelper.Show(Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
 			}
 			finally
 			{

@@ -229,7 +229,7 @@ namespace VELBEVIK
 
 				xlsApp.Save (TempBangKe01 + "x");
 			} catch (System.Exception ex) {
-				clsMx.Show (VELBEVIK.Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+				MessageBoxHelper.Show (VELBEVIK.Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
 			} finally {
 				xlsApp.Visible = true;
 			}

@@ -4,10 +4,8 @@ using System.Xml;
 using System.Data;
 using System.Windows.Forms;
 using System.Diagnostics;
-using Janus.Windows.EditControls;
-using Janus.Windows.GridEX;
 using Excel = Microsoft.Office.Interop.Excel;
-using clsObject;
+using static VELBEVIK.clsObject;
 using VELBEVIK.Qk;
 
 namespace VELBEVIK
@@ -221,7 +219,7 @@ namespace VELBEVIK
             }
             catch (System.Exception ex)
             {
-                clsMx.Show(Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+                MessageBoxHelper.Show(Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
             }
             finally
             {
@@ -230,7 +228,7 @@ namespace VELBEVIK
         }
         private void KHAIBAO()
         {
-            DialogResult result = clsMx.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Settings.fTENDV + "'\r\n      2. Loại hình tờ khai:       '" + cbxTENLH.Text + "'" +
+            DialogResult result = MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Settings.fTENDV + "'\r\n      2. Loại hình tờ khai:       '" + cbxTENLH.Text + "'" +
                 "\r\nDữ liệu sẽ được gửi tới '" + Settings.fTENHQ + "'. Bạn có đồng ý không?", Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao);
             if (result != DialogResult.Yes)
                 return;
@@ -279,7 +277,7 @@ namespace VELBEVIK
                 if (err == "yes")
                 {
                     this.EnableControl(true);
-                    clsMx.Show("Khai báo không thành công vì lý do sau: '" + msg + "'", this.Name, "Khai Bao");
+                    MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + msg + "'", this.Name, "Khai Bao");
                     if (msg.IndexOf("Sai mật khẩu hoặc") != -1)
                     {
                         frmDefault frm = new frmDefault();
@@ -312,7 +310,7 @@ namespace VELBEVIK
                     {
                         coPhanHoi = true;
                         this.EnableControl(true);
-                        clsMx.Show("Khai báo không thành công vì lý do sau: '" + msg + "'", this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + msg + "'", this.Name, "Khai Bao");
                         clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
                         KhoaTrangThai(1);
                         break;
@@ -335,7 +333,7 @@ namespace VELBEVIK
                             this.EnableControl(true);
                             LoadTKMD(this.ouTKMD.TK_ID);
                             Settings.myMDIMain.SendToKhaiToSerVer(this.ouTKMD.MA_LH);
-                            clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + NGAY_TN + "'!", eAlertType.ThongTin);                            
+                            MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + NGAY_TN + "'!", eAlertType.ThongTin);                            
                         }
                         else//Khai báo có lỗi trong quá trình xử lý thông tin
                         {
@@ -344,7 +342,7 @@ namespace VELBEVIK
                             this.EnableControl(true);
                             clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
                             KhoaTrangThai(1);
-                            clsMx.Show("Khai báo không thành công do lỗi sau: '" + msg + "'", this.Name, "Khai Bao");                            
+                            MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + msg + "'", this.Name, "Khai Bao");                            
                         }
                         break;
                     }
@@ -352,7 +350,7 @@ namespace VELBEVIK
                     {
                         coPhanHoi = true;
                         this.EnableControl(true);
-                        clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + msg, this.Name, "Khai Bao");
+                        MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + msg, this.Name, "Khai Bao");
                         break;
                     }
                 }
@@ -360,13 +358,13 @@ namespace VELBEVIK
                 if (!coPhanHoi)
                 {
                     this.EnableControl(true);
-                    clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                 }
             }
             catch (System.Exception ex)
             {
                 this.EnableControl(true);
-                clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);                
+                MessageBoxHelper.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);                
             }
         }
     }

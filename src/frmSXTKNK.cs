@@ -64,7 +64,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
 
                     return;
                 }
@@ -81,7 +81,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
 
                     return;
                 }
@@ -99,7 +99,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa có nước xuất xứ, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa có nước xuất xứ, xin vui lòng bổ sung!", eAlertType.CanhBao);
 
                     return;
                 }
@@ -116,7 +116,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
 
                     return;
                 }
@@ -131,7 +131,7 @@ namespace VELBEVIK
                     TriGia = Convert.ToDecimal(grdListData.Rows[i].Cells["TRIGIA_KB"].Value);
                     if (TriGia <= 0 && !isError)
                     {
-                        if (clsMx.Show("Một số dòng hàng có trị giá bằng 0, bạn có muốn điều chỉnh lại không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Có", "Không", eAlertType.HoiDap) == DialogResult.Yes)
+                        if (MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, bạn có muốn điều chỉnh lại không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Có", "Không", eAlertType.HoiDap) == DialogResult.Yes)
                         {
                             grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                             grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
@@ -155,7 +155,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
 
                     return;
                 }
@@ -537,11 +537,11 @@ namespace VELBEVIK
                 }
                 else if (ex.Message.Contains("too small to accept"))
                 {
-                    clsMx.Show("Không ghi được tờ khai do trong danh sách hàng phần THUẾ SUẤT quá lớn, vượt quá mức cho phép (<=1000%). Lỗi này thường do người sử dụng sơ xuất không kiểm tra lại khi nhập hàng từ file Excel!", this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được tờ khai do trong danh sách hàng phần THUẾ SUẤT quá lớn, vượt quá mức cho phép (<=1000%). Lỗi này thường do người sử dụng sơ xuất không kiểm tra lại khi nhập hàng từ file Excel!", this.Name, ex.StackTrace);
                 }
                 else
                 {
-                    clsMx.Show("Không ghi được tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                 }
             }
 
@@ -557,7 +557,7 @@ namespace VELBEVIK
         {
             if (btnGHI.ChếĐộUpdate == true)
             {
-                DialogResult bRes = clsMx.Show("Bạn có chắc chắn xoá tờ khai này không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult bRes = MessageBoxHelper.Show("Bạn có chắc chắn xoá tờ khai này không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (bRes == DialogResult.Yes)
                 {
                     try
@@ -575,7 +575,7 @@ namespace VELBEVIK
                         }
                         else
                         {
-                            clsMx.Show("Xoá dữ liêu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                            MessageBoxHelper.Show("Xoá dữ liêu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                         }
                     }
                 }
@@ -584,7 +584,7 @@ namespace VELBEVIK
 
         private void btnIN_Click(object sender, EventArgs e)
         {
-            DialogResult bRes = clsMx.Show("Bạn muốn in lên giấy trơn hay in lên ấn chỉ?", "Chú ý!", eButtonType.CoKhong, "Giấy Trơn", "Ấn Chỉ", eAlertType.HoiDap);
+            DialogResult bRes = MessageBoxHelper.Show("Bạn muốn in lên giấy trơn hay in lên ấn chỉ?", "Chú ý!", eButtonType.CoKhong, "Giấy Trơn", "Ấn Chỉ", eAlertType.HoiDap);
             if (bRes == DialogResult.Yes)
             {
                 if (Qk.Settings.fInTheoTT15)
@@ -619,7 +619,7 @@ namespace VELBEVIK
 
             if (Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM SXXK_DHANGMDDK WHERE TK_ID=" + ouTKMD.TK_ID)) <= 0)
             {
-                clsMx.Show("Tờ khai này chưa nhập hoặc ghi thông tin hàng hóa, không thể khai báo!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai này chưa nhập hoặc ghi thông tin hàng hóa, không thể khai báo!", eAlertType.CanhBao);
                 tabControl1.SelectTab("T2");
                 return;
             }
@@ -630,7 +630,7 @@ namespace VELBEVIK
 
             if (!string.IsNullOrEmpty(hq_reference))
             {
-                DialogResult bRes = clsMx.Show("Tờ khai này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại gói mới?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
+                DialogResult bRes = MessageBoxHelper.Show("Tờ khai này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại gói mới?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
                 if (bRes == DialogResult.Yes)
                 {
                     if (!string.IsNullOrEmpty(txtSOTNDT.Text))
@@ -668,7 +668,7 @@ namespace VELBEVIK
             }
             else
             {
-                clsMx.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
             }
         }
 
@@ -688,7 +688,7 @@ namespace VELBEVIK
             }
             else
             {
-                clsMx.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
+                MessageBoxHelper.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
             }
         }
     }

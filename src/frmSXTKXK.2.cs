@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
 using VELBEVIK.Qk;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
@@ -335,7 +336,7 @@ namespace VELBEVIK
             }
             catch (Exception E)
             {
-                clsMx.Show(Settings.ctrmsg15 + E.Message, Name, E.StackTrace);
+                MessageBoxHelper.Show(Settings.ctrmsg15 + E.Message, Name, E.StackTrace);
             }
             finally
             {

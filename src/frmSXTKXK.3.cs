@@ -244,7 +244,7 @@ namespace VELBEVIK
 			}
 			catch (Exception ex)
 			{
-				clsMx.Show(VELBEVIK.Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+				MessageBoxHelper.Show(VELBEVIK.Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
 			}
 			finally
 			{
@@ -433,7 +433,7 @@ namespace VELBEVIK
 			}
 			catch (Exception ex)
 			{
-				clsMx.Show(VELBEVIK.Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+				MessageBoxHelper.Show(VELBEVIK.Qk.Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
 			}
 			finally
 			{

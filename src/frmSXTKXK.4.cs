@@ -9,7 +9,7 @@ namespace VELBEVIK
 	{
 		private void KHAIBAO()
 		{
-			DialogResult dialogResult = clsMx.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại hình tờ khai:       '" + this.cbxTENLH.Text + "'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao);
+			DialogResult dialogResult = MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại hình tờ khai:       '" + this.cbxTENLH.Text + "'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao);
 			if (dialogResult == DialogResult.Yes)
 			{
 				this.tabControl1.SelectTab("T1");
@@ -44,7 +44,7 @@ namespace VELBEVIK
 					if (value == "yes")
 					{
 						this.EnableControl(true);
-						clsMx.Show("Khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
+						MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
 						if (text3.IndexOf("Sai mật khẩu hoặc") != -1)
 						{
 							frmDefault frmDefault = new frmDefault();
@@ -75,7 +75,7 @@ namespace VELBEVIK
 							{
 								flag = true;
 								this.EnableControl(true);
-								clsMx.Show("Khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
+								MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
 								clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
 								this.KhoaTrangThai(1);
 								break;
@@ -92,7 +92,7 @@ namespace VELBEVIK
 									this.EnableControl(true);
 									clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
 									this.KhoaTrangThai(1);
-									clsMx.Show("Khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "Khai Bao");
+									MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "Khai Bao");
 									break;
 								}
 								xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
@@ -115,28 +115,28 @@ namespace VELBEVIK
 								this.EnableControl(true);
 								this.LoadTKMD(this.ouTKMD.TK_ID);
 								Qk.Settings.myMDIMain.SendToKhaiToSerVer(this.ouTKMD.MA_LH);
-								clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + value3 + "', ngày tiếp nhận '" + text4 + "'!", eAlertType.ThongTin);
+								MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + value3 + "', ngày tiếp nhận '" + text4 + "'!", eAlertType.ThongTin);
 								break;
 							}
 							if (value == "yes:system" && value2 == "no")
 							{
 								flag = true;
 								this.EnableControl(true);
-								clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + text3, base.Name, "Khai Bao");
+								MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + text3, base.Name, "Khai Bao");
 								break;
 							}
 						}
 						if (!flag)
 						{
 							this.EnableControl(true);
-							clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+							MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
 						}
 					}
 				}
 				catch (Exception ex)
 				{
 					this.EnableControl(true);
-					clsMx.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+					MessageBoxHelper.Show("Có lỗi khi thực hiện khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
 				}
 			}
 		}
@@ -172,7 +172,7 @@ namespace VELBEVIK
 				if (value == "yes")
 				{
 					this.EnableControl(true);
-					clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
+					MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
 					if (text3.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						frmDefault frmDefault = new frmDefault();
@@ -202,7 +202,7 @@ namespace VELBEVIK
 						{
 							flag = true;
 							this.EnableControl(true);
-							clsMx.Show("Hủy khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
+							MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
 							break;
 						}
 						if (value == "no" && value2 == "yes")
@@ -217,7 +217,7 @@ namespace VELBEVIK
 								this.EnableControl(true);
 								if (text3.IndexOf("đã được xử lý") != -1)
 								{
-									DialogResult dialogResult = clsMx.Show("Tờ khai đã được Hải quan duyệt, không thể hủy! Bạn có muốn lấy số tờ khai về không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.BaoLoiMsg);
+									DialogResult dialogResult = MessageBoxHelper.Show("Tờ khai đã được Hải quan duyệt, không thể hủy! Bạn có muốn lấy số tờ khai về không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.BaoLoiMsg);
 									if (dialogResult == DialogResult.Yes)
 									{
 										this.btnPHANHOI.PerformClick();
@@ -225,7 +225,7 @@ namespace VELBEVIK
 								}
 								else
 								{
-									clsMx.Show("Hủy khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "HuyKB");
+									MessageBoxHelper.Show("Hủy khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "HuyKB");
 								}
 							}
 							else
@@ -233,7 +233,7 @@ namespace VELBEVIK
 								clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL, SOTK=NULL,NAMDK=NULL,NGAY_DK=NULL,NGAY_KB=NULL,SO_TNDT=NULL,NAM_TNDT=NULL,NGAY_TNDT=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
 								this.EnableControl(true);
 								this.LoadTKMD(this.ouTKMD.TK_ID);
-								clsMx.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
+								MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
 							}
 							break;
 						}
@@ -241,21 +241,21 @@ namespace VELBEVIK
 						{
 							flag = true;
 							this.EnableControl(true);
-							clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + text3, base.Name, "Khai Bao");
+							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + text3, base.Name, "Khai Bao");
 							break;
 						}
 					}
 					if (!flag)
 					{
 						this.EnableControl(true);
-						clsMx.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
+						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				this.EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace VELBEVIK
 				if (value == "yes")
 				{
 					this.EnableControl(true);
-					clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "XacNhanKB");
+					MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "XacNhanKB");
 					if (text3.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						frmDefault frmDefault = new frmDefault();
@@ -321,7 +321,7 @@ namespace VELBEVIK
 						{
 							flag = true;
 							this.EnableControl(true);
-							clsMx.Show("Xác nhận khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "XacNhanKB");
+							MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "XacNhanKB");
 							break;
 						}
 						if (value == "no" && value2 == "yes")
@@ -336,7 +336,7 @@ namespace VELBEVIK
 								this.EnableControl(true);
 								clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
 								this.KhoaTrangThai(1);
-								clsMx.Show("Khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "Khai Bao");
+								MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "Khai Bao");
 							}
 							else
 							{
@@ -345,13 +345,13 @@ namespace VELBEVIK
 								string value3 = xmlNode2.Attributes["TRANG_THAI"].Value;
 								if (value3 == "CHUA_XU_LY")
 								{
-									clsMx.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
+									MessageBoxHelper.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
 								}
 								else if (value3 == "TU_CHOI")
 								{
 									clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL, TRANG_THAI=4 WHERE TK_ID=" + this.ouTKMD.TK_ID);
 									this.LoadTKMD(this.ouTKMD.TK_ID);
-									clsMx.Show("Tờ khai đã bị Hải quan từ chối.", eAlertType.BaoLoiMsg);
+									MessageBoxHelper.Show("Tờ khai đã bị Hải quan từ chối.", eAlertType.BaoLoiMsg);
 								}
 								else
 								{
@@ -374,11 +374,11 @@ namespace VELBEVIK
 											this.ouTKMD.TK_ID.ToString()
 										}));
 										this.LoadTKMD(this.ouTKMD.TK_ID);
-										clsMx.Show("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + value4 + "/" + value5 + "/" + value6 + "], ngày đăng ký [" + Convert.ToDateTime(value7).ToString("dd/MM/yyyy") + "]", eAlertType.ThongTin);
+										MessageBoxHelper.Show("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + value4 + "/" + value5 + "/" + value6 + "], ngày đăng ký [" + Convert.ToDateTime(value7).ToString("dd/MM/yyyy") + "]", eAlertType.ThongTin);
 									}
 									else if (xmlNode2.Attributes["SO_TN"] != null)
 									{
-										clsMx.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
+										MessageBoxHelper.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
 									}
 								}
 							}
@@ -388,21 +388,21 @@ namespace VELBEVIK
 						{
 							flag = true;
 							this.EnableControl(true);
-							clsMx.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + text3, base.Name, "Khai Bao");
+							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + text3, base.Name, "Khai Bao");
 							break;
 						}
 					}
 					if (!flag)
 					{
 						this.EnableControl(true);
-						clsMx.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
+						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				this.EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
 			}
 		}
 
@@ -436,7 +436,7 @@ namespace VELBEVIK
 				if (value == "yes")
 				{
 					this.EnableControl(true);
-					clsMx.Show("Khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
+					MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
 					if (text3.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						frmDefault frmDefault = new frmDefault();
@@ -451,7 +451,7 @@ namespace VELBEVIK
 				else if (value == "no" && value2 == "no")
 				{
 					this.EnableControl(true);
-					clsMx.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
+					MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
 				}
 				else
 				{
@@ -464,7 +464,7 @@ namespace VELBEVIK
 						this.EnableControl(true);
 						clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
 						this.KhoaTrangThai(1);
-						clsMx.Show("Khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "Khai Bao");
+						MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "Khai Bao");
 					}
 					else
 					{
@@ -485,14 +485,14 @@ namespace VELBEVIK
 						}));
 						this.EnableControl(true);
 						this.LoadTKMD(this.ouTKMD.TK_ID);
-						clsMx.Show("Khai báo thành công. Số tiếp nhận là '" + value3 + "', ngày tiếp nhận '" + text4 + "'!", eAlertType.ThongTin);
+						MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + value3 + "', ngày tiếp nhận '" + text4 + "'!", eAlertType.ThongTin);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				this.EnableControl(true);
-				clsMx.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
+				MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
 			}
 		}
 	}

@@ -68,7 +68,7 @@ namespace VELBEVIK
 					grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
 					grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 					tabControl1.SelectTab("T2");
-					clsMx.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
+					MessageBoxHelper.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;                    
 				}
 				else
@@ -84,7 +84,7 @@ namespace VELBEVIK
 					grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
 					grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 					tabControl1.SelectTab("T2");
-					clsMx.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
+					MessageBoxHelper.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;                    
 				}
 				else
@@ -100,7 +100,7 @@ namespace VELBEVIK
 					grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
 					grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 					tabControl1.SelectTab("T2");
-					clsMx.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
+					MessageBoxHelper.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;                    
 				}
 				else
@@ -115,7 +115,7 @@ namespace VELBEVIK
 					xTGKB = Convert.ToDecimal(grdListData.Rows[i].Cells["TRIGIA_KB"].Value);
 					if (xTGKB <= 0 && isAlert == false)
 					{
-						if (clsMx.Show("Một số dòng hàng có trị giá bằng 0, bạn có muốn điều chỉnh lại không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Có", "Không", eAlertType.HoiDap) == DialogResult.Yes)
+						if (MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, bạn có muốn điều chỉnh lại không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Có", "Không", eAlertType.HoiDap) == DialogResult.Yes)
 						{
 							grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
 							grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
@@ -139,7 +139,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
-                    clsMx.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
                     return;
                 }
 			}
@@ -489,11 +489,11 @@ namespace VELBEVIK
 				}
                 else if (ex.Message.Contains("too small to accept") == true)
                 {
-                    clsMx.Show("Không ghi được tờ khai do trong danh sách hàng phần THUẾ SUẤT quá lớn, vượt quá mức cho phép (<=1000%). Lỗi này thường do người sử dụng sơ xuất không kiểm tra lại khi nhập hàng từ file Excel!", this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Không ghi được tờ khai do trong danh sách hàng phần THUẾ SUẤT quá lớn, vượt quá mức cho phép (<=1000%). Lỗi này thường do người sử dụng sơ xuất không kiểm tra lại khi nhập hàng từ file Excel!", this.Name, ex.StackTrace);
                 }
 				else
 				{
-					clsMx.Show("Không ghi được tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+					MessageBoxHelper.Show("Không ghi được tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
 				}
 			}
 			oConn.Close();
@@ -507,7 +507,7 @@ namespace VELBEVIK
 				return;
 			}
 
-			if (clsMx.Show("Bạn có chắc chắn xoá tờ khai này không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) == DialogResult.Yes)
+			if (MessageBoxHelper.Show("Bạn có chắc chắn xoá tờ khai này không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) == DialogResult.Yes)
 			{
 				try
 				{
@@ -524,7 +524,7 @@ namespace VELBEVIK
 					}
 					else
 					{
-						clsMx.Show("Xoá dữ liêu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+						MessageBoxHelper.Show("Xoá dữ liêu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
 					}
 				}
 			}
@@ -580,13 +580,13 @@ namespace VELBEVIK
 			}
 			else
 			{
-				clsMx.Show("Xin vui lòng tìm và chọn tờ khai trước khi tự duyệt khai báo!", eAlertType.CanhBao);
+				MessageBoxHelper.Show("Xin vui lòng tìm và chọn tờ khai trước khi tự duyệt khai báo!", eAlertType.CanhBao);
 			}
 		}
 
 		private void btnIN_Click(System.Object sender, System.EventArgs e)
 		{
-			DialogResult xR = clsMx.Show("Bạn muốn in lên giấy trơn hay in lên ấn chỉ?", "Chú ý!", eButtonType.CoKhong, "Giấy Trơn", "Ấn Chỉ", eAlertType.HoiDap);
+			DialogResult xR = MessageBoxHelper.Show("Bạn muốn in lên giấy trơn hay in lên ấn chỉ?", "Chú ý!", eButtonType.CoKhong, "Giấy Trơn", "Ấn Chỉ", eAlertType.HoiDap);
 			if (xR == DialogResult.Yes)
 			{
                 if (Qk.Settings.fInTheoTT15)
@@ -649,7 +649,7 @@ namespace VELBEVIK
 			{
 				xErr = true;
 				oTrans.Rollback();
-				clsMx.Show("Nhân bản tờ khi bị lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+				MessageBoxHelper.Show("Nhân bản tờ khi bị lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
 			}
 			oConn.Close();
 
@@ -678,7 +678,7 @@ namespace VELBEVIK
 			{
 				if (Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM SXXK_DHANGMDDK WHERE TK_ID=" + ouTKMD.TK_ID)) <= 0)
 				{
-					clsMx.Show("Tờ khai này chưa nhập hoặc ghi thông tin hàng hóa, không thể khai báo!", eAlertType.CanhBao);
+					MessageBoxHelper.Show("Tờ khai này chưa nhập hoặc ghi thông tin hàng hóa, không thể khai báo!", eAlertType.CanhBao);
 					tabControl1.SelectTab("T2");
 					return; 
 				}
@@ -688,7 +688,7 @@ namespace VELBEVIK
 			string xHQRef = clsDalOLE.GetFValue("SELECT HQ_REFERENCE FROM SXXK_DTOKHAIMD WHERE TK_ID=" + ouTKMD.TK_ID);
 			if (string.IsNullOrEmpty(xHQRef) == false)
 			{
-				DialogResult xR = clsMx.Show(@"Tờ khai này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại gói mới?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
+				DialogResult xR = MessageBoxHelper.Show(@"Tờ khai này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại gói mới?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
 				if (xR == DialogResult.Yes)
 				{
 					if (string.IsNullOrEmpty(txtSOTNDT.Text) == false)
@@ -726,7 +726,7 @@ namespace VELBEVIK
 			}
 			else
 			{
-				clsMx.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
+				MessageBoxHelper.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
 				return;
 			}
 		}
@@ -742,7 +742,7 @@ namespace VELBEVIK
 				return;
 			}
 			
-			clsMx.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
+			MessageBoxHelper.Show("Tờ khai chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
 			return;
 		}
 

@@ -8,13 +8,11 @@ using System;
 using System.Data.SqlClient;
 using System.Resources;
 using System.Windows.Forms;
-using Company.KDT.SHARE.Components;
 using System.Globalization;
-using Company.KDT.SHARE.QuanTri;
 
 namespace VELBEVIK
 {
-    public partial class frmSXTuDuyetGoiKB : Company.Controls.nForm
+    public partial class frmSXTuDuyetGoiKB : VELBEVIK.nForm
     {
         public frmSXTuDuyetGoiKB()
         {
@@ -72,7 +70,7 @@ namespace VELBEVIK
                 // the dialog still returns Yes.
                 if (long.TryParse(xKBID, out kbId))
                 {
-                    OleDbDataAccess.AffectData("UPDATE SXXK_DKHAIBAO SET TRANG_THAI='" + TRANGTHAI + "' WHERE KB_ID=" + kbId.ToString(CultureInfo.InvariantCulture));
+                    clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET TRANG_THAI='" + TRANGTHAI + "' WHERE KB_ID=" + kbId.ToString(CultureInfo.InvariantCulture));
                 }
             }
             catch

@@ -597,7 +597,7 @@ namespace VELBEVIK
             {
                 try
                 {
-                    OleDbDataAccess.AffectData("INSERT INTO SCUAKHAU(MA_CK,TEN_CK,MA_CUC) VALUES ('" + oBE.Value[1] + "','" + oBE.Value[2] + "','" + oBE.Value[3] + "')");
+                    clsDalOLE.AffectData("INSERT INTO SCUAKHAU(MA_CK,TEN_CK,MA_CUC) VALUES ('" + oBE.Value[1] + "','" + oBE.Value[2] + "','" + oBE.Value[3] + "')");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -618,7 +618,7 @@ namespace VELBEVIK
                     // gives SET MA_CK='A002' ... WHERE MA_CK='A001'.
                     oBE.Value[4] = EscapeSql(EditID);
                     // thực hiện update tại đây
-                    OleDbDataAccess.AffectData("UPDATE SCUAKHAU SET MA_CK='" + oBE.Value[1] + "', TEN_CK='" + oBE.Value[2] + "', MA_CUC='" + oBE.Value[3] + "' WHERE MA_CK='" + oBE.Value[4] + "'");
+                    clsDalOLE.AffectData("UPDATE SCUAKHAU SET MA_CK='" + oBE.Value[1] + "', TEN_CK='" + oBE.Value[2] + "', MA_CUC='" + oBE.Value[3] + "' WHERE MA_CK='" + oBE.Value[4] + "'");
 
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
@@ -708,7 +708,7 @@ namespace VELBEVIK
                         // This write uses its own connection from clsConn.getConnOLE, which is
                         // closed straight after; any error in this block is dropped and the grid
                         // keeps the flipped value.
-                        OleDbDataAccess.AffectData("UPDATE SCUAKHAU SET HIEN_THI=" + oBE.Value[2] + " WHERE MA_CK='" + oBE.Value[1] + "'", oCONN);
+                        clsDalOLE.AffectData("UPDATE SCUAKHAU SET HIEN_THI=" + oBE.Value[2] + " WHERE MA_CK='" + oBE.Value[1] + "'", oCONN);
 
                         oCONN.Close();
                     }
@@ -730,7 +730,7 @@ namespace VELBEVIK
         {
             // The grid is reloaded on every call, sorted by MA_CK; the view supplies TEN_CUC for
             // display, and MA_CUC stays in a hidden column for editing.
-            grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_CK,TEN_CK,MA_CUC, TEN_CUC, HIEN_THI FROM V1_SCUAKHAU ORDER BY MA_CK");
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_CK,TEN_CK,MA_CUC, TEN_CUC, HIEN_THI FROM V1_SCUAKHAU ORDER BY MA_CK");
             // FistLoad is true only from the Load handler, so the inputs are cleared and the mode
             // reset only after later reloads.
             if (!FistLoad)
@@ -756,7 +756,7 @@ namespace VELBEVIK
             {
                 // The department list is filled only on first load and is not read again while the
                 // form is open.
-                cbxTENCUC.DataSource = OleDbDataAccess.GetBindBox("SELECT MA_CUC,TEN_CUC, HIEN_THI FROM SCUCHQ ORDER BY MA_CUC");
+                cbxTENCUC.DataSource = clsDalOLE.GetBindBox("SELECT MA_CUC,TEN_CUC, HIEN_THI FROM SCUCHQ ORDER BY MA_CUC");
                 cbxTENCUC.DisplayMember = "TEN_CUC";
                 cbxTENCUC.ValueMember = "MA_CUC";
             }
@@ -784,12 +784,12 @@ namespace VELBEVIK
             if (ALL)
             {
                 // Clearing the whole table runs only if the user answers Yes.
-                DialogResult nHoi = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult nHoi = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (nHoi == DialogResult.Yes)
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SCUAKHAU");
+                        clsDalOLE.AffectData("DELETE * FROM SCUAKHAU");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }
@@ -809,12 +809,12 @@ namespace VELBEVIK
                 string MACK = grdListData.CurrentRow.Cells["MA_CK"].Value.ToString().Trim();
                 string TENCK = grdListData.CurrentRow.Cells["TEN_CK"].Value.ToString().Trim();
 
-                DialogResult nHoi = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + TENCK + "'?", VELBEVIK.Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult nHoi = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + TENCK + "'?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (nHoi == DialogResult.Yes)
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SCUAKHAU  WHERE MA_CK='" + EscapeSql(MACK) + "'");
+                        clsDalOLE.AffectData("DELETE * FROM SCUAKHAU  WHERE MA_CK='" + EscapeSql(MACK) + "'");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }

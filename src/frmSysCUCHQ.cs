@@ -10,7 +10,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using VELBEVIK.Config.Class;
 
 namespace VELBEVIK
 {
@@ -544,7 +543,7 @@ namespace VELBEVIK
                 //######### Chấp nhận thêm mới dữ liệu
                 try
                 {
-                    OleDbDataAccess.AffectData(string.Concat("INSERT INTO SCUCHQ(MA_CUC,TEN_CUC) VALUES ('", myBE.Value[1], "','", myBE.Value[2], "')"));
+                    clsDalOLE.AffectData(string.Concat("INSERT INTO SCUCHQ(MA_CUC,TEN_CUC) VALUES ('", myBE.Value[1], "','", myBE.Value[2], "')"));
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -570,7 +569,7 @@ namespace VELBEVIK
                     myBE.Value[3] = EditID.Replace("'", "''");
                     // Both columns are rewritten and the row is matched on EditID; for example,
                     // editing code 01 to 02 updates the row WHERE MA_CUC='01' to MA_CUC='02'.
-                    OleDbDataAccess.AffectData(string.Concat("UPDATE SCUCHQ SET MA_CUC='", myBE.Value[1], "', TEN_CUC='", myBE.Value[2], "' WHERE MA_CUC='", myBE.Value[3], "'"));
+                    clsDalOLE.AffectData(string.Concat("UPDATE SCUCHQ SET MA_CUC='", myBE.Value[1], "', TEN_CUC='", myBE.Value[2], "' WHERE MA_CUC='", myBE.Value[3], "'"));
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -657,7 +656,7 @@ namespace VELBEVIK
                         KeyValueBag myBE = new KeyValueBag();
                         myBE.Value[1] = grdListData.CurrentRow.Cells["MA_CUC"].Value.ToString().Replace("'", "''");
                         myBE.Value[2] = _check.ToString();
-                        OleDbDataAccess.AffectData(string.Concat("UPDATE SCUCHQ SET HIEN_THI=", myBE.Value[2], " WHERE MA_CUC='", myBE.Value[1], "'"));
+                        clsDalOLE.AffectData(string.Concat("UPDATE SCUCHQ SET HIEN_THI=", myBE.Value[2], " WHERE MA_CUC='", myBE.Value[1], "'"));
                         oleConn.Close();
                     }
                 }
@@ -678,7 +677,7 @@ namespace VELBEVIK
         {
             // The grid is always rebound; FistLoad only decides whether the inputs and mode are
             // reset afterwards.
-            grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_CUC,TEN_CUC, HIEN_THI FROM SCUCHQ ORDER BY MA_CUC");
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_CUC,TEN_CUC, HIEN_THI FROM SCUCHQ ORDER BY MA_CUC");
             if (FistLoad == false)
             {
                 // Setting Text fires both TextChanged handlers, so the filter is rerun with empty
@@ -722,12 +721,12 @@ namespace VELBEVIK
             if (ALL == true)
             {
                 // The whole table is emptied only after the user answers Yes.
-                DialogResult DR = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult DR = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (DR == System.Windows.Forms.DialogResult.Yes)
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SCUCHQ");
+                        clsDalOLE.AffectData("DELETE * FROM SCUCHQ");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }
@@ -746,12 +745,12 @@ namespace VELBEVIK
                 // WHERE clause, whose quotes are doubled before use.
                 string sMA_CUC = grdListData.CurrentRow.Cells["MA_CUC"].Value.ToString().Trim();
                 string sTEN_CUC = grdListData.CurrentRow.Cells["TEN_CUC"].Value.ToString().Trim();
-                DialogResult DR = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + sTEN_CUC + "'?", Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult DR = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + sTEN_CUC + "'?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (DR == System.Windows.Forms.DialogResult.Yes)
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SCUCHQ  WHERE MA_CUC='" + sMA_CUC.Replace("'", "''") + "'");
+                        clsDalOLE.AffectData("DELETE * FROM SCUCHQ  WHERE MA_CUC='" + sMA_CUC.Replace("'", "''") + "'");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }

@@ -1,6 +1,6 @@
 /*
  * Maintains the per-office list of processing-contract product kinds in table SDANHMUCGC, with
- * every query scoped to the current office code VELBEVIK.Config.Settings.fMAHQ. The code and name
+ * every query scoped to the current office code VELBEVIK.Qk.Settings.fMAHQ. The code and name
  * boxes feed btnAdd_Click. It inserts a row, or, when SuaDuLieu has set btnAdd.ChếĐộUpdate,
  * renames the row whose code was saved in EditID. Every successful write or delete ends in
  * RefreshForm, which reloads the grid, clears the inputs, returns to insert mode and moves the
@@ -75,7 +75,7 @@ namespace VELBEVIK
             // Slots 1 to 3 hold the office code, product code and name. Slot 4 is filled with
             // EditID only in update mode.
             KeyValueBag be = new KeyValueBag();
-            be.Value[1] = VELBEVIK.Config.Settings.fMAHQ;
+            be.Value[1] = VELBEVIK.Qk.Settings.fMAHQ;
             be.Value[2] = txtMALOAISP.Text;
             be.Value[3] = txtTENLOAISP.Text;
             // Kept before the write so that RefreshForm can reselect the new or edited row.
@@ -88,7 +88,7 @@ namespace VELBEVIK
                 #region INSERT
                 try
                 {
-                    OleDbDataAccess.AffectData("INSERT INTO SDANHMUCGC(MA_HQ,MA_LOAISP,TEN_LOAISP) VALUES ('" + SqlText(be.Value[1]) + "','" + SqlText(be.Value[2]) + "','" + SqlText(be.Value[3]) + "')");
+                    clsDalOLE.AffectData("INSERT INTO SDANHMUCGC(MA_HQ,MA_LOAISP,TEN_LOAISP) VALUES ('" + SqlText(be.Value[1]) + "','" + SqlText(be.Value[2]) + "','" + SqlText(be.Value[3]) + "')");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -116,7 +116,7 @@ namespace VELBEVIK
                     // The WHERE clause keys on EditID rather than the code box, which SuaDuLieu
                     // made read-only. Only TEN_LOAISP changes.
                     be.Value[4] = this.EditID;
-                    OleDbDataAccess.AffectData("UPDATE SDANHMUCGC SET TEN_LOAISP='" + SqlText(be.Value[3]) + "' WHERE MA_HQ='" + SqlText(be.Value[1]) + "' AND MA_LOAISP='" + SqlText(be.Value[4]) + "'");
+                    clsDalOLE.AffectData("UPDATE SDANHMUCGC SET TEN_LOAISP='" + SqlText(be.Value[3]) + "' WHERE MA_HQ='" + SqlText(be.Value[1]) + "' AND MA_LOAISP='" + SqlText(be.Value[4]) + "'");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -216,13 +216,13 @@ namespace VELBEVIK
                     { HienThiInt = 1; }
 
                     KeyValueBag be = new KeyValueBag();
-                    be.Value[1] = VELBEVIK.Config.Settings.fMAHQ;
+                    be.Value[1] = VELBEVIK.Qk.Settings.fMAHQ;
                     be.Value[2] = grdListData.CurrentRow.Cells["MA_LOAISP"].Value.ToString();
                     be.Value[3] = HienThiInt.ToString();
                     // The flag is a bare number and is not passed through SqlText; both key values
                     // are.
                     string SQL = "UPDATE SDANHMUCGC SET HIEN_THI=" + be.Value[3] + " WHERE MA_HQ='" + SqlText(be.Value[1]) + "' AND MA_LOAISP='" + SqlText(be.Value[2]) + "'";
-                    OleDbDataAccess.AffectData(SQL);
+                    clsDalOLE.AffectData(SQL);
                     cnn.Close();
                 }
             }
@@ -243,7 +243,7 @@ namespace VELBEVIK
             // The list always holds only the current office's rows, sorted by name. Further down
             // the grid's DataSource is cast to BindingSource, and the cursor lookup depends on
             // that cast.
-            grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_LOAISP,TEN_LOAISP, HIEN_THI FROM SDANHMUCGC WHERE MA_HQ='" + SqlText(VELBEVIK.Config.Settings.fMAHQ) + "' ORDER BY TEN_LOAISP");
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_LOAISP,TEN_LOAISP, HIEN_THI FROM SDANHMUCGC WHERE MA_HQ='" + SqlText(VELBEVIK.Qk.Settings.fMAHQ) + "' ORDER BY TEN_LOAISP");
             if (!FistLoad)
             {
                 // Clearing the boxes raises their TextChanged handlers with empty text before
@@ -290,14 +290,14 @@ namespace VELBEVIK
                 #region XOA TOAN BO DANH MUC
                 // Both delete paths first ask a yes/no question, and any answer other than Yes
                 // leaves the data untouched.
-                DialogResult Result = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult Result = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (Result == DialogResult.Yes)
                 {
                     try
                     {
                         // Removes every entry for the current office only; rows of other offices
                         // stay.
-                        OleDbDataAccess.AffectData("DELETE * FROM SDANHMUCGC WHERE MA_HQ='" + SqlText(VELBEVIK.Config.Settings.fMAHQ) + "'");
+                        clsDalOLE.AffectData("DELETE * FROM SDANHMUCGC WHERE MA_HQ='" + SqlText(VELBEVIK.Qk.Settings.fMAHQ) + "'");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }
@@ -323,12 +323,12 @@ namespace VELBEVIK
                 // confirmation text.
                 string MAtinh = grdListData.CurrentRow.Cells["MA_LOAISP"].Value.ToString().Trim();
                 string TenTinh = grdListData.CurrentRow.Cells["TEN_LOAISP"].Value.ToString().Trim();
-                DialogResult Result = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + TenTinh + "'?", VELBEVIK.Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult Result = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + TenTinh + "'?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (Result == DialogResult.Yes)
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SDANHMUCGC  WHERE MA_HQ='" + SqlText(VELBEVIK.Config.Settings.fMAHQ) + "' AND MA_LOAISP='" + SqlText(MAtinh) + "'");
+                        clsDalOLE.AffectData("DELETE * FROM SDANHMUCGC  WHERE MA_HQ='" + SqlText(VELBEVIK.Qk.Settings.fMAHQ) + "' AND MA_LOAISP='" + SqlText(MAtinh) + "'");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }

@@ -1,4 +1,3 @@
-using NORLELIO.Library;
 
 namespace VELBEVIK
 {

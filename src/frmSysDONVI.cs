@@ -3,8 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using NORLELIO.Library;
-using VELBEVIK.Config;
+using VELBEVIK.Qk;
 using System.Xml.Serialization;
 
 namespace VELBEVIK
@@ -76,7 +75,7 @@ namespace VELBEVIK
                     //Tạo tài khoản mặc định
                     try
                     {
-                        string sGID = OleDbDataAccess.GetFValue("SELECT MIN(GID) FROM SGROUP", _conn);
+                        string sGID = clsDalOLE.GetFValue("SELECT MIN(GID) FROM SGROUP", _conn);
                         ExecuteCommand(_conn, "INSERT INTO SUSERINFO(LOGIN_NAME,PASS_WORD,FIRST_NAME,GID,DATE_CREATED)" +
                             "VALUES(?" +
                             ",'" + clsSecurity.GetMD5(string.Empty) + "'" +
@@ -91,7 +90,7 @@ namespace VELBEVIK
                     {
                         Settings.fMADV = _BE.Value[1];
                         Settings.myUserName = _BE.Value[1];
-                        if (OleDbDataAccess.CheckExist("SELECT COUNT(*) FROM SLASTLOGIN WHERE COMPUTER='" + Environment.MachineName + "'", _conn))
+                        if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM SLASTLOGIN WHERE COMPUTER='" + Environment.MachineName + "'", _conn))
                         {
                             ExecuteCommand(_conn, "UPDATE SLASTLOGIN" +
                                " SET LOGIN_NAME=? WHERE COMPUTER=?", Settings.myUserName, Environment.MachineName);
@@ -188,7 +187,7 @@ namespace VELBEVIK
 
         private void RefreshForm(bool FistLoad)
         {
-            grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_DV,TEN_DV,DIA_CHI,SO_DT FROM SDONVI ORDER BY MA_DV");
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_DV,TEN_DV,DIA_CHI,SO_DT FROM SDONVI ORDER BY MA_DV");
             if (!FistLoad)
             {
                 txtMADV.Text = "";
@@ -233,7 +232,7 @@ namespace VELBEVIK
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SDONVI");
+                        clsDalOLE.AffectData("DELETE * FROM SDONVI");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }

@@ -544,7 +544,7 @@ namespace VELBEVIK
             {
                 try
                 {
-                    OleDbDataAccess.AffectData("INSERT INTO SDVT(MA_DVT,TEN_DVT) VALUES ('" + SqlText(_be.Value[1]) + "','" + SqlText(_be.Value[2]) + "')");
+                    clsDalOLE.AffectData("INSERT INTO SDVT(MA_DVT,TEN_DVT) VALUES ('" + SqlText(_be.Value[1]) + "','" + SqlText(_be.Value[2]) + "')");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -562,7 +562,7 @@ namespace VELBEVIK
                     _be.Value[3] = EditID;
                     // SET writes the new code while WHERE uses the old one: editing "KG" to "KGM"
                     // updates the row where MA_DVT='KG'.
-                    OleDbDataAccess.AffectData("UPDATE SDVT SET MA_DVT='" + SqlText(_be.Value[1]) + "', TEN_DVT='" + SqlText(_be.Value[2]) + "' WHERE MA_DVT='" + SqlText(_be.Value[3]) + "'");
+                    clsDalOLE.AffectData("UPDATE SDVT SET MA_DVT='" + SqlText(_be.Value[1]) + "', TEN_DVT='" + SqlText(_be.Value[2]) + "' WHERE MA_DVT='" + SqlText(_be.Value[3]) + "'");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -623,7 +623,7 @@ namespace VELBEVIK
                         _be.Value[1] = grdListData.CurrentRow.Cells["MA_DVT"].Value.ToString();
                         _be.Value[2] = _val.ToString();
 
-                        OleDbDataAccess.AffectData("UPDATE SDVT SET HIEN_THI=" + _be.Value[2] + " WHERE MA_DVT='" + SqlText(_be.Value[1]) + "'");
+                        clsDalOLE.AffectData("UPDATE SDVT SET HIEN_THI=" + _be.Value[2] + " WHERE MA_DVT='" + SqlText(_be.Value[1]) + "'");
                        
                         conn.Close();
                     }
@@ -646,7 +646,7 @@ namespace VELBEVIK
         /// </summary>
         private void RefreshForm(bool FistLoad)
         {
-            grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_DVT,TEN_DVT, HIEN_THI FROM SDVT ORDER BY MA_DVT");
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_DVT,TEN_DVT, HIEN_THI FROM SDVT ORDER BY MA_DVT");
             if (!FistLoad)
             {
                 // Clearing the boxes raises their TextChanged handlers, so SysTextChange runs with
@@ -688,7 +688,7 @@ namespace VELBEVIK
         {
             if (ALL)
             {
-                DialogResult kq = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", Config.Settings.lLuaChon,
+                DialogResult kq = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Qk.Settings.lLuaChon,
                     eButtonType.CoKhong, eAlertType.HoiDap);
                 if (kq == DialogResult.Yes)
                 {
@@ -696,7 +696,7 @@ namespace VELBEVIK
                     {
                         // Runs only after the Yes answer, and deletes every row of SDVT, with no
                         // condition.
-                        OleDbDataAccess.AffectData("DELETE * FROM SDVT");
+                        clsDalOLE.AffectData("DELETE * FROM SDVT");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }
@@ -714,13 +714,13 @@ namespace VELBEVIK
                 // The row is read before the prompt so the question can show the unit's name.
                 string _MADVT = grdListData.CurrentRow.Cells["MA_DVT"].Value.ToString().Trim();
                 string Ten = grdListData.CurrentRow.Cells["TEN_DVT"].Value.ToString().Trim();
-                DialogResult kq = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + Ten + "'?", Config.Settings.lLuaChon,
+                DialogResult kq = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + Ten + "'?", VELBEVIK.Qk.Settings.lLuaChon,
                     eButtonType.CoKhong, eAlertType.HoiDap);
                 if (kq == DialogResult.Yes)
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SDVT  WHERE MA_DVT='" + SqlText(_MADVT) + "'");
+                        clsDalOLE.AffectData("DELETE * FROM SDVT  WHERE MA_DVT='" + SqlText(_MADVT) + "'");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }

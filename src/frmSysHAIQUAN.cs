@@ -10,9 +10,8 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
-using VELBEVIK.Config;
+using VELBEVIK.Qk;
 using System.Data.OleDb;
-using VELBEVIK.ThongBao;
 
 namespace VELBEVIK
 {
@@ -75,7 +74,7 @@ namespace VELBEVIK
             {
                 try
                 {
-                    OleDbDataAccess.AffectData("INSERT INTO SHAIQUAN(MA_HQ,TEN_HQ) VALUES ('" + A.Value[1] + "','" + A.Value[2] + "')");
+                    clsDalOLE.AffectData("INSERT INTO SHAIQUAN(MA_HQ,TEN_HQ) VALUES ('" + A.Value[1] + "','" + A.Value[2] + "')");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -101,7 +100,7 @@ namespace VELBEVIK
                     A.Value[3] = EditID.Replace("'", "''");
                     // Keyed on the old code in EditID, so both columns can change at once; editing
                     // row A01 to A02 runs SET MA_HQ='A02' ... WHERE MA_HQ='A01'.
-                    OleDbDataAccess.AffectData("UPDATE SHAIQUAN SET MA_HQ='" + A.Value[1] + "', TEN_HQ='" + A.Value[2] + "' WHERE MA_HQ='" + A.Value[3] + "'");
+                    clsDalOLE.AffectData("UPDATE SHAIQUAN SET MA_HQ='" + A.Value[1] + "', TEN_HQ='" + A.Value[2] + "' WHERE MA_HQ='" + A.Value[3] + "'");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -198,7 +197,7 @@ namespace VELBEVIK
 
                         A.Value[1] = grdListData.CurrentRow.Cells["MA_HQ"].Value.ToString().Replace("'", "''");
                         A.Value[2] = Hiển_thị.ToString();
-                        OleDbDataAccess.AffectData("UPDATE SHAIQUAN SET HIEN_THI=" + A.Value[2] + " WHERE MA_HQ='" + A.Value[1] + "'");
+                        clsDalOLE.AffectData("UPDATE SHAIQUAN SET HIEN_THI=" + A.Value[2] + " WHERE MA_HQ='" + A.Value[1] + "'");
                         conn.Close();
                     }
                 }
@@ -223,7 +222,7 @@ namespace VELBEVIK
         {
             // MID(MA_HQ,2,2) orders rows by the second and third characters of the code, so X05
             // sorts before A10 because 05 precedes 10.
-            grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_HQ,TEN_HQ, HIEN_THI FROM SHAIQUAN ORDER BY MID(MA_HQ,2,2)");
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_HQ,TEN_HQ, HIEN_THI FROM SHAIQUAN ORDER BY MID(MA_HQ,2,2)");
 
             if (FistLoad == false)
             {
@@ -278,7 +277,7 @@ namespace VELBEVIK
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SHAIQUAN");
+                        clsDalOLE.AffectData("DELETE * FROM SHAIQUAN");
                         RefreshForm(false);
 
                         clsAll.ShowFlashMess("Đã xoá thành công!");
@@ -310,7 +309,7 @@ namespace VELBEVIK
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SHAIQUAN  WHERE MA_HQ='" + MaDV.Replace("'", "''") + "'");
+                        clsDalOLE.AffectData("DELETE * FROM SHAIQUAN  WHERE MA_HQ='" + MaDV.Replace("'", "''") + "'");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }

@@ -578,7 +578,7 @@ namespace VELBEVIK
 
                 try
                 {
-                    OleDbDataAccess.AffectData("INSERT INTO SNGTE(MA_NT,TEN_NT) VALUES ('" + ArrayBE.Value[1] + "','" + ArrayBE.Value[2] + "')");
+                    clsDalOLE.AffectData("INSERT INTO SNGTE(MA_NT,TEN_NT) VALUES ('" + ArrayBE.Value[1] + "','" + ArrayBE.Value[2] + "')");
                     // Reached only if the write succeeded. After a failure the inputs and the
                     // update mode stay as they were, so the user can correct and resubmit.
                     RefreshForm(false);
@@ -606,7 +606,7 @@ namespace VELBEVIK
                     // Example: editing row USD and typing USE produces SET MA_NT='USE', TEN_NT='…'
                     // WHERE MA_NT='USD'.
                     ArrayBE.Value[3] = SqlText(EditID);
-                    OleDbDataAccess.AffectData("UPDATE SNGTE SET MA_NT='" + ArrayBE.Value[1] + "', TEN_NT='" + ArrayBE.Value[2] + "' WHERE MA_NT='" + ArrayBE.Value[3] + "'");
+                    clsDalOLE.AffectData("UPDATE SNGTE SET MA_NT='" + ArrayBE.Value[1] + "', TEN_NT='" + ArrayBE.Value[2] + "' WHERE MA_NT='" + ArrayBE.Value[3] + "'");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -726,7 +726,7 @@ namespace VELBEVIK
                         KeyValueBag ArrayBE = new KeyValueBag();
                         ArrayBE.Value[1] = SqlText(grdListData.CurrentRow.Cells["MA_NT"].Value.ToString());
                         ArrayBE.Value[2] = HIEN_THI.ToString();
-                        OleDbDataAccess.AffectData("UPDATE SNGTE SET HIEN_THI=" + ArrayBE.Value[2] + " WHERE MA_NT='" + ArrayBE.Value[1] + "'");
+                        clsDalOLE.AffectData("UPDATE SNGTE SET HIEN_THI=" + ArrayBE.Value[2] + " WHERE MA_NT='" + ArrayBE.Value[1] + "'");
                         con.Close();
                     }
                 }
@@ -751,7 +751,7 @@ namespace VELBEVIK
         {
             // The query's MA_NT, TEN_NT and HIEN_THI fields match the DataPropertyName of the grid
             // columns, and ORDER BY keeps the rows sorted by code after every reload.
-            grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_NT,TEN_NT, HIEN_THI FROM SNGTE ORDER BY MA_NT");
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_NT,TEN_NT, HIEN_THI FROM SNGTE ORDER BY MA_NT");
             // Only refreshes after a write or a cancel reset the inputs. Clearing the boxes raises
             // their TextChanged handlers when they held text.
             if (FistLoad == false)
@@ -802,12 +802,12 @@ namespace VELBEVIK
             {
                 // Deletes every row only after a Yes in the confirmation dialog; any other answer
                 // does nothing.
-                DialogResult KQ = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult KQ = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (KQ == DialogResult.Yes)
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SNGTE");
+                        clsDalOLE.AffectData("DELETE * FROM SNGTE");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }
@@ -830,12 +830,12 @@ namespace VELBEVIK
                 // so the user can confirm the right one.
                 String MA_NT = grdListData.CurrentRow.Cells["MA_NT"].Value.ToString().Trim();
                 String TEN_NT = grdListData.CurrentRow.Cells["TEN_NT"].Value.ToString().Trim();
-                DialogResult KQ = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + TEN_NT + "'?", Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult KQ = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + TEN_NT + "'?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (KQ == DialogResult.Yes)
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SNGTE  WHERE MA_NT='" + SqlText(MA_NT) + "'");
+                        clsDalOLE.AffectData("DELETE * FROM SNGTE  WHERE MA_NT='" + SqlText(MA_NT) + "'");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }

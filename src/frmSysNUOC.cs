@@ -11,10 +11,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using VELBEVIK.Class;
 namespace VELBEVIK
 {
-	using Config;
+	using VELBEVIK.Qk;
 
 	public class frmSysNUOC : nForm
 	{
@@ -519,7 +518,7 @@ namespace VELBEVIK
 			{
 				try
 				{
-					OleDbDataAccess.AffectData("INSERT INTO SNUOC(MA_NUOC,TEN_NUOC) VALUES ('" + BO.Value[1] + "','" + BO.Value[2] + "')");
+					clsDalOLE.AffectData("INSERT INTO SNUOC(MA_NUOC,TEN_NUOC) VALUES ('" + BO.Value[1] + "','" + BO.Value[2] + "')");
 					RefreshForm(false);
 					clsAll.ShowFlashMess("Ghi thông tin thành công!");
 				}
@@ -546,7 +545,7 @@ namespace VELBEVIK
 					BO.Value[3] = (this.EditID ?? "").Replace("'", "''");
 					// SET writes the new code while WHERE matches the old one, so the row keeps
 					// its identity while its key changes.
-					OleDbDataAccess.AffectData("UPDATE SNUOC SET MA_NUOC='" + BO.Value[1] + "', TEN_NUOC='" + BO.Value[2] + "' WHERE MA_NUOC='" + BO.Value[3] + "'");
+					clsDalOLE.AffectData("UPDATE SNUOC SET MA_NUOC='" + BO.Value[1] + "', TEN_NUOC='" + BO.Value[2] + "' WHERE MA_NUOC='" + BO.Value[3] + "'");
 					RefreshForm(false);
 					clsAll.ShowFlashMess("Ghi thông tin thành công!");
 				}
@@ -633,7 +632,7 @@ namespace VELBEVIK
 						KeyValueBag BO = new KeyValueBag();
 						BO.Value[1] = grdListData.CurrentRow.Cells["MA_NUOC"].Value.ToString().Replace("'", "''");
 						BO.Value[2] = iHT.ToString();
-						OleDbDataAccess.AffectData("UPDATE SNUOC SET HIEN_THI=" +  BO.Value[2] + " WHERE MA_NUOC='" + BO.Value[1] + "'");
+						clsDalOLE.AffectData("UPDATE SNUOC SET HIEN_THI=" +  BO.Value[2] + " WHERE MA_NUOC='" + BO.Value[1] + "'");
 						Conn.Close();
 					};
 				}
@@ -652,7 +651,7 @@ namespace VELBEVIK
 
 		private void RefreshForm(bool FistLoad)
 		{
-			grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_NUOC,TEN_NUOC, HIEN_THI FROM SNUOC ORDER BY MA_NUOC");
+			grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_NUOC,TEN_NUOC, HIEN_THI FROM SNUOC ORDER BY MA_NUOC");
 			// With false, the inputs are cleared, insert mode is restored and the row whose
 			// MA_NUOC equals FocusID is selected; exceptions from the cast or lookup are ignored.
 			if (!FistLoad)
@@ -697,7 +696,7 @@ namespace VELBEVIK
 				{
 					try
 					{
-						OleDbDataAccess.AffectData("DELETE * FROM SNUOC");
+						clsDalOLE.AffectData("DELETE * FROM SNUOC");
 						RefreshForm(false);
 						clsAll.ShowFlashMess("Đã xoá thành công!");
 					}
@@ -725,7 +724,7 @@ namespace VELBEVIK
 				{
 					try
 					{
-						OleDbDataAccess.AffectData("DELETE * FROM SNUOC  WHERE MA_NUOC='" + MA_NUOC.Replace("'", "''") + "'");
+						clsDalOLE.AffectData("DELETE * FROM SNUOC  WHERE MA_NUOC='" + MA_NUOC.Replace("'", "''") + "'");
 						RefreshForm(false);
 						clsAll.ShowFlashMess("Đã xoá thành công!");
 					}

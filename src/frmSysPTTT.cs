@@ -1,7 +1,7 @@
 /*
  * Keeps the SPTTT table of payment methods in step with one form. A text box both enters a code
  * and filters the grid, the grid lists codes with a HIEN_THI flag, and a context menu edits or
- * deletes rows. Every write is a SQL string passed to OleDbDataAccess.AffectData, followed by
+ * deletes rows. Every write is a SQL string passed to clsDalOLE.AffectData, followed by
  * RefreshForm, which reloads the grid from the table. Editing takes two steps: SuaDuLieu stores
  * the chosen code in EditID and sets btnAdd.ChếĐộUpdate, so the next Ghi click runs an UPDATE
  * keyed on EditID instead of an INSERT. FocusID carries the last saved code into RefreshForm so
@@ -12,7 +12,7 @@
 using System;
 using System.Windows.Forms;
 
-using VELBEVIK.Config;
+using VELBEVIK.Qk;
 using System.Data.OleDb;
 
 namespace VELBEVIK
@@ -69,7 +69,7 @@ namespace VELBEVIK
             {
                 try
                 {
-                    OleDbDataAccess.AffectData("INSERT INTO SPTTT(MA_PTTT) VALUES ('" + be.Value[1] + "')");
+                    clsDalOLE.AffectData("INSERT INTO SPTTT(MA_PTTT) VALUES ('" + be.Value[1] + "')");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -96,7 +96,7 @@ namespace VELBEVIK
                     // The WHERE clause uses the code captured in SuaDuLieu, not the new text, so
                     // renaming A to B updates the row still stored as A.
                     be.Value[2] = this.EditID.Replace("'", "''");
-                    OleDbDataAccess.AffectData("UPDATE SPTTT SET MA_PTTT='" + be.Value[1] + "' WHERE MA_PTTT='" + be.Value[2] + "'");
+                    clsDalOLE.AffectData("UPDATE SPTTT SET MA_PTTT='" + be.Value[1] + "' WHERE MA_PTTT='" + be.Value[2] + "'");
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -151,7 +151,7 @@ namespace VELBEVIK
         {
             // The grid is rebuilt from the table on every call, ordered by MA_PTTT, so the list
             // matches the stored data after each write.
-            grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_PTTT, "
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_PTTT, "
                 + "HIEN_THI FROM SPTTT ORDER BY MA_PTTT");
 
             if (!FistLoad)
@@ -194,7 +194,7 @@ namespace VELBEVIK
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SPTTT");
+                        clsDalOLE.AffectData("DELETE * FROM SPTTT");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }
@@ -224,7 +224,7 @@ namespace VELBEVIK
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SPTTT "
+                        clsDalOLE.AffectData("DELETE * FROM SPTTT "
                             + " WHERE MA_PTTT='" + ten2.Replace("'", "''") + "'");
                         RefreshForm(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
@@ -299,7 +299,7 @@ namespace VELBEVIK
                         KeyValueBag be = new KeyValueBag();
                         be.Value[1] = grdListData.CurrentRow.Cells["MA_PTTT"].Value.ToString().Replace("'", "''");
                         be.Value[2] = val.ToString();
-                        OleDbDataAccess.AffectData("UPDATE SPTTT SET HIEN_THI=" + be.Value[2] + " WHERE MA_PTTT='"
+                        clsDalOLE.AffectData("UPDATE SPTTT SET HIEN_THI=" + be.Value[2] + " WHERE MA_PTTT='"
                             + be.Value[1] + "'");
                         conn.Close();
                     }

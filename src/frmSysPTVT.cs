@@ -58,7 +58,7 @@ namespace VELBEVIK
            {
                 try
                 {
-                    OleDbDataAccess.AffectData("INSERT INTO SPTVT(MA_PTVT,TEN_PTVT) VALUES ('" + SqlText(be.Value[1]) + "','" + SqlText(be.Value[2]) + "')"); 
+                    clsDalOLE.AffectData("INSERT INTO SPTVT(MA_PTVT,TEN_PTVT) VALUES ('" + SqlText(be.Value[1]) + "','" + SqlText(be.Value[2]) + "')"); 
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -79,7 +79,7 @@ namespace VELBEVIK
                     // MA_PTVT is set from the box while the WHERE uses the loaded code. For
                     // example, EditID "01" with box text "02" turns row 01 into row 02.
                     be.Value[3] = EditID;
-                    OleDbDataAccess.AffectData("UPDATE SPTVT SET MA_PTVT='" + SqlText(be.Value[1]) + "', TEN_PTVT='" + SqlText(be.Value[2]) + "' WHERE MA_PTVT='" + SqlText(be.Value[3]) + "'"); 
+                    clsDalOLE.AffectData("UPDATE SPTVT SET MA_PTVT='" + SqlText(be.Value[1]) + "', TEN_PTVT='" + SqlText(be.Value[2]) + "' WHERE MA_PTVT='" + SqlText(be.Value[3]) + "'"); 
                     RefreshForm(false);
                     clsAll.ShowFlashMess("Ghi thông tin thành công!");
                 }
@@ -156,7 +156,7 @@ namespace VELBEVIK
                         KeyValueBag be = new KeyValueBag();
                         be.Value[1] = grdListData.CurrentRow.Cells["MA_PTVT"].Value.ToString();
                         be.Value[2] = TrạngThái.ToString();
-                        OleDbDataAccess.AffectData("UPDATE SPTVT SET HIEN_THI=" + be.Value[2] + " WHERE MA_PTVT='" + SqlText(be.Value[1]) + "'"); DBtmp.Close();
+                        clsDalOLE.AffectData("UPDATE SPTVT SET HIEN_THI=" + be.Value[2] + " WHERE MA_PTVT='" + SqlText(be.Value[1]) + "'"); DBtmp.Close();
                     }
                 }
                 catch { }
@@ -187,7 +187,7 @@ namespace VELBEVIK
         {
             // The whole table is reread on every refresh, ordered by code, replacing the grid's
             // data source.
-            grdListData.DataSource = OleDbDataAccess.GetBindView("SELECT MA_PTVT,TEN_PTVT, HIEN_THI FROM SPTVT ORDER BY MA_PTVT");
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_PTVT,TEN_PTVT, HIEN_THI FROM SPTVT ORDER BY MA_PTVT");
             if (!FistLoad)
             {
                 txtMAPTVT.Text = ""; txtTENPTVT.Text = ""; txtMAPTVT.Focus(); btnAdd.ChếĐộUpdate = false;
@@ -213,14 +213,14 @@ namespace VELBEVIK
             if (ALL)
             {
                 // Deleting the whole list needs a Yes answer; any other answer does nothing.
-                DialogResult dlr = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult dlr = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ danh sách không?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (dlr == System.Windows.Forms.DialogResult.Yes)
                 {
                     try
                     {
                         // "DELETE * FROM" is Access syntax. The form is refreshed only after the
                         // delete succeeds.
-                        OleDbDataAccess.AffectData("DELETE * FROM SPTVT"); RefreshForm(false); clsAll.ShowFlashMess("Đã xoá thành công!");
+                        clsDalOLE.AffectData("DELETE * FROM SPTVT"); RefreshForm(false); clsAll.ShowFlashMess("Đã xoá thành công!");
                     }
                     catch (Exception err)
                     {
@@ -234,12 +234,12 @@ namespace VELBEVIK
                 // The code and name come from the grid's current row; the name is shown in the
                 // prompt and the code selects the row to delete.
                 string Ma = grdListData.CurrentRow.Cells["MA_PTVT"].Value.ToString().Trim(); string Ten = grdListData.CurrentRow.Cells["TEN_PTVT"].Value.ToString().Trim();
-                DialogResult dlr = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + Ten + "'?", VELBEVIK.Config.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
+                DialogResult dlr = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + Ten + "'?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (dlr == System.Windows.Forms.DialogResult.Yes)
                 {
                     try
                     {
-                        OleDbDataAccess.AffectData("DELETE * FROM SPTVT WHERE MA_PTVT='" + SqlText(Ma) + "'"); RefreshForm(false); clsAll.ShowFlashMess("Đã xoá thành công!");
+                        clsDalOLE.AffectData("DELETE * FROM SPTVT WHERE MA_PTVT='" + SqlText(Ma) + "'"); RefreshForm(false); clsAll.ShowFlashMess("Đã xoá thành công!");
                     }
                     catch (Exception err)
                     {

@@ -6,7 +6,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Config;
+using VELBEVIK.Qk;
 using System.IO;
 namespace VELBEVIK
 {

@@ -254,7 +254,7 @@ namespace VELBEVIK
 						if (clsAll.IsMeValid(PhạmViKiểmTra) == false)
 						{
 							StopError = true;
-							clsMx.Show(CâuThôngBáoLỗi, VELBEVIK.Qk.Settings.lThongBao, eButtonType.DongY, eAlertType.CanhBao);
+							MessageBoxHelper.Show(CâuThôngBáoLỗi, VELBEVIK.Qk.Settings.lThongBao, eButtonType.DongY, eAlertType.CanhBao);
 						}
 					}
 					else
@@ -285,19 +285,19 @@ namespace VELBEVIK
 						catch
 						{
 							StopError = true;
-							clsMx.Show(CâuThôngBáoLỗi, VELBEVIK.Qk.Settings.lThongBao, eButtonType.DongY, eAlertType.CanhBao);
+							MessageBoxHelper.Show(CâuThôngBáoLỗi, VELBEVIK.Qk.Settings.lThongBao, eButtonType.DongY, eAlertType.CanhBao);
 						}
 					}
 
 						else
 						{
-							clsMx.Show("Lỗi lập trình cẩu thả: Chọn Phạm vi kiểm tra không đúng! ", eAlertType.BaoLoiMsg);
+							MessageBoxHelper.Show("Lỗi lập trình cẩu thả: Chọn Phạm vi kiểm tra không đúng! ", eAlertType.BaoLoiMsg);
 						}
 
 				}
                 catch (System.Exception ex)
                 {
-                    clsMx.Show("Lỗi lập trình cẩu thả: Bạn chưa chọn Phạm vi kiểm tra!" + ex.Message, this.Name, ex.StackTrace);
+                    MessageBoxHelper.Show("Lỗi lập trình cẩu thả: Bạn chưa chọn Phạm vi kiểm tra!" + ex.Message, this.Name, ex.StackTrace);
                 }
 			}
 		}

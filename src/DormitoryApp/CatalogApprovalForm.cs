@@ -4,12 +4,12 @@
  * checks the radio that matches the status. Saving writes the chosen status to the GC_DKHAIBAO row
  * with that KB_ID, and the dialog returns Yes; closing returns No.
  */
-namespace DormitoryApp
+namespace VELBEVIK
 {
     using System;
     using System.Windows.Forms;
 
-    public class CatalogApprovalForm : nForm
+    public class frmGCTuDuyetDM : nForm
     {
         private System.ComponentModel.IContainer components;
         private nGroupBox nGroupBox2;
@@ -245,7 +245,7 @@ namespace DormitoryApp
             base.ResumeLayout(false);
         }
 
-        public CatalogApprovalForm()
+        public frmGCTuDuyetDM()
         {
             this.InitializeComponent();
         }
@@ -271,7 +271,7 @@ namespace DormitoryApp
             }
             try
             {
-                OleDbDataAccess.AffectData("UPDATE GC_DKHAIBAO SET TRANG_THAI='" + tRANG_THAI + "' WHERE KB_ID=" + this.xKBID);
+                clsDalOLE.AffectData("UPDATE GC_DKHAIBAO SET TRANG_THAI='" + tRANG_THAI + "' WHERE KB_ID=" + this.xKBID);
             }
             catch
             {

@@ -1,11 +1,11 @@
 using System;
 using System.Data.SqlClient;
 
-namespace DormitoryApp
+namespace VELBEVIK
 {
-	public class DeclarationItem: TableBase
+	public class DHANGMDDK: TableBase
 	{
-		public DeclarationItem(){}
+		public DHANGMDDK(){}
 		#region Variables declaration
 		private string m_TK_ID = "0";
 		private string m_HANG_ID = "0";
@@ -335,7 +335,7 @@ namespace DormitoryApp
 		}
 		public override string InsertStatement()
 		{
-			return "INSERT INTO DHANGMDDK(TK_ID, HANG_ID, STT, MA_HS, TEN_HANG, NUOC_XX, LUONG, MA_DVT, DGIA_KB, DGIA_TT, TRIGIA_KB, TRIGIA_TT, TS_XNK, TS_TTDB, TS_VAT, THUE_XNK, THUE_TTDB, THUE_VAT, THUE_TONG, XOA, MIENTHUEXNK, MIENTHUEVAT, LYDOMIENTHUE, TL_PHU_THU, PHU_THU) VALUES(" + clsAll.IsDBNULL(TK_ID,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(HANG_ID,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(STT,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(MA_HS,TypeCode.Object) + ", " + clsAll.IsDBNULL(TEN_HANG,TypeCode.Object) + ", " + clsAll.IsDBNULL(NUOC_XX,TypeCode.Object) + ", " + clsAll.IsDBNULL(LUONG,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(MA_DVT,TypeCode.Object) + ", " + clsAll.IsDBNULL(DGIA_KB,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(DGIA_TT,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(TRIGIA_KB,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(TRIGIA_TT,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(TS_XNK,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(TS_TTDB,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(TS_VAT,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(THUE_XNK,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(THUE_TTDB,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(THUE_VAT,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(THUE_TONG,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(XOA,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(MIENTHUEXNK,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(MIENTHUEVAT,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(LYDOMIENTHUE,TypeCode.Object) + ", " + clsAll.IsDBNULL(TL_PHU_THU,TypeCode.Boolean) + ", " + clsAll.IsDBNULL(PHU_THU,TypeCode.Boolean) + ")";
+			return "INSERT INTO DHANGMDDK(TK_ID, HANG_ID, STT, MA_HS, TEN_HANG, NUOC_XX, LUONG, MA_DVT, DGIA_KB, DGIA_TT, TRIGIA_KB, TRIGIA_TT, TS_XNK, TS_TTDB, TS_VAT, THUE_XNK, THUE_TTDB, THUE_VAT, THUE_TONG, XOA, MIENTHUEXNK, MIENTHUEVAT, LYDOMIENTHUE, TL_PHU_THU, PHU_THU) VALUES(" + clsAll.IsDBNULL(TK_ID,3) + ", " + clsAll.IsDBNULL(HANG_ID,3) + ", " + clsAll.IsDBNULL(STT,3) + ", " + clsAll.IsDBNULL(MA_HS,1) + ", " + clsAll.IsDBNULL(TEN_HANG,1) + ", " + clsAll.IsDBNULL(NUOC_XX,1) + ", " + clsAll.IsDBNULL(LUONG,3) + ", " + clsAll.IsDBNULL(MA_DVT,1) + ", " + clsAll.IsDBNULL(DGIA_KB,3) + ", " + clsAll.IsDBNULL(DGIA_TT,3) + ", " + clsAll.IsDBNULL(TRIGIA_KB,3) + ", " + clsAll.IsDBNULL(TRIGIA_TT,3) + ", " + clsAll.IsDBNULL(TS_XNK,3) + ", " + clsAll.IsDBNULL(TS_TTDB,3) + ", " + clsAll.IsDBNULL(TS_VAT,3) + ", " + clsAll.IsDBNULL(THUE_XNK,3) + ", " + clsAll.IsDBNULL(THUE_TTDB,3) + ", " + clsAll.IsDBNULL(THUE_VAT,3) + ", " + clsAll.IsDBNULL(THUE_TONG,3) + ", " + clsAll.IsDBNULL(XOA,3) + ", " + clsAll.IsDBNULL(MIENTHUEXNK,3) + ", " + clsAll.IsDBNULL(MIENTHUEVAT,3) + ", " + clsAll.IsDBNULL(LYDOMIENTHUE,1) + ", " + clsAll.IsDBNULL(TL_PHU_THU,3) + ", " + clsAll.IsDBNULL(PHU_THU,3) + ")";
 		}
 		public override string UpdateStatement(string Fields, string WhereClause)
 		{
@@ -343,7 +343,7 @@ namespace DormitoryApp
 		}
 		public override string UpdateStatement(string WhereClause)
 		{
-			return UpdateStatement("STT = " + clsAll.IsDBNULL(STT,TypeCode.Boolean) + ", MA_HS = " + clsAll.IsDBNULL(MA_HS,TypeCode.Object) + ", TEN_HANG = " + clsAll.IsDBNULL(TEN_HANG,TypeCode.Object) + ", NUOC_XX = " + clsAll.IsDBNULL(NUOC_XX,TypeCode.Object) + ", LUONG = " + clsAll.IsDBNULL(LUONG,TypeCode.Boolean) + ", MA_DVT = " + clsAll.IsDBNULL(MA_DVT,TypeCode.Object) + ", DGIA_KB = " + clsAll.IsDBNULL(DGIA_KB,TypeCode.Boolean) + ", DGIA_TT = " + clsAll.IsDBNULL(DGIA_TT,TypeCode.Boolean) + ", TRIGIA_KB = " + clsAll.IsDBNULL(TRIGIA_KB,TypeCode.Boolean) + ", TRIGIA_TT = " + clsAll.IsDBNULL(TRIGIA_TT,TypeCode.Boolean) + ", TS_XNK = " + clsAll.IsDBNULL(TS_XNK,TypeCode.Boolean) + ", TS_TTDB = " + clsAll.IsDBNULL(TS_TTDB,TypeCode.Boolean) + ", TS_VAT = " + clsAll.IsDBNULL(TS_VAT,TypeCode.Boolean) + ", THUE_XNK = " + clsAll.IsDBNULL(THUE_XNK,TypeCode.Boolean) + ", THUE_TTDB = " + clsAll.IsDBNULL(THUE_TTDB,TypeCode.Boolean) + ", THUE_VAT = " + clsAll.IsDBNULL(THUE_VAT,TypeCode.Boolean) + ", THUE_TONG = " + clsAll.IsDBNULL(THUE_TONG,TypeCode.Boolean) + ", XOA = " + clsAll.IsDBNULL(XOA,TypeCode.Boolean) + ", MIENTHUEXNK = " + clsAll.IsDBNULL(MIENTHUEXNK,TypeCode.Boolean) + ", MIENTHUEVAT = " + clsAll.IsDBNULL(MIENTHUEVAT,TypeCode.Boolean) + ", LYDOMIENTHUE = " + clsAll.IsDBNULL(LYDOMIENTHUE,TypeCode.Object) + ", TL_PHU_THU = " + clsAll.IsDBNULL(TL_PHU_THU,TypeCode.Boolean) + ", PHU_THU = " + clsAll.IsDBNULL(PHU_THU,TypeCode.Boolean),WhereClause);
+			return UpdateStatement("STT = " + clsAll.IsDBNULL(STT,3) + ", MA_HS = " + clsAll.IsDBNULL(MA_HS,1) + ", TEN_HANG = " + clsAll.IsDBNULL(TEN_HANG,1) + ", NUOC_XX = " + clsAll.IsDBNULL(NUOC_XX,1) + ", LUONG = " + clsAll.IsDBNULL(LUONG,3) + ", MA_DVT = " + clsAll.IsDBNULL(MA_DVT,1) + ", DGIA_KB = " + clsAll.IsDBNULL(DGIA_KB,3) + ", DGIA_TT = " + clsAll.IsDBNULL(DGIA_TT,3) + ", TRIGIA_KB = " + clsAll.IsDBNULL(TRIGIA_KB,3) + ", TRIGIA_TT = " + clsAll.IsDBNULL(TRIGIA_TT,3) + ", TS_XNK = " + clsAll.IsDBNULL(TS_XNK,3) + ", TS_TTDB = " + clsAll.IsDBNULL(TS_TTDB,3) + ", TS_VAT = " + clsAll.IsDBNULL(TS_VAT,3) + ", THUE_XNK = " + clsAll.IsDBNULL(THUE_XNK,3) + ", THUE_TTDB = " + clsAll.IsDBNULL(THUE_TTDB,3) + ", THUE_VAT = " + clsAll.IsDBNULL(THUE_VAT,3) + ", THUE_TONG = " + clsAll.IsDBNULL(THUE_TONG,3) + ", XOA = " + clsAll.IsDBNULL(XOA,3) + ", MIENTHUEXNK = " + clsAll.IsDBNULL(MIENTHUEXNK,3) + ", MIENTHUEVAT = " + clsAll.IsDBNULL(MIENTHUEVAT,3) + ", LYDOMIENTHUE = " + clsAll.IsDBNULL(LYDOMIENTHUE,1) + ", TL_PHU_THU = " + clsAll.IsDBNULL(TL_PHU_THU,3) + ", PHU_THU = " + clsAll.IsDBNULL(PHU_THU,3),WhereClause);
 		}
 		public override string UpdateStatement()
 		{
@@ -360,7 +360,7 @@ namespace DormitoryApp
 		}
 		public override string WhereById() 
 		{
-			return "TK_ID = " + clsAll.IsDBNULL(TK_ID,TypeCode.Boolean) + " AND HANG_ID = " + clsAll.IsDBNULL(HANG_ID,TypeCode.Boolean);
+			return "TK_ID = " + clsAll.IsDBNULL(TK_ID,3) + " AND HANG_ID = " + clsAll.IsDBNULL(HANG_ID,3);
 		}
 		#endregion
 	}

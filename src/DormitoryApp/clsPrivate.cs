@@ -3,12 +3,12 @@
  * typed in a filter box and reset a block of stored settings to fixed defaults. They translate
  * short status and goods-type codes into labels, colours, view names and document codes. They also
  * run a timed progress-bar sweep and extract files from an archive embedded in the assembly's
- * resources. No state is kept between calls apart from what they write to Config.Settings and the
+ * resources. No state is kept between calls apart from what they write to VELBEVIK.Qk.Settings and the
  * shared temp directory.
  */
 using System;
 using Microsoft.VisualBasic;
-namespace DormitoryApp
+namespace VELBEVIK
 {
     public class clsPrivate
     {
@@ -47,57 +47,57 @@ namespace DormitoryApp
         /// </summary>
         public static void ClearDefault()
         {
-            Config.Settings.fMAHQ = "";
-            Config.Settings.fTENHQ = "";
-            Config.Settings.fMADV = "";
-            Config.Settings.fTENDV = "";
-            Config.Settings.fDIACHI = "";
-            Config.Settings.fLE_LUONG = 2;
-            Config.Settings.fLE_GIA = 2;
-            Config.Settings.fLE_DM = 6;
-            Config.Settings.fLE_KHAC = 2;
-            Config.Settings.fLE_HS = 10;
-            Config.Settings.fLE_LEFT = "3.00";
-            Config.Settings.fLE_TOP = "12.75";
-            Config.Settings.fTKN_MALH = "";
-            Config.Settings.fTKN_NAMDK = "";
-            Config.Settings.fTKN_PTTT = "";
-            Config.Settings.fTKN_NGTE = "";
-            Config.Settings.fTKN_DKGH = "";
-            Config.Settings.fTKN_CK = "";
-            Config.Settings.fTKX_MALH = "";
-            Config.Settings.fTKX_NAMDK = "";
-            Config.Settings.fTKX_PTTT = "";
-            Config.Settings.fTKX_NGTE = "";
-            Config.Settings.fTKX_DKGH = "";
-            Config.Settings.fTKX_CK = "";
-            Config.Settings.fSXTKN_MALH = "";
-            Config.Settings.fSXTKN_NAMDK = "";
-            Config.Settings.fSXTKN_PTTT = "";
-            Config.Settings.fSXTKN_NGTE = "";
-            Config.Settings.fSXTKN_DKGH = "";
-            Config.Settings.fSXTKN_CK = "";
-            Config.Settings.fSXTKX_MALH = "";
-            Config.Settings.fSXTKX_NAMDK = "";
-            Config.Settings.fSXTKX_PTTT = "";
-            Config.Settings.fSXTKX_NGTE = "";
-            Config.Settings.fSXTKX_DKGH = "";
-            Config.Settings.fSXTKX_CK = "";
-            Config.Settings.fHDID = "";
+            VELBEVIK.Qk.Settings.fMAHQ = "";
+            VELBEVIK.Qk.Settings.fTENHQ = "";
+            VELBEVIK.Qk.Settings.fMADV = "";
+            VELBEVIK.Qk.Settings.fTENDV = "";
+            VELBEVIK.Qk.Settings.fDIACHI = "";
+            VELBEVIK.Qk.Settings.fLE_LUONG = 2;
+            VELBEVIK.Qk.Settings.fLE_GIA = 2;
+            VELBEVIK.Qk.Settings.fLE_DM = 6;
+            VELBEVIK.Qk.Settings.fLE_KHAC = 2;
+            VELBEVIK.Qk.Settings.fLE_HS = 10;
+            VELBEVIK.Qk.Settings.fLE_LEFT = "3.00";
+            VELBEVIK.Qk.Settings.fLE_TOP = "12.75";
+            VELBEVIK.Qk.Settings.fTKN_MALH = "";
+            VELBEVIK.Qk.Settings.fTKN_NAMDK = "";
+            VELBEVIK.Qk.Settings.fTKN_PTTT = "";
+            VELBEVIK.Qk.Settings.fTKN_NGTE = "";
+            VELBEVIK.Qk.Settings.fTKN_DKGH = "";
+            VELBEVIK.Qk.Settings.fTKN_CK = "";
+            VELBEVIK.Qk.Settings.fTKX_MALH = "";
+            VELBEVIK.Qk.Settings.fTKX_NAMDK = "";
+            VELBEVIK.Qk.Settings.fTKX_PTTT = "";
+            VELBEVIK.Qk.Settings.fTKX_NGTE = "";
+            VELBEVIK.Qk.Settings.fTKX_DKGH = "";
+            VELBEVIK.Qk.Settings.fTKX_CK = "";
+            VELBEVIK.Qk.Settings.fSXTKN_MALH = "";
+            VELBEVIK.Qk.Settings.fSXTKN_NAMDK = "";
+            VELBEVIK.Qk.Settings.fSXTKN_PTTT = "";
+            VELBEVIK.Qk.Settings.fSXTKN_NGTE = "";
+            VELBEVIK.Qk.Settings.fSXTKN_DKGH = "";
+            VELBEVIK.Qk.Settings.fSXTKN_CK = "";
+            VELBEVIK.Qk.Settings.fSXTKX_MALH = "";
+            VELBEVIK.Qk.Settings.fSXTKX_NAMDK = "";
+            VELBEVIK.Qk.Settings.fSXTKX_PTTT = "";
+            VELBEVIK.Qk.Settings.fSXTKX_NGTE = "";
+            VELBEVIK.Qk.Settings.fSXTKX_DKGH = "";
+            VELBEVIK.Qk.Settings.fSXTKX_CK = "";
+            VELBEVIK.Qk.Settings.fHDID = "";
             // This is the one text entry reset to a non-empty value.
-            Config.Settings.fTUYETDOI = "O";
-            Config.Settings.fGCTKN_MALH = "";
-            Config.Settings.fGCTKN_NAMDK = "";
-            Config.Settings.fGCTKN_PTTT = "";
-            Config.Settings.fGCTKN_NGTE = "";
-            Config.Settings.fGCTKN_DKGH = "";
-            Config.Settings.fGCTKN_CK = "";
-            Config.Settings.fGCTKX_MALH = "";
-            Config.Settings.fGCTKX_NAMDK = "";
-            Config.Settings.fGCTKX_PTTT = "";
-            Config.Settings.fGCTKX_NGTE = "";
-            Config.Settings.fGCTKX_DKGH = "";
-            Config.Settings.fGCTKX_CK = "";
+            VELBEVIK.Qk.Settings.fTUYETDOI = "O";
+            VELBEVIK.Qk.Settings.fGCTKN_MALH = "";
+            VELBEVIK.Qk.Settings.fGCTKN_NAMDK = "";
+            VELBEVIK.Qk.Settings.fGCTKN_PTTT = "";
+            VELBEVIK.Qk.Settings.fGCTKN_NGTE = "";
+            VELBEVIK.Qk.Settings.fGCTKN_DKGH = "";
+            VELBEVIK.Qk.Settings.fGCTKN_CK = "";
+            VELBEVIK.Qk.Settings.fGCTKX_MALH = "";
+            VELBEVIK.Qk.Settings.fGCTKX_NAMDK = "";
+            VELBEVIK.Qk.Settings.fGCTKX_PTTT = "";
+            VELBEVIK.Qk.Settings.fGCTKX_NGTE = "";
+            VELBEVIK.Qk.Settings.fGCTKX_DKGH = "";
+            VELBEVIK.Qk.Settings.fGCTKX_CK = "";
         }
 
         /// <summary>
@@ -458,13 +458,13 @@ namespace DormitoryApp
         {
             try
             {
-                if (!System.IO.Directory.Exists(Config.Settings.TEMP_DIR))
+                if (!System.IO.Directory.Exists(VELBEVIK.Qk.Settings.TEMP_DIR))
                 {
-                    System.IO.Directory.CreateDirectory(Config.Settings.TEMP_DIR);
+                    System.IO.Directory.CreateDirectory(VELBEVIK.Qk.Settings.TEMP_DIR);
                 }
                 string extractor = clsAll.GetExtractor();
-                string text = System.IO.Path.Combine(Config.Settings.TEMP_DIR, "Lib.rar");
-                string text2 = System.IO.Path.Combine(Config.Settings.TEMP_DIR, xFILENAME);
+                string text = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, "Lib.rar");
+                string text2 = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, xFILENAME);
                 try
                 {
                     // A failed write, for example because the file is held open, is ignored. The
@@ -476,7 +476,7 @@ namespace DormitoryApp
                 }
                 // Builds the extractor command, which takes the archive path and the target
                 // directory, each quoted so spaces survive.
-                string command = string.Format("{0} e -ep \"{1}\" \"{2}\" /o+", extractor, text, Config.Settings.TEMP_DIR);
+                string command = string.Format("{0} e -ep \"{1}\" \"{2}\" /o+", extractor, text, VELBEVIK.Qk.Settings.TEMP_DIR);
                 // Runs the extractor in a hidden window and waits up to 100000 milliseconds, so
                 // the file should exist before it is opened.
                 Interaction.Shell(command, AppWinStyle.Hide, true, 100000);
@@ -496,12 +496,12 @@ namespace DormitoryApp
         {
             try
             {
-                if (!System.IO.Directory.Exists(Config.Settings.TEMP_DIR))
+                if (!System.IO.Directory.Exists(VELBEVIK.Qk.Settings.TEMP_DIR))
                 {
-                    System.IO.Directory.CreateDirectory(Config.Settings.TEMP_DIR);
+                    System.IO.Directory.CreateDirectory(VELBEVIK.Qk.Settings.TEMP_DIR);
                 }
                 string extractor = clsAll.GetExtractor();
-                string text = System.IO.Path.Combine(Config.Settings.TEMP_DIR, "Lib.rar");
+                string text = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, "Lib.rar");
                 try
                 {
                     System.IO.File.WriteAllBytes(text, Properties.Resources.Lib);
@@ -509,12 +509,12 @@ namespace DormitoryApp
                 catch
                 {
                 }
-                string command = string.Format("{0} e -ep \"{1}\" \"{2}\" /o+", extractor, text, Config.Settings.TEMP_DIR);
+                string command = string.Format("{0} e -ep \"{1}\" \"{2}\" /o+", extractor, text, VELBEVIK.Qk.Settings.TEMP_DIR);
                 Interaction.Shell(command, AppWinStyle.Hide, true, 100000);
                 // The move fails if xTEMPTNAME already exists or the extracted name is absent.
                 // That exception goes to the error display, and the extracted copy stays in the
                 // temp directory.
-                System.IO.File.Move(System.IO.Path.Combine(Config.Settings.TEMP_DIR, xXLSNAME), xTEMPTNAME);
+                System.IO.File.Move(System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, xXLSNAME), xTEMPTNAME);
             }
             catch (Exception ex)
             {

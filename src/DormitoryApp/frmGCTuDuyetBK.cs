@@ -4,7 +4,7 @@
  * Load copies them into the controls and checks the matching radio button. Saving maps the checked
  * button back to a code and updates the GC_DBKECU row.
  */
-namespace DormitoryApp
+namespace VELBEVIK
 {
     using System;
     using System.ComponentModel;
@@ -287,7 +287,7 @@ namespace DormitoryApp
             }
             try
             {
-                OleDbDataAccess.AffectData("UPDATE GC_DBKECU SET TRANG_THAI='" + str + "' WHERE HD_ID=" + SqlNumber(xHDID) + " AND TK_ID=" + SqlNumber(xTKID));
+                clsDalOLE.AffectData("UPDATE GC_DBKECU SET TRANG_THAI='" + str + "' WHERE HD_ID=" + SqlNumber(xHDID) + " AND TK_ID=" + SqlNumber(xTKID));
             }
             catch
             {

@@ -5,7 +5,7 @@
  * and save handlers; otherwise the appendix is used. The dialog returns Yes after a save and No on
  * close.
  */
-namespace DormitoryApp
+namespace VELBEVIK
 {
     using System;
     using System.Windows.Forms;
@@ -63,11 +63,11 @@ namespace DormitoryApp
                 // and PK_ID.
                 if (!string.IsNullOrEmpty(this.contractInfo.HD_ID))
                 {
-                    OleDbDataAccess.AffectData("UPDATE GC_DHDGC SET TRANG_THAI='" + tRANG_THAI + "' WHERE HD_ID=" + this.contractInfo.HD_ID);
+                    clsDalOLE.AffectData("UPDATE GC_DHDGC SET TRANG_THAI='" + tRANG_THAI + "' WHERE HD_ID=" + this.contractInfo.HD_ID);
                 }
                 else
                 {
-                    OleDbDataAccess.AffectData("UPDATE GC_DPHULUC SET TRANG_THAI='" + tRANG_THAI + "' WHERE HD_ID=" + this.supplementInfo.HD_ID + " AND PK_ID=" + this.supplementInfo.PK_ID);
+                    clsDalOLE.AffectData("UPDATE GC_DPHULUC SET TRANG_THAI='" + tRANG_THAI + "' WHERE HD_ID=" + this.supplementInfo.HD_ID + " AND PK_ID=" + this.supplementInfo.PK_ID);
                 }
             }
             catch

@@ -1,4 +1,4 @@
-namespace DormitoryApp
+namespace VELBEVIK
 {
     partial class frmKDChonHangTKTG
     {
@@ -18,8 +18,8 @@ namespace DormitoryApp
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.nLabelTitle1 = new DormitoryApp.nLabelTitle(this.components);
-            this.grdRIENG = new DormitoryApp.nDataGridView(this.components);
+            this.nLabelTitle1 = new VELBEVIK.nLabelTitle(this.components);
+            this.grdRIENG = new VELBEVIK.nDataGridView(this.components);
             this.STT = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.xCheck = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.HANG_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -32,11 +32,11 @@ namespace DormitoryApp
             this.PHI_BH = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TYGIA_VND = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TONG_TGKB = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.btnTHOAT = new DormitoryApp.nButton(this.components);
-            this.btnGHI = new DormitoryApp.nButton(this.components);
-            this.nGroupBox2 = new DormitoryApp.nGroupBox(this.components);
+            this.btnTHOAT = new VELBEVIK.nButton(this.components);
+            this.btnGHI = new VELBEVIK.nButton(this.components);
+            this.nGroupBox2 = new VELBEVIK.nGroupBox(this.components);
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.nLabel3 = new DormitoryApp.nLabel(this.components);
+            this.nLabel3 = new VELBEVIK.nLabel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.grdRIENG)).BeginInit();
             this.nGroupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -233,7 +233,7 @@ namespace DormitoryApp
             this.btnTHOAT.ĐộRộng = true;
             this.btnTHOAT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTHOAT.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.btnTHOAT.Image = global::DormitoryApp.Properties.Resources.Thoat;
+            this.btnTHOAT.Image = global::VELBEVIK.Properties.Resources.Thoat;
             this.btnTHOAT.Location = new System.Drawing.Point(631, 404);
             this.btnTHOAT.MàuChữ = true;
             this.btnTHOAT.MàuNền = true;
@@ -254,7 +254,7 @@ namespace DormitoryApp
             this.btnGHI.ĐộCao = true;
             this.btnGHI.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnGHI.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.btnGHI.Image = global::DormitoryApp.Properties.Resources.luu;
+            this.btnGHI.Image = global::VELBEVIK.Properties.Resources.luu;
             this.btnGHI.Location = new System.Drawing.Point(478, 404);
             this.btnGHI.MàuChữ = true;
             this.btnGHI.MàuNền = true;
@@ -284,7 +284,7 @@ namespace DormitoryApp
             // pictureBox1
             // 
             this.pictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBox1.Image = global::DormitoryApp.Properties.Resources.check;
+            this.pictureBox1.Image = global::VELBEVIK.Properties.Resources.check;
             this.pictureBox1.Location = new System.Drawing.Point(40, 21);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(14, 14);

@@ -9,7 +9,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace DormitoryApp
+namespace VELBEVIK
 {
     public partial class frmKDChonHangTKTG : nForm
     {
@@ -96,7 +96,7 @@ namespace DormitoryApp
                         // TRIGIA_NGTE is the sum before the exchange rate is applied and
                         // TRIGIA_VND is that sum multiplied by it; only the two id strings pass
                         // through SqlText.
-                        OleDbDataAccess.AffectData("INSERT INTO DHANGTKTG_PP1(TK_ID,HANG_ID,GIA_HOADON,PHI_VC,PHI_BH,TRIGIA_NGTE,TRIGIA_VND) VALUES('" + SqlText(xTKID) + "','" + SqlText(xHANG_ID) + "','" + xDGIA_KB + "','" + dPHI_VC + "','" + dPHI_BH + "','" + (xDGIA_KB + dPHI_VC + dPHI_BH) + "','" + dTriGiaTuAn + "')");
+                        clsDalOLE.AffectData("INSERT INTO DHANGTKTG_PP1(TK_ID,HANG_ID,GIA_HOADON,PHI_VC,PHI_BH,TRIGIA_NGTE,TRIGIA_VND) VALUES('" + SqlText(xTKID) + "','" + SqlText(xHANG_ID) + "','" + xDGIA_KB + "','" + dPHI_VC + "','" + dPHI_BH + "','" + (xDGIA_KB + dPHI_VC + dPHI_BH) + "','" + dTriGiaTuAn + "')");
                     }
                 }
             }
@@ -136,7 +136,7 @@ namespace DormitoryApp
                 // The NOT IN subquery leaves out lines already written to DHANGTKTG_PP1 for this
                 // declaration, which is what removes saved rows on reload.
                 string xSQL = "SELECT STT,HANG_ID,TEN_HANG,MA_HS,DGIA_KB,PHI_VC,PHI_BH,TYGIA_VND,TONG_TGKB FROM V1_DHANGMDDK WHERE TK_ID=" + xID + " AND HANG_ID NOT IN (SELECT HANG_ID FROM DHANGTKTG_PP1 WHERE TK_ID=" + xID + ") ORDER BY STT";
-                grdRIENG.DataSource = OleDbDataAccess.GetBindView(xSQL);
+                grdRIENG.DataSource = clsDalOLE.GetBindView(xSQL);
             }
             catch (Exception ex)
             {

@@ -5,7 +5,7 @@
  * declaration with the same MA_LH, MA_HQ and year is refused. Yes is returned only after a
  * committed update.
  */
-namespace DormitoryApp
+namespace VELBEVIK
 {
     using System;
     using System.ComponentModel;
@@ -323,7 +323,7 @@ namespace DormitoryApp
                     // Counts other declarations with this number, type, office and year. For
                     // example, number 123 in 2012 clashes only with a different TK_ID that has the
                     // same MA_LH and MA_HQ.
-                    if (OleDbDataAccess.CheckExist(string.Concat(new object[] { "SELECT COUNT(*) FROM DTOKHAIMD WHERE TK_ID<>", SqlNumber(xTKID), " AND SOTK=", SqlNumber(str2), " AND MA_LH='", SqlText(xMALH), "' AND MA_HQ='", SqlText(xMAHQ), "' AND NAMDK=", SqlNumber(str5) })))
+                    if (clsDalOLE.CheckExist(string.Concat(new object[] { "SELECT COUNT(*) FROM DTOKHAIMD WHERE TK_ID<>", SqlNumber(xTKID), " AND SOTK=", SqlNumber(str2), " AND MA_LH='", SqlText(xMALH), "' AND MA_HQ='", SqlText(xMAHQ), "' AND NAMDK=", SqlNumber(str5) })))
                     {
                         MessageBoxHelper.Show("Số tờ khai này đã có rồi, vui lòng kiểm tra lại xem có nhầm lẫn gì không?!", eAlertType.CanhBao);
                         return;
@@ -343,7 +343,7 @@ namespace DormitoryApp
                 {
                     // str3 goes in without SqlNumber, exactly as clsAll.DateVN2SQL returned it or
                     // as the NULL literal.
-                    OleDbDataAccess.AffectData("UPDATE DTOKHAIMD SET SOTK=" + SqlNumber(str2) + ", NGAY_DK=" + str3 + ", NAMDK=" + SqlNumber(str5) + ",TRANG_THAI='" + str + "' WHERE TK_ID=" + SqlNumber(xTKID), conn, transaction);
+                    clsDalOLE.AffectData("UPDATE DTOKHAIMD SET SOTK=" + SqlNumber(str2) + ", NGAY_DK=" + str3 + ", NAMDK=" + SqlNumber(str5) + ",TRANG_THAI='" + str + "' WHERE TK_ID=" + SqlNumber(xTKID), conn, transaction);
                     transaction.Commit();
                 }
                 catch (Exception exception)

@@ -1,8 +1,6 @@
 using System;
-using _nForm;
-using _nControl;
 
-namespace DormitoryApp
+namespace VELBEVIK
 {
     partial class frmPassChange
     {
@@ -42,15 +40,15 @@ namespace DormitoryApp
         {
 
             this.components = new System.ComponentModel.Container();
-            this.nLabel2 = new _nControl.nLabel(this.components);
-            this.nLabel3 = new _nControl.nLabel(this.components);
-            this.nLabel4 = new _nControl.nLabel(this.components);
-            this.txtPass2 = new _nControl.nTextBox(this.components);
-            this.txtOldPass = new _nControl.nTextBox(this.components);
-            this.txtPass1 = new _nControl.nTextBox(this.components);
-            this.btnAdd = new _nControl.nButton(this.components);
-            this.nGroupBox1 = new _nForm.nGroupBox(this.components);
-            this.nLabelTitle1 = new _nControl.nLabelTitle(this.components);
+            this.nLabel2 = new VELBEVIK.nLabel(this.components);
+            this.nLabel3 = new VELBEVIK.nLabel(this.components);
+            this.nLabel4 = new VELBEVIK.nLabel(this.components);
+            this.txtPass2 = new VELBEVIK.nTextBox(this.components);
+            this.txtOldPass = new VELBEVIK.nTextBox(this.components);
+            this.txtPass1 = new VELBEVIK.nTextBox(this.components);
+            this.btnAdd = new VELBEVIK.nButton(this.components);
+            this.nGroupBox1 = new VELBEVIK.nGroupBox(this.components);
+            this.nLabelTitle1 = new VELBEVIK.nLabelTitle(this.components);
             this.nGroupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -188,7 +186,7 @@ namespace DormitoryApp
             this.btnAdd.ĐộCao = true;
             this.btnAdd.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAdd.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.btnAdd.Image = global::DormitoryApp.Properties.Resources.agree;
+            this.btnAdd.Image = global::VELBEVIK.Properties.Resources.agree;
             this.btnAdd.KiểmTraĐiềuKiện = true;
             this.btnAdd.Location = new System.Drawing.Point(277, 19);
             this.btnAdd.MàuChữ = true;

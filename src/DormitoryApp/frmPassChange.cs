@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-namespace DormitoryApp
+namespace VELBEVIK
 {
-    public partial class frmPassChange : _nForm.nForm
+    public partial class frmPassChange : VELBEVIK.nForm
     {
         public frmPassChange()
         {
@@ -25,21 +25,21 @@ namespace DormitoryApp
 
             if (txtPass1.Text.Trim() != txtPass2.Text.Trim())
             {
-                MessageBoxHelper.Show("Hai mật khẩu không giống nhau, xin vui lòng kiểm tra lại!", _nMsg.eAlertType.CanhBao);
+                MessageBoxHelper.Show("Hai mật khẩu không giống nhau, xin vui lòng kiểm tra lại!", eAlertType.CanhBao);
                 return ;
             }
 
             try
             {
-                if (OleDbDataAccess.CheckExist("SELECT COUNT(*) FROM SUSERINFO WHERE LOGIN_NAME='" + SqlQuote(Config.Settings.myUserName) + "' AND PASS_WORD='" + _Library.clsSecurity.GetMD5(txtOldPass.Text) + "'"))
+                if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM SUSERINFO WHERE LOGIN_NAME='" + SqlQuote(VELBEVIK.Qk.Settings.myUserName) + "' AND PASS_WORD='" + clsSecurity.GetMD5(txtOldPass.Text) + "'"))
                 {
-                    OleDbDataAccess.AffectData("UPDATE SUSERINFO SET PASS_WORD='" + _Library.clsSecurity.GetMD5(txtPass1.Text) + "' WHERE LOGIN_NAME='" + SqlQuote(Config.Settings.myUserName) + "'");
+                    clsDalOLE.AffectData("UPDATE SUSERINFO SET PASS_WORD='" + clsSecurity.GetMD5(txtPass1.Text) + "' WHERE LOGIN_NAME='" + SqlQuote(VELBEVIK.Qk.Settings.myUserName) + "'");
                     this.Close();
-                    MessageBoxHelper.Show("Đổi mật khẩu thành công. Mật khẩu mới sẽ được áp dụng kể từ lần đăng nhập sau!", Config.Settings.lThongBao, _nMsg.eButtonType.DongY, _nMsg.eAlertType.ThongTin);
+                    MessageBoxHelper.Show("Đổi mật khẩu thành công. Mật khẩu mới sẽ được áp dụng kể từ lần đăng nhập sau!", VELBEVIK.Qk.Settings.lThongBao, eButtonType.DongY, eAlertType.ThongTin);
                 }
                 else
                 {
-                    MessageBoxHelper.Show("Mật khẩu cũ nhập không đúng, xin vui lòng kiểm tra lại!", _nMsg.eAlertType.CanhBao);
+                    MessageBoxHelper.Show("Mật khẩu cũ nhập không đúng, xin vui lòng kiểm tra lại!", eAlertType.CanhBao);
                 }
             }
             catch (Exception ex)

@@ -11,9 +11,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
-namespace DormitoryApp
+namespace VELBEVIK
 {
-    public class frmSQLAnalyzer : DormitoryApp.nForm
+    public class frmSQLAnalyzer : VELBEVIK.nForm
     {
         #region Declare Variables
         private System.ComponentModel.IContainer components;
@@ -22,10 +22,10 @@ namespace DormitoryApp
         /// The button handler compares this text verbatim, so a keyword matches only in upper case
         /// with no surrounding spaces.
         /// </summary>
-        private DormitoryApp.nRichTextBox txtsqlSTRINGOLE;
-        private DormitoryApp.nLabel NLabel2;
-        private DormitoryApp.nButton btnRun;
-        private DormitoryApp.nDataGridView grdResult;
+        private VELBEVIK.nRichTextBox txtsqlSTRINGOLE;
+        private VELBEVIK.nLabel NLabel2;
+        private VELBEVIK.nButton btnRun;
+        private VELBEVIK.nDataGridView grdResult;
         #endregion Declare Variables
 
         #region Override Functions
@@ -62,10 +62,10 @@ namespace DormitoryApp
         {
             this.components = new System.ComponentModel.Container();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.btnRun = new DormitoryApp.nButton(this.components);
-            this.txtsqlSTRINGOLE = new DormitoryApp.nRichTextBox(this.components);
-            this.NLabel2 = new DormitoryApp.nLabel(this.components);
-            this.grdResult = new DormitoryApp.nDataGridView(this.components);
+            this.btnRun = new VELBEVIK.nButton(this.components);
+            this.txtsqlSTRINGOLE = new VELBEVIK.nRichTextBox(this.components);
+            this.NLabel2 = new VELBEVIK.nLabel(this.components);
+            this.grdResult = new VELBEVIK.nDataGridView(this.components);
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
@@ -100,7 +100,7 @@ namespace DormitoryApp
             | System.Windows.Forms.AnchorStyles.Right)));
             this.btnRun.CâuThôngBáoLỗi = "";
             this.btnRun.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnRun.Image = global::DormitoryApp.Properties.Resources.agree;
+            this.btnRun.Image = global::VELBEVIK.Properties.Resources.agree;
             this.btnRun.Location = new System.Drawing.Point(653, 1);
             this.btnRun.Name = "btnRun";
             this.btnRun.PhạmViKiểmTra = null;
@@ -213,36 +213,36 @@ namespace DormitoryApp
                 OleDbTransaction Trans = Conn.BeginTransaction();
                 try
                 {
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_DTOKHAI", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_DDINHMUC", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG_NLDC", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_SNPL", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG_SPDC", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_SSP", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_DLOAISPGC", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG_TBDC", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_DTHIETBI", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_DPHULUC", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_DKHAIBAO", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM GC_DHDGC ", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM SXXK_DTOKHAIMD", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM SXXK_DDINHMUC", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM SXXK_SSP", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM SXXK_SNPL", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM SXXK_DKHAIBAO ", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM DTOKHAIMD", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM SMACDINH", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM SDONVI", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_DTOKHAI", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_DDINHMUC", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG_NLDC", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_SNPL", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG_SPDC", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_SSP", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_DLOAISPGC", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG_TBDC", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_DTHIETBI", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_DPHULUC", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_DKHAIBAO", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM GC_DHDGC ", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SXXK_DTOKHAIMD", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SXXK_DDINHMUC", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SXXK_SSP", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SXXK_SNPL", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SXXK_DKHAIBAO ", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM DTOKHAIMD", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SMACDINH", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SDONVI", Conn, Trans);
                     // Rows whose LOGIN_NAME is KTX are kept, so that account survives the wipe.
-                    OleDbDataAccess.AffectData("DELETE * FROM SUSERINFO WHERE LOGIN_NAME<>'KTX'", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM SAIERROR", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM SAIHISTORY", Conn, Trans);
-                    OleDbDataAccess.AffectData("DELETE * FROM SAIQUESTION", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SUSERINFO WHERE LOGIN_NAME<>'KTX'", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SAIERROR", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SAIHISTORY", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SAIQUESTION", Conn, Trans);
                     // Catalogue rows for the configured MA_HQ are kept. A null setting becomes
                     // empty, and doubling single quotes keeps the value a single SQL literal: O'B
                     // becomes 'O''B'.
-                    OleDbDataAccess.AffectData("DELETE * FROM SDANHMUCGC WHERE MA_HQ<>'" + (Config.Settings.fMAHQ ?? "").Replace("'", "''") + "'", Conn, Trans);
+                    clsDalOLE.AffectData("DELETE * FROM SDANHMUCGC WHERE MA_HQ<>'" + (VELBEVIK.Qk.Settings.fMAHQ ?? "").Replace("'", "''") + "'", Conn, Trans);
                     Trans.Commit();
                     MessageBoxHelper.Show("Renew thành công. Phần mềm sẽ tự động thoát để bạn khởi động lại!", eAlertType.CanhBao);
                     // The program exits only after the commit and the message.
@@ -260,7 +260,7 @@ namespace DormitoryApp
                 {
                     // This runs outside any transaction and without the text box disabling used
                     // for normal statements.
-                    OleDbDataAccess.AffectData("DELETE * FROM SRECOVERY");
+                    clsDalOLE.AffectData("DELETE * FROM SRECOVERY");
                     clsAll.ShowFlashMess("Unlock thành công!");
                     return;
                 }
@@ -334,11 +334,11 @@ namespace DormitoryApp
                 // error.
                 if (strSQL.Trim().Substring(0, 6).ToUpper() == "SELECT" || strSQL.Trim().Substring(0, 4).ToUpper() == "EXEC")
                 {
-                    grdResult.DataSource = OleDbDataAccess.GetBindView(strSQL);
+                    grdResult.DataSource = clsDalOLE.GetBindView(strSQL);
                 }
                 else
                 {
-                    int intAffect = OleDbDataAccess.AffectData(strSQL);
+                    int intAffect = clsDalOLE.AffectData(strSQL);
                     // The grid is cleared so that rows from an earlier query are not taken for
                     // this result.
                     grdResult.DataSource = null;

@@ -7,7 +7,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-namespace DormitoryApp
+namespace VELBEVIK
 {
 	public class frmXuLyLoi : nForm
 	{
@@ -54,7 +54,7 @@ namespace DormitoryApp
 			this.btnTHOAT.ĐộCao = true;
 			this.btnTHOAT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.btnTHOAT.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.btnTHOAT.Image = ((System.Drawing.Image)(DormitoryApp.Properties.Resources.Thoat));
+			this.btnTHOAT.Image = ((System.Drawing.Image)(VELBEVIK.Properties.Resources.Thoat));
 			this.btnTHOAT.Location = new System.Drawing.Point(214, 355);
 			this.btnTHOAT.MàuChữ = true;
 			this.btnTHOAT.MàuNền = true;

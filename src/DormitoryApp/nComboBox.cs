@@ -13,7 +13,7 @@ using System.Linq;
 using System.Drawing;
 using System.Data;
 
-namespace DormitoryApp
+namespace VELBEVIK
 {
     public class nComboBox : ComboBox
     {
@@ -272,7 +272,7 @@ namespace DormitoryApp
                     // The text is trimmed first, so whitespace-only text counts as blank.
                     if (string.IsNullOrEmpty(Text.Trim()) == true)
                     {
-                        ErPro.SetError(this, Config.Settings.ctrmsg1);
+                        ErPro.SetError(this, VELBEVIK.Qk.Settings.ctrmsg1);
                         IsError = true;
                         Tag = "ERROR";
                     }
@@ -292,7 +292,7 @@ namespace DormitoryApp
                             }
                             catch
                             {
-                                ErPro.SetError(this, Config.Settings.ctrmsg2);
+                                ErPro.SetError(this, VELBEVIK.Qk.Settings.ctrmsg2);
                                 IsError = true;
                                 Tag = "ERROR";
                             }
@@ -323,7 +323,7 @@ namespace DormitoryApp
                             }
                             catch
                             {
-                                ErPro.SetError(this, Config.Settings.ctrmsg2);
+                                ErPro.SetError(this, VELBEVIK.Qk.Settings.ctrmsg2);
                                 IsError = true;
                                 Tag = "ERROR";
                             }

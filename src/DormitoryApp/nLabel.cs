@@ -1,9 +1,8 @@
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DormitoryApp.Properties;
-using DormitoryApp.Config;
-namespace DormitoryApp
+using VELBEVIK.Qk;
+namespace VELBEVIK
 {
 	public class nLabel: Label
 	{

@@ -8,7 +8,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-namespace DormitoryApp
+namespace VELBEVIK
 {
 	public class nLabelTitle: Label
 	{

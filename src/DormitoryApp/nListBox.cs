@@ -8,9 +8,8 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using DormitoryApp.Properties;
-using DormitoryApp.Config;
-namespace DormitoryApp
+using VELBEVIK.Qk;
+namespace VELBEVIK
 {
 	public class nListBox: ListBox
 	{

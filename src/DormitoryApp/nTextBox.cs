@@ -10,9 +10,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DormitoryApp.Config;
+using VELBEVIK.Qk;
 using System.ComponentModel;
-namespace DormitoryApp
+namespace VELBEVIK
 {
 	public class nTextBox: TextBox
 	{
