@@ -136,6 +136,7 @@ namespace HQServer
                 w.WriteStartElement("soap", "Fault", SOAP);
                 w.WriteElementString("faultcode", "soap:Server");
                 w.WriteElementString("faultstring", loi);
+                w.WriteElementString("detail", "");
                 w.WriteEndElement();
                 w.WriteEndElement();
                 w.WriteEndElement();
