@@ -18,6 +18,7 @@ namespace VELBEVIK.Tests
     {
         readonly string ThuMuc = Path.Combine(Path.GetTempPath(), "HQServer-" + Guid.NewGuid().ToString("N"));
         readonly Process xServer;
+        readonly string[] xCu;
 
         public HQServerFixture()
         {
@@ -37,6 +38,7 @@ namespace VELBEVIK.Tests
             });
             xServer.StandardOutput.ReadLine();
 
+            xCu = new[] { Settings.ktxHQIP, Settings.ktxHQUser, Settings.ktxHQPass, Settings.ktxProxyIP, Settings.ktxProxyPort, Settings.CBD };
             Settings.ktxHQIP = "127.0.0.1:" + port;
             Settings.ktxHQUser = "KTX";
             Settings.ktxHQPass = "matkhau";
@@ -52,6 +54,12 @@ namespace VELBEVIK.Tests
 
         public void Dispose()
         {
+            Settings.ktxHQIP = xCu[0];
+            Settings.ktxHQUser = xCu[1];
+            Settings.ktxHQPass = xCu[2];
+            Settings.ktxProxyIP = xCu[3];
+            Settings.ktxProxyPort = xCu[4];
+            Settings.CBD = xCu[5];
             xServer.Kill();
             xServer.WaitForExit();
             Directory.Delete(ThuMuc, true);
