@@ -16,14 +16,14 @@ namespace VELBEVIK.Tests
     // its HQ address and the vendor side through its proxy setting, as the README tells the user to set them.
     public sealed class HQServerFixture : IDisposable
     {
-        readonly string ThuMuc = Path.Combine(Path.GetTempPath(), "HQServer-" + Guid.NewGuid().ToString("N"));
+        readonly string xThuMuc = Path.Combine(Path.GetTempPath(), "HQServer-" + Guid.NewGuid().ToString("N"));
         readonly Process xServer;
         readonly string[] xCu;
 
         public HQServerFixture()
         {
-            Directory.CreateDirectory(ThuMuc);
-            File.WriteAllText(Path.Combine(ThuMuc, "HQServer.xml"),
+            Directory.CreateDirectory(xThuMuc);
+            File.WriteAllText(Path.Combine(xThuMuc, "HQServer.xml"),
                 "<HQServer><THONGBAO><STT>1</STT><NOI_DUNG>Nghỉ Tết từ 25/01</NOI_DUNG></THONGBAO>" +
                 "<SAIHISTORY><STT>1</STT><VER_NO>138</VER_NO><VER_DATE>01/01/2027</VER_DATE><VER_DESC>Sửa lỗi in</VER_DESC></SAIHISTORY></HQServer>");
             TcpListener tcp = new TcpListener(IPAddress.Loopback, 0);
@@ -31,7 +31,7 @@ namespace VELBEVIK.Tests
             int port = ((IPEndPoint)tcp.LocalEndpoint).Port;
             tcp.Stop();
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HQServer.exe");
-            xServer = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " KTX matkhau \"" + ThuMuc + "\"")
+            xServer = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " KTX matkhau \"" + xThuMuc + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
@@ -62,7 +62,7 @@ namespace VELBEVIK.Tests
             Settings.CBD = xCu[5];
             xServer.Kill();
             xServer.WaitForExit();
-            Directory.Delete(ThuMuc, true);
+            Directory.Delete(xThuMuc, true);
         }
     }
 
