@@ -29,7 +29,7 @@ namespace VELBEVIK
         }
         private void frmViewErrorLog_Load(object sender, EventArgs e)
         {   try
-            {   string strPathErrorLog = Path.Combine(Application.StartupPath, @"Log\VELBEVIK_Log.txt");
+            {   string strPathErrorLog = Path.Combine(Application.StartupPath, "Log", "VELBEVIK_Log.txt");
                 // A missing file is not an error here: the box stays empty and no message appears.
                 if (System.IO.File.Exists(strPathErrorLog)) { NRichTextBox1.Text = System.IO.File.ReadAllText(strPathErrorLog); }
             }
@@ -45,7 +45,7 @@ namespace VELBEVIK
             {
                 try
                 {
-                    string strPathErrorLog = Path.Combine(Application.StartupPath, @"Log\VELBEVIK_Log.txt");
+                    string strPathErrorLog = Path.Combine(Application.StartupPath, "Log", "VELBEVIK_Log.txt");
                     if (System.IO.File.Exists(strPathErrorLog))
                     {System.IO.File.Delete(strPathErrorLog);}
                     // The stream from Create is disposed at once so the new empty file is not left
