@@ -6,6 +6,7 @@ namespace VELBEVIK
     using System.IO;
     using System.Windows.Forms;
     using Excel = Microsoft.Office.Interop.Excel;
+    using Microsoft.Office.Interop.Excel;
     using VELBEVIK.Qk;
 
     public partial class frmGCPL_BoSungSP : nForm {

@@ -159,7 +159,7 @@ namespace VELBEVIK
                 String b = txtTENTB.Text;
                 String c = txtDVT.Text;
                 String d = txtMAHS.Text;
-                String e = txtXuatXu.Text;
+                String e1 = txtXuatXu.Text;
                 String f = txtNgTe.Text;
                 String g = txtLUONGDK.Text;
                 String h = txtDONGIA.Text;
@@ -170,7 +170,7 @@ namespace VELBEVIK
                     clsAll.SetRegValue("HQGC_TENTB", b);
                     clsAll.SetRegValue("HQGC_MAHS", d);
                     clsAll.SetRegValue("HQGC_DVT", c);
-                    clsAll.SetRegValue("HQGC_XUATXU", e);
+                    clsAll.SetRegValue("HQGC_XUATXU", e1);
                     clsAll.SetRegValue("HQGC_NGTE", f);
                     clsAll.SetRegValue("HQGC_LUONG", g);
                     clsAll.SetRegValue("HQGC_DONGIA", h);
