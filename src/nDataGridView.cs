@@ -1,0 +1,418 @@
+/*
+ * The program's grid. Its designer switches apply the clsStyle grid look (background, text colour,
+ * selected-cell colour, full-row selection, flat headers, border, default font), each flag
+ * recording the choice. At run time it:
+ * - numbers the rows 1, 2, 3… in the column named TênCộtSTT (display only, the data is untouched);
+ * - lets only digits, '.', ',' and backspace be typed in the columns listed in CácCộtSốSửa, and
+ *   sets CellKeyPress when the user types in a cell, so the form's CellEndEdit knows to recompute;
+ * - on a right click over a cell makes that row current through clsContext.GetMouseDown, keeps
+ *   the row in myRowIndex and opens the SuDungConText menu there;
+ * - Ctrl+F opens frmCellSearch to find a value in the current column; Ctrl+D (when ChoCopy) opens
+ *   frmCellCopy to copy into the current cell the value of the same column from a typed row
+ *   number; Ctrl+E writes the visible columns and rows to a new Excel workbook after asking
+ *   (Settings.ctrmsg14), reporting a failure with Settings.ctrmsg15.
+ */
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.ComponentModel;
+using VELBEVIK.Qk;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace VELBEVIK
+{
+	public class nDataGridView : DataGridView
+	{
+		#region BIẾN NỘI BỘ
+		protected bool xBcolor;
+		protected bool xFcolor;
+		protected bool xCellStyle;
+		protected bool xSelect;
+		protected bool xDefault;
+		protected bool xFlat;
+		protected bool xBorder;
+		protected bool xCopy = true;
+		protected string xNumberColumns = string.Empty;
+		protected string xSTT = string.Empty;
+		protected ContextMenuStrip xContext;
+		protected int xRowIndex;
+		protected bool xCellKeyPress;
+		#endregion
+
+		public nDataGridView()
+		{
+			InitializeComponent();
+		}
+
+		public nDataGridView(IContainer container)
+		{
+			container.Add(this);
+			InitializeComponent();
+		}
+
+		#region Thuộc tính mở rộng
+		[Description("Công cụ xây dựng của ZetaWorks"), Category("1-ZetaWorks"), DefaultValue(false)]
+		public bool MàuNền
+		{
+			get { return xBcolor; }
+			set
+			{
+				if (value == true)
+				{
+					this.BackgroundColor = clsStyle.DataGridBackColor();
+					xBcolor = true;
+				}
+				else
+				{
+					this.BackgroundColor = SystemColors.AppWorkspace;
+					xBcolor = false;
+				}
+			}
+		}
+
+		[Description("Công cụ xây dựng của ZetaWorks"), Category("1-ZetaWorks"), DefaultValue(false)]
+		public bool MàuChữ
+		{
+			get { return xFcolor; }
+			set
+			{
+				if (value == true)
+				{
+					this.DefaultCellStyle.ForeColor = clsStyle.TextForColor();
+					xFcolor = true;
+				}
+				else
+				{
+					this.DefaultCellStyle.ForeColor = SystemColors.ControlText;
+					xFcolor = false;
+				}
+			}
+		}
+
+		[Description("Công cụ xây dựng của ZetaWorks: màu ô được chọn"), Category("1-ZetaWorks"), DefaultValue(false)]
+		public bool KiểuÔ
+		{
+			get { return xCellStyle; }
+			set
+			{
+				if (value == true)
+				{
+					this.DefaultCellStyle.SelectionBackColor = clsStyle.GridSelectedColor();
+					this.DefaultCellStyle.SelectionForeColor = SystemColors.WindowText;
+					xCellStyle = true;
+				}
+				else
+				{
+					this.DefaultCellStyle.SelectionBackColor = SystemColors.Highlight;
+					this.DefaultCellStyle.SelectionForeColor = SystemColors.HighlightText;
+					xCellStyle = false;
+				}
+			}
+		}
+
+		[Description("Công cụ xây dựng của ZetaWorks: chọn cả dòng"), Category("1-ZetaWorks"), DefaultValue(false)]
+		public bool KiểuChọn
+		{
+			get { return xSelect; }
+			set
+			{
+				if (value == true)
+				{
+					this.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+					xSelect = true;
+				}
+				else
+				{
+					this.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;
+					xSelect = false;
+				}
+			}
+		}
+
+		[Description("Công cụ xây dựng của ZetaWorks: phông chữ mặc định cho ô và tiêu đề"), Category("1-ZetaWorks"), DefaultValue(false)]
+		public bool LấyMặcĐịnh
+		{
+			get { return xDefault; }
+			set
+			{
+				if (value == true)
+				{
+					this.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+					this.ColumnHeadersDefaultCellStyle.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+					xDefault = true;
+				}
+				else
+				{
+					this.DefaultCellStyle.Font = null;
+					this.ColumnHeadersDefaultCellStyle.Font = null;
+					xDefault = false;
+				}
+			}
+		}
+
+		[Description("Công cụ xây dựng của ZetaWorks: tiêu đề phẳng"), Category("1-ZetaWorks"), DefaultValue(false)]
+		public bool TítPhẳng
+		{
+			get { return xFlat; }
+			set
+			{
+				if (value == true)
+				{
+					this.EnableHeadersVisualStyles = false;
+					this.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
+					this.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
+					xFlat = true;
+				}
+				else
+				{
+					this.EnableHeadersVisualStyles = true;
+					this.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Raised;
+					this.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.Raised;
+					xFlat = false;
+				}
+			}
+		}
+
+		[Description("Công cụ xây dựng của ZetaWorks"), Category("1-ZetaWorks"), DefaultValue(false)]
+		public bool Viền
+		{
+			get { return xBorder; }
+			set
+			{
+				if (value == true)
+				{
+					this.BorderStyle = clsStyle.TextBorder();
+					xBorder = true;
+				}
+				else
+				{
+					this.BorderStyle = BorderStyle.Fixed3D;
+					xBorder = false;
+				}
+			}
+		}
+
+		[Description("Công cụ xây dựng của ZetaWorks: cho phép Ctrl+D chép giá trị từ một dòng khác"), Category("2-ZetaWorks"), DefaultValue(true)]
+		public bool ChoCopy
+		{
+			get { return xCopy; }
+			set { xCopy = value; }
+		}
+
+		[Description("Công cụ xây dựng của ZetaWorks: tên các cột số được sửa, cách nhau bằng dấu phẩy"), Category("2-ZetaWorks"), DefaultValue("")]
+		public string CácCộtSốSửa
+		{
+			get { return xNumberColumns; }
+			set { xNumberColumns = value ?? string.Empty; }
+		}
+
+		[Description("Công cụ xây dựng của ZetaWorks: tên cột đánh số thứ tự dòng"), Category("2-ZetaWorks"), DefaultValue("")]
+		public string TênCộtSTT
+		{
+			get { return xSTT; }
+			set { xSTT = value; }
+		}
+
+		[Description("Công cụ xây dựng của ZetaWorks: menu mở khi bấm chuột phải vào một ô"), Category("2-ZetaWorks"), DefaultValue(null)]
+		public ContextMenuStrip SuDungConText
+		{
+			get { return xContext; }
+			set { xContext = value; }
+		}
+
+		[Description("Công cụ xây dựng của ZetaWorks: dòng bấm chuột phải gần nhất"), Category("2-ZetaWorks"), DefaultValue(0)]
+		public int myRowIndex
+		{
+			get { return xRowIndex; }
+			set { xRowIndex = value; }
+		}
+
+		/// <summary>
+		/// True when the user typed in the cell being edited since its edit began.
+		/// </summary>
+		[Browsable(false)]
+		public bool CellKeyPress
+		{
+			get { return xCellKeyPress; }
+		}
+		#endregion
+
+		#region Sự kiện
+		protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+		{
+			base.OnCellFormatting(e);
+			if (!string.IsNullOrEmpty(xSTT) && e.RowIndex >= 0 && this.Columns.Contains(xSTT)
+				&& e.ColumnIndex == this.Columns[xSTT].Index && !this.Rows[e.RowIndex].IsNewRow)
+			{
+				e.Value = (e.RowIndex + 1).ToString();
+				e.FormattingApplied = true;
+			}
+		}
+
+		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+		{
+			xCellKeyPress = false;
+			base.OnCellBeginEdit(e);
+		}
+
+		protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+		{
+			// The editing control is reused from cell to cell, so the handler is attached once.
+			e.Control.KeyPress -= new KeyPressEventHandler(this.EditingControl_KeyPress);
+			e.Control.KeyPress += new KeyPressEventHandler(this.EditingControl_KeyPress);
+			base.OnEditingControlShowing(e);
+		}
+
+		private void EditingControl_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			if (this.CurrentCell != null && xNumberColumns.IndexOf(this.Columns[this.CurrentCell.ColumnIndex].Name) != -1
+				&& "0123456789.".IndexOf(e.KeyChar) == -1)
+			{
+				if (System.Convert.ToInt32(e.KeyChar) == 44 | System.Convert.ToInt32(e.KeyChar) == 8)
+				{ }
+				else
+				{
+					e.Handled = true;
+					return;
+				}
+			}
+			xCellKeyPress = true;
+		}
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			base.OnMouseDown(e);
+			if (e.Button == MouseButtons.Right && xContext != null)
+			{
+				DataGridView.HitTestInfo hit = this.HitTest(e.X, e.Y);
+				if (hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0)
+				{
+					myRowIndex = clsContext.GetMouseDown(this, e, this.MultiSelect);
+					xContext.Show(this, e.Location);
+				}
+			}
+		}
+
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			if (keyData == (Keys.Control | Keys.F) && this.CurrentCell != null)
+			{
+				frmCellSearch frm = new frmCellSearch();
+				frm.myGridView = this;
+				ShowNearCell(frm);
+				return true;
+			}
+			if (keyData == (Keys.Control | Keys.D) && xCopy && this.CurrentCell != null && !this.CurrentCell.ReadOnly)
+			{
+				frmCellCopy frm = new frmCellCopy();
+				frm.myGridView = this;
+				frm.xColumns = this.CurrentCell.ColumnIndex;
+				if (ShowNearCell(frm) == DialogResult.Yes && frm.xResult != null)
+				{
+					this.CurrentCell.Value = frm.xResult;
+				}
+				return true;
+			}
+			if (keyData == (Keys.Control | Keys.E))
+			{
+				XuấtExcel();
+				return true;
+			}
+			return base.ProcessCmdKey(ref msg, keyData);
+		}
+
+		/// <summary>
+		/// Shows a small pop-up modally just below the current cell.
+		/// </summary>
+		private DialogResult ShowNearCell(Form frm)
+		{
+			Rectangle r = this.GetCellDisplayRectangle(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex, false);
+			frm.StartPosition = FormStartPosition.Manual;
+			frm.Location = this.PointToScreen(new Point(r.Left, r.Bottom));
+			DialogResult kq = frm.ShowDialog();
+			frm.Dispose();
+			return kq;
+		}
+		#endregion
+
+		#region Kết xuất Excel
+		private static string TênCột(int so)
+		{
+			string ten = string.Empty;
+			while (so > 0)
+			{
+				int du = (so - 1) % 26;
+				ten = (char)('A' + du) + ten;
+				so = (so - du - 1) / 26;
+			}
+			return ten;
+		}
+
+		/// <summary>
+		/// Row 1 holds the headers of the visible columns, the rows below the displayed values.
+		/// </summary>
+		private void XuấtExcel()
+		{
+			if (MessageBoxHelper.Show(Settings.ctrmsg14, Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap) != DialogResult.Yes)
+			{
+				return;
+			}
+			try
+			{
+				Excel.Application app = new Excel.Application();
+				Excel.Workbook book = app.Workbooks.Add(System.Reflection.Missing.Value);
+				Excel.Worksheet sheet = (Excel.Worksheet)book.Worksheets[1];
+				int cot = 0;
+				foreach (DataGridViewColumn col in this.Columns)
+				{
+					if (!col.Visible)
+					{
+						continue;
+					}
+					cot++;
+					string ten = TênCột(cot);
+					sheet.get_Range(ten + "1", ten + "1").Value2 = col.HeaderText;
+					int dong = 1;
+					foreach (DataGridViewRow row in this.Rows)
+					{
+						if (row.IsNewRow)
+						{
+							continue;
+						}
+						dong++;
+						object giatri = row.Cells[col.Index].FormattedValue;
+						sheet.get_Range(ten + dong, ten + dong).Value2 = giatri == null ? string.Empty : giatri.ToString();
+					}
+				}
+				app.Visible = true;
+			}
+			catch (Exception ex)
+			{
+				MessageBoxHelper.Show(Settings.ctrmsg15 + ex.Message, this.Name, ex.StackTrace);
+			}
+		}
+		#endregion
+
+		private IContainer components = null;
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				if (components != null)
+				{
+					try
+					{
+						components.Dispose();
+					}
+					catch { }
+				}
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+		}
+	}
+}
