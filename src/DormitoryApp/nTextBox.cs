@@ -32,7 +32,7 @@ namespace VELBEVIK
 		protected bool xSecure;
 		protected bool xLockPress;
 		protected bool xCut0;
-		protected int xMinLength;
+		protected long xMinLength;
 		protected decimal xMin;
 		/// <summary>
 		/// These are the characters the BẫyLỗiKýTựLạ check looks for, editable through
@@ -261,7 +261,7 @@ namespace VELBEVIK
 		 Category("2-ZetaWorks"), 
 		 DefaultValue(false)]
 
-		public int ĐộDàiTốiThiểu
+		public long ĐộDàiTốiThiểu
 		{
 			get { 
 				return xMinLength;
