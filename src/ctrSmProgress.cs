@@ -1,7 +1,8 @@
 /*
  * The program's small progress bar: a ProgressBar (KTX.Accounting.cs hands it to a ProgressBar
  * variable) that paints itself, filling the part Value takes of Minimum..Maximum with
- * ProgressBarColor. clsPrivate.ProgressMe sets Maximum and the colour and then steps Value.
+ * ProgressBarColor over its background, which may be transparent as the Designer parts set it.
+ * clsPrivate.ProgressMe sets Maximum and the colour and then steps Value.
  */
 using System.Drawing;
 using System.Windows.Forms;
@@ -15,7 +16,8 @@ namespace VELBEVIK
 
 		public ctrSmProgress()
 		{
-			this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
+			this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
+				| ControlStyles.SupportsTransparentBackColor, true);
 		}
 
 		[Description("Công cụ xây dựng của ZetaWorks: màu của thanh tiến trình"), Category("1-ZetaWorks")]
@@ -32,7 +34,6 @@ namespace VELBEVIK
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			Rectangle r = this.ClientRectangle;
-			e.Graphics.Clear(this.BackColor);
 			int range = this.Maximum - this.Minimum;
 			if (range > 0)
 			{
