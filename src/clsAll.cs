@@ -401,6 +401,22 @@ namespace VELBEVIK
                         xHopLe = false;
                     }
                 }
+                else if (xO is nMaskTextBox)
+                {
+                    ((nMaskTextBox)xO).CheckError();
+                    if (((nMaskTextBox)xO).IsError)
+                    {
+                        xHopLe = false;
+                    }
+                }
+                else if (xO is nRichTextBox)
+                {
+                    ((nRichTextBox)xO).CheckError();
+                    if (((nRichTextBox)xO).IsError)
+                    {
+                        xHopLe = false;
+                    }
+                }
                 else if (xO.HasChildren && !IsMeValid(xO))
                 {
                     xHopLe = false;
