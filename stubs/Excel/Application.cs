@@ -71,6 +71,8 @@ namespace Microsoft.Office.Interop.Excel
         {
             // .xls or .xlsx by content, whatever the name says; read whole so the file stays free to be saved over.
             IWorkbook book = WorkbookFactory.Create(new MemoryStream(File.ReadAllBytes(Filename)));
+            // Excel recalculates on opening; a function NPOI lacks keeps the result saved in the file.
+            try { book.GetCreationHelper().CreateFormulaEvaluator().EvaluateAll(); } catch { }
             Workbook wb = new Workbook(moApp, book, Path.GetFullPath(Filename));
             moApp.moBooks.Add(wb);
             return wb;
