@@ -97,10 +97,14 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
+        // Removes the sheet with its own defined names, as Excel does.
         public void Delete()
         {
+            int idx = Index;
+            foreach (IName n in new System.Collections.Generic.List<IName>(Book.GetAllNames()))
+                if (n.SheetIndex == idx) Book.RemoveName(n);
             moBook.moSheets.Remove(moSheet);
-            Book.RemoveSheetAt(Index);
+            Book.RemoveSheetAt(idx);
         }
 
         public void Select(object Replace = null)
