@@ -195,8 +195,8 @@ namespace Microsoft.Office.Interop.Excel
             {
                 img.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
                 png = ms.ToArray();
-                w = img.Width * 72.0 / img.HorizontalResolution;
-                h = img.Height * 72.0 / img.VerticalResolution;
+                w = img.Width * 72.0 / (img.HorizontalResolution > 0 ? img.HorizontalResolution : 96);
+                h = img.Height * 72.0 / (img.VerticalResolution > 0 ? img.VerticalResolution : 96);
             }
             int idx = moWs.Book.AddPicture(png, PictureType.PNG);
             IDrawing ve = moWs.moSheet.DrawingPatriarch ?? moWs.moSheet.CreateDrawingPatriarch();
