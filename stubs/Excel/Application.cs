@@ -77,6 +77,16 @@ namespace Microsoft.Office.Interop.Excel
             moApp.moBooks.Add(wb);
             return wb;
         }
+
+        // A new workbook of one sheet; it lives in the temp folder, where showing Excel saves it.
+        public Workbook Add(object Template = null)
+        {
+            IWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            book.CreateSheet("Sheet1");
+            Workbook wb = new Workbook(moApp, book, Path.Combine(Path.GetTempPath(), "Book-" + System.Guid.NewGuid().ToString("N") + ".xls"));
+            moApp.moBooks.Add(wb);
+            return wb;
+        }
     }
 
     public class Workbook
