@@ -94,7 +94,7 @@ namespace VELBEVIK {
         public override string InsertStatement() {
             return string.Concat(new object[] {
                         "INSERT INTO ZGC_DHANGMD_NL_COPY(HD_ID, TK_ID, MA_HANG, MA_PHU) VALUES(", 
-                        VELBEVIK.clsAll.IsDBNULL(this.HD_ID, (3)), ", ", VELBEVIK.clsAll.IsDBNULL(this.TK_ID, (3)), ", ", VELBEVIK.clsAll.IsDBNULL(this.MA_HANG, ((int)(enumSQLDataType.VarChar))), ", ", VELBEVIK.clsAll.IsDBNULL(this.MA_PHU, (3)), ")"});
+                        VELBEVIK.clsAll.IsDBNULL(this.HD_ID, (3)), ", ", VELBEVIK.clsAll.IsDBNULL(this.TK_ID, (3)), ", ", VELBEVIK.clsAll.IsDBNULL(this.MA_HANG, (1)), ", ", VELBEVIK.clsAll.IsDBNULL(this.MA_PHU, (3)), ")"});
         }
         
         public override string UpdateStatement(string Fields, string WhereClause) {
@@ -126,7 +126,7 @@ namespace VELBEVIK {
                         + (" AND TK_ID " 
                         + ("= " + VELBEVIK.clsAll.IsDBNULL(this.TK_ID, (3)))) 
                         + (" AND MA_HANG " 
-                        + ("= " + VELBEVIK.clsAll.IsDBNULL(this.MA_HANG, ((int)(enumSQLDataType.VarChar))))) 
+                        + ("= " + VELBEVIK.clsAll.IsDBNULL(this.MA_HANG, (1)))) 
                         + (" AND MA_PHU " 
                         + ("= " + VELBEVIK.clsAll.IsDBNULL(this.MA_PHU, (3))));
         }
