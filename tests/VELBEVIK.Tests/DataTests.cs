@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using VELBEVIK;
+using VELBEVIK.Qk;
+using Xunit;
+
+namespace VELBEVIK.Tests
+{
+    public class DataTests
+    {
+        /// <summary>
+        /// Runs a form's event handler; every message box it opens is read and closed with its OK
+        /// button. Returns the messages shown.
+        /// </summary>
+        private static string Run(Form form, string handler)
+        {
+            List<string> shown = new List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is dlgMessageBox && f.Visible)
+                    {
+                        shown.Add(((dlgMessageBox)f).label1.Text);
+                        ((dlgMessageBox)f).btnOKOnly.PerformClick();
+                        return;
+                    }
+                }
+            };
+            t.Start();
+            try
+            {
+                form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            finally
+            {
+                t.Dispose();
+            }
+            return string.Join("\n", shown);
+        }
+
+        private static TextBox Box(Form form, string name)
+        {
+            return (TextBox)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static frmLogin LogIn(string user, string password, out string shown)
+        {
+            frmLogin login = new frmLogin();
+            Box(login, "txtUser").Text = user;
+            Box(login, "txtPass").Text = password;
+            shown = Run(login, "btnOK_Click");
+            return login;
+        }
+
+        [Fact]
+        public void LoginAsKtxWithAnEmptyPasswordOpensTheProgramAndIsRemembered()
+        {
+            TestDb.Fresh();
+            string shown;
+            frmLogin login = LogIn("KTX", "", out shown);
+
+            Assert.Equal(DialogResult.Yes, login.DialogResult);
+            Assert.Equal("KTX", Settings.myUserName);
+            Assert.True(((MenuStrip)Settings.myMDIMain.Controls.Find("menuStrip1", true)[0]).Items["toolStripMenuItem3"].Enabled);
+            Assert.Equal("KTX", clsDalOLE.GetFValue("SELECT LOGIN_NAME FROM SLASTLOGIN WHERE COMPUTER='" + Environment.MachineName.Replace("'", "''") + "'"));
+        }
+
+        [Fact]
+        public void LoginWithAWrongPasswordIsRefused()
+        {
+            TestDb.Fresh();
+            string shown;
+            frmLogin login = LogIn("KTX", "SAI", out shown);
+
+            Assert.NotEqual(DialogResult.Yes, login.DialogResult);
+            Assert.Contains("mã đăng nhập không đúng", shown);
+            Assert.Equal(0, Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM SLASTLOGIN")));
+        }
+
+        [Fact]
+        public void LoginAsAnUnknownUserFallsBackToKtx()
+        {
+            TestDb.Fresh();
+            string shown;
+            frmLogin login = LogIn("KHONGCO", "X", out shown);
+
+            Assert.Contains("chế độ đăng nhập mặc định", shown);
+            Assert.Equal("KTX", Box(login, "txtUser").Text);
+            Assert.Equal("", Box(login, "txtPass").Text);
+        }
+
+        [Fact]
+        public void ChangedPasswordIsTheOneThatLogsIn()
+        {
+            TestDb.Fresh();
+            Settings.myUserName = "KTX";
+            frmPassChange change = new frmPassChange();
+            Box(change, "txtOldPass").Text = "";
+            Box(change, "txtPass1").Text = "MOI";
+            Box(change, "txtPass2").Text = "MOI";
+            Assert.Contains("thành công", Run(change, "btnAdd_Click"));
+
+            string shown;
+            Assert.NotEqual(DialogResult.Yes, LogIn("KTX", "", out shown).DialogResult);
+            Assert.Equal(DialogResult.Yes, LogIn("KTX", "MOI", out shown).DialogResult);
+        }
+
+        // J08: clsAll.RonRac compacts the file with VACUUM through clsDalOLE on a connection of its own.
+        [Fact]
+        public void CleanUpCompactsTheDatabaseFile()
+        {
+            string file = TestDb.Fresh();
+            for (int i = 0; i < 1000; i++)
+            {
+                clsDalOLE.AffectData("INSERT INTO SAIQUESTION(STT, QUESTION) VALUES(" + i + ", '" + new string('x', 2000) + "')");
+            }
+            clsDalOLE.AffectData("DELETE * FROM SAIQUESTION");
+            long before = new FileInfo(file).Length;
+
+            var conn = clsConn.getConnOLE();
+            clsDalOLE.AffectData("VACUUM", conn);
+            conn.Close();
+
+            Assert.True(new FileInfo(file).Length < before / 2);
+        }
+
+        // The Jet forms of SQL the program sends, and what Jet answers.
+        [Theory]
+        [InlineData("SELECT Format$(#12/31/2024#,'dd/MM/yyyy')", "31/12/2024")]
+        [InlineData("SELECT Format$('12/31/2024','dd/MM/yyyy')", "31/12/2024")]
+        [InlineData("SELECT SWITCH (1=2,'a',2=2,'b')", "b")]
+        [InlineData("SELECT SWITCH(ISNULL(MAX(GID))=TRUE,0,ISNULL(MAX(GID))=FALSE,MAX(GID))+1 FROM SGROUP", "2")]
+        [InlineData("SELECT xCheck FROM (SELECT False AS xCheck UNION ALL SELECT True AS xCheck) ORDER BY xCheck", "True")]
+        [InlineData("SELECT Mid('C02C',2,2)", "02")]
+        [InlineData("SELECT LEN('KTX')", "3")]
+        [InlineData("SELECT TOP 1 MA_LPK FROM SLOAIPK ORDER BY MA_LPK DESC", "T07")]
+        [InlineData("SELECT MA_NT+'['+ TEN_NT +']' FROM SNGTE WHERE MA_NT='USD'", "USD[Đô la Mỹ]")]
+        [InlineData("SELECT COUNT(*) FROM SUSERINFO WHERE LOGIN_NAME='ktx'", "1")]
+        public void JetSqlAnswersAsJetDoes(string sql, string answer)
+        {
+            TestDb.Fresh();
+            Assert.Equal(answer, clsDalOLE.GetFValue(sql));
+        }
+
+        [Fact]
+        public void JetDeleteAndDateFormsWrite()
+        {
+            TestDb.Fresh();
+            Assert.Equal(1, clsDalOLE.AffectData("DELETE * FROM SLOAIPK WHERE MA_LPK='H06'"));
+            clsDalOLE.AffectData("UPDATE SUSERINFO SET DATE_CREATED=date() WHERE LOGIN_NAME='KTX'");
+            Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), clsDalOLE.GetFValue("SELECT Format$(DATE_CREATED,'dd/MM/yyyy') FROM SUSERINFO"));
+        }
+
+        // Jet's .NET types: Long Integer and COUNT/MAX are Int32, Yes/No and a bare True/False are Boolean.
+        [Theory]
+        [InlineData("SELECT COUNT(*) FROM SUSERINFO", typeof(int))]
+        [InlineData("SELECT MAX(GID)+1 FROM SGROUP", typeof(int))]
+        [InlineData("SELECT GID FROM SGROUP", typeof(int))]
+        [InlineData("SELECT QUYEN_SD FROM DTKTG_PP1", typeof(bool))]
+        [InlineData("SELECT True AS xCheck", typeof(bool))]
+        [InlineData("SELECT DATE_CREATED FROM SUSERINFO", typeof(DateTime))]
+        [InlineData("SELECT TYGIA_VND FROM DTOKHAIMD", typeof(double))]
+        public void JetTypesComeBack(string sql, Type type)
+        {
+            TestDb.Fresh();
+            clsDalOLE.AffectData("INSERT INTO DTKTG_PP1(TK_ID, QUYEN_SD) VALUES(1, True)");
+            clsDalOLE.AffectData("INSERT INTO DTOKHAIMD(TK_ID, TYGIA_VND) VALUES(1, '23500')");
+            Assert.Equal(type, clsDalOLE.GetDataSet(sql).Tables[0].Columns[0].DataType);
+        }
+
+        // The words the program looks for in ex.Message.
+        [Theory]
+        [InlineData("INSERT INTO SGROUP(GID, GNAME) VALUES(1, 'X')", "duplicate")]
+        [InlineData("DELETE * FROM SDVT WHERE MA_DVT='PCE'", "cannot be deleted")]
+        [InlineData("UPDATE SDVT SET MA_DVT='CAI' WHERE MA_DVT='PCE'", "related")]
+        [InlineData("INSERT INTO DHANGMDDK(TK_ID, HANG_ID, TS_XNK) VALUES(1, 1, '12000')", "too small to accept")]
+        public void JetErrorWording(string sql, string word)
+        {
+            TestDb.Fresh();
+            clsDalOLE.AffectData("INSERT INTO GC_SNPL(HD_ID, MA_NPL, MA_DVT) VALUES(1, 'V1', 'PCE')");
+            Exception ex = Assert.ThrowsAny<Exception>(() => clsDalOLE.AffectData(sql));
+            Assert.Contains(word, ex.Message);
+        }
+
+        [Fact]
+        public void AnotherConnectionReadsWhileAWriteTransactionIsOpen()
+        {
+            TestDb.Fresh();
+            var conn = clsConn.getConnOLE();
+            var trans = conn.BeginTransaction();
+            clsDalOLE.AffectData("INSERT INTO SRECOVERY(KEYVAL) VALUES('LOCK')", conn, trans);
+
+            Assert.Equal("0", clsDalOLE.GetFValue("SELECT COUNT(*) FROM SRECOVERY"));
+            trans.Commit();
+            conn.Close();
+            Assert.Equal("1", clsDalOLE.GetFValue("SELECT COUNT(*) FROM SRECOVERY"));
+        }
+    }
+}
