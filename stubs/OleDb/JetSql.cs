@@ -135,7 +135,7 @@ namespace System.Data.OleDb
             for (int i = 0; i < t.Count; i++)
             {
                 var k = t[i];
-                if (k.Kind == K.Str)
+                if (k.Kind == K.Str && k.Text.Length >= 2 && k.Text[k.Text.Length - 1] == '\'')
                 {
                     string body = k.Text.Substring(1, k.Text.Length - 2);
                     string norm = NormaliseDateText(body);
