@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using VELBEVIK;
+using VELBEVIK.Qk;
+using Xunit;
+
+namespace VELBEVIK.Tests
+{
+    public class CatalogueTests
+    {
+        /// <summary>
+        /// Runs an action of a form; each message it opens (dlgMessageBox, or frmXuLyLoi for an
+        /// error) is read and answered: Yes to a question, OK otherwise. Returns the messages shown.
+        /// </summary>
+        private static string Run(Action act)
+        {
+            List<string> shown = new List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    dlgMessageBox box = f as dlgMessageBox;
+                    if (box != null && box.Visible)
+                    {
+                        shown.Add(box.label1.Text);
+                        (box.PanelYesNo.Visible ? box.btnYes : box.btnOKOnly).PerformClick();
+                        return;
+                    }
+                    frmXuLyLoi loi = f as frmXuLyLoi;
+                    if (loi != null && loi.Visible)
+                    {
+                        shown.Add(loi.xErrorMessage);
+                        loi.DialogResult = DialogResult.Cancel;
+                        return;
+                    }
+                }
+            };
+            t.Start();
+            try
+            {
+                act();
+            }
+            finally
+            {
+                t.Dispose();
+            }
+            return string.Join("\n", shown);
+        }
+
+        private static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>Clicks a button the way the user does: its own checks first, then the form's handler.</summary>
+        private static string Click(object form, string button)
+        {
+            Button b = Get<Button>(form, button);
+            return Run(() => typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty }));
+        }
+
+        private static string Menu(object form, string item)
+        {
+            ToolStripMenuItem m = Get<ToolStripMenuItem>(form, item);
+            return Run(() => m.PerformClick());
+        }
+
+        private static void SelectRow(nDataGridView grid, string column, string value)
+        {
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (Convert.ToString(row.Cells[column].Value) == value)
+                {
+                    grid.CurrentCell = row.Cells[column];
+                    return;
+                }
+            }
+            throw new InvalidOperationException(value + " is not in the grid");
+        }
+
+        private static string Value(string sql)
+        {
+            return Convert.ToString(clsDalOLE.GetFValue(sql));
+        }
+
+        private static int Count(string sql)
+        {
+            return Convert.ToInt32(clsDalOLE.GetFValue(sql));
+        }
+
+        // J60–J71: every catalogue adds, finds, edits and deletes a row; an empty required box and
+        // a repeated code each give the program's message and write nothing. frmSysDMGC looks for
+        // SQL Server's wording of a repeated key, so Jet's reaches its general error box.
+        [Theory]
+        [InlineData(typeof(frmSysCUCHQ), "SCUCHQ", "MA_CUC", "TEN_CUC", "trùng mã", "txtMACUC", "txtTENCUC")]
+        [InlineData(typeof(frmSysHAIQUAN), "SHAIQUAN", "MA_HQ", "TEN_HQ", "trùng mã", "txtMAHAIQUAN", "txtTENHAIQUAN")]
+        [InlineData(typeof(frmSysDONVI), "SDONVI", "MA_DV", "TEN_DV", "trùng mã", "txtMADV", "txtTENDV", "txtDIACHI", "txtSODT")]
+        [InlineData(typeof(frmSysDVT), "SDVT", "MA_DVT", "TEN_DVT", "trùng mã", "txtMADVT", "txtTENDVT")]
+        [InlineData(typeof(frmSysLOAIHINH), "SLHINHMD", "MA_LH", "TEN_LH", "trùng mã", "txtMALH", "txtTENLH", "txtTENVT")]
+        [InlineData(typeof(frmSysPTVT), "SPTVT", "MA_PTVT", "TEN_PTVT", "trùng mã", "txtMAPTVT", "txtTENPTVT")]
+        [InlineData(typeof(frmSysNUOC), "SNUOC", "MA_NUOC", "TEN_NUOC", "trùng mã", "txtMANUOC", "txtTENNUOC")]
+        [InlineData(typeof(frmSysCANG), "SCUAKHAU", "MA_CK", "TEN_CK", "trùng mã", "txtMACK", "txtTENCK")]
+        [InlineData(typeof(frmSysPTTT), "SPTTT", "MA_PTTT", "MA_PTTT", "trùng mã", "txtMAPTTT")]
+        [InlineData(typeof(frmSysNGTE), "SNGTE", "MA_NT", "TEN_NT", "trùng mã", "txtMANT", "txtTENNT")]
+        [InlineData(typeof(frmSysDKGH), "SDKGH", "MA_GH", "MA_GH", "trùng mã", "txtMAGH")]
+        [InlineData(typeof(frmSysDMGC), "SDANHMUCGC", "MA_LOAISP", "TEN_LOAISP", "duplicate values", "txtMALOAISP", "txtTENLOAISP")]
+        public void CatalogueAddsFindsEditsAndDeletesARow(Type formType, string table, string code, string name, string duplicate, params string[] boxes)
+        {
+            TestDb.Fresh();
+            Settings.fMAHQ = "C02C";
+            Form form = (Form)Activator.CreateInstance(formType);
+            form.Show();
+            Application.DoEvents();
+            nDataGridView grid = Get<nDataGridView>(form, "grdListData");
+            int before = Count("SELECT COUNT(*) FROM " + table);
+
+            // An empty required box: the button's own check answers, nothing is written.
+            Assert.Contains("kiểm tra dữ liệu", Click(form, "btnAdd"));
+            Assert.Equal(before, Count("SELECT COUNT(*) FROM " + table));
+
+            Action fill = delegate
+            {
+                foreach (string box in boxes)
+                {
+                    Get<TextBox>(form, box).Text = box == boxes[0] ? "ZZ" : "TENA";
+                }
+                if (formType == typeof(frmSysCANG))
+                {
+                    Get<ComboBox>(form, "cbxTENCUC").SelectedValue = "02";
+                }
+            };
+            fill();
+            Assert.Equal("", Click(form, "btnAdd").Replace("Ghi thông tin thành công!", ""));
+            Assert.Equal(before + 1, Count("SELECT COUNT(*) FROM " + table));
+            string where = " FROM " + table + " WHERE " + code + "='ZZ'";
+            Assert.Equal(boxes.Length > 1 ? "TENA" : "ZZ", Value("SELECT " + name + where));
+
+            // The same code again.
+            fill();
+            Assert.Contains(duplicate, Click(form, "btnAdd"));
+            Assert.Equal(before + 1, Count("SELECT COUNT(*) FROM " + table));
+            Click(form, "btnCancel");
+
+            // Find: with filtering on, typing the code leaves its row alone in the grid.
+            Get<CheckBox>(form, "chkLOC").Checked = true;
+            Get<TextBox>(form, boxes[0]).Text = "ZZ";
+            Assert.Equal(1, grid.Rows.Count);
+            Assert.Equal("ZZ", Convert.ToString(grid.Rows[0].Cells[code].Value));
+            Get<CheckBox>(form, "chkLOC").Checked = false;
+            Click(form, "btnCancel");
+
+            // Edit: the picked row fills the boxes and the next save rewrites it.
+            SelectRow(grid, code, "ZZ");
+            Menu(form, "sửaLạiThôngTinToolStripMenuItem");
+            Assert.Equal("ZZ", Get<TextBox>(form, boxes[0]).Text);
+            string edited = boxes.Length > 1 ? boxes[1] : boxes[0];
+            Get<TextBox>(form, edited).Text = boxes.Length > 1 ? "TENB" : "ZY";
+            Click(form, "btnAdd");
+            where = " FROM " + table + " WHERE " + code + "='" + (boxes.Length > 1 ? "ZZ" : "ZY") + "'";
+            Assert.Equal(boxes.Length > 1 ? "TENB" : "ZY", Value("SELECT " + name + where));
+            Assert.Equal(before + 1, Count("SELECT COUNT(*) FROM " + table));
+
+            // Delete, after the Yes.
+            SelectRow(grid, code, boxes.Length > 1 ? "ZZ" : "ZY");
+            Menu(form, "xoáKhỏiHệThốngToolStripMenuItem");
+            Assert.Equal(0, Count("SELECT COUNT(*)" + where));
+            Assert.Equal(before, Count("SELECT COUNT(*) FROM " + table));
+            form.Dispose();
+        }
+    }
+}
