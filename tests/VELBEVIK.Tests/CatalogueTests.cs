@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using VELBEVIK;
@@ -17,11 +18,20 @@ namespace VELBEVIK.Tests
         /// </summary>
         private static string Run(Action act)
         {
+            return Run(act, null);
+        }
+
+        /// <summary>
+        /// The same, and each other dialog the action opens is handed once to <paramref name="modal"/>.
+        /// </summary>
+        private static string Run(Action act, Action<Form> modal)
+        {
             List<string> shown = new List<string>();
+            List<Form> seen = new List<Form>();
             Timer t = new Timer { Interval = 50 };
             t.Tick += delegate
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast<Form>()))
                 {
                     dlgMessageBox box = f as dlgMessageBox;
                     if (box != null && box.Visible)
@@ -35,6 +45,12 @@ namespace VELBEVIK.Tests
                     {
                         shown.Add(loi.xErrorMessage);
                         loi.DialogResult = DialogResult.Cancel;
+                        return;
+                    }
+                    if (modal != null && f.Modal && f.Visible && !seen.Contains(f))
+                    {
+                        seen.Add(f);
+                        modal(f);
                         return;
                     }
                 }
@@ -61,6 +77,28 @@ namespace VELBEVIK.Tests
         {
             Button b = Get<Button>(form, button);
             return Run(() => typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty }));
+        }
+
+        /// <summary>Runs a handler of a form (or of the main window) with no sender.</summary>
+        private static void Call(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        private static string Handler(object form, string handler)
+        {
+            return Run(() => Call(form, handler));
+        }
+
+        private static string LogIn(string user, string password)
+        {
+            frmLogin login = new frmLogin();
+            Get<TextBox>(login, "txtUser").Text = user;
+            Get<TextBox>(login, "txtPass").Text = password;
+            string shown = Handler(login, "btnOK_Click");
+            Assert.Equal(DialogResult.Yes, login.DialogResult);
+            login.Dispose();
+            return shown;
         }
 
         private static string Menu(object form, string item)
@@ -170,6 +208,84 @@ namespace VELBEVIK.Tests
             Assert.Equal(0, Count("SELECT COUNT(*)" + where));
             Assert.Equal(before, Count("SELECT COUNT(*) FROM " + table));
             form.Dispose();
+        }
+    
+        // J62 first run: with no enterprise yet the main page's "Bấm vào đây!" opens the
+        // enterprise catalogue; the first enterprise gets its own login and becomes the one in
+        // use, then the declaration settings open on it.
+        [Fact]
+        public void FirstRunClickHereAddsTheEnterpriseAndOpensTheSettings()
+        {
+            TestDb.Fresh();
+            clsPrivate.ClearDefault();
+            LogIn("KTX", "");
+            frmMDIMain main = Settings.myMDIMain;
+            Assert.Equal("INPUT", main.txtCLICKHERE.Tag);
+
+            Run(() => Call(main, "txtCLICKHERE_Click"), f =>
+            {
+                Get<TextBox>(f, "txtMADV").Text = "0101234567";
+                Get<TextBox>(f, "txtTENDV").Text = "Công ty A";
+                Get<TextBox>(f, "txtDIACHI").Text = "Hà Nội";
+                Get<TextBox>(f, "txtSODT").Text = "0241234567";
+                Click(f, "btnAdd");
+            });
+
+            Assert.Equal("Công ty A", Value("SELECT TEN_DV FROM SDONVI WHERE MA_DV='0101234567'"));
+            Assert.Equal(clsSecurity.GetMD5(""), Value("SELECT PASS_WORD FROM SUSERINFO WHERE LOGIN_NAME='0101234567'"));
+            Assert.Equal("0101234567", Value("SELECT LOGIN_NAME FROM SLASTLOGIN"));
+            Assert.Equal("0101234567", Settings.fMADV);
+            frmDefault settings = main.MdiChildren.OfType<frmDefault>().Single();
+            Assert.Equal("0101234567", Get<TextBox>(settings, "txtMADV").Text);
+            // The office is still to be set.
+            Assert.Equal("CONFIG", main.txtCLICKHERE.Tag);
+            settings.Dispose();
+        }
+    
+        // J07: the declaration settings are saved for the user and come back in a new form;
+        // "Hủy toàn bộ" empties them again.
+        [Fact]
+        public void SettingsAreSavedAndReadBackAndReset()
+        {
+            TestDb.Fresh();
+            clsPrivate.ClearDefault();
+            LogIn("KTX", "");
+            clsDalOLE.AffectData("INSERT INTO SDONVI(MA_DV,TEN_DV,DIA_CHI,SO_DT) VALUES('0101234567','Công ty A','Hà Nội','024')");
+            frmDefault form = new frmDefault();
+            form.LoadValues();
+            Settings.myMDIMain.LoadForm(form, false);
+            string[][] values =
+            {
+                new[] { "txtMAHQ", "C02C" }, new[] { "txtMADV", "0101234567" }, new[] { "txtHQIP", "127.0.0.1:8090" },
+                new[] { "txtHQUSER", "HQ01" }, new[] { "txtHQPASS", "MK01" }, new[] { "txtPROXYIP", "10.0.0.1" },
+                new[] { "txtPROXYPORT", "3128" }, new[] { "txtLEFT", "4.5" }, new[] { "txtTOP", "13" },
+                new[] { "txtLUONG", "3" }, new[] { "txtN_MALH", "NKD01" }, new[] { "txtN_MACK", "VNCLI" },
+                new[] { "SXtxtX_MALH", "XSX01" }, new[] { "GCtxtN_MANT", "USD" }
+            };
+            foreach (string[] v in values)
+            {
+                Get<TextBox>(form, v[0]).Text = v[1];
+            }
+            Get<ComboBox>(form, "cbxN_MATT").SelectedValue = "TTR";
+
+            Assert.Equal("Ghi thành công!", Click(form, "btnSave"));
+            Assert.Equal("C02C", Value("SELECT GIA_TRI FROM SMACDINH WHERE LOGIN_NAME='KTX' AND MA_GT='MAHQ'"));
+            Assert.Equal("NKD01", Value("SELECT GIA_TRI FROM SMACDINH WHERE LOGIN_NAME='KTX' AND MA_GT='TKN_MALH'"));
+            Assert.Equal("HQ01", Value("SELECT IP_USER FROM SIPCONFIG WHERE MA_CUC='02' AND MA_DV='0101234567'"));
+            Assert.Equal("Công ty A", Settings.myMDIMain.txtTENDV.Text);
+
+            frmDefault again = new frmDefault();
+            again.LoadValues();
+            foreach (string[] v in values)
+            {
+                Assert.Equal(v[1], Get<TextBox>(again, v[0]).Text);
+            }
+            Assert.Equal("TTR", Get<ComboBox>(again, "cbxN_MATT").SelectedValue);
+            Assert.Equal("NKD01", Get<ComboBox>(again, "cbxN_TENLH").SelectedValue);
+
+            Click(again, "btnCanCel");
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM SMACDINH WHERE LOGIN_NAME='KTX' AND GIA_TRI<>''"));
+            again.Dispose();
         }
     }
 }
