@@ -269,7 +269,7 @@ namespace VELBEVIK
             this.txtHSLOC.SelectAll();
             try
             {
-                myBind1.DataSource = clsDalOLE.GetBindView("SELECT MA_HQ,TEN_HQ FROM SHAIQUAN ORDER BY MID(MA_HQ,2,2)");
+                myBind1 = clsDalOLE.GetBindView("SELECT MA_HQ,TEN_HQ FROM SHAIQUAN ORDER BY MID(MA_HQ,2,2)");
                 grdRIENG.DataSource = myBind1;
             }
             catch { }

@@ -242,8 +242,8 @@ namespace VELBEVIK.Tests
             settings.Dispose();
         }
     
-        // J07: the declaration settings are saved for the user and come back in a new form;
-        // "Hủy toàn bộ" empties them again.
+        // J07: the declaration settings (the office found with F2) are saved for the user and come
+        // back in a new form; "Hủy toàn bộ" empties them again.
         [Fact]
         public void SettingsAreSavedAndReadBackAndReset()
         {
@@ -267,6 +267,14 @@ namespace VELBEVIK.Tests
                 Get<TextBox>(form, v[0]).Text = v[1];
             }
             Get<ComboBox>(form, "cbxN_MATT").SelectedValue = "TTR";
+            // F2 finds the office by name.
+            Get<TextBox>(form, "txtMAHQ").Text = "";
+            Run(() => Call(form, "btnTIMHQ_Click"), f =>
+            {
+                Get<TextBox>(f, "txtHSLOC").Text = "Sài Gòn";
+                Click(f, "btnGHI");
+            });
+            Assert.Equal("C02C", Get<TextBox>(form, "txtMAHQ").Text);
 
             Assert.Equal("Ghi thành công!", Click(form, "btnSave"));
             Assert.Equal("C02C", Value("SELECT GIA_TRI FROM SMACDINH WHERE LOGIN_NAME='KTX' AND MA_GT='MAHQ'"));
