@@ -295,5 +295,74 @@ namespace VELBEVIK.Tests
             Assert.Equal(0, Count("SELECT COUNT(*) FROM SMACDINH WHERE LOGIN_NAME='KTX' AND GIA_TRI<>''"));
             again.Dispose();
         }
+    
+        private static void Pick(ListControl list, string text)
+        {
+            ListBox box = list as ListBox;
+            ComboBox combo = list as ComboBox;
+            int count = box != null ? box.Items.Count : combo.Items.Count;
+            for (int i = 0; i < count; i++)
+            {
+                if (list.GetItemText(box != null ? box.Items[i] : combo.Items[i]) == text)
+                {
+                    list.SelectedIndex = i;
+                    return;
+                }
+            }
+            throw new InvalidOperationException(text + " is not in the list");
+        }
+
+        // J03, J04: a new group is given the trading menu and one toolbar button, a user is put in
+        // it, and after logging in that user finds only those open.
+        [Fact]
+        public void AUserSeesOnlyTheMenusOfTheGroupTheRightsFormGaveRights()
+        {
+            TestDb.Fresh();
+            clsPrivate.ClearDefault();
+            LogIn("KTX", "");
+            frmManageRights rights = new frmManageRights();
+            rights.Show();
+            Application.DoEvents();
+            Get<TextBox>(rights, "txtGroupName").Text = "Nhập khẩu";
+            Click(rights, "btnAdd");
+            string gid = Value("SELECT GID FROM SGROUP WHERE GNAME='Nhập khẩu'");
+            Pick(Get<ListBox>(rights, "txtGroupList"), "Nhập khẩu");
+            TreeView tree = Get<TreeView>(rights, "treeView1");
+            foreach (TreeNode node in new[] { tree.Nodes["toolStripMenuItem3"], tree.Nodes["toolStrip1"].Nodes["toolStripButton2"] })
+            {
+                // A click on the box ticks the node, its branch and the nodes above it.
+                node.Checked = true;
+                rights.GetType().GetMethod("treeView1_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(rights, new object[] { tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+            }
+            Click(rights, "btnSaveSetting");
+            string kdNhap = tree.Nodes["toolStripMenuItem3"].Nodes[0].Name;
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SUSERRIGHTS WHERE GID=" + gid + " AND MID='" + kdNhap + "'"));
+            rights.Dispose();
+
+            frmManageUsers users = new frmManageUsers();
+            users.Show();
+            Application.DoEvents();
+            Get<TextBox>(users, "txtLoginName").Text = "NV01";
+            Get<TextBox>(users, "txtFistName").Text = "Nguyễn Văn A";
+            Get<TextBox>(users, "txtPass1").Text = "MK";
+            Get<TextBox>(users, "txtPass2").Text = "MK";
+            Pick(Get<ComboBox>(users, "cbxGoupID"), "Nhập khẩu");
+            Click(users, "btnAdd");
+            Assert.Equal(gid, Value("SELECT GID FROM SUSERINFO WHERE LOGIN_NAME='NV01' AND PASS_WORD='" + clsSecurity.GetMD5("MK") + "'"));
+            users.Dispose();
+
+            LogIn("NV01", "MK");
+            MenuStrip mnu = (MenuStrip)Settings.myMDIMain.Controls.Find("menuStrip1", true)[0];
+            ToolStrip tool = (ToolStrip)Settings.myMDIMain.Controls.Find("toolStrip1", true)[0];
+            ToolStripMenuItem kd = (ToolStripMenuItem)mnu.Items["toolStripMenuItem3"];
+            Assert.True(kd.Enabled);
+            Assert.True(kd.DropDownItems[kdNhap].Enabled);
+            Assert.True(tool.Items["toolStripButton2"].Enabled);
+            Assert.False(tool.Items["toolStripButton4"].Enabled);
+            Assert.False(mnu.Items["toolStripMenuItem5"].Enabled);
+            Assert.False(mnu.Items["toolStripMenuItem2"].Enabled);
+            Assert.True(mnu.Items["OHethong"].Enabled);
+        }
     }
 }
