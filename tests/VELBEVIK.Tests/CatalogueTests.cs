@@ -364,5 +364,91 @@ namespace VELBEVIK.Tests
             Assert.False(mnu.Items["toolStripMenuItem2"].Enabled);
             Assert.True(mnu.Items["OHethong"].Enabled);
         }
+    
+        // J05: the error log the program writes is shown, and clearing it leaves an empty file.
+        [Fact]
+        public void ErrorLogShowsWhatWasLoggedAndIsCleared()
+        {
+            clsAll.WriteLog("Lỗi để xem nhật ký");
+            frmViewErrorLog form = new frmViewErrorLog();
+            form.Show();
+            Application.DoEvents();
+            Assert.Contains("Lỗi để xem nhật ký", Get<RichTextBox>(form, "NRichTextBox1").Text);
+
+            Click(form, "btnDelete");
+            Assert.Equal("", System.IO.File.ReadAllText(System.IO.Path.Combine(Application.StartupPath, "Log", "VELBEVIK_Log.txt")));
+            Assert.True(form.IsDisposed);
+        }
+
+        // J06: the SQL console shows a query's rows, runs any other statement with the count it
+        // touched, and UNLOCK empties SRECOVERY.
+        [Fact]
+        public void SqlConsoleRunsQueriesStatementsAndUnlock()
+        {
+            TestDb.Fresh();
+            clsDalOLE.AffectData("INSERT INTO SRECOVERY(KEYVAL) VALUES('X')");
+            frmSQLAnalyzer form = new frmSQLAnalyzer();
+            form.Show();
+            Application.DoEvents();
+            RichTextBox sql = Get<RichTextBox>(form, "txtsqlSTRINGOLE");
+
+            sql.Text = "SELECT MA_NT, TEN_NT FROM SNGTE WHERE MA_NT LIKE 'U%'";
+            Click(form, "btnRun");
+            nDataGridView grid = Get<nDataGridView>(form, "grdResult");
+            Assert.Equal(new[] { "USD" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["MA_NT"].Value)).ToArray());
+
+            sql.Text = "UPDATE SNGTE SET HIEN_THI=0 WHERE MA_NT IN ('USD','EUR')";
+            Assert.Contains("[2]", Click(form, "btnRun"));
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM SNGTE WHERE HIEN_THI=0"));
+
+            sql.Text = "SELEC * FROM SNGTE";
+            Assert.Contains("Câu lệnh không đúng", Click(form, "btnRun"));
+
+            sql.Text = "UNLOCK";
+            Click(form, "btnRun");
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM SRECOVERY"));
+            form.Dispose();
+        }
+
+        // J10: each window opened in the main window gets its tab; the window menu moves to the
+        // next one, "close current" closes the active one and "close all" the rest.
+        [Fact]
+        public void WindowTabsFollowTheOpenWindows()
+        {
+            TestDb.Fresh();
+            frmMDIMain main = Settings.myMDIMain;
+            TabControl tabs = (TabControl)main.Controls.Find("tabStatus", true)[0];
+            // The main window shows, asks for the login, and then holds the windows.
+            Run(() => main.Show(), f =>
+            {
+                Get<TextBox>(f, "txtUser").Text = "KTX";
+                Get<TextBox>(f, "txtPass").Text = "";
+                Click(f, "btnOK");
+            });
+            Get<Timer>(main, "tmUPDATE").Stop();
+            main.LoadForm(new frmSysDVT(), false);
+            main.LoadForm(new frmSysNUOC(), false);
+            Application.DoEvents();
+            Assert.Equal(new[] { "frmSysDVT", "frmSysNUOC" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Name).ToArray());
+
+            // Opening a window already open only brings its tab forward.
+            main.LoadForm(new frmSysDVT(), false);
+            Assert.Equal(2, main.MdiChildren.Length);
+            Assert.Equal("frmSysDVT", tabs.SelectedTab.Name);
+
+            Run(() => main.GetType().GetMethod("contextChangeWindow_Opening", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(main, new object[] { null, new System.ComponentModel.CancelEventArgs() }));
+            Assert.Equal("frmSysNUOC", tabs.SelectedTab.Name);
+
+            Settings.myActiveForm = "frmSysNUOC";
+            Handler(main, "OtoolStripMenuItem4_Click");
+            Assert.Equal(new[] { "frmSysDVT" }, main.MdiChildren.Select(f => f.Name).ToArray());
+            Assert.Equal(1, tabs.TabPages.Count);
+
+            Handler(main, "toolStripButton1_Click");
+            Assert.Empty(main.MdiChildren);
+            Assert.Equal(0, tabs.TabPages.Count);
+            main.Hide();
+        }
     }
 }
