@@ -111,7 +111,7 @@ namespace VELBEVIK
         private void TinhTongThue()
         {
             decimal tt = new decimal(0);
-            for (int i = 0; i < grdListData.Rows.Count-1; i++)
+            for (int i = 0; i < grdListData.Rows.Count; i++)
             {
                 tt += Convert.ToDecimal(grdListData.Rows[i].Cells["THUE_TONG"].Value);
             }

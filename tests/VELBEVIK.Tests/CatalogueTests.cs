@@ -450,5 +450,47 @@ namespace VELBEVIK.Tests
             Assert.Equal(0, tabs.TabPages.Count);
             main.Hide();
         }
+    
+        private static void Declaration(string header, int id, int number, string kind, string enterprise)
+        {
+            clsDalOLE.AffectData("INSERT INTO " + header + "(TK_ID,SOTK,MA_LH,MA_HQ,NAMDK,NGAY_DK,MA_DV,MA_NT,TONG_TGKB) VALUES("
+                + id + "," + number + ",'" + kind + "','C02C',2012,'2012-03-15','" + enterprise + "','USD',1500)");
+        }
+
+        // J52–J55: each list shows the enterprise's registered declarations of its kind, and the
+        // picked one's goods with their total tax.
+        [Theory]
+        [InlineData(typeof(frmDanhSachTKNK), "DTOKHAIMD", "DHANGMDDK", "NKD01", "XKD01")]
+        [InlineData(typeof(frmDanhSachTKXK), "DTOKHAIMD", "DHANGMDDK", "XKD01", "NKD01")]
+        [InlineData(typeof(frmDanhSachTKNSXXK), "SXXK_DTOKHAIMD", "SXXK_DHANGMDDK", "NSX01", "XSX01")]
+        [InlineData(typeof(frmDanhSachTKXSXXK), "SXXK_DTOKHAIMD", "SXXK_DHANGMDDK", "XSX01", "NSX01")]
+        public void DeclarationListShowsTheRegisteredDeclarationsAndTheirGoods(Type formType, string header, string goods, string kind, string other)
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            Declaration(header, 1, 101, kind, "0101234567");
+            Declaration(header, 2, 0, kind, "0101234567");
+            Declaration(header, 3, 102, other, "0101234567");
+            Declaration(header, 4, 103, kind, "0309999999");
+            Declaration(header, 5, 104, kind, "0101234567");
+            clsDalOLE.AffectData("INSERT INTO " + goods + "(TK_ID,HANG_ID,STT,TEN_HANG,NUOC_XX,LUONG,MA_DVT,THUE_TONG) VALUES(1,1,1,'Vải','CN',100,'PCE',1000)");
+            clsDalOLE.AffectData("INSERT INTO " + goods + "(TK_ID,HANG_ID,STT,TEN_HANG,NUOC_XX,LUONG,MA_DVT,THUE_TONG) VALUES(1,2,2,'Chỉ','JP',20,'SET',2500)");
+            Form form = (Form)Activator.CreateInstance(formType);
+            form.Show();
+            Application.DoEvents();
+
+            nDataGridView list = Get<nDataGridView>(form, "grdListTK");
+            Assert.Equal(new[] { "101", "104" }, list.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["SOTK"].Value)).ToArray());
+            Assert.Equal("15/03/2012", Convert.ToString(list.Rows[0].Cells["NGAY_DK"].Value));
+
+            list.CurrentCell = list.Rows[1].Cells["SOTK"];
+            list.CurrentCell = list.Rows[0].Cells["SOTK"];
+            nDataGridView data = Get<nDataGridView>(form, "grdListData");
+            Assert.Equal(new[] { "Vải", "Chỉ" }, data.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["TEN_HANG"].Value)).ToArray());
+            Assert.Equal("Trung Quốc", Convert.ToString(data.Rows[0].Cells["NUOC_XX"].Value));
+            Assert.Equal(1500m.ToString("#,##0") + " USD", Get<Label>(form, "txtTONGTGNT").Text);
+            Assert.Equal(3500m.ToString("#,##0") + " VND", Get<Label>(form, "txtTONGTHUE").Text);
+            form.Dispose();
+        }
     }
 }
