@@ -345,6 +345,7 @@ namespace VELBEVIK
             this.MA_DVT.Resizable = DataGridViewTriState.True;
             this.MA_DVT.Width = 50;
             this.TONBD.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            this.TONBD.DataPropertyName = "TONBD";
             style8.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.TONBD.DefaultCellStyle = style8;
             this.TONBD.HeaderText = "Lượng tồn ban đầu";

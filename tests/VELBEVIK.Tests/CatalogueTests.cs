@@ -492,5 +492,94 @@ namespace VELBEVIK.Tests
             Assert.Equal(3500m.ToString("#,##0") + " VND", Get<Label>(form, "txtTONGTHUE").Text);
             form.Dispose();
         }
+    
+        /// <summary>The grid's rows as "MA_NPL=value of the column".</summary>
+        private static string[] Rows(nDataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["MA_NPL"].Value + "=" + Convert.ToDouble(r.Cells[column].Value)).ToArray();
+        }
+
+        /// <summary>
+        /// What a stock report's background worker does: its work (LoadNPL), then its completion
+        /// handler, here on the test's thread. The reports open only for an enterprise registered
+        /// for SXXK / GC (nForm checks it on Load), so the tests run the code behind that check.
+        /// </summary>
+        private static void LoadStock(Form form)
+        {
+            form.GetType().GetMethod("LoadNPL", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            form.GetType().GetMethod("bgwLoadNPL_RunWorkerCompleted", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { null, new System.ComponentModel.RunWorkerCompletedEventArgs(null, null, false) });
+        }
+
+        // J56: the SXXK material stock is the opening stock, plus what the import declarations
+        // brought in, less what the exported products used by their norms (waste included).
+        [Fact]
+        public void SxxkStockReportShowsWhatTheDeclarationsLeft()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            string[] sql =
+            {
+                "INSERT INTO SXXK_SNPL(MA_DV,MA_HQ,MA_NPL,TEN_NPL,MA_DVT,TONBD) VALUES('0101234567','C02C','NPL01','Vải','PCE',10)",
+                "INSERT INTO SXXK_SNPL(MA_DV,MA_HQ,MA_NPL,TEN_NPL,MA_DVT,TONBD) VALUES('0101234567','C02C','NPL02','Chỉ','SET',0)",
+                "INSERT INTO SXXK_DDINHMUC(MA_DV,MA_HQ,MA_SP,MA_NPL,DM_SD,TL_HH) VALUES('0101234567','C02C','SP01','NPL01',2,5)",
+                "INSERT INTO SXXK_DTOKHAIMD(TK_ID,SOTK,MA_LH,MA_HQ,MA_DV) VALUES(1,11,'NSX01','C02C','0101234567')",
+                "INSERT INTO SXXK_DTOKHAIMD(TK_ID,SOTK,MA_LH,MA_HQ,MA_DV) VALUES(2,12,'XSX01','C02C','0101234567')",
+                "INSERT INTO SXXK_DHANGMDDK(TK_ID,HANG_ID,STT,MA_HANG,LUONG) VALUES(1,1,1,'NPL01',100)",
+                "INSERT INTO SXXK_DHANGMDDK(TK_ID,HANG_ID,STT,MA_HANG,LUONG) VALUES(1,2,2,'NPL02',50)",
+                "INSERT INTO SXXK_DHANGMDDK(TK_ID,HANG_ID,STT,MA_HANG,LUONG) VALUES(2,1,1,'SP01',20)"
+            };
+            foreach (string q in sql)
+            {
+                clsDalOLE.AffectData(q);
+            }
+            frmSXDanhSachNPLTon form = new frmSXDanhSachNPLTon();
+            nDataGridView data = Get<nDataGridView>(form, "grdListData");
+            LoadStock(form);
+
+            Assert.Equal(new[] { "NPL01=68", "NPL02=50" }, Rows(data, "TON"));
+            Assert.Equal(new[] { "NPL01=10", "NPL02=0" }, Rows(data, "TONBD"));
+            Assert.Equal(new[] { "NPL01=42", "NPL02=0" }, Rows(data, "TONGDAXUAT"));
+
+            Get<TextBox>(form, "txtTENNPL").Text = "Chỉ";
+            Assert.Equal(new[] { "NPL02=50" }, Rows(data, "TONGDANHAP"));
+            form.Dispose();
+        }
+
+        // J57: the processing contract's material stock: imported material, less what the exported
+        // products used by their norms and the material sent back.
+        [Fact]
+        public void GcStockReportShowsWhatTheContractsDeclarationsLeft()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            string[] sql =
+            {
+                "INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_HQ,MA_DV,NGAY_KY) VALUES(1,'HD01','C02C','0101234567','2012-01-10')",
+                "INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_HQ,MA_DV,NGAY_KY) VALUES(2,'HD02','C02C','0101234567','2012-02-10')",
+                "INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_DVT,TONBD) VALUES(1,'NPL01','Vải','PCE',5)",
+                "INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_DVT,TONBD) VALUES(2,'NPL09','Cúc','PCE',0)",
+                "INSERT INTO GC_DDINHMUC(HD_ID,MA_SP,MA_NPL,DM_SD,TL_HH) VALUES(1,'SP01','NPL01',1.5,0)",
+                "INSERT INTO GC_DTOKHAI(HD_ID,TK_ID,SOTK,MA_LH,MA_HQ,MA_DV) VALUES(1,1,21,'NGC01','C02C','0101234567')",
+                "INSERT INTO GC_DTOKHAI(HD_ID,TK_ID,SOTK,MA_LH,MA_HQ,MA_DV) VALUES(1,2,22,'XGC01','C02C','0101234567')",
+                "INSERT INTO GC_DHANGMD(HD_ID,TK_ID,MA_HANG,MA_PHU,LOAI_HANG,LUONG) VALUES(1,1,'NPL01',1,'N',200)",
+                "INSERT INTO GC_DHANGMD(HD_ID,TK_ID,MA_HANG,MA_PHU,LOAI_HANG,LUONG) VALUES(1,2,'SP01',1,'S',40)",
+                "INSERT INTO GC_DHANGMD(HD_ID,TK_ID,MA_HANG,MA_PHU,LOAI_HANG,LUONG) VALUES(1,2,'NPL01',2,'N',10)"
+            };
+            foreach (string q in sql)
+            {
+                clsDalOLE.AffectData(q);
+            }
+            frmGCDanhSachNPLTon form = new frmGCDanhSachNPLTon();
+            nDataGridView contracts = Get<nDataGridView>(form, "grdListHD");
+            nDataGridView data = Get<nDataGridView>(form, "grdListData");
+            Assert.Equal(new[] { "HD01", "HD02" }, contracts.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["SO_HD"].Value)).ToArray());
+
+            Get<BindingSource>(form, "bsHopDong").Position = 0;
+            LoadStock(form);
+            Assert.Equal(new[] { "NPL01=135" }, Rows(data, "TON"));
+            Assert.Equal(new[] { "NPL01=70" }, Rows(data, "TONGDAXUAT"));
+            form.Dispose();
+        }
     }
 }
