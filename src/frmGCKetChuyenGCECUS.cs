@@ -69,7 +69,7 @@ namespace VELBEVIK
 
         private void btnTHOAT_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
     }
 }

@@ -52,6 +52,8 @@ namespace VELBEVIK.Tests
             string xTKID = clsKetChuyen.GhiSXXK(DaDoc());
 
             Assert.Equal("8", xTKID);
+            // The readers below report a missing declaration in a message box, so count first.
+            Assert.Equal("1", clsDalOLE.GetFValue("SELECT COUNT(*) FROM SXXK_DTOKHAIMD WHERE TK_ID=8"));
             clsObject.objTKMD oTKMD = clsObject.GETobjTKMDSXXK(xTKID);
             Assert.Equal("1234", oTKMD.SOTK);
             Assert.Equal("NSX01", oTKMD.MA_LH);
@@ -71,6 +73,7 @@ namespace VELBEVIK.Tests
             string xTKID = clsKetChuyen.GhiKD(DaDoc());
 
             Assert.Equal("1", xTKID);
+            Assert.Equal("1", clsDalOLE.GetFValue("SELECT COUNT(*) FROM DTOKHAIMD WHERE TK_ID=1"));
             clsObject.objTKMD oTKMD = clsObject.GETobjTKMD(xTKID);
             Assert.Equal("1234", oTKMD.SOTK);
             Assert.Equal("01/02/2012", oTKMD.NGAY_HD);
@@ -87,6 +90,9 @@ namespace VELBEVIK.Tests
 
             string xTKID = clsKetChuyen.GhiGC("5", DaDoc());
 
+            Assert.Equal("1", xTKID);
+            Assert.Equal("1", clsDalOLE.GetFValue("SELECT COUNT(*) FROM GC_DTOKHAI WHERE HD_ID=5 AND TK_ID=1"));
+            Assert.Equal("1", clsDalOLE.GetFValue("SELECT COUNT(*) FROM GC_DTOKHAIMD WHERE HD_ID=5 AND TK_ID=1"));
             clsObject.objTKMDGC oTKMDGC = clsObject.GETobjTKMDGC("5", xTKID);
             Assert.Equal("1234", oTKMDGC.SOTK);
             Assert.Equal("S", oTKMDGC.LOAI_HANG);
