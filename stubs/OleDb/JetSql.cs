@@ -25,11 +25,8 @@ namespace System.Data.OleDb
             "M/d/yyyy", "M/d/yyyy H:mm", "M/d/yyyy H:mm:ss", "M/d/yyyy h:mm tt", "M/d/yyyy h:mm:ss tt" };
         static readonly Regex UsDate = new Regex(@"^\d{1,2}/\d{1,2}/\d{4}( \d{1,2}:\d{2}(:\d{2})?( ?[AaPp][Mm])?)?$");
 
-        static bool registered;
         internal static void RegisterFunctions()
         {
-            if (registered) return;
-            registered = true;
             SqliteFunction.RegisterFunction(typeof(JetFormat));
             SqliteFunction.RegisterFunction(typeof(JetSwitch));
             SqliteFunction.RegisterFunction(typeof(JetIsNull));
@@ -227,7 +224,7 @@ namespace System.Data.OleDb
         }
 
         /// <summary>SQLite's error as Jet words it (the program looks for Jet's words in ex.Message).</summary>
-        internal static string JetMessage(SqliteException e, string sql, SqliteConnection conn)
+        internal static string JetMessage(SqliteException e, string sql)
         {
             string msg = e.Message ?? string.Empty;
             int nl = msg.IndexOf('\n');

@@ -96,7 +96,7 @@ namespace System.Data.OleDb
                 }
                 catch (SqliteException e)
                 {
-                    throw new OleDbException(JetSql.JetMessage(e, CommandText, connection.Inner), e);
+                    throw new OleDbException(JetSql.JetMessage(e, CommandText), e);
                 }
             }
         }
@@ -122,7 +122,7 @@ namespace System.Data.OleDb
                 }
                 catch (SqliteException e)
                 {
-                    throw new OleDbException(JetSql.JetMessage(e, CommandText, connection.Inner), e);
+                    throw new OleDbException(JetSql.JetMessage(e, CommandText), e);
                 }
             }
         }

@@ -14,6 +14,12 @@ namespace System.Data.OleDb
         SqliteConnection inner;
         internal OleDbTransaction current;
 
+        // Jet's functions, bound to every SQLite connection opened from here on.
+        static OleDbConnection()
+        {
+            JetSql.RegisterFunctions();
+        }
+
         public OleDbConnection() { }
 
         public OleDbConnection(string connectionString)
@@ -73,7 +79,6 @@ namespace System.Data.OleDb
             string path = FilePath();
             if (!File.Exists(path))
                 throw new OleDbException("Could not find file '" + path + "'.", null);
-            JetSql.RegisterFunctions();
             var builder = new SqliteConnectionStringBuilder();
             builder.DataSource = path;
             builder.Version = 3;
@@ -93,7 +98,7 @@ namespace System.Data.OleDb
             catch (SqliteException e)
             {
                 conn.Dispose();
-                throw new OleDbException(JetSql.JetMessage(e, string.Empty, null), e);
+                throw new OleDbException(JetSql.JetMessage(e, string.Empty), e);
             }
             inner = conn;
             OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));

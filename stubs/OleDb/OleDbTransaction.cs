@@ -43,7 +43,7 @@ namespace System.Data.OleDb
             }
             catch (SqliteException e)
             {
-                throw new OleDbException(JetSql.JetMessage(e, string.Empty, null), e);
+                throw new OleDbException(JetSql.JetMessage(e, string.Empty), e);
             }
             Done();
         }
