@@ -65,6 +65,7 @@ namespace VELBEVIK
 					MessageBoxHelper.Show("Mã doanh nghiệp này chưa được nhập vào Danh Mục Doanh Nghiệp trong phần mềm. Chương trình tự động chuyển về chế độ đăng nhập mặc định với mã doanh nghiệp = 'KTX', mật khẩu để trống!", eAlertType.CanhBao);
 					txtUser.Text = "KTX";
 					txtPass.Text = "";
+					myConnectionOLE.Close();
 					return;
 				} else {
 					if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM SUSERINFO WHERE LOGIN_NAME='" + clsAll.MakeMeSecure(txtUser.Text) + "' AND PASS_WORD='" + clsSecurity.GetMD5(txtPass.Text) + "'", myConnectionOLE)) {
