@@ -705,11 +705,11 @@ namespace VELBEVIK
         /// </summary>
         public static void RonRac()
         {
-            string xTep = Path.Combine(Application.StartupPath, "DATA.MDF");
             try
             {
-                long xTruoc = new FileInfo(xTep).Length;
                 OleDbConnection conn = clsConn.getConnOLE();
+                string xTep = conn.DataSource;
+                long xTruoc = new FileInfo(xTep).Length;
                 try
                 {
                     clsDalOLE.AffectData("VACUUM", conn);
