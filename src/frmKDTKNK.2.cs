@@ -361,10 +361,10 @@ namespace VELBEVIK {
 					if(string.IsNullOrEmpty(grdListData.Rows[e.RowIndex].Cells[TL_PHU_THU.Name].Value.ToString())) {
 						grdListData.Rows[e.RowIndex].Cells["TL_PHU_THU"].Value = "0";
 					}
-					if(string.IsNullOrEmpty(grdListData.Rows[e.RowIndex].Cells[MIENTHUEVAT.Name].Value.ToString())) {
+					if(string.IsNullOrEmpty(grdListData.Rows[e.RowIndex].Cells[this.MIENTHUEVAT.Name].Value.ToString())) {
 						grdListData.Rows[e.RowIndex].Cells["MIENTHUEVAT"].Value = false;
 					}
-					if(string.IsNullOrEmpty(grdListData.Rows[e.RowIndex].Cells[MIENTHUEXNK.Name].Value.ToString())) {
+					if(string.IsNullOrEmpty(grdListData.Rows[e.RowIndex].Cells[this.MIENTHUEXNK.Name].Value.ToString())) {
 						grdListData.Rows[e.RowIndex].Cells["MIENTHUEXNK"].Value = false;
 					}
 					try {
