@@ -185,7 +185,7 @@ namespace VELBEVIK {
                         sheetDN.get_Range("AJ" + Hdong, "AJ" + Hdong).Value2 = grdListData.Rows[i].Cells["TRIGIA_KB"].Value.ToString();
 
                         sheetDN.get_Range("D" + Hthue, "D" + Hthue).Value2 = grdListData.Rows[i].Cells["TRIGIA_TT"].Value.ToString();
-                        sheetDN.get_Range("F" + Hthue, "F" + Hthue).Value2 = grdListData.Rows[i].Cells["TS_XNK"].Value.ToString().CatSo0();
+                        sheetDN.get_Range("F" + Hthue, "F" + Hthue).Value2 = clsAll.CatSo0(grdListData.Rows[i].Cells["TS_XNK"].Value.ToString());
                         Boolean mtxnk = Convert.ToBoolean(grdListData.Rows[i].Cells["MIENTHUEXNK"].Value);
                         if (Qk.Settings.fInLyDoMienThue && mtxnk)
                         {
@@ -203,7 +203,7 @@ namespace VELBEVIK {
                             Convert.ToDecimal(grdListData.Rows[i].Cells["TRIGIA_TT"].Value) +
                             (mtxnk ? 0 : Convert.ToDecimal(grdListData.Rows[i].Cells["THUE_XNK"].Value)) +
                             Convert.ToDecimal(grdListData.Rows[i].Cells["PHU_THU"].Value);
-                        sheetDN.get_Range("U" + Hthue, "U" + Hthue).Value2 = grdListData.Rows[i].Cells["TS_VAT"].Value.ToString().CatSo0();
+                        sheetDN.get_Range("U" + Hthue, "U" + Hthue).Value2 = clsAll.CatSo0(grdListData.Rows[i].Cells["TS_VAT"].Value.ToString());
                         Boolean mtvat = Convert.ToBoolean(grdListData.Rows[i].Cells["MIENTHUEVAT"].Value);
                         if (Qk.Settings.fInLyDoMienThue && mtvat)
                         {
@@ -219,7 +219,7 @@ namespace VELBEVIK {
                         }
                         TienThuKhac += Convert.ToDecimal(grdListData.Rows[i].Cells["PHU_THU"].Value);
 
-                        sheetDN.get_Range("AE" + Hthue, "AE" + Hthue).Value2 = grdListData.Rows[i].Cells["TL_PHU_THU"].Value.ToString().CatSo0();
+                        sheetDN.get_Range("AE" + Hthue, "AE" + Hthue).Value2 = clsAll.CatSo0(grdListData.Rows[i].Cells["TL_PHU_THU"].Value.ToString());
                         sheetDN.get_Range("AH" + Hthue, "AH" + Hthue).Value2 = grdListData.Rows[i].Cells["PHU_THU"].Value.ToString();
                         TriGiaKB_THang += Convert.ToDecimal(grdListData.Rows[i].Cells["TRIGIA_KB"].Value);
                     }
@@ -302,7 +302,7 @@ namespace VELBEVIK {
 
                         sheet.get_Range("B" + Hthue, "B" + Hthue).Value2 = i + 1;
                         sheet.get_Range("D" + Hthue, "D" + Hthue).Value2 = grdListData.Rows[i].Cells["TRIGIA_TT"].Value.ToString();
-                        sheet.get_Range("K" + Hthue, "K" + Hthue).Value2 = grdListData.Rows[i].Cells["TS_XNK"].Value.ToString().CatSo0();
+                        sheet.get_Range("K" + Hthue, "K" + Hthue).Value2 = clsAll.CatSo0(grdListData.Rows[i].Cells["TS_XNK"].Value.ToString());
                         Boolean mtxnk = Convert.ToBoolean(grdListData.Rows[i].Cells["MIENTHUEXNK"].Value);
                         if (Qk.Settings.fInLyDoMienThue && mtxnk)
                         {
@@ -316,7 +316,7 @@ namespace VELBEVIK {
                             Convert.ToDecimal(grdListData.Rows[i].Cells["TRIGIA_TT"].Value) +
                             (mtxnk ? 0 : Convert.ToDecimal(grdListData.Rows[i].Cells["THUE_XNK"].Value)) +
                             Convert.ToDecimal(grdListData.Rows[i].Cells["PHU_THU"].Value);
-                        sheet.get_Range("Z" + Hthue, "Z" + Hthue).Value2 = grdListData.Rows[i].Cells["TS_VAT"].Value.ToString().CatSo0();
+                        sheet.get_Range("Z" + Hthue, "Z" + Hthue).Value2 = clsAll.CatSo0(grdListData.Rows[i].Cells["TS_VAT"].Value.ToString());
                         Boolean mtvat = Convert.ToBoolean(grdListData.Rows[i].Cells["MIENTHUEVAT"].Value);
                         if (Qk.Settings.fInLyDoMienThue && mtvat)
                         {
@@ -334,7 +334,7 @@ namespace VELBEVIK {
                         {
                             grdListData.Rows[i].Cells[PHU_THU.Name].Value = "0";
                         }
-                        sheet.get_Range("AI" + Hthue, "AI" + Hthue).Value2 = grdListData.Rows[i].Cells["TL_PHU_THU"].Value.ToString().CatSo0();
+                        sheet.get_Range("AI" + Hthue, "AI" + Hthue).Value2 = clsAll.CatSo0(grdListData.Rows[i].Cells["TL_PHU_THU"].Value.ToString());
                         sheet.get_Range("AK" + Hthue, "AK" + Hthue).Value2 = grdListData.Rows[i].Cells["PHU_THU"].Value.ToString();
 
                         if (dem >= 15)
