@@ -1439,7 +1439,6 @@ namespace VELBEVIK
             this.grdListData.DefaultCellStyle = dataGridViewCellStyle2;
             this.grdListData.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.grdListData.EnableHeadersVisualStyles = false;
-            this.grdListData.KiểuChọn = true;
             this.grdListData.KiểuÔ = true;
             this.grdListData.LấyMặcĐịnh = true;
             this.grdListData.Location = new System.Drawing.Point(3, 3);
