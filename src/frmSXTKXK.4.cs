@@ -24,7 +24,7 @@ namespace VELBEVIK
 				fromTO.MA_DV = Qk.Settings.fMADV;
 				fromTO.TEN_DV = Qk.Settings.fTENDV;
 				clsKB.FromTo = fromTO;
-				clsKB.myTKMD = objTKMD;
+				clsKB.Declaration = objTKMD;
 				clsKB.ListHangTKMD = dataSet;
 				clsKB.MessageID = Guid.NewGuid().ToString();
 				clsKB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
