@@ -200,7 +200,6 @@ namespace VELBEVIK
             this.T2.SuspendLayout();
             this.T3.SuspendLayout();
             this.pSTATUS.SuspendLayout();
-            this.contextGlobal.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).BeginInit();
             this.SuspendLayout();
             // 
@@ -1268,7 +1267,7 @@ namespace VELBEVIK
             this.txtMACK.Location = new System.Drawing.Point(530, 138);
             this.txtMACK.MàuChữ = true;
             this.txtMACK.MàuNền = true;
-            this.txtMACK.MaxLength = 4;
+            this.txtMACK.MaxLength = 6;
             this.txtMACK.Name = "txtMACK";
             this.txtMACK.Size = new System.Drawing.Size(45, 20);
             this.txtMACK.SốMax = new decimal(new int[] {
@@ -2866,7 +2865,6 @@ namespace VELBEVIK
             this.T3.ResumeLayout(false);
             this.T3.PerformLayout();
             this.pSTATUS.ResumeLayout(false);
-            this.contextGlobal.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).EndInit();
             this.ResumeLayout(false);
 

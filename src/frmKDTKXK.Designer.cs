@@ -169,7 +169,6 @@ namespace VELBEVIK
             this.T2.SuspendLayout();
             this.T3.SuspendLayout();
             this.pSTATUS.SuspendLayout();
-            this.contextGlobal.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).BeginInit();
             this.SuspendLayout();
             // 
@@ -977,7 +976,7 @@ namespace VELBEVIK
             this.txtMACK.Location = new System.Drawing.Point(530, 34);
             this.txtMACK.MàuChữ = true;
             this.txtMACK.MàuNền = true;
-            this.txtMACK.MaxLength = 4;
+            this.txtMACK.MaxLength = 6;
             this.txtMACK.Name = "txtMACK";
             this.txtMACK.Size = new System.Drawing.Size(45, 20);
             this.txtMACK.SốMax = new decimal(new int[] {
@@ -2423,7 +2422,6 @@ namespace VELBEVIK
             this.T3.ResumeLayout(false);
             this.T3.PerformLayout();
             this.pSTATUS.ResumeLayout(false);
-            this.contextGlobal.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).EndInit();
             this.ResumeLayout(false);
 
