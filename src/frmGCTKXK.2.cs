@@ -10,7 +10,7 @@ namespace VELBEVIK
 		private void HUYKHAIBAO()
 		{
 			this.tabControl1.SelectTab("T1");
-			this.EnableControl(false);
+			base.EnableControl(false);
 			Application.DoEvents();
 			clsKB_GC_TKXK _GC_TKXK = new clsKB_GC_TKXK();
 			_GC_TKXK.FromTo = new clsObject.objFROMTO
@@ -38,7 +38,7 @@ namespace VELBEVIK
 				string faultString = clsAll.T2U(itemFault.InnerText);
 				if (err == "yes")
 				{
-					this.EnableControl(true);
+					base.EnableControl(true);
 					MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "Khai Bao");
 					if (faultString.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
@@ -68,7 +68,7 @@ namespace VELBEVIK
 						if (err == "yes")
 						{
 							phanHoi = true;
-							this.EnableControl(true);
+							base.EnableControl(true);
 							MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "Khai Bao");
 							break;
 						}
@@ -78,7 +78,7 @@ namespace VELBEVIK
 							{
 								phanHoi = true;
 								clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL, SOTK=NULL,NAMDK=NULL,NGAY_DK=NULL,NGAY_KB=NULL,SO_TNDT=NULL,NAM_TNDT=NULL,NGAY_TNDT=NULL,TRANG_THAI=0 WHERE HD_ID=" + this.ouTKGC.HD_ID + " AND TK_ID=" + this.ouTKGC.TK_ID);
-								this.EnableControl(true);
+								base.EnableControl(true);
 								this.LoadTKGC(this.ouTKGC.HD_ID, this.ouTKGC.TK_ID);
 								MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
 								break;
@@ -88,7 +88,7 @@ namespace VELBEVIK
 								if (err == "yes:system" && trangThai == "no")
 								{
 									phanHoi = true;
-									this.EnableControl(true);
+									base.EnableControl(true);
 									MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + faultString, base.Name, "Khai Bao");
 									break;
 								}
@@ -97,14 +97,14 @@ namespace VELBEVIK
 					}
 					if (!phanHoi)
 					{
-						this.EnableControl(true);
+						base.EnableControl(true);
 						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				this.EnableControl(true);
+				base.EnableControl(true);
 				MessageBoxHelper.Show("Có lỗi khi thực hiện hủy khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
 			}
 		}
@@ -112,7 +112,7 @@ namespace VELBEVIK
 		private void XACNHANKHAIBAO()
 		{
 			this.tabControl1.SelectTab("T1");
-			this.EnableControl(false);
+			base.EnableControl(false);
 			Application.DoEvents();
 			clsKB_GC_TKXK _GC_TKXK = new clsKB_GC_TKXK();
 			_GC_TKXK.FromTo = new clsObject.objFROMTO
@@ -140,7 +140,7 @@ namespace VELBEVIK
 				string faultString = clsAll.T2U(itemFault.InnerText);
 				if (err == "yes")
 				{
-					this.EnableControl(true);
+					base.EnableControl(true);
 					MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "XacNhanKB");
 					if (faultString.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
@@ -178,7 +178,7 @@ namespace VELBEVIK
 						if (err == "yes")
 						{
 							phanHoi = true;
-							this.EnableControl(true);
+							base.EnableControl(true);
 							MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "XacNhanKB");
 							break;
 						}
@@ -187,7 +187,7 @@ namespace VELBEVIK
 							if (err == "no" && trangThai == "yes")
 							{
 								phanHoi = true;
-								this.EnableControl(true);
+								base.EnableControl(true);
 								XmlNode xmlStatus = doc.SelectSingleNode("Envelope/Body/Content/Root/Status");
 								XmlNode xmlmegs = doc.SelectSingleNode("Envelope/Body/Content/Root/Megs");
 								string rspStatus = xmlStatus.InnerText;
@@ -234,7 +234,7 @@ namespace VELBEVIK
 								if (err == "yes:system" && trangThai == "no")
 								{
 									phanHoi = true;
-									this.EnableControl(true);
+									base.EnableControl(true);
 									MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + faultString, base.Name, "Khai Bao");
 									break;
 								}
@@ -243,14 +243,14 @@ namespace VELBEVIK
 					}
 					if (!phanHoi)
 					{
-						this.EnableControl(true);
+						base.EnableControl(true);
 						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				this.EnableControl(true);
+				base.EnableControl(true);
 				MessageBoxHelper.Show("Có lỗi khi thực hiện xác nhận khai báo. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
 			}
 		}
@@ -258,7 +258,7 @@ namespace VELBEVIK
 		private void LAYPHANHOI()
 		{
 			this.tabControl1.SelectTab("T1");
-			this.EnableControl(false);
+			base.EnableControl(false);
 			Application.DoEvents();
 			clsKB_GC_TKXK _GC_TKXK = new clsKB_GC_TKXK();
 			_GC_TKXK.FromTo = new clsObject.objFROMTO
@@ -284,7 +284,7 @@ namespace VELBEVIK
 				string faultString = clsAll.T2U(itemFault.InnerText);
 				if (err == "yes")
 				{
-					this.EnableControl(true);
+					base.EnableControl(true);
 					MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "Khai Bao");
 					if (faultString.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
@@ -317,7 +317,7 @@ namespace VELBEVIK
 							" AND TK_ID=",
 							this.ouTKGC.TK_ID
 						}));
-						this.EnableControl(true);
+						base.EnableControl(true);
 						this.LoadTKGC(this.ouTKGC.HD_ID, this.ouTKGC.TK_ID);
 						MessageBoxHelper.Show(string.Concat(new string[]
 						{
@@ -332,14 +332,14 @@ namespace VELBEVIK
 					{
 						if (err == "yes:system" && trangThai == "no")
 						{
-							this.EnableControl(true);
+							base.EnableControl(true);
 							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + faultString, base.Name, "Khai Bao");
 							clsDalOLE.AffectData("UPDATE GC_DTOKHAI SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE HD_ID=" + this.ouTKGC.HD_ID + " AND TK_ID=" + this.ouTKGC.TK_ID);
 							this.KhoaTrangThai(1);
 						}
 						else
 						{
-							this.EnableControl(true);
+							base.EnableControl(true);
 							MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
 						}
 					}
@@ -347,7 +347,7 @@ namespace VELBEVIK
 			}
 			catch (Exception ex)
 			{
-				this.EnableControl(true);
+				base.EnableControl(true);
 				MessageBoxHelper.Show("Có lỗi khi thực hiện lấy phản hồi. Nội dung lỗi: " + ex.Message, base.Name, ex.StackTrace);
 			}
 		}

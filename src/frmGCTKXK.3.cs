@@ -913,13 +913,6 @@ namespace VELBEVIK
 				this.grdListData.ReadOnly = true;
 			}
 		}
-
-		private void EnableControl(bool CanEdit)
-		{
-			this.lblSTATUSDG.Text = "";
-			this.prgPrssDG.Value = 0;
-			this.pSTATUS.Visible = !CanEdit;
-		}
 		#endregion
 	}
 }

@@ -47,7 +47,6 @@ namespace VELBEVIK
             this.mF5 = new System.Windows.Forms.ToolStripMenuItem();
             this.mF8 = new System.Windows.Forms.ToolStripMenuItem();
             this.mF11 = new System.Windows.Forms.ToolStripMenuItem();
-            this.pSTATUS = new System.Windows.Forms.Panel();
             this.lblSTATUSDG = new nLabel(this.components);
             this.prgPrssDG = new ctrSmProgress();
             this.nLabel1 = new nLabel(this.components);
@@ -131,7 +130,6 @@ namespace VELBEVIK
             this.T3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdListTK)).BeginInit();
             this.contextGlobal.SuspendLayout();
-            this.pSTATUS.SuspendLayout();
             this.SuspendLayout();
             // 
             // nLabel1
@@ -1950,48 +1948,38 @@ namespace VELBEVIK
             this.mF11.Visible = false;
             this.mF11.Click += new System.EventHandler(this.mF11_Click);
             // 
-            // pSTATUS
-            // 
-            this.pSTATUS.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pSTATUS.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pSTATUS.Controls.Add(this.prgPrssDG);
-            this.pSTATUS.Controls.Add(this.lblSTATUSDG);
-            this.pSTATUS.Location = new System.Drawing.Point(6, 432);
-            this.pSTATUS.Name = "pSTATUS";
-            this.pSTATUS.Size = new System.Drawing.Size(788, 32);
-            this.pSTATUS.TabIndex = 75;
-            this.pSTATUS.Visible = false;
-            // 
             // lblSTATUSDG
             // 
             this.lblSTATUSDG.BackColor = System.Drawing.Color.Transparent;
             this.lblSTATUSDG.ForeColor = System.Drawing.Color.Blue;
-            this.lblSTATUSDG.Location = new System.Drawing.Point(4, 8);
+            this.lblSTATUSDG.Location = new System.Drawing.Point(6, 468);
             this.lblSTATUSDG.MàuChữ = false;
             this.lblSTATUSDG.MàuNền = true;
             this.lblSTATUSDG.Name = "lblSTATUSDG";
             this.lblSTATUSDG.Size = new System.Drawing.Size(300, 17);
-            this.lblSTATUSDG.TabIndex = 0;
+            this.lblSTATUSDG.TabIndex = 75;
             this.lblSTATUSDG.Text = "";
             // 
             // prgPrssDG
             // 
-            this.prgPrssDG.Location = new System.Drawing.Point(310, 11);
+            this.prgPrssDG.Location = new System.Drawing.Point(310, 471);
             this.prgPrssDG.Maximum = 100;
             this.prgPrssDG.Minimum = 0;
             this.prgPrssDG.Name = "prgPrssDG";
             this.prgPrssDG.ProgressBarColor = System.Drawing.Color.Blue;
-            this.prgPrssDG.Size = new System.Drawing.Size(470, 10);
-            this.prgPrssDG.TabIndex = 1;
+            this.prgPrssDG.Size = new System.Drawing.Size(484, 10);
+            this.prgPrssDG.TabIndex = 76;
             this.prgPrssDG.Value = 0;
+            this.prgPrssDG.Visible = false;
             // 
             // frmGCTKXK
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 468);
+            this.ClientSize = new System.Drawing.Size(800, 490);
             this.ContextMenuStrip = this.contextGlobal;
-            this.Controls.Add(this.pSTATUS);
+            this.Controls.Add(this.prgPrssDG);
+            this.Controls.Add(this.lblSTATUSDG);
             this.Controls.Add(this.btnTKMOI);
             this.Controls.Add(this.btnGHI);
             this.Controls.Add(this.btnXOATK);
@@ -2021,7 +2009,6 @@ namespace VELBEVIK
             this.T3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdListTK)).EndInit();
             this.contextGlobal.ResumeLayout(false);
-            this.pSTATUS.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -2042,7 +2029,6 @@ namespace VELBEVIK
         private System.Windows.Forms.ToolStripMenuItem mF5;
         private System.Windows.Forms.ToolStripMenuItem mF8;
         private System.Windows.Forms.ToolStripMenuItem mF11;
-        private System.Windows.Forms.Panel pSTATUS;
         private nLabel lblSTATUSDG;
         private ctrSmProgress prgPrssDG;
         private nLabel nLabel1;
