@@ -739,7 +739,7 @@ namespace VELBEVIK
 				return;
 			}
 			string KB_ID = grdListGoiKB.CurrentRow.Cells["KB_ID"].Value.ToString();
-			DialogResult xDlgResult = MessageBoxHelper.Show("Bạn có chắc chắn gói khai báo số '" + KB_ID + "' không?", Qk.Settings.lLuaChon, MessageBoxHelper.eButtonType.CoKhong, MessageBoxHelper.eAlertType.HoiDap);
+			DialogResult xDlgResult = MessageBoxHelper.Show("Bạn có chắc chắn gói khai báo số '" + KB_ID + "' không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
 			if (xDlgResult == DialogResult.Yes) {
 				OleDbConnection xConn = clsConn.getConnOLE();
 				OleDbTransaction xTran = xConn.BeginTransaction();
@@ -777,13 +777,13 @@ namespace VELBEVIK
 				return;
 			}
 			if (Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM SXXK_SSP WHERE KB_ID_SP=" + xKBID)) <= 0){
-				MessageBoxHelper.Show("Gói khai báo này không có nội dung, không thể khai báo!", MessageBoxHelper.eAlertType.CanhBao);
+				MessageBoxHelper.Show("Gói khai báo này không có nội dung, không thể khai báo!", eAlertType.CanhBao);
 				return;
 			}
 			xLASTID = xKBID;
 			string HQ_REF = clsDalOLE.GetFValue("SELECT HQ_REFERENCE FROM SXXK_DKHAIBAO WHERE KB_ID=" + xKBID);
 			if (!string.IsNullOrEmpty(HQ_REF)){
-				DialogResult xDlgResult = MessageBoxHelper.Show("Gói này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại?", Qk.Settings.lLuaChon, MessageBoxHelper.eButtonType.CoKhong, "Phải Hồi", "Khai Lại", MessageBoxHelper.eAlertType.HoiDap);
+				DialogResult xDlgResult = MessageBoxHelper.Show("Gói này đã khai báo tới Hải quan. Bạn muốn lấy phản hồi hay khai báo lại?", Qk.Settings.lLuaChon, eButtonType.CoKhong, "Phải Hồi", "Khai Lại", eAlertType.HoiDap);
 				if (xDlgResult == DialogResult.Yes){
 					if (!string.IsNullOrEmpty(grdListGoiKB.CurrentRow.Cells["SO_TNDT"].Value.ToString())){
 						XACNHANKHAIBAO();
@@ -837,7 +837,7 @@ namespace VELBEVIK
 				}
 			}
 			else {
-				MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", MessageBoxHelper.eAlertType.CanhBao);
+				MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể lấy phản hồi!", eAlertType.CanhBao);
 			}
 		}
 
@@ -852,7 +852,7 @@ namespace VELBEVIK
 				HUYKHAIBAO();
 			}
 			else {
-				MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", MessageBoxHelper.eAlertType.CanhBao);
+				MessageBoxHelper.Show("Gói này chưa từng khai báo lần nào (do NSD tự duyệt) nên không thể hủy!", eAlertType.CanhBao);
 			}
 		}
 
@@ -1102,7 +1102,7 @@ namespace VELBEVIK
 
 		private void KHAIBAO()
 		{
-			DialogResult xDlgResult = MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại danh mục:          'Danh sách SP xuất khẩu'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, MessageBoxHelper.eButtonType.DongYHuyBo, MessageBoxHelper.eAlertType.CanhBao);
+			DialogResult xDlgResult = MessageBoxHelper.Show("Chú ý: Bạn nên kiểm tra qua các thông tin sau đây để tránh sai sót nhầm lẫn không cần thiết:\r\n      1. Doanh nghiệp khai:   '" + Qk.Settings.fTENDV + "'\r\n      2. Loại danh mục:          'Danh sách SP xuất khẩu'\r\nDữ liệu sẽ được gửi tới '" + Qk.Settings.fTENHQ + "'. Bạn có đồng ý không?", Qk.Settings.lThongBao, eButtonType.DongYHuyBo, eAlertType.CanhBao);
 			if (xDlgResult == DialogResult.Yes){
 				EnableControl(false);
 				Application.DoEvents();
@@ -1187,7 +1187,7 @@ namespace VELBEVIK
 								clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET SO_TNDT='" + SoTN.Replace("'", "''") + "',NAM_TNDT='" + NamTN.Replace("'", "''") + "',NGAY_TNDT='" + clsAll.DateVN2US(NgayTN) + "', TRANG_THAI=2 WHERE KB_ID=" + xKBID);
 								EnableControl(true);
 								RefreshForm();
-								MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SoTN + "', ngày tiếp nhận '" + NgayTN + "'!", MessageBoxHelper.eAlertType.ThongTin);
+								MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SoTN + "', ngày tiếp nhận '" + NgayTN + "'!", eAlertType.ThongTin);
 								break;
 							}
 							else if (Err == "yes:system" & TrangThai == "no") {
@@ -1201,7 +1201,7 @@ namespace VELBEVIK
 						}
 						if (!xFlag) {
 							EnableControl(true);
-							MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", MessageBoxHelper.eAlertType.CanhBao);
+							MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
 						}
 					}
 				}
@@ -1294,7 +1294,7 @@ namespace VELBEVIK
 							EnableControl(true);
 							RefreshForm();
 							LoadNoiDungKB();
-							MessageBoxHelper.Show("Hủy khai báo thành công!", MessageBoxHelper.eAlertType.ThongTin);
+							MessageBoxHelper.Show("Hủy khai báo thành công!", eAlertType.ThongTin);
 							break;
 						}
 						else if (Err == "yes:system" & TrangThai == "no") {
@@ -1306,7 +1306,7 @@ namespace VELBEVIK
 					}
 					if (!xFlag) {
 						EnableControl(true);
-						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", MessageBoxHelper.eAlertType.CanhBao);
+						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
 					}
 				}
 			}
@@ -1396,19 +1396,19 @@ namespace VELBEVIK
 								xNode2 = xDoc.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
 								string KetQua = xNode2.Attributes["TRANG_THAI"].Value;
 								if (KetQua == "CHUA_XU_LY") {
-									MessageBoxHelper.Show("Danh mục chưa được Hải quan duyệt!", MessageBoxHelper.eAlertType.CanhBao);
+									MessageBoxHelper.Show("Danh mục chưa được Hải quan duyệt!", eAlertType.CanhBao);
 									break;
 								}
 								else if (KetQua == "TU_CHOI") {
 									clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET HQ_REFERENCE=NULL, SO_TNDT=NULL, NAM_TNDT=NULL, NGAY_TNDT=NULL, TRANG_THAI=4 WHERE KB_ID=" + xKBID);
 									RefreshForm();
-									MessageBoxHelper.Show("Danh mục đã bị Hải quan từ chối!", MessageBoxHelper.eAlertType.BaoLoiMsg);
+									MessageBoxHelper.Show("Danh mục đã bị Hải quan từ chối!", eAlertType.BaoLoiMsg);
 									break;
 								}
 								else {
 									clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET TRANG_THAI=3 WHERE KB_ID=" + xKBID);
 									RefreshForm();
-									MessageBoxHelper.Show("Danh mục đã được Hải quan duyệt!", MessageBoxHelper.eAlertType.ThongTin);
+									MessageBoxHelper.Show("Danh mục đã được Hải quan duyệt!", eAlertType.ThongTin);
 									break;
 								}
 							}
@@ -1422,7 +1422,7 @@ namespace VELBEVIK
 					}
 					if (!xFlag) {
 						EnableControl(true);
-						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", MessageBoxHelper.eAlertType.CanhBao);
+						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
 					}
 				}
 			}
@@ -1494,7 +1494,7 @@ namespace VELBEVIK
 						clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET SO_TNDT='" + SoTN.Replace("'", "''") + "',NAM_TNDT='" + NamTN.Replace("'", "''") + "',NGAY_TNDT='" + clsAll.DateVN2US(NgayTN) + "', TRANG_THAI=2 WHERE KB_ID=" + xKBID);
 						EnableControl(true);
 						RefreshForm();
-						MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SoTN + "', ngày tiếp nhận '" + NgayTN + "'!", MessageBoxHelper.eAlertType.ThongTin);
+						MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SoTN + "', ngày tiếp nhận '" + NgayTN + "'!", eAlertType.ThongTin);
 					}
 				}
 				else if (Err == "yes:system" & TrangThai == "no") {
@@ -1505,7 +1505,7 @@ namespace VELBEVIK
 				}
 				else {
 					EnableControl(true);
-					MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", MessageBoxHelper.eAlertType.CanhBao);
+					MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
 				}
 			}
 			catch (System.Exception exc){
