@@ -728,7 +728,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, "Có lỗi khi nhập Excel");
+                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
         private void btnTHOAT_Click(System.Object sender, System.EventArgs e)
