@@ -292,7 +292,6 @@ namespace VELBEVIK
             this.Controls.Add(this.nLabelTitle1);
             this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.HìnhNền = true;
-            this.KiemTraDangKySX = true;
             this.KiểmTraMA_HQ = true;
             this.MàuChữ = true;
             this.MàuNền = true;
