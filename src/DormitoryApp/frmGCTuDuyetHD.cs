@@ -19,6 +19,7 @@ namespace VELBEVIK
         /// </summary>
         public clsObject.objHDGC contractInfo;
         public clsObject.objPKHD supplementInfo;
+        public clsObject.objPKHD ouPKHD { get { return this.supplementInfo; } set { this.supplementInfo = value; } }
         private nGroupBox nGroupBox2;
         private nTextBox txtSOTHEODOI;
         private nLabel nLabel4;
