@@ -167,7 +167,7 @@ namespace VELBEVIK
 
         private void btnTHOAT_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void txtTENDV_TextChanged(object sender, EventArgs e)
