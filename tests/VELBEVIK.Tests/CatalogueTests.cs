@@ -240,6 +240,13 @@ namespace VELBEVIK.Tests
             // The office is still to be set.
             Assert.Equal("CONFIG", main.txtCLICKHERE.Tag);
             settings.Dispose();
+
+            // Leaving the enterprise catalogue with Thoát gives the windows behind it back.
+            Form behind = new Form();
+            behind.Show();
+            Run(() => new frmSysDONVI().ShowDialog(), f => Click(f, "btnTHOAT"));
+            Assert.True(behind.Enabled);
+            behind.Dispose();
         }
     
         // J07: the declaration settings (the office found with F2) are saved for the user and come
@@ -443,11 +450,11 @@ namespace VELBEVIK.Tests
             Settings.myActiveForm = "frmSysNUOC";
             Handler(main, "OtoolStripMenuItem4_Click");
             Assert.Equal(new[] { "frmSysDVT" }, main.MdiChildren.Select(f => f.Name).ToArray());
-            Assert.Equal(1, tabs.TabPages.Count);
+            Assert.Single(tabs.TabPages);
 
             Handler(main, "toolStripButton1_Click");
             Assert.Empty(main.MdiChildren);
-            Assert.Equal(0, tabs.TabPages.Count);
+            Assert.Empty(tabs.TabPages);
             main.Hide();
         }
     
