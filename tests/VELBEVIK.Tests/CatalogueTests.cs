@@ -210,6 +210,36 @@ namespace VELBEVIK.Tests
             form.Dispose();
         }
     
+        // J60–J71 rules: a row other rows still use is kept with the program's message, on its own
+        // or with the whole list; a click on HIEN_THI flips the row's flag, the box above flips all.
+        [Fact]
+        public void CatalogueKeepsRowsInUseAndFlipsTheShownFlag()
+        {
+            TestDb.Fresh();
+            frmSysCUCHQ form = new frmSysCUCHQ();
+            form.Show();
+            Application.DoEvents();
+            nDataGridView grid = Get<nDataGridView>(form, "grdListData");
+
+            SelectRow(grid, "MA_CUC", "01");
+            Assert.Contains("đang có dữ liệu khác sử dụng", Menu(form, "xoáKhỏiHệThốngToolStripMenuItem"));
+            Assert.Contains("đang có dữ liệu khác sử dụng", Menu(form, "xoáBỏTấtCảDanhSáchToolStripMenuItem"));
+            Assert.Equal(3, Count("SELECT COUNT(*) FROM SCUCHQ"));
+
+            SelectRow(grid, "MA_CUC", "02");
+            Run(() => typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["HIEN_THI"].Index, grid.CurrentRow.Index) }));
+            Assert.Equal("0", Value("SELECT HIEN_THI FROM SCUCHQ WHERE MA_CUC='02'"));
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM SCUCHQ WHERE HIEN_THI=1"));
+
+            CheckBox all = Get<CheckBox>(form, "chkALL");
+            all.Checked = true;
+            Assert.Equal(3, Count("SELECT COUNT(*) FROM SCUCHQ WHERE HIEN_THI=1"));
+            all.Checked = false;
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM SCUCHQ WHERE HIEN_THI=1"));
+            form.Dispose();
+        }
+
         // J62 first run: with no enterprise yet the main page's "Bấm vào đây!" opens the
         // enterprise catalogue; the first enterprise gets its own login and becomes the one in
         // use, then the declaration settings open on it.
