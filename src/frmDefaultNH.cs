@@ -222,7 +222,7 @@ namespace VELBEVIK {
             //GIA CONG
             try
             {
-                cbxSOHD.SelectedValue = Settings.fHDID;
+                cbxSOHD.SelectedValue = Convert.ToInt32(Settings.fHDID);
             }
             catch 
             {}

@@ -773,7 +773,7 @@ namespace VELBEVIK
 			txtFistName.Text = obj.Value[(int)boSUSERINFO.eFIRST_NAME];
 			txtPass1.Text = "**********";
 			txtPass2.Text = "**********";
-			cbxGoupID.SelectedValue = obj.Value[(int)boSUSERINFO.eGID];
+			cbxGoupID.SelectedValue = grdUsers.CurrentRow.Cells["GID"].Value;
 			btnAdd.ChếĐộUpdate = true;
 			//KHONG cho phep nhap lieu vào  TEN DANG NHAP
 			txtLoginName.ReadOnly = true;

@@ -288,9 +288,17 @@ namespace VELBEVIK.Tests
             clsPrivate.ClearDefault();
             LogIn("KTX", "");
             clsDalOLE.AffectData("INSERT INTO SDONVI(MA_DV,TEN_DV,DIA_CHI,SO_DT) VALUES('0101234567','Công ty A','Hà Nội','024')");
+            clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_HQ,MA_DV) VALUES(7,'HD07','C02C','0101234567')");
             frmDefault form = new frmDefault();
             form.LoadValues();
-            Settings.myMDIMain.LoadForm(form, false);
+            form.Show();
+            // F2 finds the office by name (picking an office fills in its customs address, so first).
+            Run(() => Call(form, "btnTIMHQ_Click"), f =>
+            {
+                Get<TextBox>(f, "txtHSLOC").Text = "Sài Gòn";
+                Click(f, "btnGHI");
+            });
+            Assert.Equal("C02C", Get<TextBox>(form, "txtMAHQ").Text);
             string[][] values =
             {
                 new[] { "txtMAHQ", "C02C" }, new[] { "txtMADV", "0101234567" }, new[] { "txtHQIP", "127.0.0.1:8090" },
@@ -304,20 +312,14 @@ namespace VELBEVIK.Tests
                 Get<TextBox>(form, v[0]).Text = v[1];
             }
             Get<ComboBox>(form, "cbxN_MATT").SelectedValue = "TTR";
-            // F2 finds the office by name.
-            Get<TextBox>(form, "txtMAHQ").Text = "";
-            Run(() => Call(form, "btnTIMHQ_Click"), f =>
-            {
-                Get<TextBox>(f, "txtHSLOC").Text = "Sài Gòn";
-                Click(f, "btnGHI");
-            });
-            Assert.Equal("C02C", Get<TextBox>(form, "txtMAHQ").Text);
+            Pick(Get<ComboBox>(form, "cbxSOHD"), "HD07");
 
             Assert.Equal("Ghi thành công!", Click(form, "btnSave"));
             Assert.Equal("C02C", Value("SELECT GIA_TRI FROM SMACDINH WHERE LOGIN_NAME='KTX' AND MA_GT='MAHQ'"));
             Assert.Equal("NKD01", Value("SELECT GIA_TRI FROM SMACDINH WHERE LOGIN_NAME='KTX' AND MA_GT='TKN_MALH'"));
             Assert.Equal("HQ01", Value("SELECT IP_USER FROM SIPCONFIG WHERE MA_CUC='02' AND MA_DV='0101234567'"));
             Assert.Equal("Công ty A", Settings.myMDIMain.txtTENDV.Text);
+            form.Dispose();
 
             frmDefault again = new frmDefault();
             again.LoadValues();
@@ -327,6 +329,7 @@ namespace VELBEVIK.Tests
             }
             Assert.Equal("TTR", Get<ComboBox>(again, "cbxN_MATT").SelectedValue);
             Assert.Equal("NKD01", Get<ComboBox>(again, "cbxN_TENLH").SelectedValue);
+            Assert.Equal("HD07", Get<ComboBox>(again, "cbxSOHD").Text);
 
             Click(again, "btnCanCel");
             Assert.Equal(0, Count("SELECT COUNT(*) FROM SMACDINH WHERE LOGIN_NAME='KTX' AND GIA_TRI<>''"));
@@ -350,7 +353,8 @@ namespace VELBEVIK.Tests
         }
 
         // J03, J04: a new group is given the trading menu and one toolbar button, a user is put in
-        // it, and after logging in that user finds only those open.
+        // it, and after logging in that user finds only those open; groups are renamed and
+        // deleted, users edited.
         [Fact]
         public void AUserSeesOnlyTheMenusOfTheGroupTheRightsFormGaveRights()
         {
@@ -375,6 +379,17 @@ namespace VELBEVIK.Tests
             Click(rights, "btnSaveSetting");
             string kdNhap = tree.Nodes["toolStripMenuItem3"].Nodes[0].Name;
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SUSERRIGHTS WHERE GID=" + gid + " AND MID='" + kdNhap + "'"));
+
+            // Another group is renamed, then deleted.
+            Get<TextBox>(rights, "txtGroupName").Text = "Tạm";
+            Click(rights, "btnAdd");
+            Pick(Get<ListBox>(rights, "txtGroupList"), "Tạm");
+            Click(rights, "btnEdit");
+            Get<TextBox>(rights, "txtGroupName").Text = "Tạm thời";
+            Click(rights, "btnAdd");
+            Pick(Get<ListBox>(rights, "txtGroupList"), "Tạm thời");
+            Click(rights, "btnDelete");
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM SGROUP WHERE GNAME LIKE 'Tạm%'"));
             rights.Dispose();
 
             frmManageUsers users = new frmManageUsers();
@@ -387,6 +402,13 @@ namespace VELBEVIK.Tests
             Pick(Get<ComboBox>(users, "cbxGoupID"), "Nhập khẩu");
             Click(users, "btnAdd");
             Assert.Equal(gid, Value("SELECT GID FROM SUSERINFO WHERE LOGIN_NAME='NV01' AND PASS_WORD='" + clsSecurity.GetMD5("MK") + "'"));
+
+            // Editing the user's name leaves the password as it was.
+            SelectRow(Get<nDataGridView>(users, "grdUsers"), "LOGIN_NAME", "NV01");
+            Menu(users, "sửaLạiThôngTinToolStripMenuItem");
+            Get<TextBox>(users, "txtFistName").Text = "Nguyễn Văn B";
+            Click(users, "btnAdd");
+            Assert.Equal("Nguyễn Văn B", Value("SELECT FIRST_NAME FROM SUSERINFO WHERE LOGIN_NAME='NV01' AND PASS_WORD='" + clsSecurity.GetMD5("MK") + "'"));
             users.Dispose();
 
             LogIn("NV01", "MK");
