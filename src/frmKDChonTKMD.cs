@@ -58,9 +58,9 @@ namespace VELBEVIK
                 myBind.DataSource = dt;
                 grdListData.DataSource = myBind;
                 txtSOTK_TextChanged(null, null);
-                for (int i = 0; i < grdListData.RowCount; i++)
+                for (int i = 0; i < myBind.Count; i++)
                 {
-                    if (grdListData.Rows[i].Cells["TK_ID"].Value.ToString() == TKID)
+                    if (((DataRowView)myBind[i])["TK_ID"].ToString() == TKID)
                     {
                         myBind.Position = i;
                     }

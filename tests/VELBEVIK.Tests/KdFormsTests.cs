@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using VELBEVIK.Qk;
+using Xunit;
+
+namespace VELBEVIK.Tests
+{
+    // The declaration chooser, version history, about/help and the registration form, each through its own code;
+    // the registration tests run against the vendor stand-in, which refuses every licence function.
+    public class KdFormsTests : IClassFixture<HQServerFixture>, IDisposable
+    {
+        readonly string xThuMuc = Path.Combine(Path.GetTempPath(), "KdForms-" + Guid.NewGuid().ToString("N"));
+        readonly object xCu;
+
+        public KdFormsTests()
+        {
+            Directory.CreateDirectory(xThuMuc);
+            Process p = Process.Start(new ProcessStartInfo("sqlite3", "-bail \"" + Path.Combine(xThuMuc, "DATA.MDF") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true
+            });
+            p.StandardInput.Write(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DATA.sql")));
+            p.StandardInput.Close();
+            p.WaitForExit();
+            xCu = AppDomain.CurrentDomain.GetData("DataDirectory");
+            AppDomain.CurrentDomain.SetData("DataDirectory", xThuMuc);
+            Settings.ActiveKD = Settings.ActiveSX = Settings.ActiveGC = "0";
+        }
+
+        public void Dispose()
+        {
+            AppDomain.CurrentDomain.SetData("DataDirectory", xCu);
+            Directory.Delete(xThuMuc, true);
+        }
+
+        // Runs moForm (which shows a modal form) while a timer takes the steps in turn: each waits until its
+        // condition holds, then acts from the message loop (not inside the tick, so that an action that opens
+        // another modal form lets the timer run on and take the next step inside it).
+        static void KhiMo(Action moForm, params KeyValuePair<Func<bool>, Action>[] buoc)
+        {
+            int i = 0;
+            Control goi = new Control();
+            goi.CreateControl();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                if (i < buoc.Length && buoc[i].Key())
+                {
+                    goi.BeginInvoke(buoc[i].Value);
+                    i++;
+                }
+            };
+            t.Start();
+            try
+            {
+                moForm();
+            }
+            finally
+            {
+                t.Dispose();
+                goi.Dispose();
+            }
+            Assert.Equal(buoc.Length, i);
+        }
+
+        static KeyValuePair<Func<bool>, Action> Buoc(Func<bool> khi, Action lam)
+        {
+            return new KeyValuePair<Func<bool>, Action>(khi, lam);
+        }
+
+        static T DangMo<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+        }
+
+        static T O<T>(Control f, string ten) where T : Control
+        {
+            return (T)f.Controls.Find(ten, true)[0];
+        }
+
+        // Presses the OK button of the open message box and returns its text.
+        static void DongThongBao(List<string> thongBao)
+        {
+            dlgMessageBox d = DangMo<dlgMessageBox>();
+            thongBao.Add(d.label1.Text);
+            d.btnOKOnly.PerformClick();
+        }
+
+        static void ThemToKhai(int tkID, string maLH, string maDV, string soTK)
+        {
+            clsDalOLE.AffectData("INSERT INTO DTOKHAIMD(TK_ID,SOTK,MA_LH,MA_HQ,MA_DV,TONG_TGKB,TONG_TGTT,TRANG_THAI) VALUES(" + tkID + "," + soTK + ",'" + maLH + "','" + Settings.fMAHQ + "','" + maDV + "',0,0,0)");
+        }
+
+        [Fact]
+        public void SearchInTradingImportDeclaration_ListsTheEnterprisesSavedImportsAndLoadsTheChosenOne()
+        {
+            ThemToKhai(1, "NKD01", Settings.fMADV, "101");
+            ThemToKhai(2, "NKD01", Settings.fMADV, "NULL");
+            ThemToKhai(3, "XKD01", Settings.fMADV, "102");
+            ThemToKhai(4, "NKD01", "0109999999", "103");
+            frmKDTKNK tk = new frmKDTKNK();
+            tk.RefreshForm(true);
+            List<string> ds = null;
+            KhiMo(() => typeof(frmKDTKNK).GetMethod("btnTIMTK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tk, new object[] { null, EventArgs.Empty }),
+                Buoc(() => DangMo<frmKDChonTKMD>() != null, () =>
+                {
+                    frmKDChonTKMD chon = DangMo<frmKDChonTKMD>();
+                    DataGridView grd = O<DataGridView>(chon, "grdListData");
+                    ds = grd.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["TK_ID"].Value.ToString()).ToList();
+                    grd.CurrentCell = grd.Rows[1].Cells["SOTK"];
+                    O<Button>(chon, "btnCHON").PerformClick();
+                }));
+            Assert.Equal(new[] { "2", "1" }, ds);
+            Assert.Equal("1", tk.ouTKMD.TK_ID);
+            Assert.Equal("101", tk.ouTKMD.SOTK);
+            tk.Dispose();
+        }
+
+        [Fact]
+        public void MenuSearch_SwitchesBetweenImportAndExportDeclarations()
+        {
+            ThemToKhai(1, "NKD01", Settings.fMADV, "101");
+            ThemToKhai(3, "XKD01", Settings.fMADV, "102");
+            frmKDChonTKMD chon = new frmKDChonTKMD();
+            chon.xTYPE = "N";
+            chon.xTYPE_VISIBLE = true;
+            chon.ListSearchData();
+            DataGridView grd = O<DataGridView>(chon, "grdListData");
+            Assert.Equal("1", grd.Rows.Cast<DataGridViewRow>().Single().Cells["TK_ID"].Value.ToString());
+            O<RadioButton>(chon, "rXUAT").Checked = true;
+            Assert.Equal("3", grd.Rows.Cast<DataGridViewRow>().Single().Cells["TK_ID"].Value.ToString());
+            chon.Dispose();
+        }
+
+        [Fact]
+        public void VersionHistory_ListsTheVersionsNewestFirstWithTheChosenOnesDescription()
+        {
+            clsDalOLE.AffectData("INSERT INTO SAIHISTORY(STT,VER_NO,VER_DATE,VER_DESC) VALUES(1,136,'2012-09-01','Sửa lỗi in tờ khai')");
+            clsDalOLE.AffectData("INSERT INTO SAIHISTORY(STT,VER_NO,VER_DATE,VER_DESC) VALUES(2,137,'2012-10-17','Thêm tờ khai trị giá')");
+            frmLichSuNangCap frm = new frmLichSuNangCap();
+            frm.LoadData();
+            frm.Show();
+            DataGridView grd = O<DataGridView>(frm, "grdListData");
+            Assert.Equal(new[] { "137", "136" }, grd.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["VER_NO"].Value.ToString()));
+            Assert.Equal("17/10/2012", grd.Rows[0].Cells["VER_DATE"].Value.ToString());
+            Assert.Contains("Thêm tờ khai trị giá", O<RichTextBox>(frm, "txtVER_DESC").Text);
+            grd.CurrentCell = grd.Rows[1].Cells["VER_NO"];
+            Assert.Contains("Sửa lỗi in tờ khai", O<RichTextBox>(frm, "txtVER_DESC").Text);
+            frm.Close();
+        }
+
+        [Fact]
+        public void AboutAndHelp_ShowTheProgramsVersionAndTheCommercialNotice()
+        {
+            string gioiThieu = null, thongTin = null;
+            frmHelp help = new frmHelp();
+            KhiMo(() => help.ShowDialog(), Buoc(() => DangMo<frmHelp>() != null, () =>
+            {
+                gioiThieu = O<RichTextBox>(help, "txtNOIDUNG").Text;
+                help.Close();
+            }));
+            frmAbout about = new frmAbout();
+            KhiMo(() => about.ShowDialog(), Buoc(() => DangMo<frmAbout>() != null, () =>
+            {
+                thongTin = O<Label>(about, "txtPHIENBAN").Text;
+                about.Close();
+            }));
+            Assert.Contains("Phiên bản: 137 ngày 17-10-2012", gioiThieu);
+            Assert.Contains(new System.Resources.ResourceManager("VELBEVIK.HELP", typeof(frmHelp).Assembly).GetString("ThongBaoThuongMai"), gioiThieu);
+            Assert.Equal("Phiên bản: 137 ngày 17-10-2012", thongTin);
+        }
+
+        [Fact]
+        public void Registration_IsSentAndTheVendorsRefusalShownWithNothingActivated()
+        {
+            List<string> thongBao = new List<string>();
+            frmRegister frm = new frmRegister();
+            KhiMo(() => frm.ShowDialog(),
+                Buoc(() => DangMo<frmRegister>() != null, () =>
+                {
+                    O<TextBox>(frm, "txtNGUOI_TEN").Text = "Nguyễn Văn A";
+                    O<TextBox>(frm, "txtNGUOI_SODIDONG").Text = "0900000001";
+                    O<Button>(frm, "btnDANGKY").PerformClick();
+                }),
+                Buoc(() => DangMo<dlgMessageBox>() != null, () => DongThongBao(thongBao)),
+                Buoc(() => DangMo<dlgMessageBox>() == null, () => frm.Close()));
+            Assert.Equal(new[] { "Từ chối: máy chủ thay thế không đăng ký, không kích hoạt và không xác nhận bản quyền (chức năng 001)." }, thongBao);
+            Assert.Equal("0", Settings.ActiveKD);
+        }
+
+        [Fact]
+        public void WrongActivationKey_IsRefusedBeforeAnythingIsSent()
+        {
+            List<string> thongBao = new List<string>();
+            frmRegister frm = new frmRegister();
+            KhiMo(() => frm.ShowDialog(),
+                Buoc(() => DangMo<frmRegister>() != null, () =>
+                {
+                    O<RadioButton>(frm, "rSX").Checked = true;
+                    O<TextBox>(frm, "txtMAKICHHOAT").Text = "NORLELIO.KTX-12345";
+                    O<Button>(frm, "btnKICHHOAT").PerformClick();
+                }),
+                Buoc(() => DangMo<dlgMessageBox>() != null, () => DongThongBao(thongBao)),
+                Buoc(() => DangMo<dlgMessageBox>() == null, () => frm.Close()));
+            Assert.Single(thongBao);
+            Assert.StartsWith("Mã kích hoạt không đúng.", thongBao[0]);
+            Assert.Equal("0", Settings.ActiveSX);
+        }
+
+        [Fact]
+        public void TrialButton_OpensTheTrialRegistrationWhoseRequestIsRefused()
+        {
+            List<string> thongBao = new List<string>();
+            frmRegister frm = new frmRegister();
+            KhiMo(() => frm.ShowDialog(),
+                Buoc(() => DangMo<frmRegister>() != null, () => O<Button>(frm, "btnDUNGTHU").PerformClick()),
+                Buoc(() => DangMo<frmRegisterTrial>() != null, () =>
+                {
+                    frmRegisterTrial trial = DangMo<frmRegisterTrial>();
+                    O<TextBox>(trial, "txtNGUOI_TEN").Text = "Nguyễn Văn A";
+                    O<TextBox>(trial, "txtNGUOI_EMAIL").Text = "a@example.com";
+                    O<TextBox>(trial, "txtNGUOI_SODIDONG").Text = "0900000001";
+                    O<TextBox>(trial, "txtDV_SODT").Text = "0240000001";
+                    O<TextBox>(trial, "txtDV_DIACHI").Text = "Hà Nội";
+                    O<Button>(trial, "btnDangKyDungThu").PerformClick();
+                }),
+                Buoc(() => DangMo<dlgMessageBox>() != null, () => DongThongBao(thongBao)),
+                Buoc(() => DangMo<frmRegisterTrial>() == null && DangMo<dlgMessageBox>() == null, () => frm.Close()));
+            Assert.Equal(new[] { "Từ chối: máy chủ thay thế không đăng ký, không kích hoạt và không xác nhận bản quyền (chức năng 045)." }, thongBao);
+        }
+    }
+}
