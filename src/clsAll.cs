@@ -401,6 +401,22 @@ namespace VELBEVIK
                         xHopLe = false;
                     }
                 }
+                else if (xO is nMaskTextBox)
+                {
+                    ((nMaskTextBox)xO).CheckError();
+                    if (((nMaskTextBox)xO).IsError)
+                    {
+                        xHopLe = false;
+                    }
+                }
+                else if (xO is nRichTextBox)
+                {
+                    ((nRichTextBox)xO).CheckError();
+                    if (((nRichTextBox)xO).IsError)
+                    {
+                        xHopLe = false;
+                    }
+                }
                 else if (xO.HasChildren && !IsMeValid(xO))
                 {
                     xHopLe = false;
@@ -689,11 +705,11 @@ namespace VELBEVIK
         /// </summary>
         public static void RonRac()
         {
-            string xTep = Path.Combine(Application.StartupPath, "DATA.MDF");
             try
             {
-                long xTruoc = new FileInfo(xTep).Length;
                 OleDbConnection conn = clsConn.getConnOLE();
+                string xTep = conn.DataSource;
+                long xTruoc = new FileInfo(xTep).Length;
                 try
                 {
                     clsDalOLE.AffectData("VACUUM", conn);
