@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,31 +10,12 @@ namespace VELBEVIK.Tests
 {
     // The declaration chooser, version history, about/help and the registration form, each through its own code;
     // the registration tests run against the vendor stand-in, which refuses every licence function.
-    public class KdFormsTests : IClassFixture<HQServerFixture>, IDisposable
+    public class KdFormsTests : IClassFixture<HQServerFixture>
     {
-        readonly string xThuMuc = Path.Combine(Path.GetTempPath(), "KdForms-" + Guid.NewGuid().ToString("N"));
-        readonly object xCu;
-
         public KdFormsTests()
         {
-            Directory.CreateDirectory(xThuMuc);
-            Process p = Process.Start(new ProcessStartInfo("sqlite3", "-bail \"" + Path.Combine(xThuMuc, "DATA.MDF") + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardInput = true
-            });
-            p.StandardInput.Write(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DATA.sql")));
-            p.StandardInput.Close();
-            p.WaitForExit();
-            xCu = AppDomain.CurrentDomain.GetData("DataDirectory");
-            AppDomain.CurrentDomain.SetData("DataDirectory", xThuMuc);
+            TestDb.Fresh();
             Settings.ActiveKD = Settings.ActiveSX = Settings.ActiveGC = "0";
-        }
-
-        public void Dispose()
-        {
-            AppDomain.CurrentDomain.SetData("DataDirectory", xCu);
-            Directory.Delete(xThuMuc, true);
         }
 
         // Runs moForm (which shows a modal form) while a timer takes the steps in turn: each waits until its
