@@ -1,0 +1,309 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using VELBEVIK;
+using VELBEVIK.Qk;
+using Xunit;
+
+namespace VELBEVIK.Tests
+{
+    /// <summary>
+    /// The trading (frmKDTKNK, frmKDTKXK) and SXXK (frmSXTKNK, frmSXTKXK) declaration forms:
+    /// each is opened as the menu opens it, its header and goods lines filled, and its own save
+    /// handler run against a fresh database.
+    /// </summary>
+    public class DeclarationKDSXTests
+    {
+        private static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>
+        /// Runs an action; every message box it opens is read and answered (Yes when it asks,
+        /// OK otherwise). Returns the messages shown.
+        /// </summary>
+        private static string Answering(Action action)
+        {
+            List<string> shown = new List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    dlgMessageBox d = f as dlgMessageBox;
+                    if (d != null && d.Visible)
+                    {
+                        shown.Add(d.label1.Text);
+                        (d.PanelYesNo.Visible ? d.btnYes : d.btnOKOnly).PerformClick();
+                        return;
+                    }
+                }
+            };
+            t.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                t.Dispose();
+            }
+            return string.Join("\n", shown);
+        }
+
+        private static string Run(Form form, string handler)
+        {
+            return Answering(() => form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+        }
+
+        /// <summary>A fresh database, the enterprise and customs office set, the form opened as the menu does.</summary>
+        private static T Open<T>() where T : Form, new()
+        {
+            TestDb.Fresh();
+            Settings.fMAHQ = "C01B";
+            Settings.fTENHQ = "Chi cục Hải quan Bắc Hà Nội";
+            Settings.fMADV = "0101234567";
+            Settings.fTENDV = "Công ty TNHH Thử Nghiệm";
+            T form = new T();
+            form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void FillHeader(Form form, string maLH, bool import)
+        {
+            Get<TextBox>(form, "txtTENDT").Text = "ABC TRADING CO LTD";
+            Get<TextBox>(form, "txtMALH").Text = maLH;
+            Get<TextBox>(form, "txtMANUOC").Text = "CN";
+            Get<TextBox>(form, "txtMACK").Text = "VNHAN";
+            Get<ComboBox>(form, "cbxDKGH").SelectedValue = "CIF";
+            Get<TextBox>(form, "txtMANT").Text = "USD";
+            Get<ComboBox>(form, "cbxTENPTTT").SelectedValue = "TTR";
+            Get<TextBox>(form, "txtTYGIA").Text = "23500";
+            if (import)
+            {
+                Get<ComboBox>(form, "cbxTENPTVT").SelectedValue = "4";
+                Get<TextBox>(form, "txtPHIVC").Text = "50";
+            }
+        }
+
+        /// <summary>
+        /// Goods lines put in the list the grid shows, then the grid bound to it again as
+        /// LoadHangTKMD binds it. Under Mono a grid with a new-row line keeps a pending new item in
+        /// its list and falls behind rows added to the list once bound, so the lines go in while
+        /// the grid is unbound.
+        /// </summary>
+        private static void Lines(Form form, params object[][] lines)
+        {
+            DataGridView grid = Get<DataGridView>(form, "grdListData");
+            BindingSource list = (BindingSource)grid.DataSource;
+            grid.DataSource = null;
+            list.CancelEdit();
+            DataTable table = (DataTable)list.DataSource;
+            foreach (object[] line in lines)
+            {
+                DataRow row = table.NewRow();
+                row["HANG_ID"] = 0;
+                for (int i = 0; i < line.Length; i += 2)
+                {
+                    row[(string)line[i]] = line[i + 1];
+                }
+                table.Rows.Add(row);
+            }
+            grid.DataSource = new BindingSource { DataSource = table };
+        }
+
+        private static DataTable Table(string sql)
+        {
+            return clsDalOLE.GetDataSet(sql).Tables[0];
+        }
+
+        private static double Num(object value)
+        {
+            return Convert.ToDouble(value);
+        }
+
+        [Fact]
+        public void TradingImportDeclarationIsSavedWithItsLinesAndTaxes()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                FillHeader(form, "NKD01", true);
+                Lines(form,
+                    new object[] { "TEN_HANG", "Linh kiện điện tử", "MA_HS", "85423100", "NUOC_XX", "CN", "LUONG", 100, "MA_DVT", "PCE",
+                        "DGIA_KB", 12.5, "TRIGIA_KB", 1250, "TS_XNK", 5, "TS_VAT", 10 },
+                    new object[] { "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "CN", "LUONG", 10, "MA_DVT", "PCE",
+                        "DGIA_KB", 3, "TRIGIA_KB", 30, "TS_XNK", 5, "TS_VAT", 10, "MIENTHUEXNK", true, "LYDOMIENTHUE", "Hàng mẫu" });
+
+                Run(form, "btnGHI_Click");
+
+                DataTable head = Table("SELECT TK_ID,MA_LH,MA_HQ,MA_DV,DV_DT,MA_PTVT,NUOC_XK,MA_CK,MA_GH,MA_NT,MA_PTTT,TYGIA_VND,TONG_TGKB FROM DTOKHAIMD");
+                Assert.Equal(1, head.Rows.Count);
+                Assert.Equal("NKD01", head.Rows[0]["MA_LH"].ToString());
+                Assert.Equal("ABC TRADING CO LTD", head.Rows[0]["DV_DT"].ToString());
+                Assert.Equal("4|CN|VNHAN|CIF|USD|TTR", string.Join("|", head.Rows[0]["MA_PTVT"], head.Rows[0]["NUOC_XK"], head.Rows[0]["MA_CK"], head.Rows[0]["MA_GH"], head.Rows[0]["MA_NT"], head.Rows[0]["MA_PTTT"]));
+                Assert.Equal(1280, Num(head.Rows[0]["TONG_TGKB"]), 6);
+
+                // Freight (50) is spread over the value (1280): the taxable value of a line is
+                // (value + value * 50/1280) * rate; the exempt line leaves its import duty out of the total.
+                DataTable lines = Table("SELECT TEN_HANG,TRIGIA_TT,THUE_XNK,THUE_VAT,THUE_TONG FROM DHANGMDDK ORDER BY STT");
+                Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal(30522460.9375, Num(lines.Rows[0]["TRIGIA_TT"]), 2);
+                Assert.Equal(1526123.046875 + 3204858.3984375, Num(lines.Rows[0]["THUE_TONG"]), 2);
+                Assert.Equal(36626.953125, Num(lines.Rows[1]["THUE_XNK"]), 2);
+                Assert.Equal(73253.90625, Num(lines.Rows[1]["THUE_TONG"]), 2);
+
+                // The saved declaration is shown again, its total tax on the goods page.
+                Assert.Equal(head.Rows[0]["TK_ID"].ToString(), Get<TextBox>(form, "txtTKID").Text);
+                Assert.Equal(2, Get<DataGridView>(form, "grdListData").Rows.Count - 1);
+                Assert.Equal((4730981.4453125 + 73253.90625).ToString("#,##0") + " VND", Get<Label>(form, "txtTONGTHUE").Text);
+            }
+        }
+
+        [Fact]
+        public void TradingExportDeclarationIsSavedWithItsLines()
+        {
+            using (frmKDTKXK form = Open<frmKDTKXK>())
+            {
+                FillHeader(form, "XKD01", false);
+                Lines(form,
+                    new object[] { "TEN_HANG", "Cà phê nhân", "MA_HS", "09011110", "NUOC_XX", "VN", "LUONG", 1000, "MA_DVT", "KGM",
+                        "DGIA_KB", 2, "TRIGIA_KB", 2000, "TS_XNK", 0, "TS_TTDB", 0, "TS_VAT", 0 },
+                    new object[] { "TEN_HANG", "Hạt điều", "MA_HS", "08013200", "NUOC_XX", "VN", "LUONG", 500, "MA_DVT", "KGM",
+                        "DGIA_KB", 6, "TRIGIA_KB", 3000, "TS_XNK", 2, "TS_TTDB", 0, "TS_VAT", 0 });
+
+                Run(form, "btnGHI_Click");
+
+                DataTable head = Table("SELECT MA_LH,NUOC_XK,NUOC_NK,MA_CK,TONG_TGKB,TONG_TGTT FROM DTOKHAIMD");
+                Assert.Equal(1, head.Rows.Count);
+                Assert.Equal("XKD01|VN|CN|VNHAN", string.Join("|", head.Rows[0]["MA_LH"], head.Rows[0]["NUOC_XK"], head.Rows[0]["NUOC_NK"], head.Rows[0]["MA_CK"]));
+                Assert.Equal(5000 * 23500, Num(head.Rows[0]["TONG_TGTT"]), 2);
+                DataTable lines = Table("SELECT TEN_HANG,TRIGIA_TT,THUE_XNK,THUE_TONG FROM DHANGMDDK ORDER BY STT");
+                Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal("Hạt điều", lines.Rows[1]["TEN_HANG"].ToString());
+                Assert.Equal(3000 * 23500 * 0.02, Num(lines.Rows[1]["THUE_TONG"]), 2);
+            }
+        }
+
+        [Fact]
+        public void SxxkImportDeclarationIsSavedWithItsMaterialLines()
+        {
+            using (frmSXTKNK form = Open<frmSXTKNK>())
+            {
+                FillHeader(form, "NSX01", true);
+                Lines(form,
+                    new object[] { "MA_HANG", "NPL01", "TEN_HANG", "Vải cotton", "MA_HS", "52081100", "NUOC_XX", "CN", "LUONG", 200, "MA_DVT", "MTR",
+                        "DGIA_KB", 2, "TRIGIA_KB", 400, "TS_XNK", 0, "TS_TTDB", 0, "TS_VAT", 10, "TL_PHU_THU", 0, "PHU_THU", 0 },
+                    new object[] { "MA_HANG", "NPL02", "TEN_HANG", "Chỉ may", "MA_HS", "52041100", "NUOC_XX", "CN", "LUONG", 50, "MA_DVT", "PCE",
+                        "DGIA_KB", 2, "TRIGIA_KB", 100, "TS_XNK", 0, "TS_TTDB", 0, "TS_VAT", 10, "TL_PHU_THU", 0, "PHU_THU", 0 });
+
+                Run(form, "btnGHI_Click");
+
+                DataTable head = Table("SELECT MA_LH,LOAI_HANG,MA_PTVT,TONG_TGKB FROM SXXK_DTOKHAIMD");
+                Assert.Equal(1, head.Rows.Count);
+                Assert.Equal("NSX01|N|4", string.Join("|", head.Rows[0]["MA_LH"], head.Rows[0]["LOAI_HANG"], head.Rows[0]["MA_PTVT"]));
+                DataTable lines = Table("SELECT MA_HANG,TRIGIA_TT,THUE_VAT FROM SXXK_DHANGMDDK ORDER BY STT");
+                Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal("NPL02", lines.Rows[1]["MA_HANG"].ToString());
+                // freight 50 over a value of 500: 10% of the value taken to the taxable value
+                Assert.Equal(100 * 1.1 * 23500 * 0.1, Num(lines.Rows[1]["THUE_VAT"]), 2);
+            }
+        }
+
+        [Fact]
+        public void SxxkExportDeclarationIsSavedAsAProductDeclaration()
+        {
+            using (frmSXTKXK form = Open<frmSXTKXK>())
+            {
+                FillHeader(form, "XSX01", false);
+                Lines(form,
+                    new object[] { "MA_HANG", "SP01", "TEN_HANG", "Áo sơ mi", "MA_HS", "62052000", "LUONG", 1000, "MA_DVT", "PCE",
+                        "DGIA_KB", 5, "TRIGIA_KB", 5000, "TS_XNK", 0, "TS_TTDB", 0, "TS_VAT", 0 },
+                    new object[] { "MA_HANG", "SP02", "TEN_HANG", "Quần âu", "MA_HS", "62034200", "LUONG", 500, "MA_DVT", "PCE",
+                        "DGIA_KB", 8, "TRIGIA_KB", 4000, "TS_XNK", 0, "TS_TTDB", 0, "TS_VAT", 0 });
+
+                Run(form, "btnGHI_Click");
+
+                DataTable head = Table("SELECT MA_LH,LOAI_HANG,NUOC_NK,TONG_TGKB FROM SXXK_DTOKHAIMD");
+                Assert.Equal(1, head.Rows.Count);
+                Assert.Equal("XSX01|S|CN", string.Join("|", head.Rows[0]["MA_LH"], head.Rows[0]["LOAI_HANG"], head.Rows[0]["NUOC_NK"]));
+                Assert.Equal(9000, Num(head.Rows[0]["TONG_TGKB"]), 6);
+                DataTable lines = Table("SELECT MA_HANG,NUOC_XX FROM SXXK_DHANGMDDK ORDER BY STT");
+                Assert.Equal("SP01|VN|SP02|VN", string.Join("|", lines.Rows[0]["MA_HANG"], lines.Rows[0]["NUOC_XX"], lines.Rows[1]["MA_HANG"], lines.Rows[1]["NUOC_XX"]));
+            }
+        }
+
+        [Fact]
+        public void AReopenedDeclarationIsUpdatedInPlaceAndDeletedWithItsLines()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                FillHeader(form, "NKD01", true);
+                Lines(form,
+                    new object[] { "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "CN", "LUONG", 100, "MA_DVT", "PCE",
+                        "DGIA_KB", 12.5, "TRIGIA_KB", 1250, "TS_XNK", 5, "TS_VAT", 10 });
+                Run(form, "btnGHI_Click");
+                string id = Get<TextBox>(form, "txtTKID").Text;
+
+                form.LoadTKMD(id);
+                Get<TextBox>(form, "txtTENDT").Text = "XYZ TRADING";
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                grid.Rows[0].Cells["LUONG"].Value = 200;
+                grid.Rows[0].Cells["TRIGIA_KB"].Value = 2500;
+                Run(form, "btnGHI_Click");
+
+                Assert.Equal("XYZ TRADING", clsDalOLE.GetFValue("SELECT DV_DT FROM DTOKHAIMD WHERE TK_ID=" + id));
+                DataTable lines = Table("SELECT LUONG,TRIGIA_KB FROM DHANGMDDK WHERE TK_ID=" + id);
+                Assert.Equal(1, lines.Rows.Count);
+                Assert.Equal(200, Num(lines.Rows[0]["LUONG"]), 6);
+
+                Run(form, "btnXOATK_Click");
+
+                Assert.Equal("0", clsDalOLE.GetFValue("SELECT COUNT(*) FROM DTOKHAIMD"));
+                Assert.Equal("0", clsDalOLE.GetFValue("SELECT COUNT(*) FROM DHANGMDDK"));
+            }
+        }
+
+        [Fact]
+        public void AnEmptyRequiredHeaderFieldIsRefusedAndNothingIsSaved()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                FillHeader(form, "NKD01", false);
+                Lines(form,
+                    new object[] { "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "CN", "LUONG", 100, "MA_DVT", "PCE",
+                        "DGIA_KB", 12.5, "TRIGIA_KB", 1250, "TS_XNK", 5, "TS_VAT", 10 });
+
+                // the means of transport was left empty
+                string shown = Answering(() => Get<Button>(form, "btnGHI").PerformClick());
+
+                Assert.Equal("Thông tin trên tờ khai chưa hợp lệ, xin vui lòng kiểm tra lại!", shown);
+                Assert.Equal("0", clsDalOLE.GetFValue("SELECT COUNT(*) FROM DTOKHAIMD"));
+            }
+        }
+
+        [Fact]
+        public void EditingALineRecomputesItsValueAndTaxesInTheGrid()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                Get<TextBox>(form, "txtTYGIA").Text = "20000";
+                Lines(form,
+                    new object[] { "TEN_HANG", "Linh kiện", "LUONG", 10, "DGIA_KB", 2, "TS_XNK", 10, "TS_TTDB", 0, "TS_VAT", 10,
+                        "TL_PHU_THU", 0, "MIENTHUEXNK", false, "MIENTHUEVAT", false });
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+
+                form.GetType().GetMethod("grdListData_CellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["DGIA_KB"].Index, 0) });
+
+                DataGridViewRow row = grid.Rows[0];
+                Assert.Equal("20|400000|40000|44000|84000", string.Join("|", Num(row.Cells["TRIGIA_KB"].Value), Num(row.Cells["TRIGIA_TT"].Value),
+                    Num(row.Cells["THUE_XNK"].Value), Num(row.Cells["THUE_VAT"].Value), Num(row.Cells["THUE_TONG"].Value)));
+            }
+        }
+    }
+}
