@@ -718,7 +718,7 @@ namespace VELBEVIK
             this.nGroupBox2.Size = new System.Drawing.Size(756, 54);
             this.nGroupBox2.TabIndex = 0;
             this.nGroupBox2.TabStop = false;
-            this.nGroupBox2.Text = "Mặt hàng gia công";
+            this.nGroupBox2.Text = "Nhập mặt hàng gia công";
             // 
             // nLabel13
             // 
@@ -900,6 +900,7 @@ namespace VELBEVIK
             this.grdLOAISP.myRowIndex = 0;
             this.grdLOAISP.Name = "grdLOAISP";
             this.grdLOAISP.ReadOnly = true;
+            this.grdLOAISP.RowHeadersVisible = false;
             this.grdLOAISP.RowHeadersWidth = 25;
             this.grdLOAISP.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grdLOAISP.Size = new System.Drawing.Size(756, 188);
@@ -989,7 +990,7 @@ namespace VELBEVIK
             this.nGroupBox5.Size = new System.Drawing.Size(756, 54);
             this.nGroupBox5.TabIndex = 0;
             this.nGroupBox5.TabStop = false;
-            this.nGroupBox5.Text = "Nguyên phụ liệu";
+            this.nGroupBox5.Text = "Nhập nguyên phụ liệu";
             // 
             // nLabel16
             // 
@@ -1281,6 +1282,7 @@ namespace VELBEVIK
             this.grdNPL.myRowIndex = 0;
             this.grdNPL.Name = "grdNPL";
             this.grdNPL.ReadOnly = true;
+            this.grdNPL.RowHeadersVisible = false;
             this.grdNPL.RowHeadersWidth = 25;
             this.grdNPL.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grdNPL.Size = new System.Drawing.Size(756, 188);
@@ -1407,6 +1409,7 @@ namespace VELBEVIK
             this.grdSPDM.myRowIndex = 0;
             this.grdSPDM.Name = "grdSPDM";
             this.grdSPDM.ReadOnly = true;
+            this.grdSPDM.RowHeadersVisible = false;
             this.grdSPDM.RowHeadersWidth = 25;
             this.grdSPDM.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grdSPDM.Size = new System.Drawing.Size(360, 216);
@@ -1495,6 +1498,7 @@ namespace VELBEVIK
             this.grdDM.myRowIndex = 0;
             this.grdDM.Name = "grdDM";
             this.grdDM.ReadOnly = true;
+            this.grdDM.RowHeadersVisible = false;
             this.grdDM.RowHeadersWidth = 25;
             this.grdDM.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grdDM.Size = new System.Drawing.Size(392, 216);

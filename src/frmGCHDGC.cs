@@ -262,6 +262,7 @@ namespace VELBEVIK
                         clsDalOLE.CreateParameter("@HD_ID", OleDbType.Integer, Convert.ToInt32(ouHDGC.HD_ID)),
                         clsDalOLE.CreateParameter("@MA_LOAISPCU", OleDbType.VarWChar, EditLSP));
                 }
+                btnHUYLSP_Click(null, null);
                 LoadLSP();
                 clsAll.ShowFlashMess("Ghi thông tin thành công!");
             }

@@ -1067,6 +1067,7 @@ namespace VELBEVIK
             this.grdListData.MultiSelect = false;
             this.grdListData.myRowIndex = 0;
             this.grdListData.Name = "grdListData";
+            this.grdListData.RowHeadersVisible = false;
             this.grdListData.RowHeadersWidth = 25;
             this.grdListData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.grdListData.Size = new System.Drawing.Size(762, 300);
@@ -1210,6 +1211,7 @@ namespace VELBEVIK
             this.grdListTK.myRowIndex = 0;
             this.grdListTK.Name = "grdListTK";
             this.grdListTK.ReadOnly = true;
+            this.grdListTK.RowHeadersVisible = false;
             this.grdListTK.RowHeadersWidth = 25;
             this.grdListTK.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grdListTK.Size = new System.Drawing.Size(762, 300);

@@ -686,8 +686,8 @@ namespace VELBEVIK
                 }
                 this.txtTENHQ.Text = Settings.fTENHQ;
                 this.txtSOHD.Text = this.ouHDGC.SO_HD;
-                this.txtNGAYKYHD.Text = this.ouHDGC.NGAY_KY;
-                this.txtNGAYHHHD.Text = this.ouHDGC.NGAY_HH;
+                this.txtNGAYKYHD.Text = this.ouHDGC.NGAY_KY ?? "";
+                this.txtNGAYHHHD.Text = this.ouHDGC.NGAY_HH ?? "";
                 this.cbxMACT.SelectedIndex = 0;
                 this.txtMALH.Text = clsPrivate.GetMALH(Convert.ToString(this.cbxMACT.SelectedValue));
                 this.txtSOHDKIA.Text = "";
