@@ -110,7 +110,7 @@ namespace VELBEVIK
 
         private void btnTHOAT_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void btnGHI_Click(object sender, EventArgs e)

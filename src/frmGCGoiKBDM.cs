@@ -279,7 +279,7 @@ namespace VELBEVIK
         }
         private void btnTHOAT_Click(object sender, EventArgs e)
         {
-            Dispose();
+            Close();
         }
         private void grdListGoiKB_SelectionChanged(object sender, EventArgs e)
         {

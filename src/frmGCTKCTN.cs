@@ -522,15 +522,17 @@ namespace VELBEVIK
             {
                 tabControl1.SelectTab("T2");
                 BindingSource bs = (BindingSource)grdListData.DataSource;
-                DataRowView row = (DataRowView)bs.AddNew();
+                // Dòng mới thêm thẳng vào bảng: AddNew/EndEdit của BindingSource làm lưới của Mono hiện thêm một dòng ma
+                DataTable tb = (DataTable)bs.DataSource;
+                DataRow row = tb.NewRow();
                 row["LUONG"] = 0;
                 row["DGIA_KB"] = 0;
                 row["TRIGIA_KB"] = 0;
-                if (grdListData.RowCount > 1)
+                if (grdListData.RowCount > 0)
                 {
-                    row["NUOC_XX"] = grdListData.Rows[0].Cells["NUOC_XX"].Value;
+                    row["NUOC_XX"] = grdListData.Rows[0].Cells["NUOC_XX"].Value ?? DBNull.Value;
                 }
-                bs.EndEdit();
+                tb.Rows.Add(row);
                 bs.MoveLast();
                 grdListData.CurrentCell = grdListData.Rows[grdListData.RowCount - 1].Cells["MA_HANG"];
                 grdListData.BeginEdit(true);
