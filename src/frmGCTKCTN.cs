@@ -942,8 +942,7 @@ namespace VELBEVIK
             EnableControl(false);
             Application.DoEvents();
             clsKB_GC_TKCTN myKB = TaoKB();
-            DataSet dsHANG = new DataSet();
-            dsHANG.Tables.Add(LayBang("SELECT MA_HS,MA_HANG,TEN_HANG,NUOC_XX,MA_DVT,LUONG,DGIA_KB,TRIGIA_KB FROM " + clsPrivate.GetTableName(ouTKCT.LOAI_HANG) + " WHERE HD_ID=? AND TK_ID=? ORDER BY MA_PHU", ThamSoKhoa(ouTKCT.HD_ID, ouTKCT.TK_ID)));
+            DataSet dsHANG = LayBang("SELECT MA_HS,MA_HANG,TEN_HANG,NUOC_XX,MA_DVT,LUONG,DGIA_KB,TRIGIA_KB FROM " + clsPrivate.GetTableName(ouTKCT.LOAI_HANG) + " WHERE HD_ID=? AND TK_ID=? ORDER BY MA_PHU", ThamSoKhoa(ouTKCT.HD_ID, ouTKCT.TK_ID)).DataSet;
             myKB.myTKCT = clsObject.GETobjTKCT_KDT(ouTKCT.HD_ID, ouTKCT.TK_ID);
             myKB.ListHangTKCT = dsHANG;
             String strSend = myKB.KB_GET_SENDXML();
