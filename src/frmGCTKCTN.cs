@@ -522,15 +522,17 @@ namespace VELBEVIK
             {
                 tabControl1.SelectTab("T2");
                 BindingSource bs = (BindingSource)grdListData.DataSource;
-                DataRowView row = (DataRowView)bs.AddNew();
+                // Dòng mới thêm thẳng vào bảng: AddNew/EndEdit của BindingSource làm lưới của Mono hiện thêm một dòng ma
+                DataTable tb = (DataTable)bs.DataSource;
+                DataRow row = tb.NewRow();
                 row["LUONG"] = 0;
                 row["DGIA_KB"] = 0;
                 row["TRIGIA_KB"] = 0;
-                if (grdListData.RowCount > 1)
+                if (grdListData.RowCount > 0)
                 {
-                    row["NUOC_XX"] = grdListData.Rows[0].Cells["NUOC_XX"].Value;
+                    row["NUOC_XX"] = grdListData.Rows[0].Cells["NUOC_XX"].Value ?? DBNull.Value;
                 }
-                bs.EndEdit();
+                tb.Rows.Add(row);
                 bs.MoveLast();
                 grdListData.CurrentCell = grdListData.Rows[grdListData.RowCount - 1].Cells["MA_HANG"];
                 grdListData.BeginEdit(true);
@@ -686,8 +688,8 @@ namespace VELBEVIK
                 }
                 this.txtTENHQ.Text = Settings.fTENHQ;
                 this.txtSOHD.Text = this.ouHDGC.SO_HD;
-                this.txtNGAYKYHD.Text = this.ouHDGC.NGAY_KY;
-                this.txtNGAYHHHD.Text = this.ouHDGC.NGAY_HH;
+                this.txtNGAYKYHD.Text = this.ouHDGC.NGAY_KY ?? "";
+                this.txtNGAYHHHD.Text = this.ouHDGC.NGAY_HH ?? "";
                 this.cbxMACT.SelectedIndex = 0;
                 this.txtMALH.Text = clsPrivate.GetMALH(Convert.ToString(this.cbxMACT.SelectedValue));
                 this.txtSOHDKIA.Text = "";
@@ -940,8 +942,7 @@ namespace VELBEVIK
             EnableControl(false);
             Application.DoEvents();
             clsKB_GC_TKCTN myKB = TaoKB();
-            DataSet dsHANG = new DataSet();
-            dsHANG.Tables.Add(LayBang("SELECT MA_HS,MA_HANG,TEN_HANG,NUOC_XX,MA_DVT,LUONG,DGIA_KB,TRIGIA_KB FROM " + clsPrivate.GetTableName(ouTKCT.LOAI_HANG) + " WHERE HD_ID=? AND TK_ID=? ORDER BY MA_PHU", ThamSoKhoa(ouTKCT.HD_ID, ouTKCT.TK_ID)));
+            DataSet dsHANG = LayBang("SELECT MA_HS,MA_HANG,TEN_HANG,NUOC_XX,MA_DVT,LUONG,DGIA_KB,TRIGIA_KB FROM " + clsPrivate.GetTableName(ouTKCT.LOAI_HANG) + " WHERE HD_ID=? AND TK_ID=? ORDER BY MA_PHU", ThamSoKhoa(ouTKCT.HD_ID, ouTKCT.TK_ID)).DataSet;
             myKB.myTKCT = clsObject.GETobjTKCT_KDT(ouTKCT.HD_ID, ouTKCT.TK_ID);
             myKB.ListHangTKCT = dsHANG;
             String strSend = myKB.KB_GET_SENDXML();
