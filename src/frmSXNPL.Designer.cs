@@ -101,7 +101,7 @@ namespace VELBEVIK
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.grdListData.DefaultCellStyle = dataGridViewCellStyle2;
             this.grdListData.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.grdListData.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.grdListData.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnKeystrokeOrF2;
             this.grdListData.EnableHeadersVisualStyles = false;
             this.grdListData.KiểuÔ = true;
             this.grdListData.Location = new System.Drawing.Point(3, 16);

@@ -41,11 +41,11 @@ namespace VELBEVIK
                 return;
             }
             grdListData.EndEdit();
-            // Mã, tên và đơn vị tính phải có đủ trên mọi dòng
+            // Mã, tên và đơn vị tính phải có đủ trên mọi dòng; dòng để trống hết thì bỏ qua
             bool bNotRight = false;
             for (int i = 0; i < grdListData.RowCount; i++)
             {
-                if (grdListData.Rows[i].IsNewRow) continue;
+                if (DongTrong(grdListData.Rows[i])) continue;
                 if (string.IsNullOrEmpty(Convert.ToString(grdListData.Rows[i].Cells["MA_SP"].Value).Trim()) ||
                     string.IsNullOrEmpty(Convert.ToString(grdListData.Rows[i].Cells["TEN_SP"].Value).Trim()) ||
                     string.IsNullOrEmpty(Convert.ToString(grdListData.Rows[i].Cells["MA_DVT"].Value).Trim()))
@@ -73,7 +73,7 @@ namespace VELBEVIK
                 ouData.MA_HQ = Settings.fMAHQ;
                 for (int i = 0; i < grdListData.RowCount; i++)
                 {
-                    if (grdListData.Rows[i].IsNewRow) continue;
+                    if (DongTrong(grdListData.Rows[i])) continue;
                     ouData.MA_SPCU = Convert.ToString(grdListData.Rows[i].Cells["MA_SPCU"].Value);
                     ouData.MA_SP = Convert.ToString(grdListData.Rows[i].Cells["MA_SP"].Value);
                     ouData.TEN_SP = Convert.ToString(grdListData.Rows[i].Cells["TEN_SP"].Value);
@@ -163,9 +163,11 @@ namespace VELBEVIK
         public void RefreshForm()
         {
             OleDbConnection conn = clsConn.getConnOLE();
-            MA_DVT.DataSource = clsDalOLE.GetBindBox("SELECT MA_DVT,TEN_DVT FROM SDVT ORDER BY TEN_DVT", conn);
+            // The cell shows and keeps the unit's code: Mono's combo cell does not map a value to
+            // its display text, so a list of names would store the name.
+            MA_DVT.DataSource = clsDalOLE.GetBindBox("SELECT MA_DVT FROM SDVT ORDER BY MA_DVT", conn);
             MA_DVT.ValueMember = "MA_DVT";
-            MA_DVT.DisplayMember = "TEN_DVT";
+            MA_DVT.DisplayMember = "MA_DVT";
             OleDbCommand cmd = new OleDbCommand("SELECT MA_SP AS MA_SPCU,MA_SP,TEN_SP,MA_HS,MA_DVT FROM SXXK_SSP WHERE MA_DV=? AND MA_HQ=? ORDER BY MA_SP", conn);
             cmd.Parameters.AddWithValue("@MA_DV", Settings.fMADV);
             cmd.Parameters.AddWithValue("@MA_HQ", Settings.fMAHQ);
@@ -174,6 +176,17 @@ namespace VELBEVIK
             conn.Close();
             grdListData.AutoGenerateColumns = false;
             grdListData.DataSource = new BindingSource { DataSource = ds, DataMember = ds.Tables[0].TableName };
+        }
+
+        /// <summary>
+        /// The grid's new-row placeholder, or a line left with nothing typed in it (Mono's grid adds
+        /// one when the new row is entered).
+        /// </summary>
+        private static bool DongTrong(DataGridViewRow row)
+        {
+            return row.IsNewRow ||
+                (string.IsNullOrEmpty(Convert.ToString(row.Cells["MA_SP"].Value)) && string.IsNullOrEmpty(Convert.ToString(row.Cells["TEN_SP"].Value)) &&
+                 string.IsNullOrEmpty(Convert.ToString(row.Cells["MA_HS"].Value)) && string.IsNullOrEmpty(Convert.ToString(row.Cells["MA_DVT"].Value)));
         }
 
         private static OleDbParameter ThamSo(string name, string value)
