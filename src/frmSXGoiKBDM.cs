@@ -959,7 +959,7 @@ namespace VELBEVIK
 
         private void btnTHOAT_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void grdListGoiKB_SelectionChanged(object sender, EventArgs e)

@@ -248,7 +248,7 @@ namespace VELBEVIK
 		#region THOAT
 		private void btnTHOAT_Click(object sender, EventArgs e)
 		{
-			Dispose();
+			Close();
 		}
 		#endregion
 

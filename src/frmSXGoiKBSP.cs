@@ -889,7 +889,7 @@ namespace VELBEVIK
 
 		private void btnTHOAT_Click(System.Object sender, System.EventArgs e)
 		{
-			this.Dispose();
+			this.Close();
 		}
 
 		private void grdListGoiKB_SelectionChanged(object sender, System.EventArgs e)
