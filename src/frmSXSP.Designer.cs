@@ -166,14 +166,6 @@ namespace VELBEVIK
             this.MA_DVT.Name = "MA_DVT";
             this.MA_DVT.Width = 100;
             // 
-            // contextGlobal
-            // 
-            this.contextGlobal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mF7,
-            this.mF8});
-            this.contextGlobal.Name = "contextGlobal";
-            this.contextGlobal.Size = new System.Drawing.Size(153, 48);
-            // 
             // mF7
             // 
             this.mF7.Name = "mF7";
@@ -191,6 +183,15 @@ namespace VELBEVIK
             this.mF8.Text = "Xoá SP";
             this.mF8.Visible = false;
             this.mF8.Click += new System.EventHandler(this.mXoaSP_Click);
+            // 
+            // contextGlobal
+            // (after mF7/mF8: Mono registers an item's shortcut key only if it is set before the item joins a menu whose layout is suspended)
+            // 
+            this.contextGlobal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mF7,
+            this.mF8});
+            this.contextGlobal.Name = "contextGlobal";
+            this.contextGlobal.Size = new System.Drawing.Size(153, 48);
             // 
             // btnGHI
             // 
