@@ -72,7 +72,6 @@ namespace VELBEVIK
             this.nGroupBox4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).BeginInit();
             this.contextXuLy.SuspendLayout();
-            this.contextGlobal.SuspendLayout();
             this.pSTATUS.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PictSTNV)).BeginInit();
             this.SuspendLayout();
@@ -1067,7 +1066,6 @@ namespace VELBEVIK
             this.nGroupBox4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).EndInit();
             this.contextXuLy.ResumeLayout(false);
-            this.contextGlobal.ResumeLayout(false);
             this.pSTATUS.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.PictSTNV)).EndInit();
             this.ResumeLayout(false);

@@ -199,7 +199,6 @@ namespace VELBEVIK
 
 				#region Hàng của tờ khai nhập khẩu
 
-				clsDalOLE.AffectData("DELETE * FROM GC_DHANGMD_NL WHERE HD_ID=? AND TK_ID=?", objConnDB, objTranDB, ThamSoKhoa(HD_ID, TK_ID));
 				clsDalOLE.AffectData("DELETE * FROM GC_DHANGMD WHERE HD_ID=? AND TK_ID=?", objConnDB, objTranDB, ThamSoKhoa(HD_ID, TK_ID));
 				decimal tygia = Convert.ToDecimal(txtTYGIA.Text);
 				for (int i = 0; i < grdListData.RowCount; i++)
@@ -540,17 +539,16 @@ namespace VELBEVIK
 			try
 			{
 				tabControl1.SelectTab("T2");
-				BindingSource bs = (BindingSource)grdListData.DataSource;
-				DataRowView row = (DataRowView)bs.AddNew();
+				DataTable dt = (DataTable)((BindingSource)grdListData.DataSource).DataSource;
+				DataRow row = dt.NewRow();
 				row["LUONG"] = 0;
 				row["DGIA_KB"] = 0;
 				row["TRIGIA_KB"] = 0;
-				if (grdListData.RowCount > 1)
+				if (grdListData.RowCount > 0)
 				{
 					row["NUOC_XX"] = grdListData.Rows[0].Cells["NUOC_XX"].Value;
 				}
-				bs.EndEdit();
-				bs.MoveLast();
+				dt.Rows.Add(row);
 				grdListData.CurrentCell = grdListData.Rows[grdListData.RowCount - 1].Cells["MA_HANG"];
 				grdListData.BeginEdit(true);
 			}
@@ -712,9 +710,12 @@ namespace VELBEVIK
 					this.NUOC_XX.DisplayMember = "TEN_NUOC";
 					oneDB.Close();
 				}
-				this.txtSOHD.Text = this.ouHDGC.SO_HD;
-				this.txtNGAYKYHD.Text = this.ouHDGC.NGAY_KY;
-				this.txtNGAYHHHD.Text = this.ouHDGC.NGAY_HH;
+				if (this.SoHopDong() != "0")
+				{
+					this.txtSOHD.Text = this.ouHDGC.SO_HD;
+					this.txtNGAYKYHD.Text = this.ouHDGC.NGAY_KY;
+					this.txtNGAYHHHD.Text = this.ouHDGC.NGAY_HH;
+				}
 				this.txtTENDT.Text = Settings.fGCTKN_DOITAC;
 				this.txtMAUT.Text = "";
 				this.txtTENUT.Text = "";

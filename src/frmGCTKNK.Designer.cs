@@ -142,7 +142,6 @@ namespace VELBEVIK
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).BeginInit();
             this.T3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdListTK)).BeginInit();
-            this.contextGlobal.SuspendLayout();
             this.pSTATUS.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -151,7 +150,7 @@ namespace VELBEVIK
             this.nLabel1.AutoSize = true;
             this.nLabel1.BackColor = System.Drawing.Color.Transparent;
             this.nLabel1.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel1.Location = new System.Drawing.Point(8, 19);
+            this.nLabel1.Location = new System.Drawing.Point(8, 17);
             this.nLabel1.MàuChữ = true;
             this.nLabel1.MàuNền = true;
             this.nLabel1.Name = "nLabel1";
@@ -168,7 +167,7 @@ namespace VELBEVIK
             this.txtSOTK.ĐổiMàu = true;
             this.txtSOTK.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOTK.KhóaDấuNháy = true;
-            this.txtSOTK.Location = new System.Drawing.Point(118, 16);
+            this.txtSOTK.Location = new System.Drawing.Point(118, 14);
             this.txtSOTK.MàuChữ = true;
             this.txtSOTK.MàuNền = true;
             this.txtSOTK.MaxLength = 250;
@@ -192,7 +191,7 @@ namespace VELBEVIK
             this.nLabel2.AutoSize = true;
             this.nLabel2.BackColor = System.Drawing.Color.Transparent;
             this.nLabel2.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel2.Location = new System.Drawing.Point(205, 19);
+            this.nLabel2.Location = new System.Drawing.Point(205, 17);
             this.nLabel2.MàuChữ = true;
             this.nLabel2.MàuNền = true;
             this.nLabel2.Name = "nLabel2";
@@ -205,7 +204,7 @@ namespace VELBEVIK
             this.txtNGAYDK.ĐộCao = true;
             this.txtNGAYDK.ĐổiMàu = true;
             this.txtNGAYDK.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYDK.Location = new System.Drawing.Point(260, 16);
+            this.txtNGAYDK.Location = new System.Drawing.Point(260, 14);
             this.txtNGAYDK.Mask = "00/00/0000";
             this.txtNGAYDK.MàuChữ = true;
             this.txtNGAYDK.MàuNền = true;
@@ -220,7 +219,7 @@ namespace VELBEVIK
             this.nLabel3.AutoSize = true;
             this.nLabel3.BackColor = System.Drawing.Color.Transparent;
             this.nLabel3.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel3.Location = new System.Drawing.Point(398, 19);
+            this.nLabel3.Location = new System.Drawing.Point(398, 17);
             this.nLabel3.MàuChữ = true;
             this.nLabel3.MàuNền = true;
             this.nLabel3.Name = "nLabel3";
@@ -237,7 +236,7 @@ namespace VELBEVIK
             this.txtSOTNDT.ĐổiMàu = true;
             this.txtSOTNDT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOTNDT.KhóaDấuNháy = true;
-            this.txtSOTNDT.Location = new System.Drawing.Point(508, 16);
+            this.txtSOTNDT.Location = new System.Drawing.Point(508, 14);
             this.txtSOTNDT.MàuChữ = true;
             this.txtSOTNDT.MàuNền = true;
             this.txtSOTNDT.MaxLength = 250;
@@ -261,7 +260,7 @@ namespace VELBEVIK
             this.nLabel4.AutoSize = true;
             this.nLabel4.BackColor = System.Drawing.Color.Transparent;
             this.nLabel4.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel4.Location = new System.Drawing.Point(595, 19);
+            this.nLabel4.Location = new System.Drawing.Point(595, 17);
             this.nLabel4.MàuChữ = true;
             this.nLabel4.MàuNền = true;
             this.nLabel4.Name = "nLabel4";
@@ -274,7 +273,7 @@ namespace VELBEVIK
             this.txtNGAYTNDT.ĐộCao = true;
             this.txtNGAYTNDT.ĐổiMàu = true;
             this.txtNGAYTNDT.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYTNDT.Location = new System.Drawing.Point(650, 16);
+            this.txtNGAYTNDT.Location = new System.Drawing.Point(650, 14);
             this.txtNGAYTNDT.Mask = "00/00/0000";
             this.txtNGAYTNDT.MàuChữ = true;
             this.txtNGAYTNDT.MàuNền = true;
@@ -289,7 +288,7 @@ namespace VELBEVIK
             this.nLabel5.AutoSize = true;
             this.nLabel5.BackColor = System.Drawing.Color.Transparent;
             this.nLabel5.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel5.Location = new System.Drawing.Point(8, 45);
+            this.nLabel5.Location = new System.Drawing.Point(8, 42);
             this.nLabel5.MàuChữ = true;
             this.nLabel5.MàuNền = true;
             this.nLabel5.Name = "nLabel5";
@@ -300,7 +299,7 @@ namespace VELBEVIK
             // 
             this.txtTENHQ.BackColor = System.Drawing.Color.Transparent;
             this.txtTENHQ.ForeColor = System.Drawing.Color.Blue;
-            this.txtTENHQ.Location = new System.Drawing.Point(118, 45);
+            this.txtTENHQ.Location = new System.Drawing.Point(118, 42);
             this.txtTENHQ.MàuChữ = false;
             this.txtTENHQ.MàuNền = true;
             this.txtTENHQ.Name = "txtTENHQ";
@@ -313,7 +312,7 @@ namespace VELBEVIK
             this.nLabel6.AutoSize = true;
             this.nLabel6.BackColor = System.Drawing.Color.Transparent;
             this.nLabel6.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel6.Location = new System.Drawing.Point(398, 45);
+            this.nLabel6.Location = new System.Drawing.Point(398, 42);
             this.nLabel6.MàuChữ = true;
             this.nLabel6.MàuNền = true;
             this.nLabel6.Name = "nLabel6";
@@ -324,7 +323,7 @@ namespace VELBEVIK
             // 
             this.txtTENCUC.BackColor = System.Drawing.Color.Transparent;
             this.txtTENCUC.ForeColor = System.Drawing.Color.Blue;
-            this.txtTENCUC.Location = new System.Drawing.Point(508, 45);
+            this.txtTENCUC.Location = new System.Drawing.Point(508, 42);
             this.txtTENCUC.MàuChữ = false;
             this.txtTENCUC.MàuNền = true;
             this.txtTENCUC.Name = "txtTENCUC";
@@ -337,7 +336,7 @@ namespace VELBEVIK
             this.nLabel7.AutoSize = true;
             this.nLabel7.BackColor = System.Drawing.Color.Transparent;
             this.nLabel7.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel7.Location = new System.Drawing.Point(8, 71);
+            this.nLabel7.Location = new System.Drawing.Point(8, 67);
             this.nLabel7.MàuChữ = true;
             this.nLabel7.MàuNền = true;
             this.nLabel7.Name = "nLabel7";
@@ -354,7 +353,7 @@ namespace VELBEVIK
             this.txtTKID.ĐổiMàu = true;
             this.txtTKID.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTKID.KhóaDấuNháy = true;
-            this.txtTKID.Location = new System.Drawing.Point(118, 68);
+            this.txtTKID.Location = new System.Drawing.Point(118, 64);
             this.txtTKID.MàuChữ = true;
             this.txtTKID.MàuNền = true;
             this.txtTKID.MaxLength = 250;
@@ -378,7 +377,7 @@ namespace VELBEVIK
             this.nLabel8.AutoSize = true;
             this.nLabel8.BackColor = System.Drawing.Color.Transparent;
             this.nLabel8.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel8.Location = new System.Drawing.Point(205, 71);
+            this.nLabel8.Location = new System.Drawing.Point(205, 67);
             this.nLabel8.MàuChữ = true;
             this.nLabel8.MàuNền = true;
             this.nLabel8.Name = "nLabel8";
@@ -390,7 +389,7 @@ namespace VELBEVIK
             this.txtTRTHAI.BackColor = System.Drawing.Color.Transparent;
             this.txtTRTHAI.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTRTHAI.ForeColor = System.Drawing.Color.Blue;
-            this.txtTRTHAI.Location = new System.Drawing.Point(270, 71);
+            this.txtTRTHAI.Location = new System.Drawing.Point(270, 67);
             this.txtTRTHAI.MàuChữ = false;
             this.txtTRTHAI.MàuNền = true;
             this.txtTRTHAI.Name = "txtTRTHAI";
@@ -403,7 +402,7 @@ namespace VELBEVIK
             this.nLabel9.AutoSize = true;
             this.nLabel9.BackColor = System.Drawing.Color.Transparent;
             this.nLabel9.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel9.Location = new System.Drawing.Point(398, 71);
+            this.nLabel9.Location = new System.Drawing.Point(398, 67);
             this.nLabel9.MàuChữ = true;
             this.nLabel9.MàuNền = true;
             this.nLabel9.Name = "nLabel9";
@@ -421,7 +420,7 @@ namespace VELBEVIK
             this.txtSOPL.ĐổiMàu = true;
             this.txtSOPL.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOPL.KhóaDấuNháy = true;
-            this.txtSOPL.Location = new System.Drawing.Point(508, 68);
+            this.txtSOPL.Location = new System.Drawing.Point(508, 64);
             this.txtSOPL.MàuChữ = true;
             this.txtSOPL.MàuNền = true;
             this.txtSOPL.MaxLength = 250;
@@ -445,7 +444,7 @@ namespace VELBEVIK
             this.nLabel10.AutoSize = true;
             this.nLabel10.BackColor = System.Drawing.Color.Transparent;
             this.nLabel10.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel10.Location = new System.Drawing.Point(8, 97);
+            this.nLabel10.Location = new System.Drawing.Point(8, 92);
             this.nLabel10.MàuChữ = true;
             this.nLabel10.MàuNền = true;
             this.nLabel10.Name = "nLabel10";
@@ -464,7 +463,7 @@ namespace VELBEVIK
             this.txtMALH.ĐổiMàu = true;
             this.txtMALH.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMALH.KhóaDấuNháy = true;
-            this.txtMALH.Location = new System.Drawing.Point(118, 94);
+            this.txtMALH.Location = new System.Drawing.Point(118, 89);
             this.txtMALH.MàuChữ = true;
             this.txtMALH.MàuNền = true;
             this.txtMALH.MaxLength = 6;
@@ -491,7 +490,7 @@ namespace VELBEVIK
             this.cbxTENLH.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxTENLH.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxTENLH.FormattingEnabled = true;
-            this.cbxTENLH.Location = new System.Drawing.Point(178, 94);
+            this.cbxTENLH.Location = new System.Drawing.Point(178, 89);
             this.cbxTENLH.MàuChữ = true;
             this.cbxTENLH.MàuNền = true;
             this.cbxTENLH.MaxDropDownItems = 15;
@@ -504,7 +503,7 @@ namespace VELBEVIK
             this.nLabel11.AutoSize = true;
             this.nLabel11.BackColor = System.Drawing.Color.Transparent;
             this.nLabel11.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel11.Location = new System.Drawing.Point(398, 97);
+            this.nLabel11.Location = new System.Drawing.Point(398, 92);
             this.nLabel11.MàuChữ = true;
             this.nLabel11.MàuNền = true;
             this.nLabel11.Name = "nLabel11";
@@ -522,7 +521,7 @@ namespace VELBEVIK
             this.txtTENDT.ĐổiMàu = true;
             this.txtTENDT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTENDT.KhóaDấuNháy = true;
-            this.txtTENDT.Location = new System.Drawing.Point(508, 94);
+            this.txtTENDT.Location = new System.Drawing.Point(508, 89);
             this.txtTENDT.MàuChữ = true;
             this.txtTENDT.MàuNền = true;
             this.txtTENDT.MaxLength = 250;
@@ -545,7 +544,7 @@ namespace VELBEVIK
             this.nLabel12.AutoSize = true;
             this.nLabel12.BackColor = System.Drawing.Color.Transparent;
             this.nLabel12.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel12.Location = new System.Drawing.Point(8, 123);
+            this.nLabel12.Location = new System.Drawing.Point(8, 117);
             this.nLabel12.MàuChữ = true;
             this.nLabel12.MàuNền = true;
             this.nLabel12.Name = "nLabel12";
@@ -562,7 +561,7 @@ namespace VELBEVIK
             this.txtMAUT.ĐổiMàu = true;
             this.txtMAUT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMAUT.KhóaDấuNháy = true;
-            this.txtMAUT.Location = new System.Drawing.Point(118, 120);
+            this.txtMAUT.Location = new System.Drawing.Point(118, 114);
             this.txtMAUT.MàuChữ = true;
             this.txtMAUT.MàuNền = true;
             this.txtMAUT.MaxLength = 14;
@@ -590,7 +589,7 @@ namespace VELBEVIK
             this.txtTENUT.ĐổiMàu = true;
             this.txtTENUT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTENUT.KhóaDấuNháy = true;
-            this.txtTENUT.Location = new System.Drawing.Point(213, 120);
+            this.txtTENUT.Location = new System.Drawing.Point(213, 114);
             this.txtTENUT.MàuChữ = true;
             this.txtTENUT.MàuNền = true;
             this.txtTENUT.MaxLength = 250;
@@ -613,7 +612,7 @@ namespace VELBEVIK
             this.nLabel13.AutoSize = true;
             this.nLabel13.BackColor = System.Drawing.Color.Transparent;
             this.nLabel13.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel13.Location = new System.Drawing.Point(398, 123);
+            this.nLabel13.Location = new System.Drawing.Point(398, 117);
             this.nLabel13.MàuChữ = true;
             this.nLabel13.MàuNền = true;
             this.nLabel13.Name = "nLabel13";
@@ -630,7 +629,7 @@ namespace VELBEVIK
             this.txtMADL.ĐổiMàu = true;
             this.txtMADL.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMADL.KhóaDấuNháy = true;
-            this.txtMADL.Location = new System.Drawing.Point(508, 120);
+            this.txtMADL.Location = new System.Drawing.Point(508, 114);
             this.txtMADL.MàuChữ = true;
             this.txtMADL.MàuNền = true;
             this.txtMADL.MaxLength = 14;
@@ -658,7 +657,7 @@ namespace VELBEVIK
             this.txtTENDL.ĐổiMàu = true;
             this.txtTENDL.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTENDL.KhóaDấuNháy = true;
-            this.txtTENDL.Location = new System.Drawing.Point(603, 120);
+            this.txtTENDL.Location = new System.Drawing.Point(603, 114);
             this.txtTENDL.MàuChữ = true;
             this.txtTENDL.MàuNền = true;
             this.txtTENDL.MaxLength = 250;
@@ -681,7 +680,7 @@ namespace VELBEVIK
             this.nLabel14.AutoSize = true;
             this.nLabel14.BackColor = System.Drawing.Color.Transparent;
             this.nLabel14.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel14.Location = new System.Drawing.Point(8, 149);
+            this.nLabel14.Location = new System.Drawing.Point(8, 142);
             this.nLabel14.MàuChữ = true;
             this.nLabel14.MàuNền = true;
             this.nLabel14.Name = "nLabel14";
@@ -698,7 +697,7 @@ namespace VELBEVIK
             this.txtSOHD.ĐổiMàu = true;
             this.txtSOHD.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOHD.KhóaDấuNháy = true;
-            this.txtSOHD.Location = new System.Drawing.Point(118, 146);
+            this.txtSOHD.Location = new System.Drawing.Point(118, 139);
             this.txtSOHD.MàuChữ = true;
             this.txtSOHD.MàuNền = true;
             this.txtSOHD.MaxLength = 250;
@@ -723,7 +722,7 @@ namespace VELBEVIK
             this.txtNGAYKYHD.ĐộCao = true;
             this.txtNGAYKYHD.ĐổiMàu = true;
             this.txtNGAYKYHD.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYKYHD.Location = new System.Drawing.Point(243, 146);
+            this.txtNGAYKYHD.Location = new System.Drawing.Point(243, 139);
             this.txtNGAYKYHD.Mask = "00/00/0000";
             this.txtNGAYKYHD.MàuChữ = true;
             this.txtNGAYKYHD.MàuNền = true;
@@ -739,7 +738,7 @@ namespace VELBEVIK
             this.txtNGAYHHHD.ĐộCao = true;
             this.txtNGAYHHHD.ĐổiMàu = true;
             this.txtNGAYHHHD.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYHHHD.Location = new System.Drawing.Point(318, 146);
+            this.txtNGAYHHHD.Location = new System.Drawing.Point(318, 139);
             this.txtNGAYHHHD.Mask = "00/00/0000";
             this.txtNGAYHHHD.MàuChữ = true;
             this.txtNGAYHHHD.MàuNền = true;
@@ -754,7 +753,7 @@ namespace VELBEVIK
             this.nLabel15.AutoSize = true;
             this.nLabel15.BackColor = System.Drawing.Color.Transparent;
             this.nLabel15.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel15.Location = new System.Drawing.Point(398, 149);
+            this.nLabel15.Location = new System.Drawing.Point(398, 142);
             this.nLabel15.MàuChữ = true;
             this.nLabel15.MàuNền = true;
             this.nLabel15.Name = "nLabel15";
@@ -771,7 +770,7 @@ namespace VELBEVIK
             this.txtSOGP.ĐổiMàu = true;
             this.txtSOGP.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOGP.KhóaDấuNháy = true;
-            this.txtSOGP.Location = new System.Drawing.Point(508, 146);
+            this.txtSOGP.Location = new System.Drawing.Point(508, 139);
             this.txtSOGP.MàuChữ = true;
             this.txtSOGP.MàuNền = true;
             this.txtSOGP.MaxLength = 250;
@@ -796,7 +795,7 @@ namespace VELBEVIK
             this.txtNGAYGP.ĐộCao = true;
             this.txtNGAYGP.ĐổiMàu = true;
             this.txtNGAYGP.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYGP.Location = new System.Drawing.Point(613, 146);
+            this.txtNGAYGP.Location = new System.Drawing.Point(613, 139);
             this.txtNGAYGP.Mask = "00/00/0000";
             this.txtNGAYGP.MàuChữ = true;
             this.txtNGAYGP.MàuNền = true;
@@ -812,7 +811,7 @@ namespace VELBEVIK
             this.txtNGAYHHGP.ĐộCao = true;
             this.txtNGAYHHGP.ĐổiMàu = true;
             this.txtNGAYHHGP.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYHHGP.Location = new System.Drawing.Point(688, 146);
+            this.txtNGAYHHGP.Location = new System.Drawing.Point(688, 139);
             this.txtNGAYHHGP.Mask = "00/00/0000";
             this.txtNGAYHHGP.MàuChữ = true;
             this.txtNGAYHHGP.MàuNền = true;
@@ -829,7 +828,7 @@ namespace VELBEVIK
             this.btnCHONHD.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnCHONHD.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnCHONHD.Image = global::VELBEVIK.Properties.Resources.chon;
-            this.btnCHONHD.Location = new System.Drawing.Point(118, 170);
+            this.btnCHONHD.Location = new System.Drawing.Point(118, 162);
             this.btnCHONHD.MàuChữ = true;
             this.btnCHONHD.MàuNền = true;
             this.btnCHONHD.Name = "btnCHONHD";
@@ -847,7 +846,7 @@ namespace VELBEVIK
             this.nLabel16.AutoSize = true;
             this.nLabel16.BackColor = System.Drawing.Color.Transparent;
             this.nLabel16.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel16.Location = new System.Drawing.Point(398, 175);
+            this.nLabel16.Location = new System.Drawing.Point(398, 167);
             this.nLabel16.MàuChữ = true;
             this.nLabel16.MàuNền = true;
             this.nLabel16.Name = "nLabel16";
@@ -864,7 +863,7 @@ namespace VELBEVIK
             this.txtSOHDTM.ĐổiMàu = true;
             this.txtSOHDTM.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOHDTM.KhóaDấuNháy = true;
-            this.txtSOHDTM.Location = new System.Drawing.Point(508, 172);
+            this.txtSOHDTM.Location = new System.Drawing.Point(508, 164);
             this.txtSOHDTM.MàuChữ = true;
             this.txtSOHDTM.MàuNền = true;
             this.txtSOHDTM.MaxLength = 250;
@@ -889,7 +888,7 @@ namespace VELBEVIK
             this.txtNGAYHDTM.ĐộCao = true;
             this.txtNGAYHDTM.ĐổiMàu = true;
             this.txtNGAYHDTM.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYHDTM.Location = new System.Drawing.Point(613, 172);
+            this.txtNGAYHDTM.Location = new System.Drawing.Point(613, 164);
             this.txtNGAYHDTM.Mask = "00/00/0000";
             this.txtNGAYHDTM.MàuChữ = true;
             this.txtNGAYHDTM.MàuNền = true;
@@ -903,7 +902,7 @@ namespace VELBEVIK
             this.nLabel17.AutoSize = true;
             this.nLabel17.BackColor = System.Drawing.Color.Transparent;
             this.nLabel17.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel17.Location = new System.Drawing.Point(8, 201);
+            this.nLabel17.Location = new System.Drawing.Point(8, 192);
             this.nLabel17.MàuChữ = true;
             this.nLabel17.MàuNền = true;
             this.nLabel17.Name = "nLabel17";
@@ -919,7 +918,7 @@ namespace VELBEVIK
             this.cbxTENPTVT.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxTENPTVT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxTENPTVT.FormattingEnabled = true;
-            this.cbxTENPTVT.Location = new System.Drawing.Point(118, 198);
+            this.cbxTENPTVT.Location = new System.Drawing.Point(118, 189);
             this.cbxTENPTVT.MàuChữ = true;
             this.cbxTENPTVT.MàuNền = true;
             this.cbxTENPTVT.MaxDropDownItems = 15;
@@ -938,7 +937,7 @@ namespace VELBEVIK
             this.txtSOHIEUPTVT.ĐổiMàu = true;
             this.txtSOHIEUPTVT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOHIEUPTVT.KhóaDấuNháy = true;
-            this.txtSOHIEUPTVT.Location = new System.Drawing.Point(223, 198);
+            this.txtSOHIEUPTVT.Location = new System.Drawing.Point(223, 189);
             this.txtSOHIEUPTVT.MàuChữ = true;
             this.txtSOHIEUPTVT.MàuNền = true;
             this.txtSOHIEUPTVT.MaxLength = 250;
@@ -963,7 +962,7 @@ namespace VELBEVIK
             this.txtNGAYPTVT.ĐộCao = true;
             this.txtNGAYPTVT.ĐổiMàu = true;
             this.txtNGAYPTVT.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYPTVT.Location = new System.Drawing.Point(318, 198);
+            this.txtNGAYPTVT.Location = new System.Drawing.Point(318, 189);
             this.txtNGAYPTVT.Mask = "00/00/0000";
             this.txtNGAYPTVT.MàuChữ = true;
             this.txtNGAYPTVT.MàuNền = true;
@@ -977,7 +976,7 @@ namespace VELBEVIK
             this.nLabel18.AutoSize = true;
             this.nLabel18.BackColor = System.Drawing.Color.Transparent;
             this.nLabel18.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel18.Location = new System.Drawing.Point(398, 201);
+            this.nLabel18.Location = new System.Drawing.Point(398, 192);
             this.nLabel18.MàuChữ = true;
             this.nLabel18.MàuNền = true;
             this.nLabel18.Name = "nLabel18";
@@ -994,7 +993,7 @@ namespace VELBEVIK
             this.txtSOVTDON.ĐổiMàu = true;
             this.txtSOVTDON.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOVTDON.KhóaDấuNháy = true;
-            this.txtSOVTDON.Location = new System.Drawing.Point(508, 198);
+            this.txtSOVTDON.Location = new System.Drawing.Point(508, 189);
             this.txtSOVTDON.MàuChữ = true;
             this.txtSOVTDON.MàuNền = true;
             this.txtSOVTDON.MaxLength = 250;
@@ -1019,7 +1018,7 @@ namespace VELBEVIK
             this.txtNGAYVTDON.ĐộCao = true;
             this.txtNGAYVTDON.ĐổiMàu = true;
             this.txtNGAYVTDON.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYVTDON.Location = new System.Drawing.Point(613, 198);
+            this.txtNGAYVTDON.Location = new System.Drawing.Point(613, 189);
             this.txtNGAYVTDON.Mask = "00/00/0000";
             this.txtNGAYVTDON.MàuChữ = true;
             this.txtNGAYVTDON.MàuNền = true;
@@ -1033,7 +1032,7 @@ namespace VELBEVIK
             this.nLabel19.AutoSize = true;
             this.nLabel19.BackColor = System.Drawing.Color.Transparent;
             this.nLabel19.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel19.Location = new System.Drawing.Point(8, 227);
+            this.nLabel19.Location = new System.Drawing.Point(8, 217);
             this.nLabel19.MàuChữ = true;
             this.nLabel19.MàuNền = true;
             this.nLabel19.Name = "nLabel19";
@@ -1052,7 +1051,7 @@ namespace VELBEVIK
             this.txtMANUOC.ĐổiMàu = true;
             this.txtMANUOC.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMANUOC.KhóaDấuNháy = true;
-            this.txtMANUOC.Location = new System.Drawing.Point(118, 224);
+            this.txtMANUOC.Location = new System.Drawing.Point(118, 214);
             this.txtMANUOC.MàuChữ = true;
             this.txtMANUOC.MàuNền = true;
             this.txtMANUOC.MaxLength = 2;
@@ -1079,7 +1078,7 @@ namespace VELBEVIK
             this.cbxTENNUOC.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxTENNUOC.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxTENNUOC.FormattingEnabled = true;
-            this.cbxTENNUOC.Location = new System.Drawing.Point(158, 224);
+            this.cbxTENNUOC.Location = new System.Drawing.Point(158, 214);
             this.cbxTENNUOC.MàuChữ = true;
             this.cbxTENNUOC.MàuNền = true;
             this.cbxTENNUOC.MaxDropDownItems = 15;
@@ -1092,7 +1091,7 @@ namespace VELBEVIK
             this.nLabel20.AutoSize = true;
             this.nLabel20.BackColor = System.Drawing.Color.Transparent;
             this.nLabel20.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel20.Location = new System.Drawing.Point(398, 227);
+            this.nLabel20.Location = new System.Drawing.Point(398, 217);
             this.nLabel20.MàuChữ = true;
             this.nLabel20.MàuNền = true;
             this.nLabel20.Name = "nLabel20";
@@ -1109,7 +1108,7 @@ namespace VELBEVIK
             this.txtCANGXEP.ĐổiMàu = true;
             this.txtCANGXEP.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtCANGXEP.KhóaDấuNháy = true;
-            this.txtCANGXEP.Location = new System.Drawing.Point(508, 224);
+            this.txtCANGXEP.Location = new System.Drawing.Point(508, 214);
             this.txtCANGXEP.MàuChữ = true;
             this.txtCANGXEP.MàuNền = true;
             this.txtCANGXEP.MaxLength = 250;
@@ -1132,7 +1131,7 @@ namespace VELBEVIK
             this.nLabel21.AutoSize = true;
             this.nLabel21.BackColor = System.Drawing.Color.Transparent;
             this.nLabel21.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel21.Location = new System.Drawing.Point(8, 253);
+            this.nLabel21.Location = new System.Drawing.Point(8, 242);
             this.nLabel21.MàuChữ = true;
             this.nLabel21.MàuNền = true;
             this.nLabel21.Name = "nLabel21";
@@ -1151,7 +1150,7 @@ namespace VELBEVIK
             this.txtMACK.ĐổiMàu = true;
             this.txtMACK.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMACK.KhóaDấuNháy = true;
-            this.txtMACK.Location = new System.Drawing.Point(118, 250);
+            this.txtMACK.Location = new System.Drawing.Point(118, 239);
             this.txtMACK.MàuChữ = true;
             this.txtMACK.MàuNền = true;
             this.txtMACK.MaxLength = 6;
@@ -1178,7 +1177,7 @@ namespace VELBEVIK
             this.cbxTENCK.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxTENCK.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxTENCK.FormattingEnabled = true;
-            this.cbxTENCK.Location = new System.Drawing.Point(178, 250);
+            this.cbxTENCK.Location = new System.Drawing.Point(178, 239);
             this.cbxTENCK.MàuChữ = true;
             this.cbxTENCK.MàuNền = true;
             this.cbxTENCK.MaxDropDownItems = 15;
@@ -1191,7 +1190,7 @@ namespace VELBEVIK
             this.nLabel22.AutoSize = true;
             this.nLabel22.BackColor = System.Drawing.Color.Transparent;
             this.nLabel22.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel22.Location = new System.Drawing.Point(398, 253);
+            this.nLabel22.Location = new System.Drawing.Point(398, 242);
             this.nLabel22.MàuChữ = true;
             this.nLabel22.MàuNền = true;
             this.nLabel22.Name = "nLabel22";
@@ -1207,7 +1206,7 @@ namespace VELBEVIK
             this.cbxDKGH.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxDKGH.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxDKGH.FormattingEnabled = true;
-            this.cbxDKGH.Location = new System.Drawing.Point(508, 250);
+            this.cbxDKGH.Location = new System.Drawing.Point(508, 239);
             this.cbxDKGH.MàuChữ = true;
             this.cbxDKGH.MàuNền = true;
             this.cbxDKGH.MaxDropDownItems = 15;
@@ -1220,7 +1219,7 @@ namespace VELBEVIK
             this.nLabel23.AutoSize = true;
             this.nLabel23.BackColor = System.Drawing.Color.Transparent;
             this.nLabel23.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel23.Location = new System.Drawing.Point(598, 253);
+            this.nLabel23.Location = new System.Drawing.Point(598, 242);
             this.nLabel23.MàuChữ = true;
             this.nLabel23.MàuNền = true;
             this.nLabel23.Name = "nLabel23";
@@ -1236,7 +1235,7 @@ namespace VELBEVIK
             this.cbxTENPTTT.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxTENPTTT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxTENPTTT.FormattingEnabled = true;
-            this.cbxTENPTTT.Location = new System.Drawing.Point(643, 250);
+            this.cbxTENPTTT.Location = new System.Drawing.Point(643, 239);
             this.cbxTENPTTT.MàuChữ = true;
             this.cbxTENPTTT.MàuNền = true;
             this.cbxTENPTTT.MaxDropDownItems = 15;
@@ -1249,7 +1248,7 @@ namespace VELBEVIK
             this.nLabel24.AutoSize = true;
             this.nLabel24.BackColor = System.Drawing.Color.Transparent;
             this.nLabel24.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel24.Location = new System.Drawing.Point(8, 279);
+            this.nLabel24.Location = new System.Drawing.Point(8, 267);
             this.nLabel24.MàuChữ = true;
             this.nLabel24.MàuNền = true;
             this.nLabel24.Name = "nLabel24";
@@ -1268,7 +1267,7 @@ namespace VELBEVIK
             this.txtMANT.ĐổiMàu = true;
             this.txtMANT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMANT.KhóaDấuNháy = true;
-            this.txtMANT.Location = new System.Drawing.Point(118, 276);
+            this.txtMANT.Location = new System.Drawing.Point(118, 264);
             this.txtMANT.MàuChữ = true;
             this.txtMANT.MàuNền = true;
             this.txtMANT.MaxLength = 3;
@@ -1295,7 +1294,7 @@ namespace VELBEVIK
             this.cbxTENNT.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxTENNT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxTENNT.FormattingEnabled = true;
-            this.cbxTENNT.Location = new System.Drawing.Point(163, 276);
+            this.cbxTENNT.Location = new System.Drawing.Point(163, 264);
             this.cbxTENNT.MàuChữ = true;
             this.cbxTENNT.MàuNền = true;
             this.cbxTENNT.MaxDropDownItems = 15;
@@ -1308,7 +1307,7 @@ namespace VELBEVIK
             this.nLabel25.AutoSize = true;
             this.nLabel25.BackColor = System.Drawing.Color.Transparent;
             this.nLabel25.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel25.Location = new System.Drawing.Point(398, 279);
+            this.nLabel25.Location = new System.Drawing.Point(398, 267);
             this.nLabel25.MàuChữ = true;
             this.nLabel25.MàuNền = true;
             this.nLabel25.Name = "nLabel25";
@@ -1327,7 +1326,7 @@ namespace VELBEVIK
             this.txtTYGIA.ĐổiMàu = true;
             this.txtTYGIA.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTYGIA.KhóaDấuNháy = true;
-            this.txtTYGIA.Location = new System.Drawing.Point(508, 276);
+            this.txtTYGIA.Location = new System.Drawing.Point(508, 264);
             this.txtTYGIA.MàuChữ = true;
             this.txtTYGIA.MàuNền = true;
             this.txtTYGIA.MaxLength = 250;
@@ -1351,7 +1350,7 @@ namespace VELBEVIK
             this.nLabel26.AutoSize = true;
             this.nLabel26.BackColor = System.Drawing.Color.Transparent;
             this.nLabel26.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel26.Location = new System.Drawing.Point(8, 305);
+            this.nLabel26.Location = new System.Drawing.Point(8, 292);
             this.nLabel26.MàuChữ = true;
             this.nLabel26.MàuNền = true;
             this.nLabel26.Name = "nLabel26";
@@ -1369,7 +1368,7 @@ namespace VELBEVIK
             this.txtSOKIEN.ĐổiMàu = true;
             this.txtSOKIEN.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOKIEN.KhóaDấuNháy = true;
-            this.txtSOKIEN.Location = new System.Drawing.Point(118, 302);
+            this.txtSOKIEN.Location = new System.Drawing.Point(118, 289);
             this.txtSOKIEN.MàuChữ = true;
             this.txtSOKIEN.MàuNền = true;
             this.txtSOKIEN.MaxLength = 250;
@@ -1393,7 +1392,7 @@ namespace VELBEVIK
             this.nLabel27.AutoSize = true;
             this.nLabel27.BackColor = System.Drawing.Color.Transparent;
             this.nLabel27.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel27.Location = new System.Drawing.Point(200, 305);
+            this.nLabel27.Location = new System.Drawing.Point(200, 292);
             this.nLabel27.MàuChữ = true;
             this.nLabel27.MàuNền = true;
             this.nLabel27.Name = "nLabel27";
@@ -1411,7 +1410,7 @@ namespace VELBEVIK
             this.txtTRLUONG.ĐổiMàu = true;
             this.txtTRLUONG.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTRLUONG.KhóaDấuNháy = true;
-            this.txtTRLUONG.Location = new System.Drawing.Point(298, 302);
+            this.txtTRLUONG.Location = new System.Drawing.Point(298, 289);
             this.txtTRLUONG.MàuChữ = true;
             this.txtTRLUONG.MàuNền = true;
             this.txtTRLUONG.MaxLength = 250;
@@ -1435,7 +1434,7 @@ namespace VELBEVIK
             this.nLabel28.AutoSize = true;
             this.nLabel28.BackColor = System.Drawing.Color.Transparent;
             this.nLabel28.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel28.Location = new System.Drawing.Point(398, 305);
+            this.nLabel28.Location = new System.Drawing.Point(398, 292);
             this.nLabel28.MàuChữ = true;
             this.nLabel28.MàuNền = true;
             this.nLabel28.Name = "nLabel28";
@@ -1453,7 +1452,7 @@ namespace VELBEVIK
             this.txtCONT20.ĐổiMàu = true;
             this.txtCONT20.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtCONT20.KhóaDấuNháy = true;
-            this.txtCONT20.Location = new System.Drawing.Point(508, 302);
+            this.txtCONT20.Location = new System.Drawing.Point(508, 289);
             this.txtCONT20.MàuChữ = true;
             this.txtCONT20.MàuNền = true;
             this.txtCONT20.MaxLength = 250;
@@ -1477,7 +1476,7 @@ namespace VELBEVIK
             this.nLabel29.AutoSize = true;
             this.nLabel29.BackColor = System.Drawing.Color.Transparent;
             this.nLabel29.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel29.Location = new System.Drawing.Point(570, 305);
+            this.nLabel29.Location = new System.Drawing.Point(570, 292);
             this.nLabel29.MàuChữ = true;
             this.nLabel29.MàuNền = true;
             this.nLabel29.Name = "nLabel29";
@@ -1495,7 +1494,7 @@ namespace VELBEVIK
             this.txtCONT40.ĐổiMàu = true;
             this.txtCONT40.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtCONT40.KhóaDấuNháy = true;
-            this.txtCONT40.Location = new System.Drawing.Point(640, 302);
+            this.txtCONT40.Location = new System.Drawing.Point(640, 289);
             this.txtCONT40.MàuChữ = true;
             this.txtCONT40.MàuNền = true;
             this.txtCONT40.MaxLength = 250;
@@ -1519,7 +1518,7 @@ namespace VELBEVIK
             this.nLabel30.AutoSize = true;
             this.nLabel30.BackColor = System.Drawing.Color.Transparent;
             this.nLabel30.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel30.Location = new System.Drawing.Point(8, 331);
+            this.nLabel30.Location = new System.Drawing.Point(8, 317);
             this.nLabel30.MàuChữ = true;
             this.nLabel30.MàuNền = true;
             this.nLabel30.Name = "nLabel30";
@@ -1536,7 +1535,7 @@ namespace VELBEVIK
             this.txtCHUNGTU.ĐổiMàu = true;
             this.txtCHUNGTU.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtCHUNGTU.KhóaDấuNháy = true;
-            this.txtCHUNGTU.Location = new System.Drawing.Point(118, 328);
+            this.txtCHUNGTU.Location = new System.Drawing.Point(118, 314);
             this.txtCHUNGTU.MàuChữ = true;
             this.txtCHUNGTU.MàuNền = true;
             this.txtCHUNGTU.MaxLength = 250;
@@ -1559,7 +1558,7 @@ namespace VELBEVIK
             this.nLabel31.AutoSize = true;
             this.nLabel31.BackColor = System.Drawing.Color.Transparent;
             this.nLabel31.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel31.Location = new System.Drawing.Point(398, 331);
+            this.nLabel31.Location = new System.Drawing.Point(398, 317);
             this.nLabel31.MàuChữ = true;
             this.nLabel31.MàuNền = true;
             this.nLabel31.Name = "nLabel31";
@@ -1571,7 +1570,7 @@ namespace VELBEVIK
             this.txtTONGTGNT.BackColor = System.Drawing.Color.Transparent;
             this.txtTONGTGNT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTONGTGNT.ForeColor = System.Drawing.Color.Blue;
-            this.txtTONGTGNT.Location = new System.Drawing.Point(508, 331);
+            this.txtTONGTGNT.Location = new System.Drawing.Point(508, 317);
             this.txtTONGTGNT.MàuChữ = false;
             this.txtTONGTGNT.MàuNền = true;
             this.txtTONGTGNT.Name = "txtTONGTGNT";
@@ -1587,7 +1586,7 @@ namespace VELBEVIK
             this.btnTKMOI.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTKMOI.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnTKMOI.Image = global::VELBEVIK.Properties.Resources.btn_AddFile;
-            this.btnTKMOI.Location = new System.Drawing.Point(6, 436);
+            this.btnTKMOI.Location = new System.Drawing.Point(6, 410);
             this.btnTKMOI.MàuChữ = true;
             this.btnTKMOI.MàuNền = true;
             this.btnTKMOI.Name = "btnTKMOI";
@@ -1609,7 +1608,7 @@ namespace VELBEVIK
             this.btnGHI.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnGHI.Image = global::VELBEVIK.Properties.Resources.luu;
             this.btnGHI.KiểmTraĐiềuKiện = true;
-            this.btnGHI.Location = new System.Drawing.Point(105, 436);
+            this.btnGHI.Location = new System.Drawing.Point(105, 410);
             this.btnGHI.MàuChữ = true;
             this.btnGHI.MàuNền = true;
             this.btnGHI.Name = "btnGHI";
@@ -1630,7 +1629,7 @@ namespace VELBEVIK
             this.btnXOATK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnXOATK.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnXOATK.Image = global::VELBEVIK.Properties.Resources.erase;
-            this.btnXOATK.Location = new System.Drawing.Point(179, 436);
+            this.btnXOATK.Location = new System.Drawing.Point(179, 410);
             this.btnXOATK.MàuChữ = true;
             this.btnXOATK.MàuNền = true;
             this.btnXOATK.Name = "btnXOATK";
@@ -1651,7 +1650,7 @@ namespace VELBEVIK
             this.btnIN.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnIN.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnIN.Image = global::VELBEVIK.Properties.Resources.printer;
-            this.btnIN.Location = new System.Drawing.Point(263, 436);
+            this.btnIN.Location = new System.Drawing.Point(263, 410);
             this.btnIN.MàuChữ = true;
             this.btnIN.MàuNền = true;
             this.btnIN.Name = "btnIN";
@@ -1672,7 +1671,7 @@ namespace VELBEVIK
             this.btnKHAIBAO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnKHAIBAO.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnKHAIBAO.Image = global::VELBEVIK.Properties.Resources.agree;
-            this.btnKHAIBAO.Location = new System.Drawing.Point(342, 436);
+            this.btnKHAIBAO.Location = new System.Drawing.Point(342, 410);
             this.btnKHAIBAO.MàuChữ = true;
             this.btnKHAIBAO.MàuNền = true;
             this.btnKHAIBAO.Name = "btnKHAIBAO";
@@ -1693,7 +1692,7 @@ namespace VELBEVIK
             this.btnPHANHOI.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnPHANHOI.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnPHANHOI.Image = global::VELBEVIK.Properties.Resources.doit;
-            this.btnPHANHOI.Location = new System.Drawing.Point(436, 436);
+            this.btnPHANHOI.Location = new System.Drawing.Point(436, 410);
             this.btnPHANHOI.MàuChữ = true;
             this.btnPHANHOI.MàuNền = true;
             this.btnPHANHOI.Name = "btnPHANHOI";
@@ -1714,7 +1713,7 @@ namespace VELBEVIK
             this.btnHUYKB.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnHUYKB.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnHUYKB.Image = global::VELBEVIK.Properties.Resources.stopx;
-            this.btnHUYKB.Location = new System.Drawing.Point(530, 436);
+            this.btnHUYKB.Location = new System.Drawing.Point(530, 410);
             this.btnHUYKB.MàuChữ = true;
             this.btnHUYKB.MàuNền = true;
             this.btnHUYKB.Name = "btnHUYKB";
@@ -1735,7 +1734,7 @@ namespace VELBEVIK
             this.btnTHOAT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTHOAT.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnTHOAT.Image = global::VELBEVIK.Properties.Resources.Thoat;
-            this.btnTHOAT.Location = new System.Drawing.Point(714, 436);
+            this.btnTHOAT.Location = new System.Drawing.Point(714, 410);
             this.btnTHOAT.MàuChữ = true;
             this.btnTHOAT.MàuNền = true;
             this.btnTHOAT.Name = "btnTHOAT";
@@ -1770,7 +1769,7 @@ namespace VELBEVIK
             this.tabControl1.Location = new System.Drawing.Point(6, 32);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new System.Drawing.Size(788, 398);
+            this.tabControl1.Size = new System.Drawing.Size(788, 374);
             this.tabControl1.TabIndex = 86;
             // 
             // T1
@@ -1780,7 +1779,7 @@ namespace VELBEVIK
             this.T1.Location = new System.Drawing.Point(4, 22);
             this.T1.Name = "T1";
             this.T1.Padding = new System.Windows.Forms.Padding(3);
-            this.T1.Size = new System.Drawing.Size(780, 372);
+            this.T1.Size = new System.Drawing.Size(780, 348);
             this.T1.TabIndex = 0;
             this.T1.Text = "1- Thông tin chung (F4)";
             this.T1.UseVisualStyleBackColor = true;
@@ -1867,7 +1866,7 @@ namespace VELBEVIK
             this.nGroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.nGroupBox1.Location = new System.Drawing.Point(3, 3);
             this.nGroupBox1.Name = "nGroupBox1";
-            this.nGroupBox1.Size = new System.Drawing.Size(774, 366);
+            this.nGroupBox1.Size = new System.Drawing.Size(774, 342);
             this.nGroupBox1.TabIndex = 0;
             this.nGroupBox1.TabStop = false;
             this.nGroupBox1.Text = "Thông tin tờ khai";
@@ -1878,7 +1877,7 @@ namespace VELBEVIK
             this.T2.Location = new System.Drawing.Point(4, 22);
             this.T2.Name = "T2";
             this.T2.Padding = new System.Windows.Forms.Padding(3);
-            this.T2.Size = new System.Drawing.Size(780, 372);
+            this.T2.Size = new System.Drawing.Size(780, 348);
             this.T2.TabIndex = 1;
             this.T2.Text = "2- Danh sách hàng (F5: Thêm   F8: Xoá   F11: Xoá hết)";
             this.T2.UseVisualStyleBackColor = true;
@@ -1934,7 +1933,7 @@ namespace VELBEVIK
             this.grdListData.RowHeadersWidth = 25;
             this.grdListData.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.grdListData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
-            this.grdListData.Size = new System.Drawing.Size(774, 366);
+            this.grdListData.Size = new System.Drawing.Size(774, 342);
             this.grdListData.SuDungConText = null;
             this.grdListData.TabIndex = 0;
             this.grdListData.TênCộtSTT = "STT";
@@ -2025,7 +2024,7 @@ namespace VELBEVIK
             this.T3.Location = new System.Drawing.Point(4, 22);
             this.T3.Name = "T3";
             this.T3.Padding = new System.Windows.Forms.Padding(3);
-            this.T3.Size = new System.Drawing.Size(780, 372);
+            this.T3.Size = new System.Drawing.Size(780, 348);
             this.T3.TabIndex = 2;
             this.T3.Text = "3- Tờ khai của hợp đồng (nhấp đúp để mở)";
             this.T3.UseVisualStyleBackColor = true;
@@ -2080,7 +2079,7 @@ namespace VELBEVIK
             this.grdListTK.RowHeadersWidth = 25;
             this.grdListTK.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.grdListTK.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.grdListTK.Size = new System.Drawing.Size(774, 366);
+            this.grdListTK.Size = new System.Drawing.Size(774, 342);
             this.grdListTK.SuDungConText = null;
             this.grdListTK.TabIndex = 0;
             this.grdListTK.TênCộtSTT = "";
@@ -2206,7 +2205,7 @@ namespace VELBEVIK
             this.pSTATUS.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pSTATUS.Controls.Add(this.prgPrssDG);
             this.pSTATUS.Controls.Add(this.lblSTATUSDG);
-            this.pSTATUS.Location = new System.Drawing.Point(6, 432);
+            this.pSTATUS.Location = new System.Drawing.Point(6, 406);
             this.pSTATUS.Name = "pSTATUS";
             this.pSTATUS.Size = new System.Drawing.Size(788, 32);
             this.pSTATUS.TabIndex = 87;
@@ -2239,7 +2238,7 @@ namespace VELBEVIK
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 468);
+            this.ClientSize = new System.Drawing.Size(800, 442);
             this.ContextMenuStrip = this.contextGlobal;
             this.Controls.Add(this.pSTATUS);
             this.Controls.Add(this.btnTKMOI);
@@ -2270,7 +2269,6 @@ namespace VELBEVIK
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).EndInit();
             this.T3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdListTK)).EndInit();
-            this.contextGlobal.ResumeLayout(false);
             this.pSTATUS.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -129,7 +129,6 @@ namespace VELBEVIK
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).BeginInit();
             this.T3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdListTK)).BeginInit();
-            this.contextGlobal.SuspendLayout();
             this.SuspendLayout();
             // 
             // nLabel1
@@ -137,7 +136,7 @@ namespace VELBEVIK
             this.nLabel1.AutoSize = true;
             this.nLabel1.BackColor = System.Drawing.Color.Transparent;
             this.nLabel1.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel1.Location = new System.Drawing.Point(8, 19);
+            this.nLabel1.Location = new System.Drawing.Point(8, 17);
             this.nLabel1.MàuChữ = true;
             this.nLabel1.MàuNền = true;
             this.nLabel1.Name = "nLabel1";
@@ -154,7 +153,7 @@ namespace VELBEVIK
             this.txtSOTK.ĐổiMàu = true;
             this.txtSOTK.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOTK.KhóaDấuNháy = true;
-            this.txtSOTK.Location = new System.Drawing.Point(118, 16);
+            this.txtSOTK.Location = new System.Drawing.Point(118, 14);
             this.txtSOTK.MàuChữ = true;
             this.txtSOTK.MàuNền = true;
             this.txtSOTK.MaxLength = 250;
@@ -178,7 +177,7 @@ namespace VELBEVIK
             this.nLabel2.AutoSize = true;
             this.nLabel2.BackColor = System.Drawing.Color.Transparent;
             this.nLabel2.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel2.Location = new System.Drawing.Point(205, 19);
+            this.nLabel2.Location = new System.Drawing.Point(205, 17);
             this.nLabel2.MàuChữ = true;
             this.nLabel2.MàuNền = true;
             this.nLabel2.Name = "nLabel2";
@@ -191,7 +190,7 @@ namespace VELBEVIK
             this.txtNGAYDK.ĐộCao = true;
             this.txtNGAYDK.ĐổiMàu = true;
             this.txtNGAYDK.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYDK.Location = new System.Drawing.Point(260, 16);
+            this.txtNGAYDK.Location = new System.Drawing.Point(260, 14);
             this.txtNGAYDK.Mask = "00/00/0000";
             this.txtNGAYDK.MàuChữ = true;
             this.txtNGAYDK.MàuNền = true;
@@ -206,7 +205,7 @@ namespace VELBEVIK
             this.nLabel3.AutoSize = true;
             this.nLabel3.BackColor = System.Drawing.Color.Transparent;
             this.nLabel3.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel3.Location = new System.Drawing.Point(398, 19);
+            this.nLabel3.Location = new System.Drawing.Point(398, 17);
             this.nLabel3.MàuChữ = true;
             this.nLabel3.MàuNền = true;
             this.nLabel3.Name = "nLabel3";
@@ -223,7 +222,7 @@ namespace VELBEVIK
             this.txtSOTNDT.ĐổiMàu = true;
             this.txtSOTNDT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOTNDT.KhóaDấuNháy = true;
-            this.txtSOTNDT.Location = new System.Drawing.Point(508, 16);
+            this.txtSOTNDT.Location = new System.Drawing.Point(508, 14);
             this.txtSOTNDT.MàuChữ = true;
             this.txtSOTNDT.MàuNền = true;
             this.txtSOTNDT.MaxLength = 250;
@@ -247,7 +246,7 @@ namespace VELBEVIK
             this.nLabel4.AutoSize = true;
             this.nLabel4.BackColor = System.Drawing.Color.Transparent;
             this.nLabel4.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel4.Location = new System.Drawing.Point(595, 19);
+            this.nLabel4.Location = new System.Drawing.Point(595, 17);
             this.nLabel4.MàuChữ = true;
             this.nLabel4.MàuNền = true;
             this.nLabel4.Name = "nLabel4";
@@ -260,7 +259,7 @@ namespace VELBEVIK
             this.txtNGAYTNDT.ĐộCao = true;
             this.txtNGAYTNDT.ĐổiMàu = true;
             this.txtNGAYTNDT.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYTNDT.Location = new System.Drawing.Point(650, 16);
+            this.txtNGAYTNDT.Location = new System.Drawing.Point(650, 14);
             this.txtNGAYTNDT.Mask = "00/00/0000";
             this.txtNGAYTNDT.MàuChữ = true;
             this.txtNGAYTNDT.MàuNền = true;
@@ -275,7 +274,7 @@ namespace VELBEVIK
             this.nLabel5.AutoSize = true;
             this.nLabel5.BackColor = System.Drawing.Color.Transparent;
             this.nLabel5.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel5.Location = new System.Drawing.Point(8, 45);
+            this.nLabel5.Location = new System.Drawing.Point(8, 42);
             this.nLabel5.MàuChữ = true;
             this.nLabel5.MàuNền = true;
             this.nLabel5.Name = "nLabel5";
@@ -286,7 +285,7 @@ namespace VELBEVIK
             // 
             this.txtTENHQ.BackColor = System.Drawing.Color.Transparent;
             this.txtTENHQ.ForeColor = System.Drawing.Color.Blue;
-            this.txtTENHQ.Location = new System.Drawing.Point(118, 45);
+            this.txtTENHQ.Location = new System.Drawing.Point(118, 42);
             this.txtTENHQ.MàuChữ = false;
             this.txtTENHQ.MàuNền = true;
             this.txtTENHQ.Name = "txtTENHQ";
@@ -299,7 +298,7 @@ namespace VELBEVIK
             this.nLabel6.AutoSize = true;
             this.nLabel6.BackColor = System.Drawing.Color.Transparent;
             this.nLabel6.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel6.Location = new System.Drawing.Point(398, 45);
+            this.nLabel6.Location = new System.Drawing.Point(398, 42);
             this.nLabel6.MàuChữ = true;
             this.nLabel6.MàuNền = true;
             this.nLabel6.Name = "nLabel6";
@@ -310,7 +309,7 @@ namespace VELBEVIK
             // 
             this.txtTENCUC.BackColor = System.Drawing.Color.Transparent;
             this.txtTENCUC.ForeColor = System.Drawing.Color.Blue;
-            this.txtTENCUC.Location = new System.Drawing.Point(508, 45);
+            this.txtTENCUC.Location = new System.Drawing.Point(508, 42);
             this.txtTENCUC.MàuChữ = false;
             this.txtTENCUC.MàuNền = true;
             this.txtTENCUC.Name = "txtTENCUC";
@@ -323,7 +322,7 @@ namespace VELBEVIK
             this.nLabel7.AutoSize = true;
             this.nLabel7.BackColor = System.Drawing.Color.Transparent;
             this.nLabel7.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel7.Location = new System.Drawing.Point(8, 71);
+            this.nLabel7.Location = new System.Drawing.Point(8, 67);
             this.nLabel7.MàuChữ = true;
             this.nLabel7.MàuNền = true;
             this.nLabel7.Name = "nLabel7";
@@ -340,7 +339,7 @@ namespace VELBEVIK
             this.txtTKID.ĐổiMàu = true;
             this.txtTKID.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTKID.KhóaDấuNháy = true;
-            this.txtTKID.Location = new System.Drawing.Point(118, 68);
+            this.txtTKID.Location = new System.Drawing.Point(118, 64);
             this.txtTKID.MàuChữ = true;
             this.txtTKID.MàuNền = true;
             this.txtTKID.MaxLength = 250;
@@ -364,7 +363,7 @@ namespace VELBEVIK
             this.nLabel8.AutoSize = true;
             this.nLabel8.BackColor = System.Drawing.Color.Transparent;
             this.nLabel8.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel8.Location = new System.Drawing.Point(205, 71);
+            this.nLabel8.Location = new System.Drawing.Point(205, 67);
             this.nLabel8.MàuChữ = true;
             this.nLabel8.MàuNền = true;
             this.nLabel8.Name = "nLabel8";
@@ -376,7 +375,7 @@ namespace VELBEVIK
             this.txtTRTHAI.BackColor = System.Drawing.Color.Transparent;
             this.txtTRTHAI.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTRTHAI.ForeColor = System.Drawing.Color.Blue;
-            this.txtTRTHAI.Location = new System.Drawing.Point(270, 71);
+            this.txtTRTHAI.Location = new System.Drawing.Point(270, 67);
             this.txtTRTHAI.MàuChữ = false;
             this.txtTRTHAI.MàuNền = true;
             this.txtTRTHAI.Name = "txtTRTHAI";
@@ -389,7 +388,7 @@ namespace VELBEVIK
             this.nLabel9.AutoSize = true;
             this.nLabel9.BackColor = System.Drawing.Color.Transparent;
             this.nLabel9.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel9.Location = new System.Drawing.Point(398, 71);
+            this.nLabel9.Location = new System.Drawing.Point(398, 67);
             this.nLabel9.MàuChữ = true;
             this.nLabel9.MàuNền = true;
             this.nLabel9.Name = "nLabel9";
@@ -407,7 +406,7 @@ namespace VELBEVIK
             this.txtSOPL.ĐổiMàu = true;
             this.txtSOPL.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOPL.KhóaDấuNháy = true;
-            this.txtSOPL.Location = new System.Drawing.Point(508, 68);
+            this.txtSOPL.Location = new System.Drawing.Point(508, 64);
             this.txtSOPL.MàuChữ = true;
             this.txtSOPL.MàuNền = true;
             this.txtSOPL.MaxLength = 250;
@@ -431,7 +430,7 @@ namespace VELBEVIK
             this.nLabel10.AutoSize = true;
             this.nLabel10.BackColor = System.Drawing.Color.Transparent;
             this.nLabel10.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel10.Location = new System.Drawing.Point(8, 97);
+            this.nLabel10.Location = new System.Drawing.Point(8, 92);
             this.nLabel10.MàuChữ = true;
             this.nLabel10.MàuNền = true;
             this.nLabel10.Name = "nLabel10";
@@ -450,7 +449,7 @@ namespace VELBEVIK
             this.txtMALH.ĐổiMàu = true;
             this.txtMALH.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMALH.KhóaDấuNháy = true;
-            this.txtMALH.Location = new System.Drawing.Point(118, 94);
+            this.txtMALH.Location = new System.Drawing.Point(118, 89);
             this.txtMALH.MàuChữ = true;
             this.txtMALH.MàuNền = true;
             this.txtMALH.MaxLength = 6;
@@ -477,7 +476,7 @@ namespace VELBEVIK
             this.cbxTENLH.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxTENLH.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxTENLH.FormattingEnabled = true;
-            this.cbxTENLH.Location = new System.Drawing.Point(178, 94);
+            this.cbxTENLH.Location = new System.Drawing.Point(178, 89);
             this.cbxTENLH.MàuChữ = true;
             this.cbxTENLH.MàuNền = true;
             this.cbxTENLH.MaxDropDownItems = 15;
@@ -490,7 +489,7 @@ namespace VELBEVIK
             this.nLabel11.AutoSize = true;
             this.nLabel11.BackColor = System.Drawing.Color.Transparent;
             this.nLabel11.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel11.Location = new System.Drawing.Point(398, 97);
+            this.nLabel11.Location = new System.Drawing.Point(398, 92);
             this.nLabel11.MàuChữ = true;
             this.nLabel11.MàuNền = true;
             this.nLabel11.Name = "nLabel11";
@@ -508,7 +507,7 @@ namespace VELBEVIK
             this.txtTENDT.ĐổiMàu = true;
             this.txtTENDT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTENDT.KhóaDấuNháy = true;
-            this.txtTENDT.Location = new System.Drawing.Point(508, 94);
+            this.txtTENDT.Location = new System.Drawing.Point(508, 89);
             this.txtTENDT.MàuChữ = true;
             this.txtTENDT.MàuNền = true;
             this.txtTENDT.MaxLength = 250;
@@ -531,7 +530,7 @@ namespace VELBEVIK
             this.nLabel12.AutoSize = true;
             this.nLabel12.BackColor = System.Drawing.Color.Transparent;
             this.nLabel12.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel12.Location = new System.Drawing.Point(8, 123);
+            this.nLabel12.Location = new System.Drawing.Point(8, 117);
             this.nLabel12.MàuChữ = true;
             this.nLabel12.MàuNền = true;
             this.nLabel12.Name = "nLabel12";
@@ -548,7 +547,7 @@ namespace VELBEVIK
             this.txtMAUT.ĐổiMàu = true;
             this.txtMAUT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMAUT.KhóaDấuNháy = true;
-            this.txtMAUT.Location = new System.Drawing.Point(118, 120);
+            this.txtMAUT.Location = new System.Drawing.Point(118, 114);
             this.txtMAUT.MàuChữ = true;
             this.txtMAUT.MàuNền = true;
             this.txtMAUT.MaxLength = 14;
@@ -576,7 +575,7 @@ namespace VELBEVIK
             this.txtTENUT.ĐổiMàu = true;
             this.txtTENUT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTENUT.KhóaDấuNháy = true;
-            this.txtTENUT.Location = new System.Drawing.Point(213, 120);
+            this.txtTENUT.Location = new System.Drawing.Point(213, 114);
             this.txtTENUT.MàuChữ = true;
             this.txtTENUT.MàuNền = true;
             this.txtTENUT.MaxLength = 250;
@@ -599,7 +598,7 @@ namespace VELBEVIK
             this.nLabel13.AutoSize = true;
             this.nLabel13.BackColor = System.Drawing.Color.Transparent;
             this.nLabel13.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel13.Location = new System.Drawing.Point(398, 123);
+            this.nLabel13.Location = new System.Drawing.Point(398, 117);
             this.nLabel13.MàuChữ = true;
             this.nLabel13.MàuNền = true;
             this.nLabel13.Name = "nLabel13";
@@ -616,7 +615,7 @@ namespace VELBEVIK
             this.txtMADL.ĐổiMàu = true;
             this.txtMADL.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMADL.KhóaDấuNháy = true;
-            this.txtMADL.Location = new System.Drawing.Point(508, 120);
+            this.txtMADL.Location = new System.Drawing.Point(508, 114);
             this.txtMADL.MàuChữ = true;
             this.txtMADL.MàuNền = true;
             this.txtMADL.MaxLength = 14;
@@ -644,7 +643,7 @@ namespace VELBEVIK
             this.txtTENDL.ĐổiMàu = true;
             this.txtTENDL.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTENDL.KhóaDấuNháy = true;
-            this.txtTENDL.Location = new System.Drawing.Point(603, 120);
+            this.txtTENDL.Location = new System.Drawing.Point(603, 114);
             this.txtTENDL.MàuChữ = true;
             this.txtTENDL.MàuNền = true;
             this.txtTENDL.MaxLength = 250;
@@ -667,7 +666,7 @@ namespace VELBEVIK
             this.nLabel14.AutoSize = true;
             this.nLabel14.BackColor = System.Drawing.Color.Transparent;
             this.nLabel14.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel14.Location = new System.Drawing.Point(8, 149);
+            this.nLabel14.Location = new System.Drawing.Point(8, 142);
             this.nLabel14.MàuChữ = true;
             this.nLabel14.MàuNền = true;
             this.nLabel14.Name = "nLabel14";
@@ -684,7 +683,7 @@ namespace VELBEVIK
             this.txtSOHD.ĐổiMàu = true;
             this.txtSOHD.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOHD.KhóaDấuNháy = true;
-            this.txtSOHD.Location = new System.Drawing.Point(118, 146);
+            this.txtSOHD.Location = new System.Drawing.Point(118, 139);
             this.txtSOHD.MàuChữ = true;
             this.txtSOHD.MàuNền = true;
             this.txtSOHD.MaxLength = 250;
@@ -709,7 +708,7 @@ namespace VELBEVIK
             this.txtNGAYKYHD.ĐộCao = true;
             this.txtNGAYKYHD.ĐổiMàu = true;
             this.txtNGAYKYHD.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYKYHD.Location = new System.Drawing.Point(243, 146);
+            this.txtNGAYKYHD.Location = new System.Drawing.Point(243, 139);
             this.txtNGAYKYHD.Mask = "00/00/0000";
             this.txtNGAYKYHD.MàuChữ = true;
             this.txtNGAYKYHD.MàuNền = true;
@@ -725,7 +724,7 @@ namespace VELBEVIK
             this.txtNGAYHHHD.ĐộCao = true;
             this.txtNGAYHHHD.ĐổiMàu = true;
             this.txtNGAYHHHD.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYHHHD.Location = new System.Drawing.Point(318, 146);
+            this.txtNGAYHHHD.Location = new System.Drawing.Point(318, 139);
             this.txtNGAYHHHD.Mask = "00/00/0000";
             this.txtNGAYHHHD.MàuChữ = true;
             this.txtNGAYHHHD.MàuNền = true;
@@ -740,7 +739,7 @@ namespace VELBEVIK
             this.nLabel15.AutoSize = true;
             this.nLabel15.BackColor = System.Drawing.Color.Transparent;
             this.nLabel15.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel15.Location = new System.Drawing.Point(398, 149);
+            this.nLabel15.Location = new System.Drawing.Point(398, 142);
             this.nLabel15.MàuChữ = true;
             this.nLabel15.MàuNền = true;
             this.nLabel15.Name = "nLabel15";
@@ -757,7 +756,7 @@ namespace VELBEVIK
             this.txtSOGP.ĐổiMàu = true;
             this.txtSOGP.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOGP.KhóaDấuNháy = true;
-            this.txtSOGP.Location = new System.Drawing.Point(508, 146);
+            this.txtSOGP.Location = new System.Drawing.Point(508, 139);
             this.txtSOGP.MàuChữ = true;
             this.txtSOGP.MàuNền = true;
             this.txtSOGP.MaxLength = 250;
@@ -782,7 +781,7 @@ namespace VELBEVIK
             this.txtNGAYGP.ĐộCao = true;
             this.txtNGAYGP.ĐổiMàu = true;
             this.txtNGAYGP.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYGP.Location = new System.Drawing.Point(613, 146);
+            this.txtNGAYGP.Location = new System.Drawing.Point(613, 139);
             this.txtNGAYGP.Mask = "00/00/0000";
             this.txtNGAYGP.MàuChữ = true;
             this.txtNGAYGP.MàuNền = true;
@@ -798,7 +797,7 @@ namespace VELBEVIK
             this.txtNGAYHHGP.ĐộCao = true;
             this.txtNGAYHHGP.ĐổiMàu = true;
             this.txtNGAYHHGP.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYHHGP.Location = new System.Drawing.Point(688, 146);
+            this.txtNGAYHHGP.Location = new System.Drawing.Point(688, 139);
             this.txtNGAYHHGP.Mask = "00/00/0000";
             this.txtNGAYHHGP.MàuChữ = true;
             this.txtNGAYHHGP.MàuNền = true;
@@ -815,7 +814,7 @@ namespace VELBEVIK
             this.btnCHONHD.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnCHONHD.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnCHONHD.Image = global::VELBEVIK.Properties.Resources.chon;
-            this.btnCHONHD.Location = new System.Drawing.Point(118, 170);
+            this.btnCHONHD.Location = new System.Drawing.Point(118, 162);
             this.btnCHONHD.MàuChữ = true;
             this.btnCHONHD.MàuNền = true;
             this.btnCHONHD.Name = "btnCHONHD";
@@ -833,7 +832,7 @@ namespace VELBEVIK
             this.nLabel16.AutoSize = true;
             this.nLabel16.BackColor = System.Drawing.Color.Transparent;
             this.nLabel16.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel16.Location = new System.Drawing.Point(8, 201);
+            this.nLabel16.Location = new System.Drawing.Point(8, 192);
             this.nLabel16.MàuChữ = true;
             this.nLabel16.MàuNền = true;
             this.nLabel16.Name = "nLabel16";
@@ -852,7 +851,7 @@ namespace VELBEVIK
             this.txtMANUOC.ĐổiMàu = true;
             this.txtMANUOC.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMANUOC.KhóaDấuNháy = true;
-            this.txtMANUOC.Location = new System.Drawing.Point(118, 198);
+            this.txtMANUOC.Location = new System.Drawing.Point(118, 189);
             this.txtMANUOC.MàuChữ = true;
             this.txtMANUOC.MàuNền = true;
             this.txtMANUOC.MaxLength = 2;
@@ -879,7 +878,7 @@ namespace VELBEVIK
             this.cbxTENNUOC.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxTENNUOC.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxTENNUOC.FormattingEnabled = true;
-            this.cbxTENNUOC.Location = new System.Drawing.Point(158, 198);
+            this.cbxTENNUOC.Location = new System.Drawing.Point(158, 189);
             this.cbxTENNUOC.MàuChữ = true;
             this.cbxTENNUOC.MàuNền = true;
             this.cbxTENNUOC.MaxDropDownItems = 15;
@@ -892,7 +891,7 @@ namespace VELBEVIK
             this.nLabel17.AutoSize = true;
             this.nLabel17.BackColor = System.Drawing.Color.Transparent;
             this.nLabel17.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel17.Location = new System.Drawing.Point(8, 227);
+            this.nLabel17.Location = new System.Drawing.Point(8, 217);
             this.nLabel17.MàuChữ = true;
             this.nLabel17.MàuNền = true;
             this.nLabel17.Name = "nLabel17";
@@ -911,7 +910,7 @@ namespace VELBEVIK
             this.txtMACK.ĐổiMàu = true;
             this.txtMACK.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMACK.KhóaDấuNháy = true;
-            this.txtMACK.Location = new System.Drawing.Point(118, 224);
+            this.txtMACK.Location = new System.Drawing.Point(118, 214);
             this.txtMACK.MàuChữ = true;
             this.txtMACK.MàuNền = true;
             this.txtMACK.MaxLength = 6;
@@ -938,7 +937,7 @@ namespace VELBEVIK
             this.cbxTENCK.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxTENCK.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxTENCK.FormattingEnabled = true;
-            this.cbxTENCK.Location = new System.Drawing.Point(178, 224);
+            this.cbxTENCK.Location = new System.Drawing.Point(178, 214);
             this.cbxTENCK.MàuChữ = true;
             this.cbxTENCK.MàuNền = true;
             this.cbxTENCK.MaxDropDownItems = 15;
@@ -951,7 +950,7 @@ namespace VELBEVIK
             this.nLabel18.AutoSize = true;
             this.nLabel18.BackColor = System.Drawing.Color.Transparent;
             this.nLabel18.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel18.Location = new System.Drawing.Point(398, 227);
+            this.nLabel18.Location = new System.Drawing.Point(398, 217);
             this.nLabel18.MàuChữ = true;
             this.nLabel18.MàuNền = true;
             this.nLabel18.Name = "nLabel18";
@@ -967,7 +966,7 @@ namespace VELBEVIK
             this.cbxDKGH.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxDKGH.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxDKGH.FormattingEnabled = true;
-            this.cbxDKGH.Location = new System.Drawing.Point(508, 224);
+            this.cbxDKGH.Location = new System.Drawing.Point(508, 214);
             this.cbxDKGH.MàuChữ = true;
             this.cbxDKGH.MàuNền = true;
             this.cbxDKGH.MaxDropDownItems = 15;
@@ -980,7 +979,7 @@ namespace VELBEVIK
             this.nLabel19.AutoSize = true;
             this.nLabel19.BackColor = System.Drawing.Color.Transparent;
             this.nLabel19.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel19.Location = new System.Drawing.Point(598, 227);
+            this.nLabel19.Location = new System.Drawing.Point(598, 217);
             this.nLabel19.MàuChữ = true;
             this.nLabel19.MàuNền = true;
             this.nLabel19.Name = "nLabel19";
@@ -996,7 +995,7 @@ namespace VELBEVIK
             this.cbxTENPTTT.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxTENPTTT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxTENPTTT.FormattingEnabled = true;
-            this.cbxTENPTTT.Location = new System.Drawing.Point(643, 224);
+            this.cbxTENPTTT.Location = new System.Drawing.Point(643, 214);
             this.cbxTENPTTT.MàuChữ = true;
             this.cbxTENPTTT.MàuNền = true;
             this.cbxTENPTTT.MaxDropDownItems = 15;
@@ -1009,7 +1008,7 @@ namespace VELBEVIK
             this.nLabel20.AutoSize = true;
             this.nLabel20.BackColor = System.Drawing.Color.Transparent;
             this.nLabel20.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel20.Location = new System.Drawing.Point(8, 253);
+            this.nLabel20.Location = new System.Drawing.Point(8, 242);
             this.nLabel20.MàuChữ = true;
             this.nLabel20.MàuNền = true;
             this.nLabel20.Name = "nLabel20";
@@ -1028,7 +1027,7 @@ namespace VELBEVIK
             this.txtMANT.ĐổiMàu = true;
             this.txtMANT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtMANT.KhóaDấuNháy = true;
-            this.txtMANT.Location = new System.Drawing.Point(118, 250);
+            this.txtMANT.Location = new System.Drawing.Point(118, 239);
             this.txtMANT.MàuChữ = true;
             this.txtMANT.MàuNền = true;
             this.txtMANT.MaxLength = 3;
@@ -1055,7 +1054,7 @@ namespace VELBEVIK
             this.cbxTENNT.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxTENNT.ForeColor = System.Drawing.SystemColors.WindowText;
             this.cbxTENNT.FormattingEnabled = true;
-            this.cbxTENNT.Location = new System.Drawing.Point(163, 250);
+            this.cbxTENNT.Location = new System.Drawing.Point(163, 239);
             this.cbxTENNT.MàuChữ = true;
             this.cbxTENNT.MàuNền = true;
             this.cbxTENNT.MaxDropDownItems = 15;
@@ -1068,7 +1067,7 @@ namespace VELBEVIK
             this.nLabel21.AutoSize = true;
             this.nLabel21.BackColor = System.Drawing.Color.Transparent;
             this.nLabel21.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel21.Location = new System.Drawing.Point(398, 253);
+            this.nLabel21.Location = new System.Drawing.Point(398, 242);
             this.nLabel21.MàuChữ = true;
             this.nLabel21.MàuNền = true;
             this.nLabel21.Name = "nLabel21";
@@ -1087,7 +1086,7 @@ namespace VELBEVIK
             this.txtTYGIA.ĐổiMàu = true;
             this.txtTYGIA.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTYGIA.KhóaDấuNháy = true;
-            this.txtTYGIA.Location = new System.Drawing.Point(508, 250);
+            this.txtTYGIA.Location = new System.Drawing.Point(508, 239);
             this.txtTYGIA.MàuChữ = true;
             this.txtTYGIA.MàuNền = true;
             this.txtTYGIA.MaxLength = 250;
@@ -1111,7 +1110,7 @@ namespace VELBEVIK
             this.nLabel22.AutoSize = true;
             this.nLabel22.BackColor = System.Drawing.Color.Transparent;
             this.nLabel22.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel22.Location = new System.Drawing.Point(8, 279);
+            this.nLabel22.Location = new System.Drawing.Point(8, 267);
             this.nLabel22.MàuChữ = true;
             this.nLabel22.MàuNền = true;
             this.nLabel22.Name = "nLabel22";
@@ -1129,7 +1128,7 @@ namespace VELBEVIK
             this.txtSOKIEN.ĐổiMàu = true;
             this.txtSOKIEN.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtSOKIEN.KhóaDấuNháy = true;
-            this.txtSOKIEN.Location = new System.Drawing.Point(118, 276);
+            this.txtSOKIEN.Location = new System.Drawing.Point(118, 264);
             this.txtSOKIEN.MàuChữ = true;
             this.txtSOKIEN.MàuNền = true;
             this.txtSOKIEN.MaxLength = 250;
@@ -1153,7 +1152,7 @@ namespace VELBEVIK
             this.nLabel23.AutoSize = true;
             this.nLabel23.BackColor = System.Drawing.Color.Transparent;
             this.nLabel23.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel23.Location = new System.Drawing.Point(200, 279);
+            this.nLabel23.Location = new System.Drawing.Point(200, 267);
             this.nLabel23.MàuChữ = true;
             this.nLabel23.MàuNền = true;
             this.nLabel23.Name = "nLabel23";
@@ -1171,7 +1170,7 @@ namespace VELBEVIK
             this.txtTRLUONG.ĐổiMàu = true;
             this.txtTRLUONG.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtTRLUONG.KhóaDấuNháy = true;
-            this.txtTRLUONG.Location = new System.Drawing.Point(298, 276);
+            this.txtTRLUONG.Location = new System.Drawing.Point(298, 264);
             this.txtTRLUONG.MàuChữ = true;
             this.txtTRLUONG.MàuNền = true;
             this.txtTRLUONG.MaxLength = 250;
@@ -1195,7 +1194,7 @@ namespace VELBEVIK
             this.nLabel24.AutoSize = true;
             this.nLabel24.BackColor = System.Drawing.Color.Transparent;
             this.nLabel24.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel24.Location = new System.Drawing.Point(398, 279);
+            this.nLabel24.Location = new System.Drawing.Point(398, 267);
             this.nLabel24.MàuChữ = true;
             this.nLabel24.MàuNền = true;
             this.nLabel24.Name = "nLabel24";
@@ -1213,7 +1212,7 @@ namespace VELBEVIK
             this.txtCONT20.ĐổiMàu = true;
             this.txtCONT20.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtCONT20.KhóaDấuNháy = true;
-            this.txtCONT20.Location = new System.Drawing.Point(508, 276);
+            this.txtCONT20.Location = new System.Drawing.Point(508, 264);
             this.txtCONT20.MàuChữ = true;
             this.txtCONT20.MàuNền = true;
             this.txtCONT20.MaxLength = 250;
@@ -1237,7 +1236,7 @@ namespace VELBEVIK
             this.nLabel25.AutoSize = true;
             this.nLabel25.BackColor = System.Drawing.Color.Transparent;
             this.nLabel25.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel25.Location = new System.Drawing.Point(570, 279);
+            this.nLabel25.Location = new System.Drawing.Point(570, 267);
             this.nLabel25.MàuChữ = true;
             this.nLabel25.MàuNền = true;
             this.nLabel25.Name = "nLabel25";
@@ -1255,7 +1254,7 @@ namespace VELBEVIK
             this.txtCONT40.ĐổiMàu = true;
             this.txtCONT40.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtCONT40.KhóaDấuNháy = true;
-            this.txtCONT40.Location = new System.Drawing.Point(640, 276);
+            this.txtCONT40.Location = new System.Drawing.Point(640, 264);
             this.txtCONT40.MàuChữ = true;
             this.txtCONT40.MàuNền = true;
             this.txtCONT40.MaxLength = 250;
@@ -1279,7 +1278,7 @@ namespace VELBEVIK
             this.nLabel26.AutoSize = true;
             this.nLabel26.BackColor = System.Drawing.Color.Transparent;
             this.nLabel26.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel26.Location = new System.Drawing.Point(8, 305);
+            this.nLabel26.Location = new System.Drawing.Point(8, 292);
             this.nLabel26.MàuChữ = true;
             this.nLabel26.MàuNền = true;
             this.nLabel26.Name = "nLabel26";
@@ -1296,7 +1295,7 @@ namespace VELBEVIK
             this.txtCHUNGTU.ĐổiMàu = true;
             this.txtCHUNGTU.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtCHUNGTU.KhóaDấuNháy = true;
-            this.txtCHUNGTU.Location = new System.Drawing.Point(118, 302);
+            this.txtCHUNGTU.Location = new System.Drawing.Point(118, 289);
             this.txtCHUNGTU.MàuChữ = true;
             this.txtCHUNGTU.MàuNền = true;
             this.txtCHUNGTU.MaxLength = 250;
@@ -1319,7 +1318,7 @@ namespace VELBEVIK
             this.nLabel27.AutoSize = true;
             this.nLabel27.BackColor = System.Drawing.Color.Transparent;
             this.nLabel27.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel27.Location = new System.Drawing.Point(398, 305);
+            this.nLabel27.Location = new System.Drawing.Point(398, 292);
             this.nLabel27.MàuChữ = true;
             this.nLabel27.MàuNền = true;
             this.nLabel27.Name = "nLabel27";
@@ -1331,7 +1330,7 @@ namespace VELBEVIK
             this.txtTONGTGNT.BackColor = System.Drawing.Color.Transparent;
             this.txtTONGTGNT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTONGTGNT.ForeColor = System.Drawing.Color.Blue;
-            this.txtTONGTGNT.Location = new System.Drawing.Point(508, 305);
+            this.txtTONGTGNT.Location = new System.Drawing.Point(508, 292);
             this.txtTONGTGNT.MàuChữ = false;
             this.txtTONGTGNT.MàuNền = true;
             this.txtTONGTGNT.Name = "txtTONGTGNT";
@@ -1347,7 +1346,7 @@ namespace VELBEVIK
             this.btnTKMOI.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTKMOI.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnTKMOI.Image = global::VELBEVIK.Properties.Resources.btn_AddFile;
-            this.btnTKMOI.Location = new System.Drawing.Point(6, 436);
+            this.btnTKMOI.Location = new System.Drawing.Point(6, 410);
             this.btnTKMOI.MàuChữ = true;
             this.btnTKMOI.MàuNền = true;
             this.btnTKMOI.Name = "btnTKMOI";
@@ -1369,7 +1368,7 @@ namespace VELBEVIK
             this.btnGHI.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnGHI.Image = global::VELBEVIK.Properties.Resources.luu;
             this.btnGHI.KiểmTraĐiềuKiện = true;
-            this.btnGHI.Location = new System.Drawing.Point(105, 436);
+            this.btnGHI.Location = new System.Drawing.Point(105, 410);
             this.btnGHI.MàuChữ = true;
             this.btnGHI.MàuNền = true;
             this.btnGHI.Name = "btnGHI";
@@ -1390,7 +1389,7 @@ namespace VELBEVIK
             this.btnXOATK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnXOATK.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnXOATK.Image = global::VELBEVIK.Properties.Resources.erase;
-            this.btnXOATK.Location = new System.Drawing.Point(179, 436);
+            this.btnXOATK.Location = new System.Drawing.Point(179, 410);
             this.btnXOATK.MàuChữ = true;
             this.btnXOATK.MàuNền = true;
             this.btnXOATK.Name = "btnXOATK";
@@ -1411,7 +1410,7 @@ namespace VELBEVIK
             this.btnIN.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnIN.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnIN.Image = global::VELBEVIK.Properties.Resources.printer;
-            this.btnIN.Location = new System.Drawing.Point(263, 436);
+            this.btnIN.Location = new System.Drawing.Point(263, 410);
             this.btnIN.MàuChữ = true;
             this.btnIN.MàuNền = true;
             this.btnIN.Name = "btnIN";
@@ -1432,7 +1431,7 @@ namespace VELBEVIK
             this.btnKHAIBAO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnKHAIBAO.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnKHAIBAO.Image = global::VELBEVIK.Properties.Resources.agree;
-            this.btnKHAIBAO.Location = new System.Drawing.Point(342, 436);
+            this.btnKHAIBAO.Location = new System.Drawing.Point(342, 410);
             this.btnKHAIBAO.MàuChữ = true;
             this.btnKHAIBAO.MàuNền = true;
             this.btnKHAIBAO.Name = "btnKHAIBAO";
@@ -1453,7 +1452,7 @@ namespace VELBEVIK
             this.btnPHANHOI.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnPHANHOI.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnPHANHOI.Image = global::VELBEVIK.Properties.Resources.doit;
-            this.btnPHANHOI.Location = new System.Drawing.Point(436, 436);
+            this.btnPHANHOI.Location = new System.Drawing.Point(436, 410);
             this.btnPHANHOI.MàuChữ = true;
             this.btnPHANHOI.MàuNền = true;
             this.btnPHANHOI.Name = "btnPHANHOI";
@@ -1474,7 +1473,7 @@ namespace VELBEVIK
             this.btnHUYKB.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnHUYKB.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnHUYKB.Image = global::VELBEVIK.Properties.Resources.stopx;
-            this.btnHUYKB.Location = new System.Drawing.Point(530, 436);
+            this.btnHUYKB.Location = new System.Drawing.Point(530, 410);
             this.btnHUYKB.MàuChữ = true;
             this.btnHUYKB.MàuNền = true;
             this.btnHUYKB.Name = "btnHUYKB";
@@ -1495,7 +1494,7 @@ namespace VELBEVIK
             this.btnTHOAT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTHOAT.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnTHOAT.Image = global::VELBEVIK.Properties.Resources.Thoat;
-            this.btnTHOAT.Location = new System.Drawing.Point(714, 436);
+            this.btnTHOAT.Location = new System.Drawing.Point(714, 410);
             this.btnTHOAT.MàuChữ = true;
             this.btnTHOAT.MàuNền = true;
             this.btnTHOAT.Name = "btnTHOAT";
@@ -1530,7 +1529,7 @@ namespace VELBEVIK
             this.tabControl1.Location = new System.Drawing.Point(6, 32);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new System.Drawing.Size(788, 398);
+            this.tabControl1.Size = new System.Drawing.Size(788, 374);
             this.tabControl1.TabIndex = 74;
             // 
             // T1
@@ -1540,7 +1539,7 @@ namespace VELBEVIK
             this.T1.Location = new System.Drawing.Point(4, 22);
             this.T1.Name = "T1";
             this.T1.Padding = new System.Windows.Forms.Padding(3);
-            this.T1.Size = new System.Drawing.Size(780, 372);
+            this.T1.Size = new System.Drawing.Size(780, 348);
             this.T1.TabIndex = 0;
             this.T1.Text = "1- Thông tin chung (F4)";
             this.T1.UseVisualStyleBackColor = true;
@@ -1615,7 +1614,7 @@ namespace VELBEVIK
             this.nGroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.nGroupBox1.Location = new System.Drawing.Point(3, 3);
             this.nGroupBox1.Name = "nGroupBox1";
-            this.nGroupBox1.Size = new System.Drawing.Size(774, 366);
+            this.nGroupBox1.Size = new System.Drawing.Size(774, 342);
             this.nGroupBox1.TabIndex = 0;
             this.nGroupBox1.TabStop = false;
             this.nGroupBox1.Text = "Thông tin tờ khai";
@@ -1626,7 +1625,7 @@ namespace VELBEVIK
             this.T2.Location = new System.Drawing.Point(4, 22);
             this.T2.Name = "T2";
             this.T2.Padding = new System.Windows.Forms.Padding(3);
-            this.T2.Size = new System.Drawing.Size(780, 372);
+            this.T2.Size = new System.Drawing.Size(780, 348);
             this.T2.TabIndex = 1;
             this.T2.Text = "2- Danh sách hàng (F5: Thêm   F8: Xoá   F11: Xoá hết)";
             this.T2.UseVisualStyleBackColor = true;
@@ -1682,7 +1681,7 @@ namespace VELBEVIK
             this.grdListData.RowHeadersWidth = 25;
             this.grdListData.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.grdListData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
-            this.grdListData.Size = new System.Drawing.Size(774, 366);
+            this.grdListData.Size = new System.Drawing.Size(774, 342);
             this.grdListData.SuDungConText = null;
             this.grdListData.TabIndex = 0;
             this.grdListData.TênCộtSTT = "STT";
@@ -1773,7 +1772,7 @@ namespace VELBEVIK
             this.T3.Location = new System.Drawing.Point(4, 22);
             this.T3.Name = "T3";
             this.T3.Padding = new System.Windows.Forms.Padding(3);
-            this.T3.Size = new System.Drawing.Size(780, 372);
+            this.T3.Size = new System.Drawing.Size(780, 348);
             this.T3.TabIndex = 2;
             this.T3.Text = "3- Tờ khai của hợp đồng (nhấp đúp để mở)";
             this.T3.UseVisualStyleBackColor = true;
@@ -1828,7 +1827,7 @@ namespace VELBEVIK
             this.grdListTK.RowHeadersWidth = 25;
             this.grdListTK.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.grdListTK.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.grdListTK.Size = new System.Drawing.Size(774, 366);
+            this.grdListTK.Size = new System.Drawing.Size(774, 342);
             this.grdListTK.SuDungConText = null;
             this.grdListTK.TabIndex = 0;
             this.grdListTK.TênCộtSTT = "";
@@ -1952,7 +1951,7 @@ namespace VELBEVIK
             // 
             this.lblSTATUSDG.BackColor = System.Drawing.Color.Transparent;
             this.lblSTATUSDG.ForeColor = System.Drawing.Color.Blue;
-            this.lblSTATUSDG.Location = new System.Drawing.Point(6, 468);
+            this.lblSTATUSDG.Location = new System.Drawing.Point(6, 442);
             this.lblSTATUSDG.MàuChữ = false;
             this.lblSTATUSDG.MàuNền = true;
             this.lblSTATUSDG.Name = "lblSTATUSDG";
@@ -1962,7 +1961,7 @@ namespace VELBEVIK
             // 
             // prgPrssDG
             // 
-            this.prgPrssDG.Location = new System.Drawing.Point(310, 471);
+            this.prgPrssDG.Location = new System.Drawing.Point(310, 445);
             this.prgPrssDG.Maximum = 100;
             this.prgPrssDG.Minimum = 0;
             this.prgPrssDG.Name = "prgPrssDG";
@@ -1976,7 +1975,7 @@ namespace VELBEVIK
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 490);
+            this.ClientSize = new System.Drawing.Size(800, 464);
             this.ContextMenuStrip = this.contextGlobal;
             this.Controls.Add(this.prgPrssDG);
             this.Controls.Add(this.lblSTATUSDG);
@@ -2008,7 +2007,6 @@ namespace VELBEVIK
             ((System.ComponentModel.ISupportInitialize)(this.grdListData)).EndInit();
             this.T3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdListTK)).EndInit();
-            this.contextGlobal.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
