@@ -569,7 +569,8 @@ namespace VELBEVIK
 				DialogResult r = MessageBoxHelper.Show("Bạn có chắc chắn xoá dòng hàng này?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
 				if (r == DialogResult.Yes)
 				{
-					grdListData.Rows.RemoveAt(grdListData.CurrentRow.Index);
+					grdListData.EndEdit();
+					((DataRowView)grdListData.CurrentRow.DataBoundItem).Delete();
 					TinhLaiTriGia();
 					clsAll.ShowFlashMess("Đã xóa xong! Bấm Ghi để lưu lại.", 0.1);
 				}
@@ -588,10 +589,8 @@ namespace VELBEVIK
 				DialogResult r = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ hàng không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
 				if (r == DialogResult.Yes)
 				{
-					for (int i = grdListData.RowCount - 1; i >= 0; i--)
-					{
-						grdListData.Rows.RemoveAt(i);
-					}
+					grdListData.EndEdit();
+					((DataTable)((BindingSource)grdListData.DataSource).DataSource).Rows.Clear();
 					TinhLaiTriGia();
 					clsAll.ShowFlashMess("Đã xóa toàn bộ hàng! Bấm Ghi để lưu lại.", 1d);
 				}
@@ -866,6 +865,8 @@ namespace VELBEVIK
 		{
 			try
 			{
+				this.grdListData.CancelEdit();
+				this.grdListData.EndEdit();
 				this.grdListData.DataSource = null;
 				BindingSource bindingSource = new BindingSource();
 				bindingSource.DataSource = clsObject.GetDS_HANGTKGC(this.SoHopDong(), TK_ID, LOAI_HANG).Tables[0];
