@@ -539,6 +539,7 @@ namespace VELBEVIK
 			try
 			{
 				tabControl1.SelectTab("T2");
+				grdListData.EndEdit();
 				DataTable dt = (DataTable)((BindingSource)grdListData.DataSource).DataSource;
 				DataRow row = dt.NewRow();
 				row["LUONG"] = 0;
