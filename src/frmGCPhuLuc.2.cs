@@ -383,7 +383,7 @@ namespace VELBEVIK
 		public void RefreshForm()
 		{
 			this.txtSOHD.Text = this.ouHDGC.SO_HD;
-			this.txtNGAYKY.Text = this.ouHDGC.NGAY_KY;
+			this.txtNGAYKY.Text = this.ouHDGC.NGAY_KY ?? "";
 			if (string.IsNullOrEmpty(this.ouHDGC.HD_ID))
 			{
 				this.ouHDGC.HD_ID = "0";
