@@ -212,7 +212,7 @@ namespace VELBEVIK
             this.nLabel2.AutoSize = true;
             this.nLabel2.BackColor = System.Drawing.Color.Transparent;
             this.nLabel2.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel2.Location = new System.Drawing.Point(190, 23);
+            this.nLabel2.Location = new System.Drawing.Point(186, 23);
             this.nLabel2.MàuChữ = true;
             this.nLabel2.MàuNền = true;
             this.nLabel2.Name = "nLabel2";
@@ -225,7 +225,7 @@ namespace VELBEVIK
             this.txtNGAYNHAP.ĐộCao = true;
             this.txtNGAYNHAP.ĐổiMàu = true;
             this.txtNGAYNHAP.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYNHAP.Location = new System.Drawing.Point(255, 20);
+            this.txtNGAYNHAP.Location = new System.Drawing.Point(266, 20);
             this.txtNGAYNHAP.Mask = "00/00/0000";
             this.txtNGAYNHAP.MàuChữ = true;
             this.txtNGAYNHAP.MàuNền = true;
@@ -281,7 +281,7 @@ namespace VELBEVIK
             this.nLabel6.AutoSize = true;
             this.nLabel6.BackColor = System.Drawing.Color.Transparent;
             this.nLabel6.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.nLabel6.Location = new System.Drawing.Point(190, 49);
+            this.nLabel6.Location = new System.Drawing.Point(186, 49);
             this.nLabel6.MàuChữ = true;
             this.nLabel6.MàuNền = true;
             this.nLabel6.Name = "nLabel6";
@@ -295,7 +295,7 @@ namespace VELBEVIK
             this.txtNGAYPK.ĐộCao = true;
             this.txtNGAYPK.ĐổiMàu = true;
             this.txtNGAYPK.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNGAYPK.Location = new System.Drawing.Point(255, 46);
+            this.txtNGAYPK.Location = new System.Drawing.Point(266, 46);
             this.txtNGAYPK.Mask = "00/00/0000";
             this.txtNGAYPK.MàuChữ = true;
             this.txtNGAYPK.MàuNền = true;
