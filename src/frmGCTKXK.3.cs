@@ -199,7 +199,6 @@ namespace VELBEVIK
 
 				#region Hàng của tờ khai xuất khẩu
 
-				clsDalOLE.AffectData("DELETE * FROM GC_DHANGMD_SP WHERE HD_ID=? AND TK_ID=?", objConnDB, objTranDB, ThamSoKhoa(HD_ID, TK_ID));
 				clsDalOLE.AffectData("DELETE * FROM GC_DHANGMD WHERE HD_ID=? AND TK_ID=?", objConnDB, objTranDB, ThamSoKhoa(HD_ID, TK_ID));
 				decimal tygia = Convert.ToDecimal(txtTYGIA.Text);
 				for (int i = 0; i < grdListData.RowCount; i++)
@@ -523,17 +522,17 @@ namespace VELBEVIK
 			try
 			{
 				tabControl1.SelectTab("T2");
-				BindingSource bs = (BindingSource)grdListData.DataSource;
-				DataRowView row = (DataRowView)bs.AddNew();
+				grdListData.EndEdit();
+				DataTable dt = (DataTable)((BindingSource)grdListData.DataSource).DataSource;
+				DataRow row = dt.NewRow();
 				row["LUONG"] = 0;
 				row["DGIA_KB"] = 0;
 				row["TRIGIA_KB"] = 0;
-				if (grdListData.RowCount > 1)
+				if (grdListData.RowCount > 0)
 				{
 					row["NUOC_XX"] = grdListData.Rows[0].Cells["NUOC_XX"].Value;
 				}
-				bs.EndEdit();
-				bs.MoveLast();
+				dt.Rows.Add(row);
 				grdListData.CurrentCell = grdListData.Rows[grdListData.RowCount - 1].Cells["MA_HANG"];
 				grdListData.BeginEdit(true);
 			}
@@ -554,7 +553,8 @@ namespace VELBEVIK
 				DialogResult r = MessageBoxHelper.Show("Bạn có chắc chắn xoá dòng hàng này?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
 				if (r == DialogResult.Yes)
 				{
-					grdListData.Rows.RemoveAt(grdListData.CurrentRow.Index);
+					grdListData.EndEdit();
+					((DataRowView)grdListData.CurrentRow.DataBoundItem).Delete();
 					TinhLaiTriGia();
 					clsAll.ShowFlashMess("Đã xóa xong! Bấm Ghi để lưu lại.", 0.1);
 				}
@@ -573,10 +573,8 @@ namespace VELBEVIK
 				DialogResult r = MessageBoxHelper.Show("Bạn có chắc chắn xoá toàn bộ hàng không?", Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
 				if (r == DialogResult.Yes)
 				{
-					for (int i = grdListData.RowCount - 1; i >= 0; i--)
-					{
-						grdListData.Rows.RemoveAt(i);
-					}
+					grdListData.EndEdit();
+					((DataTable)((BindingSource)grdListData.DataSource).DataSource).Rows.Clear();
 					TinhLaiTriGia();
 					clsAll.ShowFlashMess("Đã xóa toàn bộ hàng! Bấm Ghi để lưu lại.", 1d);
 				}
@@ -692,9 +690,12 @@ namespace VELBEVIK
 					this.NUOC_XX.DisplayMember = "TEN_NUOC";
 					oneDB.Close();
 				}
-				this.txtSOHD.Text = this.ouHDGC.SO_HD;
-				this.txtNGAYKYHD.Text = this.ouHDGC.NGAY_KY;
-				this.txtNGAYHHHD.Text = this.ouHDGC.NGAY_HH;
+				if (this.SoHopDong() != "0")
+				{
+					this.txtSOHD.Text = this.ouHDGC.SO_HD;
+					this.txtNGAYKYHD.Text = this.ouHDGC.NGAY_KY;
+					this.txtNGAYHHHD.Text = this.ouHDGC.NGAY_HH;
+				}
 				this.txtTENDT.Text = Settings.fGCTKX_DOITAC;
 				this.txtMAUT.Text = "";
 				this.txtTENUT.Text = "";
@@ -829,6 +830,8 @@ namespace VELBEVIK
 		{
 			try
 			{
+				this.grdListData.CancelEdit();
+				this.grdListData.EndEdit();
 				this.grdListData.DataSource = null;
 				BindingSource bindingSource = new BindingSource();
 				bindingSource.DataSource = clsObject.GetDS_HANGTKGC(this.SoHopDong(), TK_ID, LOAI_HANG).Tables[0];
