@@ -159,7 +159,7 @@ namespace VELBEVIK
 				clsExelHelper.SetValue(theWorksheet, "TK_SOPL", PLsoSO);
 
 				string sCont = "Tổng cộng: " + txtCONT20.Text + " Cont20,  " + txtCONT40.Text + " Cont40";
-				sCont = sCont.Replace("0 Cont20", "");
+				sCont = sCont.Replace(" 0 Cont20", "");
 				sCont = sCont.Replace(",  0 Cont40", "");
 
 				clsExelHelper.SetValue(theWorksheet, "TK_GHICHU", sCont);
@@ -326,7 +326,7 @@ namespace VELBEVIK
 							nPL++;
 							if (nPL > 1)
 							{
-								currentPS.get_Range("B25", "B25").Value2 = "Cộng phụ lục số: " + nPL;
+								currentPS.get_Range("B25", "B25").Value2 = "Cộng phụ lục số: " + (nPL - 1);
 								currentPS.get_Range("J25", "J25").Value2 = PLtongto;
 								theWorksheetPL.Copy(missing, currentPS);
 							}

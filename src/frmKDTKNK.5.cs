@@ -182,7 +182,7 @@ namespace VELBEVIK
                 }
                 clsExelHelper.SetValue(theSheet, "TK_SOPL", phuluc);
                 string ctgc = "Tổng cộng: " + txtCONT20.Text + " Cont20,  " + txtCONT40.Text + " Cont40";
-                ctgc = ctgc.Replace("0 Cont20", "");
+                ctgc = ctgc.Replace(" 0 Cont20", "");
                 ctgc = ctgc.Replace(",  0 Cont40", "");
                 clsExelHelper.SetValue(theSheet, "TK_GHICHU", ctgc);
                 clsExelHelper.SetValue(theSheet, "HAG_TONGTHUE", txtTONGTHUE.Text);

@@ -208,7 +208,7 @@ namespace VELBEVIK
 				clsExelHelper.SetValue(xlsTKDN, "TK_SOPL",  soPL);
 
 				string ghichu = "Tổng cộng: " + txtCONT20.Text + " Cont20,  " + txtCONT40.Text + " Cont40";
-				ghichu = ghichu.Replace("0 Cont20", "");
+				ghichu = ghichu.Replace(" 0 Cont20", "");
 				ghichu = ghichu.Replace(",  0 Cont40", "");
 				clsExelHelper.SetValue(xlsTKDN, "TK_GHICHU", ghichu);
 

@@ -267,7 +267,7 @@ namespace VELBEVIK
                             if (jj > 1) wsheetplThue.Copy(Nothing, wsheetTempThue);
                             else if (wsheetTemp != null) wsheetplThue.Copy(Nothing, wsheetTemp);
                             else wsheetplThue.Copy(Nothing, wsheet);
-                            wsheetTempThue = wb.Worksheets[jj + 1] as Excel.Worksheet;
+                            wsheetTempThue = wb.Worksheets[wb.Worksheets.Count - 2] as Excel.Worksheet;
                             wsheetTempThue.Name = "PLThue" + jj;
                             (wsheetTempThue.get_Range("G3", "G3")).Value2 = jj;
                             (wsheetTempThue.get_Range("G5", "G5")).Value2 = "'" + ((txtNGAYDK.Text.Trim() == "/  /") ? "……/……/…………" : txtNGAYDK.Text);

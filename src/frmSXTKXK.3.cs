@@ -381,7 +381,7 @@ namespace VELBEVIK
 							soPhuLuc++;
 							if (soPhuLuc > 1)
 							{
-								currentSheet.get_Range("B25", "B25").Value2 = "Cộng phụ lục số: " + soPhuLuc;
+								currentSheet.get_Range("B25", "B25").Value2 = "Cộng phụ lục số: " + (soPhuLuc - 1);
 								currentSheet.get_Range("J25", "J25").Value2 = prevPageTriGia;
 								templateSheet.Copy(missing, currentSheet);
 							}

@@ -1,0 +1,288 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
+using VELBEVIK;
+using VELBEVIK.Qk;
+using Xunit;
+
+namespace VELBEVIK.Tests
+{
+    /// <summary>
+    /// The declaration forms' printing and sending: a declaration of each form is entered and saved,
+    /// then printed through the form's print button (the filled .xls read back with NPOI) or declared
+    /// to the customs stand-in through its declare / reply / cancel buttons.
+    /// </summary>
+    public class DeclarationJobsTests : IClassFixture<HQServerFixture>, IDisposable
+    {
+        static DeclarationJobsTests()
+        {
+            // clsAll.GetExtractor copies <StartupPath>/Rar.exe to the temp folder unless a copy is there; under
+            // dotnet test StartupPath is the SDK's test host, so the copy is placed from the test output.
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Rar.exe"), Path.Combine(Path.GetTempPath(), "VELBEVIK_Rar.exe"), true);
+        }
+
+        readonly string tempCu = Settings.TEMP_DIR;
+        readonly bool tt15Cu = Settings.fInTheoTT15;
+        readonly string thuMuc = Path.Combine(Path.GetTempPath(), "decljobs-" + Guid.NewGuid().ToString("N"));
+
+        public DeclarationJobsTests()
+        {
+            TestDb.Fresh();
+            Settings.fMAHQ = "C34C";
+            Settings.fTENHQ = "Chi cục Hải quan Thử";
+            Settings.fMADV = "0101234567";
+            Settings.fTENDV = "Công ty Thử";
+            Directory.CreateDirectory(thuMuc);
+            Settings.TEMP_DIR = thuMuc;
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!(f is frmMDIMain))
+                {
+                    f.Dispose();
+                }
+            }
+            Settings.TEMP_DIR = tempCu;
+            Settings.fInTheoTT15 = tt15Cu;
+            Directory.Delete(thuMuc, true);
+        }
+
+        #region helpers
+
+        static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>
+        /// Runs a handler of the form; every message box it opens is read and answered (<paramref name="yes"/> picks
+        /// the first button of a question), and a settings form it opens is closed. Returns the messages shown.
+        /// </summary>
+        static List<string> Run(Form form, string handler, bool yes = true)
+        {
+            List<string> shown = new List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    dlgMessageBox d = f as dlgMessageBox;
+                    if (d != null && d.Visible)
+                    {
+                        shown.Add(d.label1.Text);
+                        (d.PanelYesNo.Visible ? (yes ? d.btnYes : d.btnNo) : d.btnOKOnly).PerformClick();
+                        return;
+                    }
+                }
+            };
+            t.Start();
+            try
+            {
+                form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            finally
+            {
+                t.Dispose();
+            }
+            return shown;
+        }
+
+        /// <summary>
+        /// A declaration of the named form entered by hand (header, 10 containers of 20', <paramref name="soDong"/> goods
+        /// lines "Hàng 1", "Hàng 2" ... of 10, 20 ... units) and saved with the form's own save button. The processing
+        /// forms take their goods from contract 1, entered for the test with those goods.
+        /// </summary>
+        static Form ToKhai(string ten, int soDong = 2)
+        {
+            Form form = (Form)Activator.CreateInstance(typeof(frmMDIMain).Assembly.GetType("VELBEVIK." + ten));
+            bool gc = ten.StartsWith("frmGC"), nhap = ten.EndsWith("NK");
+            form.GetType().GetMethod("RefreshForm", new[] { typeof(bool) }).Invoke(form, new object[] { true });
+            if (gc)
+            {
+                clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_NUOC,MA_NT,MA_HQ,MA_DV,NGAY_KY,NGAY_HH,TRANG_THAI) VALUES(1,'HD01/2024','CN','USD','C34C','0101234567',#01/15/2024#,#12/31/2030#,3)");
+                clsDalOLE.AffectData("INSERT INTO GC_DLOAISPGC(HD_ID,MA_HQ,MA_LOAISP) VALUES(1,'C34C','AO')");
+                for (int i = 1; i <= soDong; i++)
+                {
+                    clsDalOLE.AffectData(nhap
+                        ? "INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_HS,MA_DVT) VALUES(1,'M" + i + "','Hàng " + i + "','" + (85420000 + i) + "','PCE')"
+                        : "INSERT INTO GC_SSP(HD_ID,MA_LOAISP,MA_SP,TEN_SP,MA_HS,MA_DVT) VALUES(1,'AO','M" + i + "','Hàng " + i + "','" + (85420000 + i) + "','PCE')");
+                }
+                form.GetType().GetMethod("ChonHopDong").Invoke(form, new object[] { clsObject.GETobjHDGC("C34C", "0101234567", "1") });
+            }
+            form.Show();
+            Application.DoEvents();
+            Get<TextBox>(form, "txtMALH").Text = (nhap ? "N" : "X") + (gc ? "GC" : ten.StartsWith("frmSX") ? "SX" : "KD") + "01";
+            Get<TextBox>(form, "txtTENDT").Text = "ABC TRADING CO LTD";
+            Get<TextBox>(form, "txtMANUOC").Text = "CN";
+            Get<TextBox>(form, "txtMACK").Text = "VNHAN";
+            Get<TextBox>(form, "txtMANT").Text = "USD";
+            Get<TextBox>(form, "txtTYGIA").Text = "23500";
+            Get<TextBox>(form, "txtCONT20").Text = "10";
+            if (!gc)
+            {
+                Get<ComboBox>(form, "cbxDKGH").SelectedValue = "CIF";
+                Get<ComboBox>(form, "cbxTENPTTT").SelectedValue = "TTR";
+                if (nhap)
+                {
+                    Get<ComboBox>(form, "cbxTENPTVT").SelectedValue = "4";
+                }
+            }
+            object[][] lines = new object[soDong][];
+            for (int i = 1; i <= soDong; i++)
+            {
+                lines[i - 1] = new object[] { "MA_HANG", "M" + i, "TEN_HANG", "Hàng " + i, "MA_HS", (85420000 + i).ToString(), "NUOC_XX", "CN", "LUONG", 10 * i,
+                    "MA_DVT", "PCE", "DGIA_KB", 2, "TRIGIA_KB", 20 * i, "TS_XNK", 5, "TS_TTDB", 0, "TS_VAT", 10, "TL_PHU_THU", 0, "PHU_THU", 0 };
+            }
+            Lines(form, gc, lines);
+            List<string> shown = Run(form, "btnGHI_Click");
+            Assert.True(shown.All(s => s.Contains("thành công")), string.Join("\n", shown));
+            return form;
+        }
+
+        /// <summary>
+        /// Goods lines put in the table the grid shows, the grid unbound meanwhile (under Mono a bound grid with a
+        /// new-row line falls behind rows added to its list). Columns the table lacks are left out, and the
+        /// processing forms' goods names, which come from the contract.
+        /// </summary>
+        static void Lines(Form form, bool gc, object[][] lines)
+        {
+            DataGridView grid = Get<DataGridView>(form, "grdListData");
+            BindingSource list = (BindingSource)grid.DataSource;
+            grid.DataSource = null;
+            list.CancelEdit();
+            DataTable table = (DataTable)list.DataSource;
+            foreach (object[] line in lines)
+            {
+                DataRow row = table.NewRow();
+                if (table.Columns.Contains("HANG_ID"))
+                {
+                    row["HANG_ID"] = 0;
+                }
+                for (int i = 0; i < line.Length; i += 2)
+                {
+                    if (table.Columns.Contains((string)line[i]) && !(gc && (string)line[i] == "TEN_HANG"))
+                    {
+                        row[(string)line[i]] = line[i + 1];
+                    }
+                }
+                table.Rows.Add(row);
+            }
+            grid.DataSource = new BindingSource { DataSource = table };
+        }
+
+        /// <summary>Presses the print button, answers plain paper (Yes) or pre-printed form (No) and opens the printout.</summary>
+        static IWorkbook Print(Form form, bool giayTron)
+        {
+            List<string> shown = Run(form, "btnIN_Click", giayTron);
+            Assert.True(shown.Count == 1, string.Join("\n", shown));
+            string[] files = Directory.GetFiles(Settings.TEMP_DIR, "Print-*.xls");
+            Assert.True(files.Length == 1, string.Join(", ", files));
+            using (FileStream fs = File.OpenRead(files[0]))
+            {
+                return WorkbookFactory.Create(fs);
+            }
+        }
+
+        /// <summary>The text of a cell given as Sheet!A1, or as Sheet!NAME for a name local to the sheet.</summary>
+        static string Cell(IWorkbook wb, string where)
+        {
+            string[] p = where.Split('!');
+            int index = wb.GetSheetIndex(p[0]);
+            Assert.True(index >= 0, "no sheet " + p[0]);
+            CellReference r;
+            if (System.Text.RegularExpressions.Regex.IsMatch(p[1], "^[A-Z]{1,3}[0-9]+$"))
+            {
+                r = new CellReference(p[1]);
+            }
+            else
+            {
+                IName name = wb.GetAllNames().Single(n => n.NameName == p[1] && n.SheetIndex == index);
+                r = new CellReference(name.RefersToFormula.Split('!').Last());
+            }
+            IRow row = wb.GetSheetAt(index).GetRow(r.Row);
+            ICell c = row == null ? null : row.GetCell(r.Col);
+            if (c == null) return "";
+            return c.CellType == CellType.Numeric ? c.NumericCellValue.ToString() : c.StringCellValue;
+        }
+
+        #endregion
+
+        [Theory]
+        // plain paper (TOKHAINK / TOKHAIXK): the partner, the goods lines and the note at fixed cells
+        [InlineData("frmKDTKNK", "plain", "TK_DN!C18", "TK_DN!D34 TK_DN!D35 TK_DN!O35 TK_DN!W35", "TK_DN!D37")]
+        [InlineData("frmSXTKNK", "plain", "TK_DN!C18", "TK_DN!D34 TK_DN!D35 TK_DN!O35 TK_DN!W35", "TK_DN!D37")]
+        [InlineData("frmKDTKXK", "plain", "TK_DN!C20", "TK_DN!D33 TK_DN!D34 TK_DN!M34 TK_DN!R34", "TK_DN!C42")]
+        [InlineData("frmSXTKXK", "plain", "TK_DN!C20", "TK_DN!D33 TK_DN!D34 TK_DN!M34 TK_DN!R34", "TK_DN!C42")]
+        // TT15 (TOKHAINK15 / TOKHAIXK15): named cells; more than one import line goes to the first annex
+        [InlineData("frmKDTKNK", "tt15", "TKDN!DT_TEN", "PL1!HAG_TEN1 PL1!HAG_TEN2 PL1!HAG_HS2 PL1!HAG_LUONG2", "TKDN!TK_GHICHU")]
+        [InlineData("frmSXTKNK", "tt15", "TKDN!DT_TEN", "PL1!HAG_TEN1 PL1!HAG_TEN2 PL1!HAG_HS2 PL1!HAG_LUONG2", "TKDN!TK_GHICHU")]
+        [InlineData("frmGCTKNK", "tt15", "TKDN!DT_TEN", "PL1!HAG_TEN1 PL1!HAG_TEN2 PL1!HAG_HS2 PL1!HAG_LUONG2", "TKDN!TK_GHICHU")]
+        [InlineData("frmKDTKXK", "tt15", "TKDN!DT_TEN", "TKDN!HAG_TEN1 TKDN!HAG_TEN2 TKDN!HAG_HS2 TKDN!HAG_LUONG2", "TKDN!TK_GHICHU")]
+        [InlineData("frmSXTKXK", "tt15", "TKDN!DT_TEN", "TKDN!HAG_TEN1 TKDN!HAG_TEN2 TKDN!HAG_HS2 TKDN!HAG_LUONG2", "TKDN!TK_GHICHU")]
+        [InlineData("frmGCTKXK", "tt15", "TKDN!DT_TEN", "TKDN!HAG_TEN1 TKDN!HAG_TEN2 TKDN!HAG_HS2 TKDN!HAG_LUONG2", "TKDN!TK_GHICHU")]
+        // pre-printed form (TKMDNK / TKMDXK)
+        [InlineData("frmKDTKNK", "anchi", "TOKHAI!B11", "TOKHAI!C24 TOKHAI!C25 TOKHAI!P25 TOKHAI!T25", "TOKHAI!B27")]
+        [InlineData("frmSXTKNK", "anchi", "TOKHAI!B11", "TOKHAI!C24 TOKHAI!C25 TOKHAI!P25 TOKHAI!T25", "TOKHAI!B27")]
+        [InlineData("frmGCTKNK", "anchi", "TOKHAI!B11", "TOKHAI!C24 TOKHAI!C25 TOKHAI!P25 TOKHAI!T25", "TOKHAI!B27")]
+        [InlineData("frmKDTKXK", "anchi", "TOKHAI!B11", "TOKHAI!C24 TOKHAI!C25 TOKHAI!P25 TOKHAI!U25", "TOKHAI!B33")]
+        [InlineData("frmSXTKXK", "anchi", "TOKHAI!B11", "TOKHAI!C24 TOKHAI!C25 TOKHAI!P25 TOKHAI!U25", "TOKHAI!B33")]
+        [InlineData("frmGCTKXK", "anchi", "TOKHAI!B11", "TOKHAI!C24 TOKHAI!C25 TOKHAI!P25 TOKHAI!U25", "TOKHAI!B33")]
+        public void PrintButton_WritesTheEnteredDeclarationIntoItsTemplate(string ten, string mau, string doiTac, string hang, string ghiChu)
+        {
+            Settings.fInTheoTT15 = mau == "tt15";
+            Form form = ToKhai(ten);
+
+            IWorkbook wb = Print(form, mau != "anchi");
+
+            Assert.Equal("ABC TRADING CO LTD", Cell(wb, doiTac));
+            string[] o = hang.Split(' ');
+            Assert.StartsWith("Hàng 1", Cell(wb, o[0]));
+            Assert.StartsWith("Hàng 2", Cell(wb, o[1]));
+            Assert.Equal("85420002", Cell(wb, o[2]));
+            Assert.Equal("20", Cell(wb, o[3]));
+            Assert.StartsWith("Tổng cộng: 10 Cont20", Cell(wb, ghiChu));
+        }
+
+        [Theory]
+        // 20 lines: the main sheet points to the annexes, each annex takes its share of lines in turn
+        // (cell=start of its text; the TOKHAIXK tax annexes hold the taxable values, 20 x 20 USD x 23500 on line 20)
+        [InlineData("frmKDTKNK", "plain", "TK_DN!D34=(Chi tiết hàng theo phụ lục|PL2!D15=Hàng 20")]
+        [InlineData("frmSXTKNK", "plain", "TK_DN!D34=(Chi tiết hàng theo phụ lục|PL2!D15=Hàng 20")]
+        [InlineData("frmKDTKXK", "plain", "TK_DN!C24=(Chi tiết hàng theo phụ lục|PL1!C28=Hàng 20|PLThue3!B12=9400000")]
+        [InlineData("frmSXTKXK", "plain", "TK_DN!C24=(Chi tiết hàng theo phụ lục|PL1!C28=Hàng 20|PLThue3!B12=9400000")]
+        [InlineData("frmKDTKNK", "tt15", "TKDN!HAG_TEN1=Chi tiết hàng theo phụ lục|PL7!HAG_TEN2=Hàng 20")]
+        [InlineData("frmSXTKNK", "tt15", "TKDN!HAG_TEN1=Chi tiết hàng theo phụ lục|PL7!HAG_TEN2=Hàng 20")]
+        [InlineData("frmGCTKNK", "tt15", "TKDN!HAG_TEN1=Chi tiết hàng theo phụ lục|PL7!HAG_TEN2=Hàng 20")]
+        [InlineData("frmKDTKXK", "tt15", "TKDN!HAG_TEN1=Chi tiết hàng theo phụ lục|PL3!HAG_TEN6=Hàng 20")]
+        [InlineData("frmSXTKXK", "tt15", "TKDN!HAG_TEN1=Chi tiết hàng theo phụ lục|PL3!HAG_TEN6=Hàng 20")]
+        [InlineData("frmGCTKXK", "tt15", "TKDN!HAG_TEN1=Chi tiết hàng theo phụ lục|PL3!HAG_TEN6=Hàng 20")]
+        [InlineData("frmKDTKNK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL3!B9=Hàng 20")]
+        [InlineData("frmSXTKNK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL3!B9=Hàng 20")]
+        [InlineData("frmGCTKNK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL3!B9=Hàng 20")]
+        [InlineData("frmKDTKXK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL2!B8=Hàng 20|PL1!B25=Cộng phụ lục số: 1")]
+        [InlineData("frmSXTKXK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL2!B8=Hàng 20|PL1!B25=Cộng phụ lục số: 1")]
+        [InlineData("frmGCTKXK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL2!B8=Hàng 20|PL1!B25=Cộng phụ lục số: 1")]
+        public void PrintButton_PutsLinesBeyondTheFirstPageOnAnnexSheets(string ten, string mau, string oHang)
+        {
+            Settings.fInTheoTT15 = mau == "tt15";
+            Form form = ToKhai(ten, 20);
+
+            IWorkbook wb = Print(form, mau != "anchi");
+
+            foreach (string o in oHang.Split('|'))
+            {
+                string[] p = o.Split('=');
+                Assert.StartsWith(p[1], Cell(wb, p[0]));
+            }
+        }
+    }
+}
