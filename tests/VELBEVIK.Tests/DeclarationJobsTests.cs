@@ -64,12 +64,14 @@ namespace VELBEVIK.Tests
         }
 
         /// <summary>
-        /// Runs a handler of the form; every message box it opens is read and answered (<paramref name="yes"/> picks
-        /// the first button of a question), and a settings form it opens is closed. Returns the messages shown.
+        /// Runs a handler of the form; every message it shows is read and answered (<paramref name="yes"/> picks the
+        /// first button of a question; an error report is closed). Returns the messages shown. After two minutes the
+        /// open modal forms are closed, so that a test gone wrong fails instead of hanging.
         /// </summary>
         static List<string> Run(Form form, string handler, bool yes = true)
         {
             List<string> shown = new List<string>();
+            DateTime han = DateTime.Now.AddMinutes(2);
             Timer t = new Timer { Interval = 50 };
             t.Tick += delegate
             {
@@ -81,6 +83,16 @@ namespace VELBEVIK.Tests
                         shown.Add(d.label1.Text);
                         (d.PanelYesNo.Visible ? (yes ? d.btnYes : d.btnNo) : d.btnOKOnly).PerformClick();
                         return;
+                    }
+                    if (f is frmXuLyLoi && f.Visible)
+                    {
+                        shown.Add(((frmXuLyLoi)f).xErrorMessage);
+                        f.DialogResult = DialogResult.Cancel;
+                        return;
+                    }
+                    if (DateTime.Now > han && f.Modal)
+                    {
+                        f.DialogResult = DialogResult.Cancel;
                     }
                 }
             };
@@ -129,6 +141,8 @@ namespace VELBEVIK.Tests
             Get<TextBox>(form, "txtCONT20").Text = "10";
             if (!gc)
             {
+                Get<TextBox>(form, "txtSOHD").Text = "HD-2024/01";
+                Get<MaskedTextBox>(form, "txtNGAYKYHD").Text = "15/01/2024";
                 Get<ComboBox>(form, "cbxDKGH").SelectedValue = "CIF";
                 Get<ComboBox>(form, "cbxTENPTTT").SelectedValue = "TTR";
                 if (nhap)
@@ -283,6 +297,124 @@ namespace VELBEVIK.Tests
                 string[] p = o.Split('=');
                 Assert.StartsWith(p[1], Cell(wb, p[0]));
             }
+        }
+
+        /// <summary>The value of one column of a declaration header, by the form's declaration id.</summary>
+        static string Luu(string bang, string cot, string tkId)
+        {
+            return clsDalOLE.GetFValue("SELECT " + cot + " FROM " + bang + " WHERE TK_ID=" + tkId);
+        }
+
+        [Fact]
+        public void TradingImportDeclaration_IsDeclaredItsReplyFetchedAndConfirmed()
+        {
+            Form form = ToKhai("frmKDTKNK");
+            // Hidden while declaring: between polls the form sweeps a progress bar, slow to repaint on screen.
+            form.Hide();
+            string id = Get<TextBox>(form, "txtTKID").Text;
+
+            List<string> shown = Run(form, "btnKHAIBAO_Click");
+            string soTN = Luu("DTOKHAIMD", "SO_TNDT", id);
+            Assert.False(string.IsNullOrEmpty(soTN), string.Join("\n", shown));
+            Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
+            Assert.Equal(soTN, Get<TextBox>(form, "txtSOTNDT").Text);
+            Assert.Equal("2", Luu("DTOKHAIMD", "TRANG_THAI", id));
+
+            // The reply fetched again, as when it had not come while declaring.
+            clsDalOLE.AffectData("UPDATE DTOKHAIMD SET SO_TNDT=NULL,NAM_TNDT=NULL,NGAY_TNDT=NULL WHERE TK_ID=" + id);
+            ((frmKDTKNK)form).LoadTKMD(id);
+            shown = Run(form, "btnPHANHOI_Click");
+            Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
+            Assert.Equal(soTN, Luu("DTOKHAIMD", "SO_TNDT", id));
+            Assert.Equal(soTN, Get<TextBox>(form, "txtSOTNDT").Text);
+
+            shown = Run(form, "btnPHANHOI_Click");
+            string soTK = Luu("DTOKHAIMD", "SOTK", id);
+            Assert.False(string.IsNullOrEmpty(soTK), string.Join("\n", shown));
+            Assert.StartsWith("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + soTK + "]", shown.Last());
+            Assert.Equal(soTK, Get<TextBox>(form, "txtSOTK").Text);
+            Assert.Equal("3", Luu("DTOKHAIMD", "TRANG_THAI", id));
+        }
+
+        [Fact]
+        public void TradingImportDeclaration_IsCancelledAfterItsAcceptance()
+        {
+            Form form = ToKhai("frmKDTKNK");
+            form.Hide();
+            string id = Get<TextBox>(form, "txtTKID").Text;
+            Run(form, "btnKHAIBAO_Click");
+            Assert.Equal("2", Luu("DTOKHAIMD", "TRANG_THAI", id));
+
+            List<string> shown = Run(form, "btnHUYKB_Click");
+
+            Assert.Equal("Hủy khai báo thành công!", shown.Last());
+            Assert.Equal("0|", Luu("DTOKHAIMD", "TRANG_THAI", id) + "|" + Luu("DTOKHAIMD", "SO_TNDT", id));
+            Assert.Equal("", Get<TextBox>(form, "txtSOTNDT").Text);
+        }
+
+        [Fact]
+        public void WrongCustomsPassword_IsRefusedAndTheSettingsFormOpens()
+        {
+            Form form = ToKhai("frmKDTKNK");
+            form.Hide();
+            string id = Get<TextBox>(form, "txtTKID").Text;
+            Settings.ktxHQPass = "sai";
+            List<string> shown;
+            try
+            {
+                shown = Run(form, "btnKHAIBAO_Click");
+            }
+            finally
+            {
+                Settings.ktxHQPass = "matkhau";
+            }
+
+            Assert.StartsWith("Khai báo không thành công vì lý do sau: 'Sai mật khẩu hoặc", shown.Last());
+            Assert.Equal("0|", Luu("DTOKHAIMD", "TRANG_THAI", id) + "|" + Luu("DTOKHAIMD", "HQ_REFERENCE", id));
+            frmDefault caiDat = Settings.myMDIMain.MdiChildren.OfType<frmDefault>().Single();
+            caiDat.Close();
+        }
+
+        [Fact]
+        public void SxxkImportDeclaration_IsDeclaredConfirmedAndItsNumberShown()
+        {
+            Form form = ToKhai("frmSXTKNK");
+            form.Hide();
+            string id = Get<TextBox>(form, "txtTKID").Text;
+
+            List<string> shown = Run(form, "btnKHAIBAO_Click");
+            string soTN = Luu("SXXK_DTOKHAIMD", "SO_TNDT", id);
+            Assert.False(string.IsNullOrEmpty(soTN), string.Join("\n", shown));
+            Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
+            Assert.Equal(soTN, Get<TextBox>(form, "txtSOTNDT").Text);
+
+            shown = Run(form, "btnPHANHOI_Click");
+            string soTK = Luu("SXXK_DTOKHAIMD", "SOTK", id);
+            Assert.False(string.IsNullOrEmpty(soTK), string.Join("\n", shown));
+            Assert.StartsWith("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + soTK + "/NSX01/", shown.Last());
+            Assert.Equal(soTK, Get<TextBox>(form, "txtSOTK").Text);
+            Assert.Equal("3", Luu("SXXK_DTOKHAIMD", "TRANG_THAI", id));
+        }
+
+        [Fact]
+        public void ProcessingImportDeclaration_IsDeclaredConfirmedAndItsNumberShown()
+        {
+            frmGCTKNK form = (frmGCTKNK)ToKhai("frmGCTKNK");
+            form.Hide();
+            string khoa = "GC_DTOKHAI WHERE HD_ID=1 AND TK_ID=" + form.ouTKGC.TK_ID;
+
+            List<string> shown = Run(form, "btnKHAIBAO_Click");
+            string soTN = clsDalOLE.GetFValue("SELECT SO_TNDT FROM " + khoa);
+            Assert.False(string.IsNullOrEmpty(soTN), string.Join("\n", shown));
+            Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
+            Assert.Equal(soTN, Get<TextBox>(form, "txtSOTNDT").Text);
+
+            shown = Run(form, "btnPHANHOI_Click");
+            string soTK = clsDalOLE.GetFValue("SELECT SOTK FROM " + khoa);
+            Assert.False(string.IsNullOrEmpty(soTK), string.Join("\n", shown));
+            Assert.StartsWith("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + soTK + "]", shown.Last());
+            Assert.Equal(soTK, Get<TextBox>(form, "txtSOTK").Text);
+            Assert.Equal("3", clsDalOLE.GetFValue("SELECT TRANG_THAI FROM " + khoa));
         }
     }
 }
