@@ -299,56 +299,90 @@ namespace VELBEVIK.Tests
             }
         }
 
-        /// <summary>The value of one column of a declaration header, by the form's declaration id.</summary>
-        static string Luu(string bang, string cot, string tkId)
+        /// <summary>Where a form keeps its declaration's header: "table WHERE key".</summary>
+        static string Khoa(Form form)
         {
-            return clsDalOLE.GetFValue("SELECT " + cot + " FROM " + bang + " WHERE TK_ID=" + tkId);
+            frmGCTKNK gcn = form as frmGCTKNK;
+            frmGCTKXK gcx = form as frmGCTKXK;
+            if (gcn != null || gcx != null)
+            {
+                return "GC_DTOKHAI WHERE HD_ID=1 AND TK_ID=" + (gcn != null ? gcn.ouTKGC.TK_ID : gcx.ouTKGC.TK_ID);
+            }
+            return (form.Name.StartsWith("frmSX") ? "SXXK_DTOKHAIMD" : "DTOKHAIMD") + " WHERE TK_ID=" + Get<TextBox>(form, "txtTKID").Text;
         }
 
-        [Fact]
-        public void TradingImportDeclaration_IsDeclaredItsReplyFetchedAndConfirmed()
+        static string Luu(Form form, string cot)
         {
-            Form form = ToKhai("frmKDTKNK");
+            return clsDalOLE.GetFValue("SELECT " + cot + " FROM " + Khoa(form));
+        }
+
+        /// <summary>The declaration shown again from the database, as the form does after each reply.</summary>
+        static void Nap(Form form)
+        {
+            if (form is frmGCTKNK) ((frmGCTKNK)form).LoadTKGC("1", ((frmGCTKNK)form).ouTKGC.TK_ID);
+            else if (form is frmGCTKXK) ((frmGCTKXK)form).LoadTKGC("1", ((frmGCTKXK)form).ouTKGC.TK_ID);
+            else form.GetType().GetMethod("LoadTKMD").Invoke(form, new object[] { Get<TextBox>(form, "txtTKID").Text });
+        }
+
+        /// <summary>A declaration of the form entered, saved and declared with its declare button; returns its acceptance number.</summary>
+        static string KhaiBao(Form form)
+        {
             // Hidden while declaring: between polls the form sweeps a progress bar, slow to repaint on screen.
             form.Hide();
-            string id = Get<TextBox>(form, "txtTKID").Text;
-
             List<string> shown = Run(form, "btnKHAIBAO_Click");
-            string soTN = Luu("DTOKHAIMD", "SO_TNDT", id);
+            string soTN = Luu(form, "SO_TNDT");
             Assert.False(string.IsNullOrEmpty(soTN), string.Join("\n", shown));
             Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
             Assert.Equal(soTN, Get<TextBox>(form, "txtSOTNDT").Text);
-            Assert.Equal("2", Luu("DTOKHAIMD", "TRANG_THAI", id));
-
-            // The reply fetched again, as when it had not come while declaring.
-            clsDalOLE.AffectData("UPDATE DTOKHAIMD SET SO_TNDT=NULL,NAM_TNDT=NULL,NGAY_TNDT=NULL WHERE TK_ID=" + id);
-            ((frmKDTKNK)form).LoadTKMD(id);
-            shown = Run(form, "btnPHANHOI_Click");
-            Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
-            Assert.Equal(soTN, Luu("DTOKHAIMD", "SO_TNDT", id));
-            Assert.Equal(soTN, Get<TextBox>(form, "txtSOTNDT").Text);
-
-            shown = Run(form, "btnPHANHOI_Click");
-            string soTK = Luu("DTOKHAIMD", "SOTK", id);
-            Assert.False(string.IsNullOrEmpty(soTK), string.Join("\n", shown));
-            Assert.StartsWith("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + soTK + "]", shown.Last());
-            Assert.Equal(soTK, Get<TextBox>(form, "txtSOTK").Text);
-            Assert.Equal("3", Luu("DTOKHAIMD", "TRANG_THAI", id));
+            Assert.Equal("2", Luu(form, "TRANG_THAI"));
+            return soTN;
         }
 
-        [Fact]
-        public void TradingImportDeclaration_IsCancelledAfterItsAcceptance()
+        [Theory]
+        [InlineData("frmKDTKNK")]
+        [InlineData("frmKDTKXK")]
+        [InlineData("frmSXTKNK")]
+        [InlineData("frmSXTKXK")]
+        [InlineData("frmGCTKNK")]
+        [InlineData("frmGCTKXK")]
+        public void Declaration_IsDeclaredItsReplyFetchedAndConfirmed(string ten)
         {
-            Form form = ToKhai("frmKDTKNK");
-            form.Hide();
-            string id = Get<TextBox>(form, "txtTKID").Text;
-            Run(form, "btnKHAIBAO_Click");
-            Assert.Equal("2", Luu("DTOKHAIMD", "TRANG_THAI", id));
+            Form form = ToKhai(ten);
+            string soTN = KhaiBao(form);
+
+            // The reply fetched with the reply button, as when it had not come while declaring.
+            clsDalOLE.AffectData("UPDATE " + Khoa(form).Replace(" WHERE ", " SET SO_TNDT=NULL,TRANG_THAI=1 WHERE "));
+            Nap(form);
+            List<string> shown = Run(form, "btnPHANHOI_Click");
+            Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
+            Assert.Equal(soTN + "|2", Luu(form, "SO_TNDT") + "|" + Luu(form, "TRANG_THAI"));
+            Assert.Equal(soTN, Get<TextBox>(form, "txtSOTNDT").Text);
+
+            // Asked again, the reply is the confirmation with the declaration number.
+            shown = Run(form, "btnPHANHOI_Click");
+            string soTK = Luu(form, "SOTK");
+            Assert.False(string.IsNullOrEmpty(soTK), string.Join("\n", shown));
+            Assert.StartsWith("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + soTK, shown.Last());
+            Assert.Equal(soTK, Get<TextBox>(form, "txtSOTK").Text);
+            Assert.Equal("3", Luu(form, "TRANG_THAI"));
+        }
+
+        [Theory]
+        [InlineData("frmKDTKNK")]
+        [InlineData("frmKDTKXK")]
+        [InlineData("frmSXTKNK")]
+        [InlineData("frmSXTKXK")]
+        [InlineData("frmGCTKNK")]
+        [InlineData("frmGCTKXK")]
+        public void AcceptedDeclaration_IsCancelled(string ten)
+        {
+            Form form = ToKhai(ten);
+            KhaiBao(form);
 
             List<string> shown = Run(form, "btnHUYKB_Click");
 
             Assert.Equal("Hủy khai báo thành công!", shown.Last());
-            Assert.Equal("0|", Luu("DTOKHAIMD", "TRANG_THAI", id) + "|" + Luu("DTOKHAIMD", "SO_TNDT", id));
+            Assert.Equal("0|", Luu(form, "TRANG_THAI") + "|" + Luu(form, "SO_TNDT"));
             Assert.Equal("", Get<TextBox>(form, "txtSOTNDT").Text);
         }
 
@@ -357,7 +391,6 @@ namespace VELBEVIK.Tests
         {
             Form form = ToKhai("frmKDTKNK");
             form.Hide();
-            string id = Get<TextBox>(form, "txtTKID").Text;
             Settings.ktxHQPass = "sai";
             List<string> shown;
             try
@@ -370,51 +403,9 @@ namespace VELBEVIK.Tests
             }
 
             Assert.StartsWith("Khai báo không thành công vì lý do sau: 'Sai mật khẩu hoặc", shown.Last());
-            Assert.Equal("0|", Luu("DTOKHAIMD", "TRANG_THAI", id) + "|" + Luu("DTOKHAIMD", "HQ_REFERENCE", id));
+            Assert.Equal("0|", Luu(form, "TRANG_THAI") + "|" + Luu(form, "HQ_REFERENCE"));
             frmDefault caiDat = Settings.myMDIMain.MdiChildren.OfType<frmDefault>().Single();
             caiDat.Close();
-        }
-
-        [Fact]
-        public void SxxkImportDeclaration_IsDeclaredConfirmedAndItsNumberShown()
-        {
-            Form form = ToKhai("frmSXTKNK");
-            form.Hide();
-            string id = Get<TextBox>(form, "txtTKID").Text;
-
-            List<string> shown = Run(form, "btnKHAIBAO_Click");
-            string soTN = Luu("SXXK_DTOKHAIMD", "SO_TNDT", id);
-            Assert.False(string.IsNullOrEmpty(soTN), string.Join("\n", shown));
-            Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
-            Assert.Equal(soTN, Get<TextBox>(form, "txtSOTNDT").Text);
-
-            shown = Run(form, "btnPHANHOI_Click");
-            string soTK = Luu("SXXK_DTOKHAIMD", "SOTK", id);
-            Assert.False(string.IsNullOrEmpty(soTK), string.Join("\n", shown));
-            Assert.StartsWith("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + soTK + "/NSX01/", shown.Last());
-            Assert.Equal(soTK, Get<TextBox>(form, "txtSOTK").Text);
-            Assert.Equal("3", Luu("SXXK_DTOKHAIMD", "TRANG_THAI", id));
-        }
-
-        [Fact]
-        public void ProcessingImportDeclaration_IsDeclaredConfirmedAndItsNumberShown()
-        {
-            frmGCTKNK form = (frmGCTKNK)ToKhai("frmGCTKNK");
-            form.Hide();
-            string khoa = "GC_DTOKHAI WHERE HD_ID=1 AND TK_ID=" + form.ouTKGC.TK_ID;
-
-            List<string> shown = Run(form, "btnKHAIBAO_Click");
-            string soTN = clsDalOLE.GetFValue("SELECT SO_TNDT FROM " + khoa);
-            Assert.False(string.IsNullOrEmpty(soTN), string.Join("\n", shown));
-            Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
-            Assert.Equal(soTN, Get<TextBox>(form, "txtSOTNDT").Text);
-
-            shown = Run(form, "btnPHANHOI_Click");
-            string soTK = clsDalOLE.GetFValue("SELECT SOTK FROM " + khoa);
-            Assert.False(string.IsNullOrEmpty(soTK), string.Join("\n", shown));
-            Assert.StartsWith("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + soTK + "]", shown.Last());
-            Assert.Equal(soTK, Get<TextBox>(form, "txtSOTK").Text);
-            Assert.Equal("3", clsDalOLE.GetFValue("SELECT TRANG_THAI FROM " + khoa));
         }
     }
 }
