@@ -302,7 +302,7 @@ namespace VELBEVIK.Tests
             string[][] values =
             {
                 new[] { "txtMAHQ", "C02C" }, new[] { "txtMADV", "0101234567" }, new[] { "txtHQIP", "127.0.0.1:8090" },
-                new[] { "txtHQUSER", "HQ01" }, new[] { "txtHQPASS", "MK01" }, new[] { "txtPROXYIP", "10.0.0.1" },
+                new[] { "txtHQUSER", "HQ01" }, new[] { "txtHQPASS", "MK01" }, new[] { "txtPROXYIP", "127.0.0.1" },
                 new[] { "txtPROXYPORT", "3128" }, new[] { "txtLEFT", "4.5" }, new[] { "txtTOP", "13" },
                 new[] { "txtLUONG", "3" }, new[] { "txtN_MALH", "NKD01" }, new[] { "txtN_MACK", "VNCLI" },
                 new[] { "SXtxtX_MALH", "XSX01" }, new[] { "GCtxtN_MANT", "USD" }
