@@ -2009,10 +2009,62 @@ BEGIN
     WHERE EXISTS (SELECT 1 FROM GC_DLOAISPGC WHERE MA_HQ = OLD.MA_HQ AND MA_LOAISP = OLD.MA_LOAISP);
 END;
 
+CREATE TRIGGER GC_DHDGC_XOA BEFORE DELETE ON GC_DHDGC
+BEGIN
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DLOAISPGC'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DLOAISPGC WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_SSP'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_SSP WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_SNPL'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_SNPL WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DTHIETBI'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DTHIETBI WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DPHULUC'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DPHULUC WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DTOKHAI'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DTOKHAI WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DKHAIBAO'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DKHAIBAO WHERE HD_ID = OLD.HD_ID);
+END;
+
+CREATE TRIGGER GC_DHDGC_SUA BEFORE UPDATE OF HD_ID ON GC_DHDGC
+WHEN NEW.HD_ID IS NOT OLD.HD_ID
+BEGIN
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DLOAISPGC'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DLOAISPGC WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_SSP'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_SSP WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_SNPL'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_SNPL WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DTHIETBI'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DTHIETBI WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DPHULUC'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DPHULUC WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DTOKHAI'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DTOKHAI WHERE HD_ID = OLD.HD_ID);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DKHAIBAO'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DKHAIBAO WHERE HD_ID = OLD.HD_ID);
+END;
+
+CREATE TRIGGER GC_DLOAISPGC_XOA BEFORE DELETE ON GC_DLOAISPGC
+BEGIN
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_SSP'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_SSP WHERE HD_ID = OLD.HD_ID AND MA_LOAISP = OLD.MA_LOAISP);
+END;
+
+CREATE TRIGGER GC_DLOAISPGC_SUA BEFORE UPDATE OF HD_ID, MA_LOAISP ON GC_DLOAISPGC
+WHEN NEW.HD_ID IS NOT OLD.HD_ID OR NEW.MA_LOAISP IS NOT OLD.MA_LOAISP
+BEGIN
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_SSP'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_SSP WHERE HD_ID = OLD.HD_ID AND MA_LOAISP = OLD.MA_LOAISP);
+END;
+
 CREATE TRIGGER GC_SSP_XOA BEFORE DELETE ON GC_SSP
 BEGIN
     SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DDINHMUC'' includes related records.')
     WHERE EXISTS (SELECT 1 FROM GC_DDINHMUC WHERE HD_ID = OLD.HD_ID AND MA_SP = OLD.MA_SP);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DHANGMD_SP'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DHANGMD_SP WHERE HD_ID = OLD.HD_ID AND MA_HANG = OLD.MA_SP);
 END;
 
 CREATE TRIGGER GC_SSP_SUA BEFORE UPDATE OF HD_ID, MA_SP ON GC_SSP
@@ -2020,12 +2072,16 @@ WHEN NEW.HD_ID IS NOT OLD.HD_ID OR NEW.MA_SP IS NOT OLD.MA_SP
 BEGIN
     SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DDINHMUC'' includes related records.')
     WHERE EXISTS (SELECT 1 FROM GC_DDINHMUC WHERE HD_ID = OLD.HD_ID AND MA_SP = OLD.MA_SP);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DHANGMD_SP'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DHANGMD_SP WHERE HD_ID = OLD.HD_ID AND MA_HANG = OLD.MA_SP);
 END;
 
 CREATE TRIGGER GC_SNPL_XOA BEFORE DELETE ON GC_SNPL
 BEGIN
     SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DDINHMUC'' includes related records.')
     WHERE EXISTS (SELECT 1 FROM GC_DDINHMUC WHERE HD_ID = OLD.HD_ID AND MA_NPL = OLD.MA_NPL);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DHANGMD_NL'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DHANGMD_NL WHERE HD_ID = OLD.HD_ID AND MA_HANG = OLD.MA_NPL);
 END;
 
 CREATE TRIGGER GC_SNPL_SUA BEFORE UPDATE OF HD_ID, MA_NPL ON GC_SNPL
@@ -2033,12 +2089,16 @@ WHEN NEW.HD_ID IS NOT OLD.HD_ID OR NEW.MA_NPL IS NOT OLD.MA_NPL
 BEGIN
     SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DDINHMUC'' includes related records.')
     WHERE EXISTS (SELECT 1 FROM GC_DDINHMUC WHERE HD_ID = OLD.HD_ID AND MA_NPL = OLD.MA_NPL);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DHANGMD_NL'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DHANGMD_NL WHERE HD_ID = OLD.HD_ID AND MA_HANG = OLD.MA_NPL);
 END;
 
 CREATE TRIGGER GC_DTHIETBI_XOA BEFORE DELETE ON GC_DTHIETBI
 BEGIN
     SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DPHULUC_NOIDUNG_TBDC'' includes related records.')
     WHERE EXISTS (SELECT 1 FROM GC_DPHULUC_NOIDUNG_TBDC WHERE HD_ID = OLD.HD_ID AND MA_TB = OLD.MA_TB);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DHANGMD_TB'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DHANGMD_TB WHERE HD_ID = OLD.HD_ID AND MA_HANG = OLD.MA_TB);
 END;
 
 CREATE TRIGGER GC_DTHIETBI_SUA BEFORE UPDATE OF HD_ID, MA_TB ON GC_DTHIETBI
@@ -2046,6 +2106,8 @@ WHEN NEW.HD_ID IS NOT OLD.HD_ID OR NEW.MA_TB IS NOT OLD.MA_TB
 BEGIN
     SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DPHULUC_NOIDUNG_TBDC'' includes related records.')
     WHERE EXISTS (SELECT 1 FROM GC_DPHULUC_NOIDUNG_TBDC WHERE HD_ID = OLD.HD_ID AND MA_TB = OLD.MA_TB);
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DHANGMD_TB'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM GC_DHANGMD_TB WHERE HD_ID = OLD.HD_ID AND MA_HANG = OLD.MA_TB);
 END;
 
 CREATE TRIGGER GC_DPHULUC_XOA BEFORE DELETE ON GC_DPHULUC
@@ -2059,6 +2121,32 @@ WHEN NEW.HD_ID IS NOT OLD.HD_ID OR NEW.PK_ID IS NOT OLD.PK_ID
 BEGIN
     SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''GC_DPHULUC_NOIDUNG'' includes related records.')
     WHERE EXISTS (SELECT 1 FROM GC_DPHULUC_NOIDUNG WHERE HD_ID = OLD.HD_ID AND PK_ID = OLD.PK_ID);
+END;
+
+CREATE TRIGGER SXXK_SSP_XOA BEFORE DELETE ON SXXK_SSP
+BEGIN
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''SXXK_DDINHMUC'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM SXXK_DDINHMUC WHERE MA_DV = OLD.MA_DV AND MA_HQ = OLD.MA_HQ AND MA_SP = OLD.MA_SP);
+END;
+
+CREATE TRIGGER SXXK_SSP_SUA BEFORE UPDATE OF MA_DV, MA_HQ, MA_SP ON SXXK_SSP
+WHEN NEW.MA_DV IS NOT OLD.MA_DV OR NEW.MA_HQ IS NOT OLD.MA_HQ OR NEW.MA_SP IS NOT OLD.MA_SP
+BEGIN
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''SXXK_DDINHMUC'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM SXXK_DDINHMUC WHERE MA_DV = OLD.MA_DV AND MA_HQ = OLD.MA_HQ AND MA_SP = OLD.MA_SP);
+END;
+
+CREATE TRIGGER SXXK_SNPL_XOA BEFORE DELETE ON SXXK_SNPL
+BEGIN
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''SXXK_DDINHMUC'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM SXXK_DDINHMUC WHERE MA_DV = OLD.MA_DV AND MA_HQ = OLD.MA_HQ AND MA_NPL = OLD.MA_NPL);
+END;
+
+CREATE TRIGGER SXXK_SNPL_SUA BEFORE UPDATE OF MA_DV, MA_HQ, MA_NPL ON SXXK_SNPL
+WHEN NEW.MA_DV IS NOT OLD.MA_DV OR NEW.MA_HQ IS NOT OLD.MA_HQ OR NEW.MA_NPL IS NOT OLD.MA_NPL
+BEGIN
+    SELECT RAISE(ABORT, 'The record cannot be deleted or changed because table ''SXXK_DDINHMUC'' includes related records.')
+    WHERE EXISTS (SELECT 1 FROM SXXK_DDINHMUC WHERE MA_DV = OLD.MA_DV AND MA_HQ = OLD.MA_HQ AND MA_NPL = OLD.MA_NPL);
 END;
 
 CREATE TRIGGER DTOKHAIMD_XOA AFTER DELETE ON DTOKHAIMD
