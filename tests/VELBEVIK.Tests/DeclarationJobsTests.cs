@@ -53,6 +53,7 @@ namespace VELBEVIK.Tests
             }
             Settings.TEMP_DIR = tempCu;
             Settings.fInTheoTT15 = tt15Cu;
+            Settings.GlobalHDGC = new clsObject.objHDGC();
             Directory.Delete(thuMuc, true);
         }
 
@@ -109,15 +110,14 @@ namespace VELBEVIK.Tests
         }
 
         /// <summary>
-        /// A declaration of the named form entered by hand (header, 10 containers of 20', <paramref name="soDong"/> goods
-        /// lines "Hàng 1", "Hàng 2" ... of 10, 20 ... units) and saved with the form's own save button. The processing
-        /// forms take their goods from contract 1, entered for the test with those goods.
+        /// A declaration of the named form entered by hand (header, <paramref name="soDong"/> goods lines "Hàng 1",
+        /// "Hàng 2" ... of 10, 20 ... units) and saved with the form's own save button. The processing forms take their
+        /// goods from contract 1, entered for the test with those goods.
         /// </summary>
         static Form ToKhai(string ten, int soDong = 2)
         {
             Form form = (Form)Activator.CreateInstance(typeof(frmMDIMain).Assembly.GetType("VELBEVIK." + ten));
-            bool gc = ten.StartsWith("frmGC"), nhap = ten.EndsWith("NK");
-            form.GetType().GetMethod("RefreshForm", new[] { typeof(bool) }).Invoke(form, new object[] { true });
+            bool gc = ten.StartsWith("frmGC"), chuyenTiep = ten.StartsWith("frmGCTKCT"), nhap = ten.EndsWith("NK") || ten.EndsWith("CTN");
             if (gc)
             {
                 clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_NUOC,MA_NT,MA_HQ,MA_DV,NGAY_KY,NGAY_HH,TRANG_THAI) VALUES(1,'HD01/2024','CN','USD','C34C','0101234567',#01/15/2024#,#12/31/2030#,3)");
@@ -128,17 +128,33 @@ namespace VELBEVIK.Tests
                         ? "INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_HS,MA_DVT) VALUES(1,'M" + i + "','Hàng " + i + "','" + (85420000 + i) + "','PCE')"
                         : "INSERT INTO GC_SSP(HD_ID,MA_LOAISP,MA_SP,TEN_SP,MA_HS,MA_DVT) VALUES(1,'AO','M" + i + "','Hàng " + i + "','" + (85420000 + i) + "','PCE')");
                 }
-                form.GetType().GetMethod("ChonHopDong").Invoke(form, new object[] { clsObject.GETobjHDGC("C34C", "0101234567", "1") });
+                // The transit forms open on the contract chosen last.
+                Settings.GlobalHDGC = clsObject.GETobjHDGC("C34C", "0101234567", "1");
+            }
+            form.GetType().GetMethod("RefreshForm", new[] { typeof(bool) }).Invoke(form, new object[] { true });
+            if (gc && !chuyenTiep)
+            {
+                form.GetType().GetMethod("ChonHopDong").Invoke(form, new object[] { Settings.GlobalHDGC });
             }
             form.Show();
             Application.DoEvents();
-            Get<TextBox>(form, "txtMALH").Text = (nhap ? "N" : "X") + (gc ? "GC" : ten.StartsWith("frmSX") ? "SX" : "KD") + "01";
-            Get<TextBox>(form, "txtTENDT").Text = "ABC TRADING CO LTD";
-            Get<TextBox>(form, "txtMANUOC").Text = "CN";
-            Get<TextBox>(form, "txtMACK").Text = "VNHAN";
-            Get<TextBox>(form, "txtMANT").Text = "USD";
+            if (chuyenTiep)
+            {
+                Get<TextBox>(form, "txtSOHDKIA").Text = "HDK01";
+                Get<TextBox>(form, nhap ? "txtMAGIAO" : "txtMANHAN").Text = "0109999999";
+                Get<TextBox>(form, nhap ? "txtTENGIAO" : "txtTENNHAN").Text = "ABC TRADING CO LTD";
+                Get<ComboBox>(form, "cbxTENNT").SelectedValue = "USD";
+            }
+            else
+            {
+                Get<TextBox>(form, "txtMALH").Text = (nhap ? "N" : "X") + (gc ? "GC" : ten.StartsWith("frmSX") ? "SX" : "KD") + "01";
+                Get<TextBox>(form, "txtTENDT").Text = "ABC TRADING CO LTD";
+                Get<TextBox>(form, "txtMANUOC").Text = "CN";
+                Get<TextBox>(form, "txtMACK").Text = "VNHAN";
+                Get<TextBox>(form, "txtMANT").Text = "USD";
+                Get<TextBox>(form, "txtCONT20").Text = "10";
+            }
             Get<TextBox>(form, "txtTYGIA").Text = "23500";
-            Get<TextBox>(form, "txtCONT20").Text = "10";
             if (!gc)
             {
                 Get<TextBox>(form, "txtSOHD").Text = "HD-2024/01";
@@ -308,6 +324,10 @@ namespace VELBEVIK.Tests
             {
                 return "GC_DTOKHAI WHERE HD_ID=1 AND TK_ID=" + (gcn != null ? gcn.ouTKGC.TK_ID : gcx.ouTKGC.TK_ID);
             }
+            if (form is frmGCTKCTN || form is frmGCTKCTX)
+            {
+                return "GC_DTOKHAI WHERE HD_ID=1 AND TK_ID=" + Get<clsObject.objTKCT>(form, "ouTKCT").TK_ID;
+            }
             return (form.Name.StartsWith("frmSX") ? "SXXK_DTOKHAIMD" : "DTOKHAIMD") + " WHERE TK_ID=" + Get<TextBox>(form, "txtTKID").Text;
         }
 
@@ -321,6 +341,7 @@ namespace VELBEVIK.Tests
         {
             if (form is frmGCTKNK) ((frmGCTKNK)form).LoadTKGC("1", ((frmGCTKNK)form).ouTKGC.TK_ID);
             else if (form is frmGCTKXK) ((frmGCTKXK)form).LoadTKGC("1", ((frmGCTKXK)form).ouTKGC.TK_ID);
+            else if (form is frmGCTKCTN || form is frmGCTKCTX) form.GetType().GetMethod("LoadTKCT").Invoke(form, new object[] { "1", Get<clsObject.objTKCT>(form, "ouTKCT").TK_ID });
             else form.GetType().GetMethod("LoadTKMD").Invoke(form, new object[] { Get<TextBox>(form, "txtTKID").Text });
         }
 
@@ -345,6 +366,8 @@ namespace VELBEVIK.Tests
         [InlineData("frmSXTKXK")]
         [InlineData("frmGCTKNK")]
         [InlineData("frmGCTKXK")]
+        [InlineData("frmGCTKCTN")]
+        [InlineData("frmGCTKCTX")]
         public void Declaration_IsDeclaredItsReplyFetchedAndConfirmed(string ten)
         {
             Form form = ToKhai(ten);
@@ -374,6 +397,8 @@ namespace VELBEVIK.Tests
         [InlineData("frmSXTKXK")]
         [InlineData("frmGCTKNK")]
         [InlineData("frmGCTKXK")]
+        [InlineData("frmGCTKCTN")]
+        [InlineData("frmGCTKCTX")]
         public void AcceptedDeclaration_IsCancelled(string ten)
         {
             Form form = ToKhai(ten);
@@ -406,6 +431,47 @@ namespace VELBEVIK.Tests
             Assert.Equal("0|", Luu(form, "TRANG_THAI") + "|" + Luu(form, "HQ_REFERENCE"));
             frmDefault caiDat = Settings.myMDIMain.MdiChildren.OfType<frmDefault>().Single();
             caiDat.Close();
+        }
+
+        [Fact]
+        public void ContractAppendix_IsDeclaredCancelledDeclaredAgainAndApproved()
+        {
+            ToKhai("frmGCTKNK").Dispose();
+            frmGCPhuLuc form = new frmGCPhuLuc { ouHDGC = Settings.GlobalHDGC };
+            form.Show();
+            Application.DoEvents();
+            form.RefreshForm();
+            Get<TextBox>(form, "txtSOPK").Text = "PL01";
+            Run(form, "btnGHI_Click");
+            // Content "change of the contract's purpose" (H10) added from the list of content types.
+            DataGridView grid = Get<DataGridView>(form, "grdListData");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["MA_LPK"].Value.ToString() == "H10").Cells["TEN_LPK"];
+            Run(form, "mThemND_Click");
+            string khoa = " FROM GC_DPHULUC WHERE HD_ID=1 AND PK_ID=" + form.ouPKHD.PK_ID;
+            form.Hide();
+
+            List<string> shown = Run(form, "btnKHAIBAO_Click");
+            string soTN = clsDalOLE.GetFValue("SELECT SO_TNDT" + khoa);
+            Assert.False(string.IsNullOrEmpty(soTN), string.Join("\n", shown));
+            Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
+            Assert.Equal(soTN, Get<TextBox>(form, "txtSOTNDT").Text);
+
+            shown = Run(form, "btnHUYKB_Click");
+            Assert.Equal("Hủy khai báo thành công!", shown.Last());
+            Assert.Equal("0|", clsDalOLE.GetFValue("SELECT TRANG_THAI" + khoa) + "|" + clsDalOLE.GetFValue("SELECT SO_TNDT" + khoa));
+
+            Run(form, "btnKHAIBAO_Click");
+            soTN = clsDalOLE.GetFValue("SELECT SO_TNDT" + khoa);
+            // The reply fetched with the reply button, as when it had not come while declaring.
+            clsDalOLE.AffectData("UPDATE GC_DPHULUC SET SO_TNDT=NULL,TRANG_THAI=1 WHERE HD_ID=1 AND PK_ID=" + form.ouPKHD.PK_ID);
+            form.LoadPKHD("1", form.ouPKHD.PK_ID);
+            shown = Run(form, "btnPHANHOI_Click");
+            Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
+            Assert.Equal(soTN, Get<TextBox>(form, "txtSOTNDT").Text);
+
+            shown = Run(form, "btnPHANHOI_Click");
+            Assert.StartsWith("Phụ lục đã được duyệt.", shown.Last());
+            Assert.Equal("3", clsDalOLE.GetFValue("SELECT TRANG_THAI" + khoa));
         }
     }
 }
