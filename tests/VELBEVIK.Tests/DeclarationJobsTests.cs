@@ -473,5 +473,29 @@ namespace VELBEVIK.Tests
             Assert.StartsWith("Phụ lục đã được duyệt.", shown.Last());
             Assert.Equal("3", clsDalOLE.GetFValue("SELECT TRANG_THAI" + khoa));
         }
+
+        [Fact]
+        public void Contract_DeclaredItsReplyFetchedAgain_IsCancelled()
+        {
+            ToKhai("frmGCTKNK").Dispose();
+            clsDalOLE.AffectData("UPDATE GC_DHDGC SET TRANG_THAI=0,BEN_THUE='Công ty Nhật' WHERE HD_ID=1");
+            frmGCHDGC form = new frmGCHDGC();
+            form.LoadHDGC("1");
+            Run(form, "btnKHAIBAO_Click");
+            string soTN = clsDalOLE.GetFValue("SELECT SO_TNDT FROM GC_DHDGC WHERE HD_ID=1");
+            Assert.False(string.IsNullOrEmpty(soTN));
+
+            // The reply fetched with the reply button, as when it had not come while declaring.
+            clsDalOLE.AffectData("UPDATE GC_DHDGC SET SO_TNDT=NULL,TRANG_THAI=1 WHERE HD_ID=1");
+            form.LoadHDGC("1");
+            List<string> shown = Run(form, "btnPHANHOI_Click");
+            Assert.StartsWith("Khai báo thành công. Số tiếp nhận là \"" + soTN + "\"", shown.Last());
+            Assert.Equal(soTN + "|2", clsDalOLE.GetFValue("SELECT SO_TNDT FROM GC_DHDGC WHERE HD_ID=1") + "|" + clsDalOLE.GetFValue("SELECT TRANG_THAI FROM GC_DHDGC WHERE HD_ID=1"));
+
+            shown = Run(form, "btnHUYKB_Click");
+            Assert.Equal("Hủy khai báo thành công!", shown.Last());
+            Assert.Equal("0|", clsDalOLE.GetFValue("SELECT TRANG_THAI FROM GC_DHDGC WHERE HD_ID=1") + "|" + clsDalOLE.GetFValue("SELECT SO_TNDT FROM GC_DHDGC WHERE HD_ID=1"));
+            Assert.Equal("", Get<TextBox>(form, "txtSOTNDT").Text);
+        }
     }
 }
