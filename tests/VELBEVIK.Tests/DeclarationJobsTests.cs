@@ -284,7 +284,8 @@ namespace VELBEVIK.Tests
 
         [Theory]
         // 20 lines: the main sheet points to the annexes, each annex takes its share of lines in turn
-        // (cell=start of its text; the TOKHAIXK tax annexes hold the taxable values, 20 x 20 USD x 23500 on line 20)
+        // (cell=start of its text; the TOKHAIXK tax annexes hold the taxable values, 20 x 20 USD x 23500 on line 20; the
+        // TKMDNK totals stay on the main sheet's total row, other charges none)
         [InlineData("frmKDTKNK", "plain", "TK_DN!D34=(Chi tiết hàng theo phụ lục|PL2!D15=Hàng 20")]
         [InlineData("frmSXTKNK", "plain", "TK_DN!D34=(Chi tiết hàng theo phụ lục|PL2!D15=Hàng 20")]
         [InlineData("frmKDTKXK", "plain", "TK_DN!C24=(Chi tiết hàng theo phụ lục|PL1!C28=Hàng 20|PLThue3!B12=9400000")]
@@ -295,8 +296,8 @@ namespace VELBEVIK.Tests
         [InlineData("frmKDTKXK", "tt15", "TKDN!HAG_TEN1=Chi tiết hàng theo phụ lục|PL3!HAG_TEN6=Hàng 20")]
         [InlineData("frmSXTKXK", "tt15", "TKDN!HAG_TEN1=Chi tiết hàng theo phụ lục|PL3!HAG_TEN6=Hàng 20")]
         [InlineData("frmGCTKXK", "tt15", "TKDN!HAG_TEN1=Chi tiết hàng theo phụ lục|PL3!HAG_TEN6=Hàng 20")]
-        [InlineData("frmKDTKNK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL3!B9=Hàng 20")]
-        [InlineData("frmSXTKNK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL3!B9=Hàng 20")]
+        [InlineData("frmKDTKNK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL3!B9=Hàng 20|TOKHAI!AD35=0")]
+        [InlineData("frmSXTKNK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL3!B9=Hàng 20|TOKHAI!AD35=0")]
         [InlineData("frmGCTKNK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL3!B9=Hàng 20")]
         [InlineData("frmKDTKXK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL2!B8=Hàng 20|PL1!B25=Cộng phụ lục số: 1")]
         [InlineData("frmSXTKXK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL2!B8=Hàng 20|PL1!B25=Cộng phụ lục số: 1")]
