@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
@@ -110,8 +111,8 @@ namespace VELBEVIK.Tests
         }
 
         /// <summary>
-        /// A declaration of the named form entered by hand (header, <paramref name="soDong"/> goods lines "Hàng 1",
-        /// "Hàng 2" ... of 10, 20 ... units) and saved with the form's own save button. The processing forms take their
+        /// A declaration of the named form entered by hand (header with 10 containers of 20', <paramref name="soDong"/>
+        /// goods lines "Hàng 1", "Hàng 2" ... of 10, 20 ... units) and saved with the form's own save button. The processing forms take their
         /// goods from contract 1, entered for the test with those goods.
         /// </summary>
         static Form ToKhai(string ten, int soDong = 2)
@@ -209,7 +210,10 @@ namespace VELBEVIK.Tests
             grid.DataSource = new BindingSource { DataSource = table };
         }
 
-        /// <summary>Presses the print button, answers plain paper (Yes) or pre-printed form (No) and opens the printout.</summary>
+        /// <summary>
+        /// Presses the print button, answers plain paper (Yes) or pre-printed form (No) and opens the printout: the Excel
+        /// stand-in saves it where the form opened it, as Print-*.xls in the temp folder.
+        /// </summary>
         static IWorkbook Print(Form form, bool giayTron)
         {
             List<string> shown = Run(form, "btnIN_Click", giayTron);
@@ -229,7 +233,7 @@ namespace VELBEVIK.Tests
             int index = wb.GetSheetIndex(p[0]);
             Assert.True(index >= 0, "no sheet " + p[0]);
             CellReference r;
-            if (System.Text.RegularExpressions.Regex.IsMatch(p[1], "^[A-Z]{1,3}[0-9]+$"))
+            if (Regex.IsMatch(p[1], "^[A-Z]{1,3}[0-9]+$"))
             {
                 r = new CellReference(p[1]);
             }
