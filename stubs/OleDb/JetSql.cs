@@ -19,6 +19,7 @@ namespace System.Data.OleDb
         internal const string MsgTooSmall = "The field is too small to accept the amount of data you attempted to add. Try inserting or pasting less data.";
         internal const string MsgRelatedParent = "The record cannot be deleted or changed because table '{0}' includes related records.";
         internal const string MsgRelatedChild = "You cannot add or change a record because a related record is required in table '{0}'.";
+        internal const string MsgTypeMismatch = "Data type mismatch in criteria expression.";
 
         static readonly string[] DateForms = {
             "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-ddTHH:mm:ss.FFFFFFFK", "yyyy-MM-dd",
@@ -231,6 +232,9 @@ namespace System.Data.OleDb
             string detail = (nl >= 0 ? msg.Substring(nl + 1) : msg).Trim();
             if (detail.StartsWith("UNIQUE constraint failed", StringComparison.Ordinal) || detail.Contains("PRIMARY KEY must be unique") || detail.Contains("is not unique"))
                 return MsgDuplicate;
+            // DATA.sql's typeof checks: text that is no number or date in a number, Yes/No or date column.
+            if ((detail.StartsWith("CHECK constraint failed", StringComparison.Ordinal) && detail.Contains("typeof(")) || detail.StartsWith("datatype mismatch", StringComparison.Ordinal))
+                return MsgTypeMismatch;
             if (detail.StartsWith("CHECK constraint failed", StringComparison.Ordinal))
                 return MsgTooSmall;
             if (detail.StartsWith("NOT NULL constraint failed: ", StringComparison.Ordinal))

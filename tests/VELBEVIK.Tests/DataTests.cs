@@ -12,8 +12,8 @@ namespace VELBEVIK.Tests
     public class DataTests
     {
         /// <summary>
-        /// Runs a form's event handler; every message box it opens is read and closed with its OK
-        /// button. Returns the messages shown.
+        /// Runs a form's event handler; every message box (or error window) it opens is read and closed.
+        /// Returns the messages shown.
         /// </summary>
         private static string Run(Form form, string handler)
         {
@@ -27,6 +27,12 @@ namespace VELBEVIK.Tests
                     {
                         shown.Add(((dlgMessageBox)f).label1.Text);
                         ((dlgMessageBox)f).btnOKOnly.PerformClick();
+                        return;
+                    }
+                    if (f is frmXuLyLoi && f.Visible)
+                    {
+                        shown.Add(((frmXuLyLoi)f).xErrorMessage);
+                        f.DialogResult = DialogResult.Cancel;
                         return;
                     }
                 }
@@ -179,12 +185,66 @@ namespace VELBEVIK.Tests
         [InlineData("DELETE * FROM SDVT WHERE MA_DVT='PCE'", "cannot be deleted")]
         [InlineData("UPDATE SDVT SET MA_DVT='CAI' WHERE MA_DVT='PCE'", "related")]
         [InlineData("INSERT INTO DHANGMDDK(TK_ID, HANG_ID, TS_XNK) VALUES(1, 1, '12000')", "too small to accept")]
+        // Text that is no number or date, and empty text, in a number or date column.
+        [InlineData("INSERT INTO DHANGMDDK(TK_ID, HANG_ID, LUONG) VALUES(1, 1, 'mười')", "Data type mismatch in criteria expression.")]
+        [InlineData("INSERT INTO DHANGMDDK(TK_ID, HANG_ID, LUONG) VALUES(1, 1, '')", "Data type mismatch in criteria expression.")]
+        [InlineData("UPDATE SUSERINFO SET DATE_CREATED='31/13/2012'", "Data type mismatch in criteria expression.")]
+        [InlineData("INSERT INTO SGROUP(GID, GNAME) VALUES('X', 'X')", "Data type mismatch in criteria expression.")]
         public void JetErrorWording(string sql, string word)
         {
             TestDb.Fresh();
             clsDalOLE.AffectData("INSERT INTO GC_SNPL(HD_ID, MA_NPL, MA_DVT) VALUES(1, 'V1', 'PCE')");
             Exception ex = Assert.ThrowsAny<Exception>(() => clsDalOLE.AffectData(sql));
             Assert.Contains(word, ex.Message);
+        }
+
+        // What Jet turns into a number or date is taken: numeric text, a US date as text, Null.
+        [Theory]
+        [InlineData("UPDATE SDVT SET HIEN_THI=' 0 ' WHERE MA_DVT='PCE'", "SELECT HIEN_THI FROM SDVT WHERE MA_DVT='PCE'", "0")]
+        [InlineData("UPDATE SUSERINFO SET DATE_CREATED='03/15/2012'", "SELECT Format$(DATE_CREATED,'dd/MM/yyyy') FROM SUSERINFO", "15/03/2012")]
+        [InlineData("UPDATE SUSERINFO SET DATE_CREATED=NULL", "SELECT COUNT(*) FROM SUSERINFO WHERE DATE_CREATED IS NULL", "1")]
+        public void JetTakesTextThatIsANumberOrADate(string sql, string check, string answer)
+        {
+            TestDb.Fresh();
+            Assert.Equal(1, clsDalOLE.AffectData(sql));
+            Assert.Equal(answer, clsDalOLE.GetFValue(check));
+        }
+
+        // An import that meets text in a quantity column says so in the program's words and saves none of the file.
+        [Fact]
+        public void ImportWithTextInAQuantityColumnSavesNothing()
+        {
+            TestDb.Fresh();
+            var wb = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = wb.CreateSheet("NPL");
+            string[][] cells = { new[] { "Mã", "Tên", "Mã HS", "ĐVT", "Lượng", "Đơn giá" }, new[] { "NPL01", "Vải", "5208", "MTR", "100", "2" }, new[] { "NPL02", "Chỉ", "5204", "PCE", "mười", "1" } };
+            for (int r = 0; r < cells.Length; r++)
+            {
+                var row = sheet.CreateRow(r);
+                for (int c = 0; c < cells[r].Length; c++) row.CreateCell(c).SetCellValue(cells[r][c]);
+            }
+            string file = Path.Combine(Path.GetTempPath(), "VELBEVIK-" + Guid.NewGuid().ToString("N") + ".xls");
+            using (FileStream fs = File.Create(file)) wb.Write(fs);
+            Directory.CreateDirectory(Settings.TEMP_DIR);
+            string shown;
+            using (frmGCNhapExcelNPL frm = new frmGCNhapExcelNPL())
+            {
+                frm.ouHDGC = new clsObject.objHDGC { HD_ID = "1" };
+                frm.Show();
+                string[] boxes = { "txtMANPL", "txtTENNPL", "txtMAHS", "txtDVT", "txtLUONG", "txtDONGIA" };
+                for (int i = 0; i < boxes.Length; i++) Box(frm, boxes[i]).Text = ((char)('A' + i)).ToString();
+                Box(frm, "txtDongSo").Text = "2";
+                Box(frm, "txtFileName").Text = file;
+                ListBox sheets = (ListBox)frm.GetType().GetField("cbxSheetName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+                sheets.Items.Add("NPL");
+                sheets.SelectedIndex = 0;
+                shown = Run(frm, "btnGHI_Click");
+                Assert.NotEqual(DialogResult.Yes, frm.DialogResult);
+            }
+            File.Delete(file);
+
+            Assert.Equal("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: Data type mismatch in criteria expression.", shown);
+            Assert.Equal("0", clsDalOLE.GetFValue("SELECT COUNT(*) FROM GC_SNPL"));
         }
 
         [Fact]
