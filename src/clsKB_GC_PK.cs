@@ -133,8 +133,8 @@ namespace VELBEVIK
                 rSoTN += "<NoiDung>";
                 rSoTN += "<Ma_PK>" + Xml(dtb["MA_LPK"].ToString()) + "</Ma_PK>";                
                 rSoTN += "<Noi_Dung>" + Xml(clsAll.U2T(dtb["TEN_LPK"].ToString())) + "</Noi_Dung>";
-                rSoTN += "<NewInfo>" + Xml(dtb["NGAY_TRUOCGH"].ToString()) + "</NewInfo>";
-                rSoTN += "<OldInfo>" + Xml(dtb["NGAY_SAUGH"].ToString()) + "</OldInfo>";
+                rSoTN += "<NewInfo>" + Xml(dtb["NGAY_SAUGH"].ToString()) + "</NewInfo>";
+                rSoTN += "<OldInfo>" + Xml(dtb["NGAY_TRUOCGH"].ToString()) + "</OldInfo>";
                 rSoTN += "</NoiDung>";
             }
             rSoTN += "</NoiDungs>";
