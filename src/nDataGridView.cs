@@ -2,7 +2,8 @@
  * The program's grid. Its designer switches apply the clsStyle grid look (background, text colour,
  * selected-cell colour, full-row selection, flat headers, border, default font), each flag
  * recording the choice. At run time it:
- * - numbers the rows 1, 2, 3… in the column named TênCộtSTT (display only, the data is untouched);
+ * - numbers the rows 1, 2, 3… in the column named TênCộtSTT (shown, and held as the cell's value where the
+ *   column is not bound to the data, which stays untouched);
  * - lets only digits, '.', ',' and backspace be typed in the columns listed in CácCộtSốSửa, and
  *   sets CellKeyPress when the user types in a cell, so the form's CellEndEdit knows to recompute;
  * - on a right click over a cell makes that row current through clsContext.GetMouseDown, keeps
@@ -246,6 +247,47 @@ namespace VELBEVIK
 			{
 				e.Value = (e.RowIndex + 1).ToString();
 				e.FormattingApplied = true;
+			}
+		}
+
+		protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+		{
+			base.OnRowsAdded(e);
+			DanhSoSTT(e.RowIndex);
+		}
+
+		protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+		{
+			base.OnRowsRemoved(e);
+			DanhSoSTT(e.RowIndex);
+		}
+
+		protected override void OnSorted(EventArgs e)
+		{
+			base.OnSorted(e);
+			DanhSoSTT(0);
+		}
+
+		protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+		{
+			base.OnDataBindingComplete(e);
+			DanhSoSTT(0);
+		}
+
+		// The prints read the row number from the STT cell's value.
+		private void DanhSoSTT(int tuDong)
+		{
+			if (string.IsNullOrEmpty(xSTT) || !this.Columns.Contains(xSTT) || this.Columns[xSTT].IsDataBound)
+			{
+				return;
+			}
+			int cot = this.Columns[xSTT].Index;
+			for (int i = Math.Max(tuDong, 0); i < this.Rows.Count; i++)
+			{
+				if (!this.Rows[i].IsNewRow)
+				{
+					this.Rows[i].Cells[cot].Value = (i + 1).ToString();
+				}
 			}
 		}
 
