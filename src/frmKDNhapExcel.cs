@@ -682,27 +682,27 @@ namespace VELBEVIK
             catch { }
             if (xTYPE == "N")
             {
+                if (myParentN.grdListData.Rows.Count > 1)
+                {
+                    isNeedAddNew = true;
+                }
                 try
                 {
                     myParentN.grdListData.CurrentCell = myParentN.grdListData.Rows[0].Cells["TEN_HANG"];
                 }
                 catch { }
-                if (myParentN.grdListData.Rows.Count > 1)
-                {
-                    isNeedAddNew = true;
-                }
             }
             else
             {
+                if (myParentX.grdListData.Rows.Count > 1)
+                {
+                    isNeedAddNew = true;
+                }
                 try
                 {
                     myParentX.grdListData.CurrentCell = myParentX.grdListData.Rows[0].Cells["TEN_HANG"];
                 }
                 catch { }
-                if (myParentX.grdListData.Rows.Count > 1)
-                {
-                    isNeedAddNew = true;
-                }
             }
         }
 
@@ -894,43 +894,24 @@ namespace VELBEVIK
                     if (!this.isNeedAddNew)
                     {
                         myBind.RemoveAt(0);
-                        myBind.AddNew();
                         isNeedAddNew = true;
                     }
-                    else
-                    {
-                        myBind.AddNew();
-                    }
+                    // Dòng hàng thêm thẳng vào bảng: sau AddNew lưới của Mono hiện dòng ma và giá trị gán vào CurrentRow rơi sang dòng khác
+                    System.Data.DataTable tb = (System.Data.DataTable)myBind.DataSource;
+                    System.Data.DataRow row = tb.NewRow();
+                    row["HANG_ID"] = "0";
+                    row["TEN_HANG"] = ten_hang;
+                    row["MA_HS"] = ma_hs;
+                    row["MA_DVT"] = dvt;
+                    row["NUOC_XX"] = nuoc_xx;
+                    row["LUONG"] = luong;
+                    row["DGIA_KB"] = dgia;
+                    row["TRIGIA_KB"] = trigia_kb;
+                    row["TS_XNK"] = ts_xnk;
+                    row["TS_TTDB"] = ts_ttdb;
+                    row["TS_VAT"] = ts_vat;
+                    tb.Rows.Add(row);
                     myBind.MoveLast();
-                    if (xTYPE == "N")
-                    {
-                        myParentN.grdListData.CurrentRow.Cells["HANG_ID"].Value = "0";
-                        myParentN.grdListData.CurrentRow.Cells["TEN_HANG"].Value = ten_hang;
-                        myParentN.grdListData.CurrentRow.Cells["MA_HS"].Value = ma_hs;
-                        myParentN.grdListData.CurrentRow.Cells["MA_DVT"].Value = dvt;
-                        myParentN.grdListData.CurrentRow.Cells["NUOC_XX"].Value = nuoc_xx;
-                        myParentN.grdListData.CurrentRow.Cells["LUONG"].Value = luong;
-                        myParentN.grdListData.CurrentRow.Cells["DGIA_KB"].Value = dgia;
-                        myParentN.grdListData.CurrentRow.Cells["TRIGIA_KB"].Value = trigia_kb;
-                        myParentN.grdListData.CurrentRow.Cells["TS_XNK"].Value = ts_xnk;
-                        myParentN.grdListData.CurrentRow.Cells["TS_TTDB"].Value = ts_ttdb;
-                        myParentN.grdListData.CurrentRow.Cells["TS_VAT"].Value = ts_vat;
-
-                    }
-                    else
-                    {
-                        myParentX.grdListData.CurrentRow.Cells["HANG_ID"].Value = "0";
-                        myParentX.grdListData.CurrentRow.Cells["TEN_HANG"].Value = ten_hang;
-                        myParentX.grdListData.CurrentRow.Cells["MA_HS"].Value = ma_hs;
-                        myParentX.grdListData.CurrentRow.Cells["MA_DVT"].Value = dvt;
-                        myParentX.grdListData.CurrentRow.Cells["NUOC_XX"].Value = nuoc_xx;
-                        myParentX.grdListData.CurrentRow.Cells["LUONG"].Value = luong;
-                        myParentX.grdListData.CurrentRow.Cells["DGIA_KB"].Value = dgia;
-                        myParentX.grdListData.CurrentRow.Cells["TRIGIA_KB"].Value = trigia_kb;
-                        myParentX.grdListData.CurrentRow.Cells["TS_XNK"].Value = ts_xnk;
-                        myParentX.grdListData.CurrentRow.Cells["TS_TTDB"].Value = ts_ttdb;
-                        myParentX.grdListData.CurrentRow.Cells["TS_VAT"].Value = ts_vat;
-                    }
                     Application.DoEvents();
                 }
                 workbook.Close(false, xFile, missing);
