@@ -222,7 +222,7 @@ namespace VELBEVIK.Tests
 
             DataGridView g = O<DataGridView>(tk, "grdListData");
             string hang = "TEN_HANG,MA_HS,NUOC_XX,LUONG,MA_DVT,DGIA_KB,TRIGIA_KB";
-            Assert.True(string.Join(" | ", thongBao) == "", string.Join(" | ", thongBao));
+            Assert.True(thongBao.Count == 0, string.Join(" | ", thongBao));
             Assert.Equal(4, g.RowCount);
             Assert.Equal(new[] { "Linh kiện", "85423100", "CN", "100", "PCE", "2.5", "250" }, Dong(g, 0, hang));
             Assert.Equal(new[] { "Dây cáp", "85444900", "JP", "10", "MTR", "3", "30" }, Dong(g, 1, hang));
