@@ -557,15 +557,15 @@ namespace VELBEVIK
             }
             catch { }
 
+            if (myParentN.grdListData.Rows.Count > 1)
+            {
+                isNeedAddNew = true;
+            }
             try
             {                
                 myParentN.grdListData.CurrentCell = myParentN.grdListData.Rows[0].Cells["TEN_NPL"];
             }
             catch { }
-            if (myParentN.grdListData.Rows.Count > 1)
-            {
-                isNeedAddNew = true;
-            }
         }
         private void btnChon_Click(object sender, EventArgs e)
         {
@@ -724,21 +724,20 @@ namespace VELBEVIK
                     txtTrangThai.Text = "đang ghi dữ liệu:" + (dong - Convert.ToInt32(txtDongSo.Text)).ToString();
                     if (!isNeedAddNew)
                     {
-                        myBind.RemoveAt(0);
-                        myBind.AddNew();
+                        // Lưới trống: bỏ các dòng lưới vừa mở khi đặt ô hiện hành (Mono ghi cả chúng vào bảng)
+                        while (myBind.Count > 0)
+                            myBind.RemoveAt(0);
                         isNeedAddNew = true;
                     }
-                    else
-                    {
-                        myBind.AddNew();
-                    }
-                    myBind.MoveLast();
-                    myParentN.grdListData.CurrentRow.Cells["MA_NPL"].Value = drMANPL;
-                    myParentN.grdListData.CurrentRow.Cells["TEN_DVT"].Value = drDVT;
-                    myParentN.grdListData.CurrentRow.Cells["TEN_NPL"].Value = drTENNPL;
-                    myParentN.grdListData.CurrentRow.Cells["MA_HS"].Value = drMAHS;
-                    myParentN.grdListData.CurrentRow.Cells["SL_DK"].Value = drLUONG;
-                    myParentN.grdListData.CurrentRow.Cells["DON_GIA"].Value = drDONGIA;                    
+                    // Dòng mới thêm thẳng vào bảng: sau AddNew lưới của Mono ghi ô đang sửa vào dòng khác
+                    System.Data.DataRow drMoi = ((System.Data.DataView)myBind.List).Table.NewRow();
+                    drMoi["MA_NPL"] = drMANPL;
+                    drMoi["TEN_DVT"] = drDVT;
+                    drMoi["TEN_NPL"] = drTENNPL;
+                    drMoi["MA_HS"] = drMAHS;
+                    drMoi["SL_DK"] = drLUONG;
+                    drMoi["DON_GIA"] = drDONGIA;
+                    drMoi.Table.Rows.Add(drMoi);
                     Application.DoEvents();
                 }
                 oWB.Close(false, file_path, oMissing);

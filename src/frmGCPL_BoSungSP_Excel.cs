@@ -710,9 +710,9 @@ namespace VELBEVIK
                 txtDONGIA.Text = clsAll.GetRegValue("HQGCSP_DONGIA", "G");
             }
             catch { }
+            if (myParentN.grdListData.Rows.Count > 1) { isNeedAddNew = true; }
             try { myParentN.grdListData.CurrentCell = myParentN.grdListData.Rows[0].Cells["TEN_SP"]; }
             catch { }
-            if (myParentN.grdListData.Rows.Count > 1) { isNeedAddNew = true; }
 		}
 
 
@@ -890,16 +890,18 @@ namespace VELBEVIK
                     txtTrangThai.Text = "đang ghi dữ liệu:" + (i - Convert.ToInt32(txtDongSo.Text));
 
 
-                    if (!isNeedAddNew) { myBind.RemoveAt(0); myBind.AddNew(); isNeedAddNew = true; }
-                    else { myBind.AddNew(); }
-                    myBind.MoveLast();
-                    myParentN.grdListData.CurrentRow.Cells["TEN_LOAISP"].Value = x1;
-                    myParentN.grdListData.CurrentRow.Cells["MA_SP"].Value = x2;
-                    myParentN.grdListData.CurrentRow.Cells["TEN_DVT"].Value = x4;
-                    myParentN.grdListData.CurrentRow.Cells["TEN_SP"].Value = x3;
-                    myParentN.grdListData.CurrentRow.Cells["MA_HS"].Value = x5;
-                    myParentN.grdListData.CurrentRow.Cells["SL_DK"].Value = x6;
-                    myParentN.grdListData.CurrentRow.Cells["DON_GIA"].Value = x7;
+                    // Lưới trống: bỏ các dòng lưới vừa mở khi đặt ô hiện hành (Mono ghi cả chúng vào bảng)
+                    if (!isNeedAddNew) { while (myBind.Count > 0) myBind.RemoveAt(0); isNeedAddNew = true; }
+                    // Dòng mới thêm thẳng vào bảng: sau AddNew lưới của Mono ghi ô đang sửa vào dòng khác
+                    System.Data.DataRow drMoi = ((System.Data.DataView)myBind.List).Table.NewRow();
+                    drMoi["TEN_LOAISP"] = x1;
+                    drMoi["MA_SP"] = x2;
+                    drMoi["TEN_DVT"] = x4;
+                    drMoi["TEN_SP"] = x3;
+                    drMoi["MA_HS"] = x5;
+                    drMoi["SL_DK"] = x6;
+                    drMoi["DON_GIA"] = x7;
+                    drMoi.Table.Rows.Add(drMoi);
 
                     Application.DoEvents();
                     

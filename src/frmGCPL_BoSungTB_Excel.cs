@@ -45,16 +45,16 @@ namespace VELBEVIK
             catch
             {
             }
+            if (myParentN.grdListData.Rows.Count > 1)
+            {
+                isNeedAddNew = true;
+            }
             try
             {
              myParentN.grdListData.CurrentCell = myParentN.grdListData.Rows[0].Cells["TEN_TB"];
             }
             catch
             {
-            }
-            if (myParentN.grdListData.Rows.Count > 1)
-            {
-                isNeedAddNew = true;
             }
 
         }
@@ -338,25 +338,23 @@ namespace VELBEVIK
                     txtTrangThai.Text = "đang ghi dữ liệu:" + (iRow - Convert.ToInt32(txtDongSo.Text)).ToString();
                     if (!isNeedAddNew)
                     {
-                        myBinding.RemoveAt(0);
-                        myBinding.AddNew();
+                        // Lưới trống: bỏ các dòng lưới vừa mở khi đặt ô hiện hành (Mono ghi cả chúng vào bảng)
+                        while (myBinding.Count > 0)
+                            myBinding.RemoveAt(0);
                         isNeedAddNew = true;
                     }
-                    else
-                    {
-                        myBinding.AddNew();
-                    }
-
-                    myBinding.MoveLast();
-                    myParentN.grdListData.CurrentRow.Cells["MA_TB"].Value = sMa_tb;
-                    myParentN.grdListData.CurrentRow.Cells["TEN_DVT"].Value = sTen_dvt;
-                    myParentN.grdListData.CurrentRow.Cells["TEN_NUOC"].Value = sTen_nuoc;
-                    myParentN.grdListData.CurrentRow.Cells["TEN_NT"].Value = sTen_nt;
-                    myParentN.grdListData.CurrentRow.Cells["TEN_TB"].Value = sTen_tb;
-                    myParentN.grdListData.CurrentRow.Cells["MA_HS"].Value = sMa_hs;
-                    myParentN.grdListData.CurrentRow.Cells["SL_DK"].Value = sSl_dk;
-                    myParentN.grdListData.CurrentRow.Cells["DON_GIA"].Value = sDon_gia;
-                    myParentN.grdListData.CurrentRow.Cells["TINH_TRANG"].Value = sTinh_trang;
+                    // Dòng mới thêm thẳng vào bảng: sau AddNew lưới của Mono ghi ô đang sửa vào dòng khác
+                    System.Data.DataRow drMoi = ((System.Data.DataView)myBinding.List).Table.NewRow();
+                    drMoi["MA_TB"] = sMa_tb;
+                    drMoi["TEN_DVT"] = sTen_dvt;
+                    drMoi["TEN_NUOC"] = sTen_nuoc;
+                    drMoi["TEN_NT"] = sTen_nt;
+                    drMoi["TEN_TB"] = sTen_tb;
+                    drMoi["MA_HS"] = sMa_hs;
+                    drMoi["SL_DK"] = sSl_dk;
+                    drMoi["DON_GIA"] = sDon_gia;
+                    drMoi["TINH_TRANG"] = sTinh_trang;
+                    drMoi.Table.Rows.Add(drMoi);
                     Application.DoEvents();
                 }
                 mySheet.Close(false, fileang, mis);
