@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 using VELBEVIK.Qk;
@@ -83,7 +84,8 @@ namespace VELBEVIK
 					{ 
 						if (Convert.ToBoolean(grdRIENG.Rows[i].Cells["xCheck"].Value)) 
 						{	
-							b.AddNew(); daCoHangDuocChon = true;
+							// Dòng mới thêm thẳng vào bảng: AddNew của BindingSource làm lưới của Mono hiện một dòng ma, không có CurrentRow
+							DataRow r = ((DataTable)b.DataSource).NewRow(); daCoHangDuocChon = true;
 							grdRIENG.Rows[i].Cells["xCheck"].Value = false;
 							
 							string xMA_NPL = grdRIENG.Rows[i].Cells["MA_NPL"].Value.ToString();
@@ -91,12 +93,13 @@ namespace VELBEVIK
 							string xMA_HS = grdRIENG.Rows[i].Cells["MA_HS"].Value.ToString();
 							string xMA_DVT = grdRIENG.Rows[i].Cells["MA_DVT"].Value.ToString();
 							
+							((DataTable)b.DataSource).Rows.Add(r);
 							b.MoveLast(); 
-							myParentN.grdListData.CurrentRow.Cells["HANG_ID"].Value = "0";
-							myParentN.grdListData.CurrentRow.Cells["MA_HANG"].Value = xMA_NPL;
-							myParentN.grdListData.CurrentRow.Cells["TEN_HANG"].Value = xTEN_NPL;
-							myParentN.grdListData.CurrentRow.Cells["MA_HS"].Value = xMA_HS;
-							myParentN.grdListData.CurrentRow.Cells["MA_DVT"].Value = xMA_DVT;
+							r["HANG_ID"] = "0";
+							r["MA_HANG"] = xMA_NPL;
+							r["TEN_HANG"] = xTEN_NPL;
+							r["MA_HS"] = xMA_HS;
+							r["MA_DVT"] = xMA_DVT;
 						} 
 					}
 				} 
@@ -107,7 +110,8 @@ namespace VELBEVIK
 					{ 
 						if (Convert.ToBoolean(grdRIENG.Rows[i].Cells["xCheck"].Value)) 
 						{	
-							b.AddNew(); daCoHangDuocChon = true;
+							// Dòng mới thêm thẳng vào bảng: AddNew của BindingSource làm lưới của Mono hiện một dòng ma, không có CurrentRow
+							DataRow r = ((DataTable)b.DataSource).NewRow(); daCoHangDuocChon = true;
 							grdRIENG.Rows[i].Cells["xCheck"].Value = false;
 							
 							string xMA_NPL = grdRIENG.Rows[i].Cells["MA_NPL"].Value.ToString();
@@ -115,12 +119,13 @@ namespace VELBEVIK
 							string xMA_HS = grdRIENG.Rows[i].Cells["MA_HS"].Value.ToString();
 							string xMA_DVT = grdRIENG.Rows[i].Cells["MA_DVT"].Value.ToString();
 							
+							((DataTable)b.DataSource).Rows.Add(r);
 							b.MoveLast(); 
-							myParentX.grdListData.CurrentRow.Cells["HANG_ID"].Value = "0";
-							myParentX.grdListData.CurrentRow.Cells["MA_HANG"].Value = xMA_NPL;
-							myParentX.grdListData.CurrentRow.Cells["TEN_HANG"].Value = xTEN_NPL;
-							myParentX.grdListData.CurrentRow.Cells["MA_HS"].Value = xMA_HS;
-							myParentX.grdListData.CurrentRow.Cells["MA_DVT"].Value = xMA_DVT;
+							r["HANG_ID"] = "0";
+							r["MA_HANG"] = xMA_NPL;
+							r["TEN_HANG"] = xTEN_NPL;
+							r["MA_HS"] = xMA_HS;
+							r["MA_DVT"] = xMA_DVT;
 						} 
 					}
 				}

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using VELBEVIK.Qk;
@@ -110,7 +111,8 @@ namespace VELBEVIK
                 {
                     if (Convert.ToBoolean(grdRIENG.Rows[i].Cells["xCheck"].Value))
                     {
-                        fMyBind1.AddNew();
+                        // Dòng mới thêm thẳng vào bảng: AddNew của BindingSource làm lưới của Mono hiện một dòng ma, không có CurrentRow
+                        DataRow r = ((DataTable)fMyBind1.DataSource).NewRow();
                         fResult = true;
                         grdRIENG.Rows[i].Cells["xCheck"].Value = false;
 
@@ -118,13 +120,14 @@ namespace VELBEVIK
                         string P_TEN_SP = grdRIENG.Rows[i].Cells["TEN_SP"].Value.ToString();
                         string P_MA_HS = grdRIENG.Rows[i].Cells["MA_HS"].Value.ToString();
                         string P_MA_DVT = grdRIENG.Rows[i].Cells["MA_DVT"].Value.ToString();
+                        ((DataTable)fMyBind1.DataSource).Rows.Add(r);
                         fMyBind1.MoveLast();
 
-                        this.myParentX.grdListData.CurrentRow.Cells["HANG_ID"].Value = "0";
-                        this.myParentX.grdListData.CurrentRow.Cells["MA_HANG"].Value = P_MA_SP;
-                        this.myParentX.grdListData.CurrentRow.Cells["TEN_HANG"].Value = P_TEN_SP;
-                        this.myParentX.grdListData.CurrentRow.Cells["MA_HS"].Value = P_MA_HS;
-                        this.myParentX.grdListData.CurrentRow.Cells["MA_DVT"].Value = P_MA_DVT;
+                        r["HANG_ID"] = "0";
+                        r["MA_HANG"] = P_MA_SP;
+                        r["TEN_HANG"] = P_TEN_SP;
+                        r["MA_HS"] = P_MA_HS;
+                        r["MA_DVT"] = P_MA_DVT;
                     }
                 }
             }
