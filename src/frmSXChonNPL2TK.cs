@@ -21,7 +21,7 @@ namespace VELBEVIK
 		{
 			try
 			{
-				myBind1.DataSource = clsDalOLE.GetBindView("SELECT MA_NPL,TEN_NPL,MA_HS,MA_DVT FROM V1_SXXK_SNPL WHERE " +
+				myBind1 = clsDalOLE.GetBindView("SELECT MA_NPL,TEN_NPL,MA_HS,MA_DVT FROM V1_SXXK_SNPL WHERE " +
 						 " MA_DV='" + ("" + Settings.fMADV).Replace("'", "''") + "' AND MA_HQ='" + ("" + Settings.fMAHQ).Replace("'", "''") + "' AND TRANG_THAI>0 " +
 						 " ORDER BY MA_NPL");
 				grdRIENG.DataSource = myBind1; 
