@@ -47,7 +47,7 @@ namespace VELBEVIK
             {
                 string fMADV = ("" + Settings.fMADV).Replace("'", "''");
                 string fMAHQ = ("" + Settings.fMAHQ).Replace("'", "''");
-                myBind1.DataSource = clsDalOLE.GetBindView("SELECT MA_SP,TEN_SP,MA_HS,MA_DVT,CO_DM,TRANG_THAI FROM V2_SXXK_SSPCODM WHERE MA_DV='" + fMADV + "' AND MA_HQ='" + fMAHQ + "' ORDER BY MA_SP");
+                myBind1 = clsDalOLE.GetBindView("SELECT MA_SP,TEN_SP,MA_HS,MA_DVT,CO_DM,TRANG_THAI FROM V2_SXXK_SSPCODM WHERE MA_DV='" + fMADV + "' AND MA_HQ='" + fMAHQ + "' ORDER BY MA_SP");
                 grdRIENG.DataSource = myBind1;
             }
             catch (Exception ex)
