@@ -11,7 +11,7 @@ namespace VELBEVIK
         internal frmKDTKNK myParentN;
         internal frmKDTKXK myParentX;
         internal string xTYPE = "N";
-        readonly BindingSource myBind1 = new BindingSource();
+        BindingSource myBind1 = new BindingSource();
         readonly BindingSource myBind2 = new BindingSource();
         bool isNeedAddNew;
 
@@ -26,13 +26,13 @@ namespace VELBEVIK
         {
             if (xTYPE=="N")
             {
-                myParentN.grdListData.CurrentCell = myParentN.grdListData.Rows[0].Cells["TEN_HANG"];
                 if (myParentN.grdListData.Rows.Count > 1) isNeedAddNew = true;
+                myParentN.grdListData.CurrentCell = myParentN.grdListData.Rows[0].Cells["TEN_HANG"];
             }
             else
             {
-                myParentX.grdListData.CurrentCell = myParentX.grdListData.Rows[0].Cells["TEN_HANG"];
                 if (myParentX.grdListData.Rows.Count > 1) isNeedAddNew = true;
+                myParentX.grdListData.CurrentCell = myParentX.grdListData.Rows[0].Cells["TEN_HANG"];
             }
         }
 
@@ -75,7 +75,7 @@ namespace VELBEVIK
         {
             try
             {
-                myBind1.DataSource = clsDalOLE.GetBindView("SELECT TOP 1000 MA_HS,TEN_HANG,MA_DVT,NUOC_XX,TS_XNK,TS_TTDB,TS_VAT FROM V1_DHANGMDDK_MADV WHERE MA_DV='" + SqlText(Convert.ToString(Qk.Settings.fMADV)) + "' AND MA_LH LIKE '" + xTYPE + "%' AND MA_HS LIKE '%" + SqlText(txtHS.Text) + "%' AND TEN_HANG LIKE '%" + SqlText(txtTEN.Text) + "%' ORDER BY TEN_HANG");
+                myBind1 = clsDalOLE.GetBindView("SELECT TOP 1000 MA_HS,TEN_HANG,MA_DVT,NUOC_XX,TS_XNK,TS_TTDB,TS_VAT FROM V1_DHANGMDDK_MADV WHERE MA_DV='" + SqlText(Convert.ToString(Qk.Settings.fMADV)) + "' AND MA_LH LIKE '" + xTYPE + "%' AND MA_HS LIKE '%" + SqlText(txtHS.Text) + "%' AND TEN_HANG LIKE '%" + SqlText(txtTEN.Text) + "%' ORDER BY TEN_HANG");
                 grdRIENG.DataSource = myBind1;
             }
             catch (Exception myExceptions)
@@ -113,11 +113,8 @@ namespace VELBEVIK
                         {
                             if (!isNeedAddNew)
                             {
+                                if (myBind.Count > 0) myBind.RemoveAt(0);
                                 isNeedAddNew = true;
-                            }
-                            else
-                            {
-                                myBind.AddNew();
                             }
                             
                             isChecked = true;
@@ -130,15 +127,18 @@ namespace VELBEVIK
                             string TS_TTDB = grdRIENG.Rows[i].Cells["TS_TTDB"].Value.ToString();
                             string TS_VAT = grdRIENG.Rows[i].Cells["TS_VAT"].Value.ToString();
 
+                            // Dòng hàng thêm thẳng vào bảng: sau AddNew lưới của Mono hiện dòng ma và không có CurrentRow
+                            System.Data.DataRow r = ((System.Data.DataTable)myBind.DataSource).NewRow();
+                            r["HANG_ID"] = "0";
+                            r["TEN_HANG"] = TEN_HANG;
+                            r["MA_HS"] = MA_HS;
+                            r["MA_DVT"] = MA_DVT;
+                            r["NUOC_XX"] = NUOC_XX;
+                            r["TS_XNK"] = TS_XNK;
+                            r["TS_TTDB"] = TS_TTDB;
+                            r["TS_VAT"] = TS_VAT;
+                            ((System.Data.DataTable)myBind.DataSource).Rows.Add(r);
                             myBind.MoveLast();
-                            myParentN.grdListData.CurrentRow.Cells["HANG_ID"].Value = "0";
-                            myParentN.grdListData.CurrentRow.Cells["TEN_HANG"].Value = TEN_HANG;
-                            myParentN.grdListData.CurrentRow.Cells["MA_HS"].Value = MA_HS;
-                            myParentN.grdListData.CurrentRow.Cells["MA_DVT"].Value = MA_DVT;
-                            myParentN.grdListData.CurrentRow.Cells["NUOC_XX"].Value = NUOC_XX;
-                            myParentN.grdListData.CurrentRow.Cells["TS_XNK"].Value = TS_XNK;
-                            myParentN.grdListData.CurrentRow.Cells["TS_TTDB"].Value = TS_TTDB;
-                            myParentN.grdListData.CurrentRow.Cells["TS_VAT"].Value = TS_VAT;
                         }
                     }
                 }
@@ -151,11 +151,8 @@ namespace VELBEVIK
                         {
                             if (!isNeedAddNew)
                             {
+                                if (myBind.Count > 0) myBind.RemoveAt(0);
                                 isNeedAddNew = true;
-                            }
-                            else
-                            {
-                                myBind.AddNew();
                             }
 
                             isChecked = true;
@@ -168,15 +165,18 @@ namespace VELBEVIK
                             string TS_TTDB = grdRIENG.Rows[i].Cells["TS_TTDB"].Value.ToString();
                             string TS_VAT = grdRIENG.Rows[i].Cells["TS_VAT"].Value.ToString();
 
+                            // Dòng hàng thêm thẳng vào bảng: sau AddNew lưới của Mono hiện dòng ma và không có CurrentRow
+                            System.Data.DataRow r = ((System.Data.DataTable)myBind.DataSource).NewRow();
+                            r["HANG_ID"] = "0";
+                            r["TEN_HANG"] = TEN_HANG;
+                            r["MA_HS"] = MA_HS;
+                            r["MA_DVT"] = MA_DVT;
+                            r["NUOC_XX"] = NUOC_XX;
+                            r["TS_XNK"] = TS_XNK;
+                            r["TS_TTDB"] = TS_TTDB;
+                            r["TS_VAT"] = TS_VAT;
+                            ((System.Data.DataTable)myBind.DataSource).Rows.Add(r);
                             myBind.MoveLast();
-                            myParentX.grdListData.CurrentRow.Cells["HANG_ID"].Value = "0";
-                            myParentX.grdListData.CurrentRow.Cells["TEN_HANG"].Value = TEN_HANG;
-                            myParentX.grdListData.CurrentRow.Cells["MA_HS"].Value = MA_HS;
-                            myParentX.grdListData.CurrentRow.Cells["MA_DVT"].Value = MA_DVT;
-                            myParentX.grdListData.CurrentRow.Cells["NUOC_XX"].Value = NUOC_XX;
-                            myParentX.grdListData.CurrentRow.Cells["TS_XNK"].Value = TS_XNK;
-                            myParentX.grdListData.CurrentRow.Cells["TS_TTDB"].Value = TS_TTDB;
-                            myParentX.grdListData.CurrentRow.Cells["TS_VAT"].Value = TS_VAT;
                         }
                     }
                 }

@@ -71,5 +71,62 @@ namespace VELBEVIK.Tests
             Assert.Equal("SET", hang.Rows[0]["MA_DVT"]);
             form.Close();
         }
+
+        // J11: F9 on the trading import declaration's goods; goods declared before, found by name, become the new
+        // declaration's only line.
+        [Fact]
+        public void KdImportF9PicksTheGoodsFoundByNameIntoTheGoods()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            Settings.fMAHQ = "C02C";
+            clsDalOLE.AffectData("INSERT INTO DTOKHAIMD(TK_ID,SOTK,MA_LH,MA_HQ,MA_DV,TONG_TGKB,TONG_TGTT,TRANG_THAI) VALUES(1,101,'NKD01','C02C','0101234567',0,0,0)");
+            clsDalOLE.AffectData("INSERT INTO DHANGMDDK(TK_ID,HANG_ID,MA_HS,TEN_HANG,NUOC_XX,MA_DVT,TS_XNK) VALUES(1,1,'5208','Vải','CN','MTR',10)");
+            clsDalOLE.AffectData("INSERT INTO DHANGMDDK(TK_ID,HANG_ID,MA_HS,TEN_HANG,NUOC_XX,MA_DVT,TS_XNK) VALUES(1,2,'5401','Chỉ may','JP','PCE',5)");
+            frmKDTKNK form = new frmKDTKNK();
+            form.RefreshForm(true);
+            form.Show();
+            Application.DoEvents();
+
+            string loi = "";
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (!f.Visible) continue;
+                    if (f is frmXuLyLoi) { loi = ((frmXuLyLoi)f).xErrorMessage; f.Close(); return; }
+                    dlgMessageBox d = f as dlgMessageBox;
+                    if (d != null) { d.btnOKOnly.PerformClick(); return; }
+                    frmKDChonHH chon = f as frmKDChonHH;
+                    if (chon != null && chon.Tag == null)
+                    {
+                        chon.Tag = "";
+                        ((Button)Truong(chon, "btnTIM")).PerformClick();
+                        ((TextBox)Truong(chon, "txtTENLOC")).Text = "Chỉ";
+                        DataGridView g = (DataGridView)Truong(chon, "grdRIENG");
+                        g.Rows[0].Cells["xCheck"].Value = true;
+                        chon.BeginInvoke((MethodInvoker)delegate { ((Button)Truong(chon, "btnGHI")).PerformClick(); chon.Close(); });
+                        return;
+                    }
+                }
+            };
+            t.Start();
+            try
+            {
+                form.GetType().GetMethod("mF9_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            finally
+            {
+                t.Dispose();
+            }
+
+            Assert.Equal("", loi);
+            DataTable hang = (DataTable)((BindingSource)((DataGridView)Truong(form, "grdListData")).DataSource).DataSource;
+            Assert.Single(hang.Rows);
+            Assert.Equal("Chỉ may", hang.Rows[0]["TEN_HANG"]);
+            Assert.Equal("PCE", hang.Rows[0]["MA_DVT"]);
+            form.Close();
+        }
     }
 }
