@@ -24,7 +24,7 @@ namespace VELBEVIK
             txtHSLOC.SelectAll();
             try
             {
-                myBind1.DataSource = clsDalOLE.GetBindView("SELECT MA_SP,TEN_SP FROM GC_SSP WHERE HD_ID=" + ouSP.HD_ID + " AND MA_SP NOT IN " + "(SELECT MA_SP FROM V1_GC_DDINHMUC_DISTINCT WHERE HD_ID=" + ouSP.HD_ID + ") " + " ORDER BY MA_SP");
+                myBind1 = clsDalOLE.GetBindView("SELECT MA_SP,TEN_SP FROM GC_SSP WHERE HD_ID=" + ouSP.HD_ID + " AND MA_SP NOT IN " + "(SELECT MA_SP FROM V1_GC_DDINHMUC_DISTINCT WHERE HD_ID=" + ouSP.HD_ID + ") " + " ORDER BY MA_SP");
                 grdRIENG.DataSource = myBind1;
             }
             catch

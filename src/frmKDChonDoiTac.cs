@@ -302,35 +302,35 @@ namespace VELBEVIK
                 switch (DK) {
                     case 1:
                         myMALH = "N%";
-                        myBind1.DataSource = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE MA_DV='" + (Qk.Settings.fMADV + "").Replace("'", "''") + "' AND MA_LH LIKE '" + myMALH + "' ORDER BY DV_DT");
+                        myBind1 = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE MA_DV='" + (Qk.Settings.fMADV + "").Replace("'", "''") + "' AND MA_LH LIKE '" + myMALH + "' ORDER BY DV_DT");
                         Text = " KINHDOANH";
                         break;
                     case 2:
                         myMALH = "X%";
-                        myBind1.DataSource = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE MA_DV='" + (Qk.Settings.fMADV + "").Replace("'", "''") + "' AND MA_LH LIKE '" + myMALH + "' ORDER BY DV_DT");
+                        myBind1 = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE MA_DV='" + (Qk.Settings.fMADV + "").Replace("'", "''") + "' AND MA_LH LIKE '" + myMALH + "' ORDER BY DV_DT");
                         Text = " KINHDOANH";
                         break;
                     case 3:
                         myMALH = "N%";
                         myTABLE = "SXXK_DTOKHAIMD";
-                        myBind1.DataSource = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE MA_DV='" + (Qk.Settings.fMADV + "").Replace("'", "''") + "' AND MA_LH LIKE '" + myMALH + "' ORDER BY DV_DT");
+                        myBind1 = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE MA_DV='" + (Qk.Settings.fMADV + "").Replace("'", "''") + "' AND MA_LH LIKE '" + myMALH + "' ORDER BY DV_DT");
                         Text = " SXXK";
                         break;
                     case 4:
                         myMALH = "X%";
                         myTABLE = "SXXK_DTOKHAIMD";
-                        myBind1.DataSource = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE MA_DV='" + (Qk.Settings.fMADV + "").Replace("'", "''") + "' AND MA_LH LIKE '" + myMALH + "' ORDER BY DV_DT");
+                        myBind1 = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE MA_DV='" + (Qk.Settings.fMADV + "").Replace("'", "''") + "' AND MA_LH LIKE '" + myMALH + "' ORDER BY DV_DT");
                         Text = " SXXK";
                         break;
                     case 5:
                         myTABLE = "GC_DTOKHAIMD";
 
-                        myBind1.DataSource = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE HD_ID=" + clsAll.AnTiError(myHDGC.HD_ID) + " ORDER BY DV_DT");
+                        myBind1 = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE HD_ID=" + clsAll.AnTiError(myHDGC.HD_ID) + " ORDER BY DV_DT");
                         Text = " GIACONG";
                         break;
                     case 6:
                         myTABLE = "GC_DTOKHAIMD";
-                        myBind1.DataSource = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE HD_ID=" + clsAll.AnTiError(myHDGC.HD_ID) + " ORDER BY DV_DT");
+                        myBind1 = clsDalOLE.GetBindView("SELECT DISTINCT DV_DT FROM " + myTABLE + " WHERE HD_ID=" + clsAll.AnTiError(myHDGC.HD_ID) + " ORDER BY DV_DT");
                         Text = " GIACONG";
                         break;
                 }
