@@ -248,6 +248,34 @@ namespace VELBEVIK
 				e.Value = (e.RowIndex + 1).ToString();
 				e.FormattingApplied = true;
 			}
+			// Mono formats a combo cell as its raw value: show the display text of the item holding it.
+			DataGridViewComboBoxCell o = e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.Value != null ? this.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell : null;
+			if (o != null && !string.IsNullOrEmpty(o.ValueMember) && !string.IsNullOrEmpty(o.DisplayMember))
+			{
+				foreach (object muc in o.Items)
+				{
+					PropertyDescriptorCollection tt = TypeDescriptor.GetProperties(muc);
+					if (e.Value.Equals(tt[o.ValueMember].GetValue(muc)))
+					{
+						e.Value = tt[o.DisplayMember].GetValue(muc);
+						e.FormattingApplied = true;
+						break;
+					}
+				}
+			}
+		}
+
+		protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+		{
+			base.OnCellPainting(e);
+			// Mono draws a check box only from a bool value: a 0/1 number is drawn as its bool.
+			if (!e.Handled && e.RowIndex >= 0 && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && e.Value is int)
+			{
+				e.PaintBackground(e.ClipBounds, true);
+				CheckBoxRenderer.DrawCheckBox(e.Graphics, new Point(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2),
+					Convert.ToBoolean(e.Value) ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+				e.Handled = true;
+			}
 		}
 
 		protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)

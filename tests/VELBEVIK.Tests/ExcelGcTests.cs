@@ -241,7 +241,7 @@ namespace VELBEVIK.Tests
         [InlineData("btnSP", "frmGCSP", "GCSSP", "Áo sơ mi", "AO01", "Áo các loại")]
         [InlineData("btnTB", "frmGCTB", "GCTB", "Máy cắt", "MC01", null)]
         [InlineData("N01", "frmGCPL_BoSungNPL", "GCSNPL", "Vải lót", "VL01", null)]
-        [InlineData("S13", "frmGCPL_BoSungSP", "GCSSP", "Áo khoác", "AO02", "Áo các loại", Skip = "needs nDataGridView to format a combo cell as its item's display text (Mono gives the raw value: the print names the group AO)")]
+        [InlineData("S13", "frmGCPL_BoSungSP", "GCSSP", "Áo khoác", "AO02", "Áo các loại")]
         [InlineData("T07", "frmGCPL_BoSungTB", "GCTB", "Máy may", "MM02", null)]
         public void ListPrint_WritesTheEnteredLinesWithTheirRowNumbers(string mo, string ten, string mau, string tenHang, string maHang, string nhom)
         {
