@@ -31,16 +31,33 @@ namespace VELBEVIK
 			}
 		}
 
+		private int xDoRong = -1;
+
+		// Mono's ProgressBar repaints at once on each change of Value, and the declaring forms step it up to
+		// 150000 times between two requests: it repaints only when the width drawn changes.
+		public override void Refresh()
+		{
+			if (DoRong() != xDoRong)
+			{
+				base.Refresh();
+			}
+		}
+
+		private int DoRong()
+		{
+			int range = this.Maximum - this.Minimum;
+			return range > 0 ? (int)((long)(this.ClientRectangle.Width - 2) * (this.Value - this.Minimum) / range) : -1;
+		}
+
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			Rectangle r = this.ClientRectangle;
-			int range = this.Maximum - this.Minimum;
-			if (range > 0)
+			xDoRong = DoRong();
+			if (xDoRong >= 0)
 			{
-				int w = (int)((long)(r.Width - 2) * (this.Value - this.Minimum) / range);
 				using (SolidBrush b = new SolidBrush(xColor))
 				{
-					e.Graphics.FillRectangle(b, 1, 1, w, r.Height - 2);
+					e.Graphics.FillRectangle(b, 1, 1, xDoRong, r.Height - 2);
 				}
 			}
 			ControlPaint.DrawBorder(e.Graphics, r, SystemColors.ControlDark, ButtonBorderStyle.Solid);

@@ -128,5 +128,27 @@ namespace VELBEVIK.Tests
             Assert.Equal("PCE", hang.Rows[0]["MA_DVT"]);
             form.Close();
         }
+
+        // J12: the sending panel's progress bar is swept 150000 times while the form waits for the customs' answer;
+        // a repaint each step (about 10 ms under Mono) made one wait last half an hour on a shown form.
+        [Fact]
+        public void ProgressBarOfTheSendingPanel_RepaintsOnlyWhenItGrows()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            Settings.fMAHQ = "C02C";
+            using (frmKDTKNK form = new frmKDTKNK())
+            {
+                form.RefreshForm(true);
+                form.Show();
+                ctrSmProgress prg = (ctrSmProgress)Truong(form, "prgPrssDG");
+                ((Panel)Truong(form, "pSTATUS")).Visible = true;
+                prg.Width = 30;
+                int ve = 0;
+                prg.Invalidated += delegate { ve++; };
+                clsPrivate.ProgressMe(prg, 1000, true);
+                Assert.InRange(ve, 1, 40);
+            }
+        }
     }
 }
