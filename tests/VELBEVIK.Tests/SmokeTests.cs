@@ -15,36 +15,25 @@ namespace VELBEVIK.Tests
             return form.GetType().GetField(ten, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
-        // J28: F9 on the SXXK import declaration's goods; the material found by its name is ticked and
-        // written as a new goods line.
-        [Fact]
-        public void SxImportF9PicksTheMaterialFoundByNameIntoTheGoods()
+        // Presses F9 on a shown declaration form; in the chooser of type T: btnTIM when asked, the name filter, the
+        // first row ticked, btnGHI and close. Returns the error report shown, if any, and the form's goods table.
+        static DataTable ChonF9<T>(Form form, bool tim, out string loi) where T : Form
         {
-            TestDb.Fresh();
-            Settings.fMADV = "0101234567";
-            Settings.fMAHQ = "C02C";
-            clsDalOLE.AffectData("INSERT INTO SXXK_DKHAIBAO(KB_ID,MA_DV,MA_HQ,LOAI_HANG,TRANG_THAI) VALUES(1,'0101234567','C02C','N',3)");
-            clsDalOLE.AffectData("INSERT INTO SXXK_SNPL(MA_DV,MA_HQ,MA_NPL,TEN_NPL,MA_HS,MA_DVT,KB_ID) VALUES('0101234567','C02C','NPL01','Vải','5208','PCE',1)");
-            clsDalOLE.AffectData("INSERT INTO SXXK_SNPL(MA_DV,MA_HQ,MA_NPL,TEN_NPL,MA_HS,MA_DVT,KB_ID) VALUES('0101234567','C02C','NPL02','Chỉ','5401','SET',1)");
-            frmSXTKNK form = new frmSXTKNK();
-            form.RefreshForm(true);
-            form.Show();
-            Application.DoEvents();
-
-            string loi = "";
+            string baoLoi = "";
             Timer t = new Timer { Interval = 100 };
             t.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
                 {
                     if (!f.Visible) continue;
-                    if (f is frmXuLyLoi) { loi = ((frmXuLyLoi)f).xErrorMessage; f.Close(); return; }
+                    if (f is frmXuLyLoi) { baoLoi = ((frmXuLyLoi)f).xErrorMessage; f.Close(); return; }
                     dlgMessageBox d = f as dlgMessageBox;
                     if (d != null) { d.btnOKOnly.PerformClick(); return; }
-                    frmSXChonNPL2TK chon = f as frmSXChonNPL2TK;
+                    T chon = f as T;
                     if (chon != null && chon.Tag == null)
                     {
                         chon.Tag = "";
+                        if (tim) ((Button)Truong(chon, "btnTIM")).PerformClick();
                         ((TextBox)Truong(chon, "txtTENLOC")).Text = "Chỉ";
                         DataGridView g = (DataGridView)Truong(chon, "grdRIENG");
                         g.Rows[0].Cells["xCheck"].Value = true;
@@ -63,9 +52,29 @@ namespace VELBEVIK.Tests
             {
                 t.Dispose();
             }
+            loi = baoLoi;
+            return (DataTable)((BindingSource)((DataGridView)Truong(form, "grdListData")).DataSource).DataSource;
+        }
 
+        // J28: F9 on the SXXK import declaration's goods; the material found by its name is ticked and
+        // written as a new goods line.
+        [Fact]
+        public void SxImportF9PicksTheMaterialFoundByNameIntoTheGoods()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            Settings.fMAHQ = "C02C";
+            clsDalOLE.AffectData("INSERT INTO SXXK_DKHAIBAO(KB_ID,MA_DV,MA_HQ,LOAI_HANG,TRANG_THAI) VALUES(1,'0101234567','C02C','N',3)");
+            clsDalOLE.AffectData("INSERT INTO SXXK_SNPL(MA_DV,MA_HQ,MA_NPL,TEN_NPL,MA_HS,MA_DVT,KB_ID) VALUES('0101234567','C02C','NPL01','Vải','5208','PCE',1)");
+            clsDalOLE.AffectData("INSERT INTO SXXK_SNPL(MA_DV,MA_HQ,MA_NPL,TEN_NPL,MA_HS,MA_DVT,KB_ID) VALUES('0101234567','C02C','NPL02','Chỉ','5401','SET',1)");
+            frmSXTKNK form = new frmSXTKNK();
+            form.RefreshForm(true);
+            form.Show();
+            Application.DoEvents();
+
+            string loi;
+            DataTable hang = ChonF9<frmSXChonNPL2TK>(form, false, out loi);
             Assert.Equal("", loi);
-            DataTable hang = (DataTable)((BindingSource)((DataGridView)Truong(form, "grdListData")).DataSource).DataSource;
             Assert.Single(hang.Rows);
             Assert.Equal("NPL02", hang.Rows[0]["MA_HANG"]);
             Assert.Equal("SET", hang.Rows[0]["MA_DVT"]);
@@ -88,41 +97,9 @@ namespace VELBEVIK.Tests
             form.Show();
             Application.DoEvents();
 
-            string loi = "";
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!f.Visible) continue;
-                    if (f is frmXuLyLoi) { loi = ((frmXuLyLoi)f).xErrorMessage; f.Close(); return; }
-                    dlgMessageBox d = f as dlgMessageBox;
-                    if (d != null) { d.btnOKOnly.PerformClick(); return; }
-                    frmKDChonHH chon = f as frmKDChonHH;
-                    if (chon != null && chon.Tag == null)
-                    {
-                        chon.Tag = "";
-                        ((Button)Truong(chon, "btnTIM")).PerformClick();
-                        ((TextBox)Truong(chon, "txtTENLOC")).Text = "Chỉ";
-                        DataGridView g = (DataGridView)Truong(chon, "grdRIENG");
-                        g.Rows[0].Cells["xCheck"].Value = true;
-                        chon.BeginInvoke((MethodInvoker)delegate { ((Button)Truong(chon, "btnGHI")).PerformClick(); chon.Close(); });
-                        return;
-                    }
-                }
-            };
-            t.Start();
-            try
-            {
-                form.GetType().GetMethod("mF9_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-            }
-            finally
-            {
-                t.Dispose();
-            }
-
+            string loi;
+            DataTable hang = ChonF9<frmKDChonHH>(form, true, out loi);
             Assert.Equal("", loi);
-            DataTable hang = (DataTable)((BindingSource)((DataGridView)Truong(form, "grdListData")).DataSource).DataSource;
             Assert.Single(hang.Rows);
             Assert.Equal("Chỉ may", hang.Rows[0]["TEN_HANG"]);
             Assert.Equal("PCE", hang.Rows[0]["MA_DVT"]);
