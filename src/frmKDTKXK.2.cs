@@ -394,10 +394,10 @@ namespace VELBEVIK
 				txtSOGP.Text=""; txtNGAYGP.Text=""; txtNGAYHHGP.Text="";
 				txtSOHD.Text=""; txtNGAYKYHD.Text=""; txtNGAYHHHD.Text="";
 				txtMANUOC.Text="";
-				cbxTENCK.SelectedValue=Settings.fTKN_CK;
-				cbxDKGH.SelectedValue=Settings.fTKN_DKGH;
-				txtMANT.Text=Settings.fTKN_NGTE;
-				cbxTENPTTT.SelectedValue=Settings.fTKN_PTTT;
+				cbxTENCK.SelectedValue=Settings.fTKX_CK;
+				cbxDKGH.SelectedValue=Settings.fTKX_DKGH;
+				txtMANT.Text=Settings.fTKX_NGTE;
+				cbxTENPTTT.SelectedValue=Settings.fTKX_PTTT;
 				txtTYGIA.Text="0";
 				txtCHUNGTU.Text="";
 				txtSOKIEN.Text="0"; txtTRLUONG.Text="0"; txtCONT20.Text="0"; txtCONT40.Text="0";

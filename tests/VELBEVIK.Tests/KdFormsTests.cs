@@ -213,5 +213,18 @@ namespace VELBEVIK.Tests
                 Buoc(() => DangMo<frmRegisterTrial>() == null && DangMo<dlgMessageBox>() == null, () => frm.Close()));
             Assert.Equal(new[] { "Từ chối: máy chủ thay thế không đăng ký, không kích hoạt và không xác nhận bản quyền (chức năng 045)." }, thongBao);
         }
+
+        // A new trading export declaration takes the export defaults of the settings, not the import ones.
+        [Fact]
+        public void NewTradingExportDeclaration_TakesTheExportDefaults()
+        {
+            Settings.fTKN_CK = "VNHAN"; Settings.fTKN_DKGH = "CIF"; Settings.fTKN_NGTE = "USD"; Settings.fTKN_PTTT = "TTR";
+            Settings.fTKX_CK = "VNHPH"; Settings.fTKX_DKGH = "FOB"; Settings.fTKX_NGTE = "EUR"; Settings.fTKX_PTTT = "CK";
+            frmKDTKXK frm = new frmKDTKXK();
+            frm.RefreshForm(true);
+            Assert.Equal("VNHPH|FOB|EUR|CK", string.Join("|", O<ComboBox>(frm, "cbxTENCK").SelectedValue, O<ComboBox>(frm, "cbxDKGH").SelectedValue,
+                O<TextBox>(frm, "txtMANT").Text, O<ComboBox>(frm, "cbxTENPTTT").SelectedValue));
+            frm.Dispose();
+        }
     }
 }
