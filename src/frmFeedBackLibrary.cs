@@ -77,6 +77,9 @@ namespace VELBEVIK
             bsData.DataSource = data;
             EnableControls(true);
             this.FilterData();
+            // Bound again: Mono's grid, already shown, makes the rows without filling the question column
+            gCauHoi.DataSource = null;
+            gCauHoi.DataSource = bsData;
         }
         // Kich hoat
         private void EnableControls(bool isEnable)

@@ -210,7 +210,6 @@ namespace VELBEVIK
             this.T3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdListTK)).BeginInit();
             this.pSTATUS.SuspendLayout();
-            this.contextGlobal.SuspendLayout();
             this.SuspendLayout();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -1556,7 +1555,6 @@ namespace VELBEVIK
             this.Controls.SetChildIndex(this.btnHUYKB, 0);
             this.Controls.SetChildIndex(this.btnTHOAT, 0);
             this.Controls.SetChildIndex(this.pSTATUS, 0);
-            this.contextGlobal.ResumeLayout(false);
             this.pSTATUS.ResumeLayout(false);
             this.pSTATUS.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdListTK)).EndInit();

@@ -106,6 +106,57 @@ namespace VELBEVIK.Tests
             form.Close();
         }
 
+        // Issue 18: F5 on the transit import/export declarations adds a goods line; under Mono the hidden F-key
+        // menu, left layout-suspended, fired no shortcut, and the grid offers no other way to add one.
+        [Fact]
+        public void GcTransitDeclarationsF5AddsAGoodsLine()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            Settings.fMAHQ = "C34C";
+            clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_NUOC,MA_NT,MA_HQ,MA_DV,NGAY_KY,NGAY_HH,BEN_THUE,TRANG_THAI) VALUES(1,'HD01','JP','USD','C34C','0101234567',#01/01/2025#,#12/31/2026#,'Công ty Nhật',0)");
+            Settings.GlobalHDGC = clsObject.GETobjHDGC("C34C", "0101234567", "1");
+            try
+            {
+                foreach (nForm form in new nForm[] { new frmGCTKCTN(), new frmGCTKCTX() })
+                {
+                    form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
+                    form.Show();
+                    Application.DoEvents();
+                    DataGridView grd = (DataGridView)Truong(form, "grdListData");
+                    Message m = Message.Create(grd.Handle, 0x100, (IntPtr)Keys.F5, IntPtr.Zero);
+                    grd.PreProcessMessage(ref m);
+                    Assert.Single(((DataTable)((BindingSource)grd.DataSource).DataSource).Rows);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                Settings.GlobalHDGC = new clsObject.objHDGC();
+            }
+        }
+
+        // Issue 18: the feedback library's "Câu hỏi" column shows each row's question; under Mono the rows bound
+        // after the grid was shown came up with the column blank.
+        [Fact]
+        public void FeedBackLibraryListShowsTheQuestions()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            clsDalOLE.AffectData("INSERT INTO SAIQUESTION(STT,MA_DV,LINH_VUC,QUESTION,ANSWER) VALUES(1,'0101234567','Chương trình/Hệ thống','Không in được tờ khai?','Chọn máy in mặc định.')");
+            using (frmFeedBackLibrary form = new frmFeedBackLibrary())
+            {
+                form.Show();
+                DataGridView grd = (DataGridView)Truong(form, "gCauHoi");
+                DateTime han = DateTime.Now.AddSeconds(10);
+                while (grd.RowCount == 0 && DateTime.Now < han)
+                    Application.DoEvents();
+                Application.DoEvents();
+                Assert.Equal(1, grd.RowCount);
+                Assert.Equal("Không in được tờ khai?", grd.Rows[0].Cells["CauHoi"].FormattedValue);
+            }
+        }
+
         // J12: the sending panel's progress bar is swept 150000 times while the form waits for the customs' answer;
         // a repaint each step (about 10 ms under Mono) made one wait last half an hour on a shown form.
         [Fact]
