@@ -724,9 +724,14 @@ namespace VELBEVIK
                     txtTrangThai.Text = "đang ghi dữ liệu:" + (dong - Convert.ToInt32(txtDongSo.Text)).ToString();
                     if (!isNeedAddNew)
                     {
-                        // Lưới trống: bỏ các dòng lưới vừa mở khi đặt ô hiện hành (Mono ghi cả chúng vào bảng)
+                        // Lưới trống: bỏ các dòng lưới vừa mở khi đặt ô hiện hành (Mono ghi cả chúng vào bảng); bỏ khi lưới
+                        // không nghe rồi dựng lại lưới (nó lấy dòng đầu thêm vào làm dòng hiện hành): lưới của Mono giữ ô hiện hành trên dòng đã bỏ (in, F8 hỏng)
+                        myParentN.grdListData.CurrentCell = null;
+                        myBind.RaiseListChangedEvents = false;
                         while (myBind.Count > 0)
                             myBind.RemoveAt(0);
+                        myBind.RaiseListChangedEvents = true;
+                        myBind.ResetBindings(false);
                         isNeedAddNew = true;
                     }
                     // Dòng mới thêm thẳng vào bảng: sau AddNew lưới của Mono ghi ô đang sửa vào dòng khác

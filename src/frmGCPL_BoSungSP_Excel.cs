@@ -890,8 +890,9 @@ namespace VELBEVIK
                     txtTrangThai.Text = "đang ghi dữ liệu:" + (i - Convert.ToInt32(txtDongSo.Text));
 
 
-                    // Lưới trống: bỏ các dòng lưới vừa mở khi đặt ô hiện hành (Mono ghi cả chúng vào bảng)
-                    if (!isNeedAddNew) { while (myBind.Count > 0) myBind.RemoveAt(0); isNeedAddNew = true; }
+                    // Lưới trống: bỏ các dòng lưới vừa mở khi đặt ô hiện hành (Mono ghi cả chúng vào bảng); bỏ khi lưới
+                    // không nghe rồi dựng lại lưới (nó lấy dòng đầu thêm vào làm dòng hiện hành): lưới của Mono giữ ô hiện hành trên dòng đã bỏ (in, F8 hỏng)
+                    if (!isNeedAddNew) { myParentN.grdListData.CurrentCell = null; myBind.RaiseListChangedEvents = false; while (myBind.Count > 0) myBind.RemoveAt(0); myBind.RaiseListChangedEvents = true; myBind.ResetBindings(false); isNeedAddNew = true; }
                     // Dòng mới thêm thẳng vào bảng: sau AddNew lưới của Mono ghi ô đang sửa vào dòng khác
                     System.Data.DataRow drMoi = ((System.Data.DataView)myBind.List).Table.NewRow();
                     drMoi["TEN_LOAISP"] = x1;

@@ -295,12 +295,13 @@ namespace VELBEVIK.Tests
         }
 
         // Each appendix content form's Excel import (F7), opened from a new content of the appendix: the lines of
-        // an .xls, units and countries by name, fill the content's grid, and the content saves them.
+        // an .xls, units and countries by name, fill the content's grid, print right away (a product print holds
+        // the lines of the current line's group: the first line's), and the content saves them.
         [Theory]
-        [InlineData("N01", "frmGCPL_BoSungNPL", "GC_SNPL", "MA_NPL")]
-        [InlineData("S13", "frmGCPL_BoSungSP", "GC_SSP", "MA_SP")]
-        [InlineData("T07", "frmGCPL_BoSungTB", "GC_DTHIETBI", "MA_TB")]
-        public void AppendixImport_FillsTheContentGridFromAnXls(string lpk, string ten, string bang, string cotMa)
+        [InlineData("N01", "frmGCPL_BoSungNPL", "GC_SNPL", "MA_NPL", "GCSNPL")]
+        [InlineData("S13", "frmGCPL_BoSungSP", "GC_SSP", "MA_SP", "GCSSP")]
+        [InlineData("T07", "frmGCPL_BoSungTB", "GC_DTHIETBI", "MA_TB", "GCTB")]
+        public void AppendixImport_FillsTheContentGridFromAnXls(string lpk, string ten, string bang, string cotMa, string mau)
         {
             object[][] dong = lpk == "N01"
                 ? new[] { new object[] { "VL01", "Vải lót", "52081200", "Mét", 800d, 1.5d }, new object[] { "CUC01", "Cúc áo", "96062100", "Chiếc", 2000d, 0.02d } }
@@ -315,7 +316,7 @@ namespace VELBEVIK.Tests
             DataGridView nd = O<DataGridView>(pl, "grdListData");
             nd.CurrentCell = nd.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["MA_LPK"].Value.ToString() == lpk).Cells["TEN_LPK"];
             string[] ma = null;
-            Chay(() => Goi(pl, "mThemND_Click"),
+            List<string> tb = Chay(() => Goi(pl, "mThemND_Click"),
                 Buoc(() => DangMo(ten) != null, () => Muc(DangMo(ten), "mF7").PerformClick()),
                 Buoc(() => DangMo(ten + "_Excel") != null, () =>
                 {
@@ -328,9 +329,13 @@ namespace VELBEVIK.Tests
                     Form f = DangMo(ten);
                     DataGridView grd = O<DataGridView>(f, "grdListData");
                     ma = grd.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[cotMa].Value.ToString()).ToArray();
+                    Bam(f, "btnIN");
                     Bam(f, "btnCHOSE");
                 }));
             Assert.Equal(new[] { (string)dong[0][lpk == "S13" ? 1 : 0], (string)dong[1][lpk == "S13" ? 1 : 0] }, ma);
+            Assert.Empty(tb);
+            ISheet sh = InRa(mau);
+            Assert.Equal(new[] { "1", ma[0], lpk == "S13" ? "" : ma[1] }, new[] { O(sh, "A12"), O(sh, "C12"), O(sh, "C13") ?? "" });
             Assert.Equal("2", clsDalOLE.GetFValue("SELECT COUNT(*) FROM " + bang + " WHERE HD_ID=1 AND PK_IDBS=1 AND MA_LPKBS='" + lpk + "'"));
             Assert.Equal("PCE", clsDalOLE.GetFValue("SELECT MA_DVT FROM " + bang + " WHERE HD_ID=1 AND " + cotMa + "='" + ma[1] + "'"));
         }
