@@ -319,6 +319,36 @@ namespace VELBEVIK
 			}
 		}
 
+		// Mono stores the text picked in a combo cell (it raises no CellParsing): the cell takes the
+		// ValueMember of the item showing that text.
+		protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+		{
+			DataGridViewComboBoxCell o = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? this.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell : null;
+			if (o != null && o.Value != null && !string.IsNullOrEmpty(o.ValueMember) && !string.IsNullOrEmpty(o.DisplayMember))
+			{
+				object ma = null;
+				foreach (object muc in o.Items)
+				{
+					PropertyDescriptorCollection tt = TypeDescriptor.GetProperties(muc);
+					if (o.Value.Equals(tt[o.ValueMember].GetValue(muc)))
+					{
+						ma = null;
+						break;
+					}
+					if (ma == null && o.Value.Equals(tt[o.DisplayMember].GetValue(muc)))
+					{
+						ma = tt[o.ValueMember].GetValue(muc);
+					}
+				}
+				if (ma != null)
+				{
+					o.Value = ma;
+					return;
+				}
+			}
+			base.OnCellValueChanged(e);
+		}
+
 		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{
 			xCellKeyPress = false;
@@ -331,6 +361,18 @@ namespace VELBEVIK
 			e.Control.KeyPress -= new KeyPressEventHandler(this.EditingControl_KeyPress);
 			e.Control.KeyPress += new KeyPressEventHandler(this.EditingControl_KeyPress);
 			base.OnEditingControlShowing(e);
+			// Mono parses the edited text back without group separators: a number is edited bare, else
+			// its cell ("8,550.00") could never be left.
+			object so = this.CurrentCell == null ? null : this.CurrentCell.Value;
+			if (e.Control is TextBox && (so is decimal || so is double || so is float || so is int || so is long || so is short))
+			{
+				e.Control.Text = Convert.ToString(so);
+			}
+			// Mono's combo editor shows the first item for an empty cell, which Tab would then store.
+			if (e.Control is ComboBox && (so == null || so == DBNull.Value || "".Equals(so)))
+			{
+				((ComboBox)e.Control).SelectedIndex = -1;
+			}
 		}
 
 		private void EditingControl_KeyPress(object sender, KeyPressEventArgs e)

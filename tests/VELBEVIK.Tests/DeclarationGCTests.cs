@@ -115,6 +115,44 @@ namespace VELBEVIK.Tests
             }
         }
 
+        /// <summary>Fills the current line of the grid as the user does: a click on each named cell, the value typed (a combo's item picked by its text), Tab.</summary>
+        private static void Type(DataGridView grid, params string[] cells)
+        {
+            int row = grid.CurrentCell.RowIndex;
+            for (int i = 0; i < cells.Length; i += 2)
+            {
+                grid.CurrentCell = grid.Rows[row].Cells[cells[i]];
+                grid.BeginEdit(true);
+                ComboBox combo = grid.EditingControl as ComboBox;
+                if (combo != null)
+                {
+                    combo.SelectedIndex = combo.FindStringExact(cells[i + 1]);
+                }
+                else
+                {
+                    grid.EditingControl.Text = cells[i + 1];
+                }
+                typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { Keys.Tab });
+                Application.DoEvents();
+            }
+        }
+
+        // Issue 17: the country picked in the "Xuất xứ" combo of a line added by F5 is saved as its code.
+        [Fact]
+        public void ImportLineStoresThePickedCountryAsItsCode()
+        {
+            using (frmGCTKNK form = Open<frmGCTKNK>("NGC01"))
+            {
+                Run(form, "mF5_Click");
+                Type(Get<DataGridView>(form, "grdListData"), "MA_HANG", "VAI01", "NUOC_XX", "Hàn Quốc", "LUONG", "100", "DGIA_KB", "2.5");
+
+                Run(form, "btnGHI_Click");
+
+                DataTable lines = Table("SELECT MA_HANG,NUOC_XX,TRIGIA_KB FROM GC_DHANGMD");
+                Assert.Equal("VAI01|KR|250", lines.Rows[0]["MA_HANG"] + "|" + lines.Rows[0]["NUOC_XX"] + "|" + lines.Rows[0]["TRIGIA_KB"]);
+            }
+        }
+
         [Fact]
         public void ImportDeclarationIsSavedReopenedEditedAndDeletedWithItsMaterialLines()
         {
