@@ -17,6 +17,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
+using System.Data;
 using VELBEVIK.Qk;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -294,6 +295,31 @@ namespace VELBEVIK
 		{
 			base.OnSorted(e);
 			DanhSoSTT(0);
+		}
+
+		// Entering the new-row line of a bound grid makes it a line of the list at once, and the current cell
+		// moves onto that line; the new-row line stays last. (Mono's own handling removes the new-row line and
+		// leaves the list with a pending new item: it enters the new-row line again from its position change
+		// and from EndEdit, adding blank lines and moving typed values onto them, and a rebinding while the
+		// item is pending loses the new-row line.) Code that moves the current cell while another form is in
+		// front (the Excel imports) keeps Mono's handling, which those forms expect.
+		protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+		{
+			CurrencyManager cm = this.DataSource == null ? null : this.BindingContext[this.DataSource, this.DataMember] as CurrencyManager;
+			System.Collections.IList ds = cm == null ? null : cm.List;
+			DataView bang = (ds is BindingSource ? ((BindingSource)ds).List : ds) as DataView;
+			// Not over a table, the grid behind its list (a line added or removed by code is still to be shown), or not the user's entry.
+			if (bang == null || e.Row.Index != cm.Count || !this.ContainsFocus || !this.Enabled)
+			{
+				base.OnUserAddedRow(e);
+				return;
+			}
+			int dong = e.Row.Index, cot = this.CurrentCell == null ? 0 : this.CurrentCell.ColumnIndex;
+			bang.Table.Rows.Add(bang.Table.NewRow());
+			if (dong < this.Rows.Count - 1)
+			{
+				this.CurrentCell = this.Rows[dong].Cells[cot];
+			}
 		}
 
 		protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)

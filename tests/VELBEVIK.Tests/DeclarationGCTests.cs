@@ -116,7 +116,7 @@ namespace VELBEVIK.Tests
         }
 
         /// <summary>Fills the current line of the grid as the user does: a click on each named cell, the value typed (a combo's item picked by its text), Tab.</summary>
-        private static void Type(DataGridView grid, params string[] cells)
+        internal static void Type(DataGridView grid, params string[] cells)
         {
             int row = grid.CurrentCell.RowIndex;
             for (int i = 0; i < cells.Length; i += 2)

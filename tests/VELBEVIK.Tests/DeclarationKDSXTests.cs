@@ -305,5 +305,35 @@ namespace VELBEVIK.Tests
                     Num(row.Cells["THUE_XNK"].Value), Num(row.Cells["THUE_VAT"].Value), Num(row.Cells["THUE_TONG"].Value)));
             }
         }
+
+        // Issue 17: lines typed after F5 into an empty grid are saved, and the declaration shown again keeps both
+        // lines and their totals; saving it again keeps its total value.
+        [Fact]
+        public void TradingImportLinesTypedAfterF5AreShownAgainWithTheirTotals()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                FillHeader(form, "NKD01", true);
+                Get<TabControl>(form, "tabControl1").SelectTab("T2");
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                grid.Focus();
+                Run(form, "mF5_Click");
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "Hàn Quốc", "LUONG", "100", "MA_DVT", "Chiếc", "DGIA_KB", "85.50", "TS_XNK", "5", "TS_VAT", "10");
+                Run(form, "mF5_Click");
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "Hàn Quốc", "LUONG", "200", "MA_DVT", "Chiếc", "DGIA_KB", "12.25", "TS_XNK", "5", "TS_VAT", "10");
+
+                Run(form, "btnGHI_Click");
+
+                DataTable lines = Table("SELECT TEN_HANG,THUE_TONG FROM DHANGMDDK ORDER BY STT");
+                Assert.Equal("Linh kiện|Dây cáp", lines.Rows[0]["TEN_HANG"] + "|" + lines.Rows[1]["TEN_HANG"]);
+                Assert.Equal(2, grid.Rows.Count - 1);
+                Assert.Equal((Num(lines.Rows[0]["THUE_TONG"]) + Num(lines.Rows[1]["THUE_TONG"])).ToString("#,##0") + " VND", Get<Label>(form, "txtTONGTHUE").Text);
+
+                Run(form, "btnGHI_Click");
+
+                Assert.Equal(11000, Num(clsDalOLE.GetFValue("SELECT TONG_TGKB FROM DTOKHAIMD")), 6);
+                Assert.Equal(2, grid.Rows.Count - 1);
+            }
+        }
     }
 }
