@@ -308,8 +308,8 @@ namespace VELBEVIK
 			CurrencyManager cm = this.DataSource == null ? null : this.BindingContext[this.DataSource, this.DataMember] as CurrencyManager;
 			System.Collections.IList ds = cm == null ? null : cm.List;
 			DataView bang = (ds is BindingSource ? ((BindingSource)ds).List : ds) as DataView;
-			// Not over a table, the grid behind its list (a line added or removed by code is still to be shown), or not the user's entry.
-			if (bang == null || e.Row.Index != cm.Count || !this.ContainsFocus || !this.Enabled)
+			// Not over a table, the grid behind its list (a line added or removed by code is still to be shown), or its form behind a modal one.
+			if (bang == null || e.Row.Index != cm.Count || !this.Enabled)
 			{
 				base.OnUserAddedRow(e);
 				return;
