@@ -251,19 +251,26 @@ namespace VELBEVIK
 			}
 			// Mono formats a combo cell as its raw value: show the display text of the item holding it.
 			DataGridViewComboBoxCell o = e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.Value != null ? this.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell : null;
-			if (o != null && !string.IsNullOrEmpty(o.ValueMember) && !string.IsNullOrEmpty(o.DisplayMember))
+			object ten = o != null && !string.IsNullOrEmpty(o.ValueMember) && !string.IsNullOrEmpty(o.DisplayMember) ? GiaTriMuc(o, o.ValueMember, e.Value, o.DisplayMember) : null;
+			if (ten != null)
 			{
-				foreach (object muc in o.Items)
+				e.Value = ten;
+				e.FormattingApplied = true;
+			}
+		}
+
+		// The member named lay of the first item of the combo cell whose member named tim equals giaTri; null if none.
+		private static object GiaTriMuc(DataGridViewComboBoxCell o, string tim, object giaTri, string lay)
+		{
+			foreach (object muc in o.Items)
+			{
+				PropertyDescriptorCollection tt = TypeDescriptor.GetProperties(muc);
+				if (giaTri.Equals(tt[tim].GetValue(muc)))
 				{
-					PropertyDescriptorCollection tt = TypeDescriptor.GetProperties(muc);
-					if (e.Value.Equals(tt[o.ValueMember].GetValue(muc)))
-					{
-						e.Value = tt[o.DisplayMember].GetValue(muc);
-						e.FormattingApplied = true;
-						break;
-					}
+					return tt[lay].GetValue(muc);
 				}
 			}
+			return null;
 		}
 
 		protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
@@ -350,22 +357,10 @@ namespace VELBEVIK
 		protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
 		{
 			DataGridViewComboBoxCell o = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? this.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell : null;
-			if (o != null && o.Value != null && !string.IsNullOrEmpty(o.ValueMember) && !string.IsNullOrEmpty(o.DisplayMember))
+			if (o != null && o.Value != null && !string.IsNullOrEmpty(o.ValueMember) && !string.IsNullOrEmpty(o.DisplayMember)
+				&& GiaTriMuc(o, o.ValueMember, o.Value, o.ValueMember) == null)
 			{
-				object ma = null;
-				foreach (object muc in o.Items)
-				{
-					PropertyDescriptorCollection tt = TypeDescriptor.GetProperties(muc);
-					if (o.Value.Equals(tt[o.ValueMember].GetValue(muc)))
-					{
-						ma = null;
-						break;
-					}
-					if (ma == null && o.Value.Equals(tt[o.DisplayMember].GetValue(muc)))
-					{
-						ma = tt[o.ValueMember].GetValue(muc);
-					}
-				}
+				object ma = GiaTriMuc(o, o.DisplayMember, o.Value, o.ValueMember);
 				if (ma != null)
 				{
 					o.Value = ma;
