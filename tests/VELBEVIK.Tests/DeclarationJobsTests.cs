@@ -417,6 +417,16 @@ namespace VELBEVIK.Tests
         }
 
         [Fact]
+        public void TradingExport_WithAnAmpersandInThePartnersName_IsDeclared()
+        {
+            Form form = ToKhai("frmKDTKXK");
+            Get<TextBox>(form, "txtTENDT").Text = "ABC TRADING & SONS";
+            Run(form, "btnGHI_Click");
+
+            KhaiBao(form);
+        }
+
+        [Fact]
         public void WrongCustomsPassword_IsRefusedAndTheSettingsFormOpens()
         {
             Form form = ToKhai("frmKDTKNK");
