@@ -73,7 +73,7 @@ namespace VELBEVIK
             set { this.xListHangTKTG = value; }
         }
 
-        private static string Esc(object value)
+        internal static string Esc(object value)
         {
             return value == null ? string.Empty : SecurityElement.Escape(value.ToString());
         }

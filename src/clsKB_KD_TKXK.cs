@@ -130,12 +130,6 @@ namespace VELBEVIK
 		}
 		#endregion
 		
-		// The texts the user typed go into XML attributes: '&', '<', quotes escaped.
-		private static string Esc(object value)
-		{
-			return value == null ? string.Empty : System.Security.SecurityElement.Escape(value.ToString());
-		}
-
 		/// <summary>Execute TKMD as xml</summary>
 		public string KB_GET_SENDXML()
 		{
@@ -149,7 +143,7 @@ namespace VELBEVIK
 			RE += "<VAN>VAN</VAN>";
 			RE += "</Reference>";
 			RE += "<From>";
-			RE += "<name>" + Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
+			RE += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
 			RE += "<identity>" + FromTo.MA_DV + "</identity>";
 			RE += "</From>";
 			RE += "<To>";
@@ -168,19 +162,19 @@ namespace VELBEVIK
 			RE += "<Content>";
 			RE += "<Root type='TKKDX_DK'>";
 			RE += "<THONG_TIN>";
-			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
+			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
 			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsAll.U2T(FromTo.TEN_HQ) + "' />";
 			RE += "</THONG_TIN>";
 			RE += "<DU_LIEU>";
 			RE += "<TO_KHAI_NK>";
 
-			RE += "<TO_KHAI MA_LH='" + myTKMD.MA_LH + "' MA_HQ='" + myTKMD.MA_HQ + "' MA_DV_NK='" + myTKMD.MA_DV + "' MA_DV_UT='" + Esc(myTKMD.MA_DVUT) + "' MA_DV_XK='' MA_DVKT='" + Esc(myTKMD.MA_DLY) + "' TEN_DV_XK='" + Esc(myTKMD.DV_DT) + "' SO_GP='" + Esc(myTKMD.SO_GP) + "' NGAY_GP='" + myTKMD.NGAY_GP + "' NGAY_HHGP='" + myTKMD.NGAY_HHGP + "' SO_HD='" + Esc(myTKMD.SO_HD) + "' NGAY_HD='" + myTKMD.NGAY_HD + "' NGAY_HHHD='" + myTKMD.NGAY_HHHD + "' SO_HDTM='" + Esc(myTKMD.SO_HDTM) + "' NGAY_HDTM='" + myTKMD.NGAY_HDTM + "' MA_PTVT='009' TEN_PTVT='" + Esc(myTKMD.TEN_PTVT) + "' NGAY_DEN='" + myTKMD.NGAYDEN + "' SO_VANDON='" + Esc(myTKMD.VAN_DON) + "' NGAY_VANDON='" + myTKMD.NGAY_VANDON + "' NUOC_NK='" + myTKMD.NUOC_NK + "' NUOC_XK='VN' CANG_XUAT='" + Esc(myTKMD.CANGNN) + "' MA_CK_NHAP='" + myTKMD.MA_CK + "' MA_DKGH='" + myTKMD.MA_GH + "' MA_NGTE='" + myTKMD.MA_NT + "' TY_GIA_VND='" + myTKMD.TYGIA_VND + "' MA_PTTT='" + myTKMD.MA_PTTT + "' SO_PLTK='" + myTKMD.SO_PLTK + "' CHUNGTU_KEM='" + Esc(myTKMD.CHUNG_TU) + "' SO_CONT20='" + myTKMD.SO_CONTAINER + "' SO_CONT40='" + myTKMD.SO_CONTAINER40 + "' SO_KIEN='" + myTKMD.SO_KIEN + "' TRONG_LUONG='" + myTKMD.TR_LUONG + "' TRONG_LUONG_NET='0' PHI_BH='" + myTKMD.PHI_BH + "' PHI_VC='" + myTKMD.PHI_VC + "' LE_PHI_HQ='' CHU_HANG='" + Esc(myTKMD.TENCH) + "'>";
+			RE += "<TO_KHAI MA_LH='" + myTKMD.MA_LH + "' MA_HQ='" + myTKMD.MA_HQ + "' MA_DV_NK='" + myTKMD.MA_DV + "' MA_DV_UT='" + clsKB_KD_TKNK.Esc(myTKMD.MA_DVUT) + "' MA_DV_XK='' MA_DVKT='" + clsKB_KD_TKNK.Esc(myTKMD.MA_DLY) + "' TEN_DV_XK='" + clsKB_KD_TKNK.Esc(myTKMD.DV_DT) + "' SO_GP='" + clsKB_KD_TKNK.Esc(myTKMD.SO_GP) + "' NGAY_GP='" + myTKMD.NGAY_GP + "' NGAY_HHGP='" + myTKMD.NGAY_HHGP + "' SO_HD='" + clsKB_KD_TKNK.Esc(myTKMD.SO_HD) + "' NGAY_HD='" + myTKMD.NGAY_HD + "' NGAY_HHHD='" + myTKMD.NGAY_HHHD + "' SO_HDTM='" + clsKB_KD_TKNK.Esc(myTKMD.SO_HDTM) + "' NGAY_HDTM='" + myTKMD.NGAY_HDTM + "' MA_PTVT='009' TEN_PTVT='" + clsKB_KD_TKNK.Esc(myTKMD.TEN_PTVT) + "' NGAY_DEN='" + myTKMD.NGAYDEN + "' SO_VANDON='" + clsKB_KD_TKNK.Esc(myTKMD.VAN_DON) + "' NGAY_VANDON='" + myTKMD.NGAY_VANDON + "' NUOC_NK='" + myTKMD.NUOC_NK + "' NUOC_XK='VN' CANG_XUAT='" + clsKB_KD_TKNK.Esc(myTKMD.CANGNN) + "' MA_CK_NHAP='" + myTKMD.MA_CK + "' MA_DKGH='" + myTKMD.MA_GH + "' MA_NGTE='" + myTKMD.MA_NT + "' TY_GIA_VND='" + myTKMD.TYGIA_VND + "' MA_PTTT='" + myTKMD.MA_PTTT + "' SO_PLTK='" + myTKMD.SO_PLTK + "' CHUNGTU_KEM='" + clsKB_KD_TKNK.Esc(myTKMD.CHUNG_TU) + "' SO_CONT20='" + myTKMD.SO_CONTAINER + "' SO_CONT40='" + myTKMD.SO_CONTAINER40 + "' SO_KIEN='" + myTKMD.SO_KIEN + "' TRONG_LUONG='" + myTKMD.TR_LUONG + "' TRONG_LUONG_NET='0' PHI_BH='" + myTKMD.PHI_BH + "' PHI_VC='" + myTKMD.PHI_VC + "' LE_PHI_HQ='' CHU_HANG='" + clsKB_KD_TKNK.Esc(myTKMD.TENCH) + "'>";
 
 			RE += "<HANG>";
 			for (int i = 0; i < ListHangTKMD.Tables[0].Rows.Count; i++)
 			{
 				DataRow myROW = ListHangTKMD.Tables[0].Rows[i];
-				RE += "<HANG.ITEM STT_HANG='" + (i + 1).ToString() + "' MA_HANG='' MA_HS='" + Esc(myROW["MA_HS"]) + "' TEN_HANG='" + Esc(clsAll.U2T(myROW["TEN_HANG"].ToString())) + "' NUOC_XX='" + myROW["NUOC_XX"].ToString() + "' LUONG='" + myROW["LUONG"].ToString() + "' MA_DVT='" + myROW["MA_DVT"].ToString() + "' DGIA_NT='" + myROW["DGIA_KB"].ToString() + "' TGIA_NT='" + myROW["TRIGIA_KB"].ToString() + "' DGIA_TT_VND='" + myROW["DGIA_TT"].ToString() + "' TGIA_TT_VND='" + myROW["TRIGIA_TT"].ToString() + "' TS_XNK='" + myROW["TS_XNK"].ToString() + "' TS_TTDB='" + myROW["TS_TTDB"].ToString() + "' TS_VAT='" + myROW["TS_VAT"].ToString() + "' TL_PHU_THU='0' THUE_XNK='" + myROW["THUE_XNK"].ToString() + "' THUE_TTDB='" + myROW["THUE_TTDB"].ToString() + "' THUE_VAT='" + myROW["THUE_VAT"].ToString() + "' PHU_THU='0' />";
+				RE += "<HANG.ITEM STT_HANG='" + (i + 1).ToString() + "' MA_HANG='' MA_HS='" + clsKB_KD_TKNK.Esc(myROW["MA_HS"]) + "' TEN_HANG='" + clsKB_KD_TKNK.Esc(clsAll.U2T(myROW["TEN_HANG"].ToString())) + "' NUOC_XX='" + myROW["NUOC_XX"].ToString() + "' LUONG='" + myROW["LUONG"].ToString() + "' MA_DVT='" + myROW["MA_DVT"].ToString() + "' DGIA_NT='" + myROW["DGIA_KB"].ToString() + "' TGIA_NT='" + myROW["TRIGIA_KB"].ToString() + "' DGIA_TT_VND='" + myROW["DGIA_TT"].ToString() + "' TGIA_TT_VND='" + myROW["TRIGIA_TT"].ToString() + "' TS_XNK='" + myROW["TS_XNK"].ToString() + "' TS_TTDB='" + myROW["TS_TTDB"].ToString() + "' TS_VAT='" + myROW["TS_VAT"].ToString() + "' TL_PHU_THU='0' THUE_XNK='" + myROW["THUE_XNK"].ToString() + "' THUE_TTDB='" + myROW["THUE_TTDB"].ToString() + "' THUE_VAT='" + myROW["THUE_VAT"].ToString() + "' PHU_THU='0' />";
 			}
 			RE += "</HANG>";
 
@@ -198,7 +192,7 @@ namespace VELBEVIK
 			RE += "</TO_KHAI_NK>";
             if (!string.IsNullOrEmpty(myTKTG.TK_ID))
             {
-                RE += "<TKTG_PP1 TO_SO='1' LOAI_TKTG='KB' NGAY_XK='" + myTKTG.NGAY_XK + "' CAP_DO_TM='B' QUYEN_SD='" + myTKTG.QUYEN_SD + "' KHONG_XD='" + myTKTG.PHU_THUOC + "' TRA_THEM='" + myTKTG.TRA_THEM + "' TIEN_TRA_16='" + myTKTG.TIEU_THUC + "' CO_QHDB='" + myTKTG.QUAN_HE + "' ANH_HUONG_QH='" + myTKTG.ANH_HUONG + "' GHI_CHEP_KT='' NGAY_KB='" + myTKTG.NGAY_KB + "' NGUOI_KB='" + Esc(myTKTG.NGUOI_KB) + "' CHUC_DANH_KB='" + Esc(myTKTG.CHUC_DANH) + "' NGAY_TRUYEN='' KIEU_QHDB='" + myTKTG.QUAN_HE + "'>";
+                RE += "<TKTG_PP1 TO_SO='1' LOAI_TKTG='KB' NGAY_XK='" + myTKTG.NGAY_XK + "' CAP_DO_TM='B' QUYEN_SD='" + myTKTG.QUYEN_SD + "' KHONG_XD='" + myTKTG.PHU_THUOC + "' TRA_THEM='" + myTKTG.TRA_THEM + "' TIEN_TRA_16='" + myTKTG.TIEU_THUC + "' CO_QHDB='" + myTKTG.QUAN_HE + "' ANH_HUONG_QH='" + myTKTG.ANH_HUONG + "' GHI_CHEP_KT='' NGAY_KB='" + myTKTG.NGAY_KB + "' NGUOI_KB='" + clsKB_KD_TKNK.Esc(myTKTG.NGUOI_KB) + "' CHUC_DANH_KB='" + clsKB_KD_TKNK.Esc(myTKTG.CHUC_DANH) + "' NGAY_TRUYEN='' KIEU_QHDB='" + myTKTG.QUAN_HE + "'>";
                 RE += "<CT_TKTG_PP1>";
                 for (int j = 0; j < ListHangTKTG.Tables[0].Rows.Count; j++)
                 {
@@ -230,7 +224,7 @@ namespace VELBEVIK
 			RE += "<VAN>VAN</VAN>";
 			RE += "</Reference>";
 			RE += "<From>";
-			RE += "<name>" + Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
+			RE += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
 			RE += "<identity>" + FromTo.MA_DV + "</identity>";
 			RE += "</From>";
 			RE += "<To>";
@@ -249,7 +243,7 @@ namespace VELBEVIK
 			RE += "<Content>";
 			RE += "<Root xmlns:sql='urn:schemas-microsoft-com:mapping-schema' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xsi:noNamespaceSchemaLocation='SXXK_TKN_HUY.xsd' type='TKKDX_HUY'>";
 			RE += "<THONG_TIN>";
-			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
+			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
 			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsAll.U2T(FromTo.TEN_HQ) + "' />";
 			RE += "</THONG_TIN>";
 			RE += "<DU_LIEU SO_TN='" + SoTNDT + "' NAM_TN='" + NamTNDT + "' />";
@@ -273,7 +267,7 @@ namespace VELBEVIK
 			RE += "<VAN>VAN</VAN>";
 			RE += "</Reference>";
 			RE += "<From>";
-			RE += "<name>" + Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
+			RE += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
 			RE += "<identity>" + FromTo.MA_DV + "</identity>";
 			RE += "</From>";
 			RE += "<To>";
@@ -292,7 +286,7 @@ namespace VELBEVIK
 			RE += "<Content>";
 			RE += "<Root xmlns:sql='urn:schemas-microsoft-com:mapping-schema' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xsi:noNamespaceSchemaLocation='SXXK_TKN_XNKB.xsd' type='TKKDX_XNKB'>";
 			RE += "<THONG_TIN>";
-			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
+			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
 			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsAll.U2T(FromTo.TEN_HQ) + "' />";
 			RE += "</THONG_TIN>";
 			RE += "<DU_LIEU SO_TN='" + SoTNDT + "' NAM_TN='" + NamTNDT + "' />";
@@ -316,7 +310,7 @@ namespace VELBEVIK
 			RE += "<VAN>VAN</VAN>";
 			RE += "</Reference>";
 			RE += "<From>";
-			RE += "<name>" + Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
+			RE += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
 			RE += "<identity>" + FromTo.MA_DV + "</identity>";
 			RE += "</From>";
 			RE += "<To>";
@@ -335,7 +329,7 @@ namespace VELBEVIK
 			RE += "<Content>";
 			RE += "<Root type='LAYPH'>";
 			RE += "<THONG_TIN>";
-			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
+			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
 			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsAll.U2T(FromTo.TEN_HQ) + "' />";
 			RE += "</THONG_TIN>";
 			RE += "<DU_LIEU REFERENSE='" + ReferenceID + "' />";
