@@ -170,7 +170,7 @@ namespace VELBEVIK
                 }
                 if (flagPhuluc1 == false)
                 {
-                    clsExelHelper.SetValue(theSheet, "HAG_TGIAKB1", TONGTGKB);
+                    clsExelHelper.SetValue(theSheet, "HAG_TGIAKB1", tq);
                     clsExelHelper.SetValue(theSheet, "HAG_TRIGIATT1", ttkb);
                     clsExelHelper.SetValue(theSheet, "HAG_THUEXNK1", ttt);
                     clsExelHelper.SetValue(theSheet, "HAG_TRIGIATTTTDB1", ttnk);

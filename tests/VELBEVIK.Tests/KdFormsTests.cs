@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
 using VELBEVIK.Qk;
 using Xunit;
 
@@ -225,6 +227,44 @@ namespace VELBEVIK.Tests
             Assert.Equal("VNHPH|FOB|EUR|CK", string.Join("|", O<ComboBox>(frm, "cbxTENCK").SelectedValue, O<ComboBox>(frm, "cbxDKGH").SelectedValue,
                 O<TextBox>(frm, "txtMANT").Text, O<ComboBox>(frm, "cbxTENPTTT").SelectedValue));
             frm.Dispose();
+        }
+
+        // Issue 17 walk: a trading import of two lines (8,550 + 2,450), reopened through "Tìm TK" and printed on plain
+        // paper by circular 15, carries its total value on the main sheet (it printed 0: the form's total is only
+        // summed while editing or saving).
+        [Fact]
+        public void TradingImportReopenedThroughSearch_PrintsItsTotalValueOnTheTT15MainSheet()
+        {
+            string tempCu = Settings.TEMP_DIR, thuMuc = Path.Combine(Path.GetTempPath(), "walkn-" + Guid.NewGuid().ToString("N"));
+            Settings.TEMP_DIR = thuMuc;
+            Settings.fInTheoTT15 = true;
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Rar.exe"), Path.Combine(Path.GetTempPath(), "VELBEVIK_Rar.exe"), true);
+            ThemToKhai(1, "NKD01", Settings.fMADV, "NULL");
+            clsDalOLE.AffectData("INSERT INTO DHANGMDDK(TK_ID,HANG_ID,STT,TEN_HANG,MA_HS,NUOC_XX,LUONG,MA_DVT,DGIA_KB,TRIGIA_KB) VALUES(1,1,1,'Linh kiện','85423100','KR',100,'PCE',85.5,8550)");
+            clsDalOLE.AffectData("INSERT INTO DHANGMDDK(TK_ID,HANG_ID,STT,TEN_HANG,MA_HS,NUOC_XX,LUONG,MA_DVT,DGIA_KB,TRIGIA_KB) VALUES(1,2,2,'Dây cáp','85444900','KR',200,'PCE',12.25,2450)");
+            frmKDTKNK tk = new frmKDTKNK();
+            tk.RefreshForm(true);
+            tk.Show();
+            try
+            {
+                KhiMo(() => typeof(frmKDTKNK).GetMethod("btnTIMTK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tk, new object[] { null, EventArgs.Empty }),
+                    Buoc(() => DangMo<frmKDChonTKMD>() != null, () => O<Button>(DangMo<frmKDChonTKMD>(), "btnCHON").PerformClick()));
+                KhiMo(() => typeof(frmKDTKNK).GetMethod("btnIN_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tk, new object[] { null, EventArgs.Empty }),
+                    Buoc(() => DangMo<dlgMessageBox>() != null, () => DangMo<dlgMessageBox>().btnYes.PerformClick()));
+                using (FileStream s = File.OpenRead(Directory.GetFiles(thuMuc, "Print-*.xls").Single()))
+                {
+                    HSSFWorkbook wb = new HSSFWorkbook(s);
+                    Assert.Equal("Dây cáp", wb.GetSheet("PL1").GetRow(11).GetCell(1).StringCellValue);
+                    Assert.Equal("11000", wb.GetSheet("TKDN").GetRow(45).GetCell(7).ToString());
+                }
+            }
+            finally
+            {
+                tk.Dispose();
+                Settings.TEMP_DIR = tempCu;
+                Settings.fInTheoTT15 = false;
+                Directory.Delete(thuMuc, true);
+            }
         }
     }
 }
