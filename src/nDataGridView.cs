@@ -329,6 +329,39 @@ namespace VELBEVIK
 			}
 		}
 
+		protected override DataGridViewRowCollection CreateRowsInstance()
+		{
+			return new DongLuoi(this);
+		}
+
+		// Removing a line of a bound grid removes it from its list, as on .NET (Mono removed only a row of the grid:
+		// the list kept the line and the grid lost another one). The current cell leaves the grid meanwhile, else
+		// Mono moves it onto the line taking the removed place, writing the edited value of the removed line there,
+		// or onto the new-row line, adding a pending blank line; after, it is on the line in the removed place or
+		// the one before.
+		private class DongLuoi : DataGridViewRowCollection
+		{
+			public DongLuoi(DataGridView luoi) : base(luoi) { }
+
+			public override void RemoveAt(int index)
+			{
+				DataGridView g = this.DataGridView;
+				CurrencyManager cm = g.DataSource == null ? null : g.BindingContext[g.DataSource, g.DataMember] as CurrencyManager;
+				if (cm == null || index >= cm.Count || this[index].IsNewRow)
+				{
+					base.RemoveAt(index);
+					return;
+				}
+				int dong = g.CurrentCell == null ? -1 : g.CurrentCell.RowIndex, cot = dong < 0 ? 0 : g.CurrentCell.ColumnIndex;
+				g.CurrentCell = null;
+				cm.RemoveAt(index);
+				if (dong >= 0 && cm.Count > 0)
+				{
+					g.CurrentCell = g.Rows[Math.Min(dong > index ? dong - 1 : dong, cm.Count - 1)].Cells[cot];
+				}
+			}
+		}
+
 		protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
 		{
 			base.OnDataBindingComplete(e);

@@ -335,5 +335,26 @@ namespace VELBEVIK.Tests
                 Assert.Equal(2, grid.Rows.Count - 1);
             }
         }
+
+        // Issue 17: F8 on the first of two lines removes that line from the grid and, once saved, from the declaration.
+        [Fact]
+        public void F8RemovesTheCurrentLine()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                FillHeader(form, "NKD01", true);
+                Lines(form,
+                    new object[] { "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "CN", "LUONG", 100, "MA_DVT", "PCE", "DGIA_KB", 12.5, "TRIGIA_KB", 1250 },
+                    new object[] { "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "CN", "LUONG", 10, "MA_DVT", "PCE", "DGIA_KB", 3, "TRIGIA_KB", 30 });
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                grid.CurrentCell = grid.Rows[0].Cells["TEN_HANG"];
+
+                Run(form, "mF8_Click");
+                Run(form, "btnGHI_Click");
+
+                Assert.Equal("Dây cáp|1", clsDalOLE.GetFValue("SELECT TEN_HANG FROM DHANGMDDK") + "|" + clsDalOLE.GetFValue("SELECT COUNT(*) FROM DHANGMDDK"));
+                Assert.Equal("Dây cáp|True", grid.Rows[0].Cells["TEN_HANG"].Value + "|" + (grid.Rows.Count == 2 && grid.Rows[1].IsNewRow));
+            }
+        }
     }
 }
