@@ -409,6 +409,33 @@ namespace VELBEVIK
 			base.OnCellBeginEdit(e);
 		}
 
+		// Mono parses the empty text of a number cell with the type of its data (it maps no empty text to DBNull as
+		// .NET does) and raises DataError: the cell could never be left. As on .NET the cell takes DBNull and its edit ends.
+		private void ÔSốTrống()
+		{
+			DataGridViewCell o = this.IsCurrentCellInEditMode && this.EditingControl is TextBox && this.EditingControl.Text.Length == 0 ? this.CurrentCell : null;
+			PropertyDescriptor tt = o == null || o.OwningRow.DataBoundItem == null ? null : TypeDescriptor.GetProperties(o.OwningRow.DataBoundItem)[o.OwningColumn.DataPropertyName];
+			Type kieu = tt != null ? tt.PropertyType : o == null ? null : o.OwningColumn.ValueType;
+			if (kieu != null && kieu.IsValueType)
+			{
+				o.Value = o.InheritedStyle.DataSourceNullValue;
+				this.CancelEdit();
+				this.OnCellEndEdit(new DataGridViewCellEventArgs(o.ColumnIndex, o.RowIndex));
+			}
+		}
+
+		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+		{
+			ÔSốTrống();
+			return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+		}
+
+		protected override void OnLeave(EventArgs e)
+		{
+			ÔSốTrống();
+			base.OnLeave(e);
+		}
+
 		protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
 		{
 			// The editing control is reused from cell to cell, so the handler is attached once.

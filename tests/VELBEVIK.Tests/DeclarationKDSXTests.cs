@@ -356,5 +356,23 @@ namespace VELBEVIK.Tests
                 Assert.Equal("Dây cáp|True", grid.Rows[0].Cells["TEN_HANG"].Value + "|" + (grid.Rows.Count == 2 && grid.Rows[1].IsNewRow));
             }
         }
-    }
+    
+        // Issue 17: Tab leaves an empty number cell of a line added by F5 (Mono parsed its empty text as a number and kept the cursor there).
+        [Fact]
+        public void TabLeavesAnEmptyNumberCellOfANewLine()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                Get<TabControl>(form, "tabControl1").SelectTab("T2");
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                grid.Focus();
+                Run(form, "mF5_Click");
+
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện", "LUONG", "5", "LUONG", "");
+
+                Assert.NotEqual("LUONG", grid.CurrentCell.OwningColumn.Name);
+                Assert.Equal(0, Num(grid.Rows[0].Cells["LUONG"].Value), 6);
+            }
+        }
+}
 }
