@@ -410,8 +410,9 @@ namespace VELBEVIK
 		}
 
 		// Mono parses the empty text of a number cell with the type of its data (it maps no empty text to DBNull as
-		// .NET does) and raises DataError: the cell could never be left. As on .NET the cell takes DBNull and its edit ends.
-		private void ÔSốTrống()
+		// .NET does) and raises DataError: the cell could never be left. As on .NET the cell takes DBNull and its edit ends;
+		// when the cell is left inside the grid, the grid keeps the focus (Mono's CancelEdit hides the focused editing control).
+		private void ÔSốTrống(bool giữTiêuĐiểm)
 		{
 			DataGridViewCell o = this.IsCurrentCellInEditMode && this.EditingControl is TextBox && this.EditingControl.Text.Length == 0 ? this.CurrentCell : null;
 			PropertyDescriptor tt = o == null || o.OwningRow.DataBoundItem == null ? null : TypeDescriptor.GetProperties(o.OwningRow.DataBoundItem)[o.OwningColumn.DataPropertyName];
@@ -420,19 +421,23 @@ namespace VELBEVIK
 			{
 				o.Value = o.InheritedStyle.DataSourceNullValue;
 				this.CancelEdit();
+				if (giữTiêuĐiểm)
+				{
+					this.Focus();
+				}
 				this.OnCellEndEdit(new DataGridViewCellEventArgs(o.ColumnIndex, o.RowIndex));
 			}
 		}
 
 		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
 		{
-			ÔSốTrống();
+			ÔSốTrống(this.ContainsFocus);
 			return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
 		}
 
 		protected override void OnLeave(EventArgs e)
 		{
-			ÔSốTrống();
+			ÔSốTrống(false);
 			base.OnLeave(e);
 		}
 

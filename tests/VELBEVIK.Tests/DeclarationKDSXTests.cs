@@ -357,7 +357,8 @@ namespace VELBEVIK.Tests
             }
         }
     
-        // Issue 17: Tab leaves an empty number cell of a line added by F5 (Mono parsed its empty text as a number and kept the cursor there).
+        // Issue 17: Tab leaves an emptied number cell of a line added by F5 for the next cell, the grid keeping the focus
+        // (Mono parsed the empty text as a number and kept the cursor there); the form's own end of edit then puts 0 there.
         [Fact]
         public void TabLeavesAnEmptyNumberCellOfANewLine()
         {
@@ -370,7 +371,7 @@ namespace VELBEVIK.Tests
 
                 DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện", "LUONG", "5", "LUONG", "");
 
-                Assert.NotEqual("LUONG", grid.CurrentCell.OwningColumn.Name);
+                Assert.Equal("MA_DVT|True", grid.CurrentCell.OwningColumn.Name + "|" + grid.ContainsFocus);
                 Assert.Equal(0, Num(grid.Rows[0].Cells["LUONG"].Value), 6);
             }
         }
