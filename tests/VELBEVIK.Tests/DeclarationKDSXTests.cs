@@ -335,5 +335,45 @@ namespace VELBEVIK.Tests
                 Assert.Equal(2, grid.Rows.Count - 1);
             }
         }
-    }
+
+        // Issue 17: F8 on the first of two lines removes that line from the grid and, once saved, from the declaration.
+        [Fact]
+        public void F8RemovesTheCurrentLine()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                FillHeader(form, "NKD01", true);
+                Lines(form,
+                    new object[] { "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "CN", "LUONG", 100, "MA_DVT", "PCE", "DGIA_KB", 12.5, "TRIGIA_KB", 1250 },
+                    new object[] { "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "CN", "LUONG", 10, "MA_DVT", "PCE", "DGIA_KB", 3, "TRIGIA_KB", 30 });
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                grid.CurrentCell = grid.Rows[0].Cells["TEN_HANG"];
+
+                Run(form, "mF8_Click");
+                Run(form, "btnGHI_Click");
+
+                Assert.Equal("Dây cáp|1", clsDalOLE.GetFValue("SELECT TEN_HANG FROM DHANGMDDK") + "|" + clsDalOLE.GetFValue("SELECT COUNT(*) FROM DHANGMDDK"));
+                Assert.Equal("Dây cáp|True", grid.Rows[0].Cells["TEN_HANG"].Value + "|" + (grid.Rows.Count == 2 && grid.Rows[1].IsNewRow));
+            }
+        }
+    
+        // Issue 17: Tab leaves an emptied number cell of a line added by F5 for the next cell, the grid keeping the focus
+        // (Mono parsed the empty text as a number and kept the cursor there); the form's own end of edit then puts 0 there.
+        [Fact]
+        public void TabLeavesAnEmptyNumberCellOfANewLine()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                Get<TabControl>(form, "tabControl1").SelectTab("T2");
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                grid.Focus();
+                Run(form, "mF5_Click");
+
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện", "LUONG", "5", "LUONG", "");
+
+                Assert.Equal("MA_DVT|True", grid.CurrentCell.OwningColumn.Name + "|" + grid.ContainsFocus);
+                Assert.Equal(0, Num(grid.Rows[0].Cells["LUONG"].Value), 6);
+            }
+        }
+}
 }
