@@ -412,7 +412,7 @@ namespace VELBEVIK
 		// Mono parses the empty text of a number cell with the type of its data (it maps no empty text to DBNull as
 		// .NET does) and raises DataError: the cell could never be left. As on .NET the cell takes DBNull and its edit ends;
 		// when the cell is left inside the grid, the grid keeps the focus (Mono's CancelEdit hides the focused editing control).
-		private void ÔSốTrống(bool giữTiêuĐiểm)
+		private void OSoTrong(bool giuTieuDiem)
 		{
 			DataGridViewCell o = this.IsCurrentCellInEditMode && this.EditingControl is TextBox && this.EditingControl.Text.Length == 0 ? this.CurrentCell : null;
 			PropertyDescriptor tt = o == null || o.OwningRow.DataBoundItem == null ? null : TypeDescriptor.GetProperties(o.OwningRow.DataBoundItem)[o.OwningColumn.DataPropertyName];
@@ -421,7 +421,7 @@ namespace VELBEVIK
 			{
 				o.Value = o.InheritedStyle.DataSourceNullValue;
 				this.CancelEdit();
-				if (giữTiêuĐiểm)
+				if (giuTieuDiem)
 				{
 					this.Focus();
 				}
@@ -431,13 +431,13 @@ namespace VELBEVIK
 
 		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
 		{
-			ÔSốTrống(this.ContainsFocus);
+			OSoTrong(this.ContainsFocus);
 			return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
 		}
 
 		protected override void OnLeave(EventArgs e)
 		{
-			ÔSốTrống(false);
+			OSoTrong(false);
 			base.OnLeave(e);
 		}
 
