@@ -447,6 +447,12 @@ namespace VELBEVIK
 			e.Control.KeyPress -= new KeyPressEventHandler(this.EditingControl_KeyPress);
 			e.Control.KeyPress += new KeyPressEventHandler(this.EditingControl_KeyPress);
 			base.OnEditingControlShowing(e);
+			// Mono hands the editor the focus only from a focused grid: after a form's own BeginEdit (F5 from its
+			// tab control) the keys typed went to the tab control, its letters firing the buttons' mnemonics.
+			if (!this.ContainsFocus && this.Enabled)
+			{
+				this.Focus();
+			}
 			// Mono parses the edited text back without group separators: a number is edited bare, else
 			// its cell ("8,550.00") could never be left.
 			object so = this.CurrentCell == null ? null : this.CurrentCell.Value;
@@ -454,10 +460,15 @@ namespace VELBEVIK
 			{
 				e.Control.Text = Convert.ToString(so);
 			}
-			// Mono's combo editor shows the first item for an empty cell, which Tab would then store.
+			// Mono's combo editor shows its first item (or the one shown last) whatever the cell holds, which Tab
+			// would then store: it shows the cell's own item, none for an empty cell.
 			if (e.Control is ComboBox && (so == null || so == DBNull.Value || "".Equals(so)))
 			{
 				((ComboBox)e.Control).SelectedIndex = -1;
+			}
+			else if (e.Control is ComboBox)
+			{
+				e.Control.Text = Convert.ToString(this.CurrentCell.FormattedValue);
 			}
 		}
 
