@@ -136,6 +136,54 @@ namespace VELBEVIK.Tests
             }
         }
 
+        static Control MitFokus(Control c)
+        {
+            if (c.Focused) return c;
+            foreach (Control k in c.Controls)
+            {
+                Control f = MitFokus(k);
+                if (f != null) return f;
+            }
+            return null;
+        }
+
+        // Issue 17: a letter typed after F5 into the goods code drop-down of the transit declarations goes to the drop-down;
+        // under Mono the focus stayed on the tab control, whose "o" fired the mnemonic of Th&oát and closed the form.
+        [Fact]
+        public void GcTransitDeclarationsF5TypesIntoTheGoodsCode()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            Settings.fMAHQ = "C34C";
+            clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_NUOC,MA_NT,MA_HQ,MA_DV,NGAY_KY,NGAY_HH,BEN_THUE,TRANG_THAI) VALUES(1,'HD01','JP','USD','C34C','0101234567',#01/01/2025#,#12/31/2026#,'Công ty Nhật',0)");
+            clsDalOLE.AffectData("INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_HS,MA_DVT) VALUES(1,'ONPL','Ống','3917','PCE')");
+            Settings.GlobalHDGC = clsObject.GETobjHDGC("C34C", "0101234567", "1");
+            try
+            {
+                foreach (nForm form in new nForm[] { new frmGCTKCTN(), new frmGCTKCTX() })
+                {
+                    form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
+                    form.Show();
+                    Application.DoEvents();
+                    DataGridView grd = (DataGridView)Truong(form, "grdListData");
+                    Control c = MitFokus(form);
+                    Message m = Message.Create(c.Handle, 0x100, (IntPtr)Keys.F5, IntPtr.Zero);
+                    c.PreProcessMessage(ref m);
+                    Application.DoEvents();
+                    c = MitFokus(form);
+                    m = Message.Create(c.Handle, 0x102, (IntPtr)'o', IntPtr.Zero);
+                    c.PreProcessMessage(ref m);
+                    Assert.False(form.IsDisposed);
+                    Assert.True(grd.ContainsFocus);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                Settings.GlobalHDGC = new clsObject.objHDGC();
+            }
+        }
+
         // Issue 18: the feedback library's "Câu hỏi" column shows each row's question; under Mono the rows bound
         // after the grid was shown came up with the column blank.
         [Fact]
