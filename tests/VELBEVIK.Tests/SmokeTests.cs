@@ -184,6 +184,46 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // Issue 17: a reopened transit declaration keeps the country code of a goods line whose drop-down the user passes
+        // through; under Mono the drop-down opened on its first (blank) item, which leaving it stored (and line 1 copied on).
+        [Fact]
+        public void GcTransitDeclarationsReopenedKeepTheCountryOfALinePassedThrough()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            Settings.fMAHQ = "C34C";
+            clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_NUOC,MA_NT,MA_HQ,MA_DV,NGAY_KY,NGAY_HH,BEN_THUE,TRANG_THAI) VALUES(1,'HD01','JP','USD','C34C','0101234567',#01/01/2025#,#12/31/2026#,'Công ty Nhật',0)");
+            clsDalOLE.AffectData("INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_HS,MA_DVT) VALUES(1,'NPL01','Vải','5208','MTR')");
+            foreach (string tk in new string[] { "1,'NCT01'", "2,'XCT01'" })
+            {
+                clsDalOLE.AffectData("INSERT INTO GC_DTOKHAI(HD_ID,TK_ID,MA_LH,MA_HQ,MA_DV,LOAI_HANG,TRANG_THAI) VALUES(1," + tk + ",'C34C','0101234567','N',0)");
+                clsDalOLE.AffectData("INSERT INTO GC_DTOKHAICT(HD_ID,TK_ID) VALUES(1," + tk.Substring(0, 1) + ")");
+                clsDalOLE.AffectData("INSERT INTO GC_DHANGMD(HD_ID,TK_ID,MA_HANG,MA_PHU,LOAI_HANG,MA_HS,NUOC_XX,LUONG) VALUES(1," + tk.Substring(0, 1) + ",'NPL01',1,'N','5208','KR',3)");
+                clsDalOLE.AffectData("INSERT INTO GC_DHANGMD_NL(HD_ID,TK_ID,MA_HANG,MA_PHU) VALUES(1," + tk.Substring(0, 1) + ",'NPL01',1)");
+            }
+            Settings.GlobalHDGC = clsObject.GETobjHDGC("C34C", "0101234567", "1");
+            try
+            {
+                foreach (nForm form in new nForm[] { new frmGCTKCTN(), new frmGCTKCTX() })
+                {
+                    form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
+                    form.Show();
+                    Application.DoEvents();
+                    form.GetType().GetMethod("grdListTK_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
+                    DataGridView grd = (DataGridView)Truong(form, "grdListData");
+                    grd.CurrentCell = grd.Rows[0].Cells["NUOC_XX"];
+                    grd.BeginEdit(true);
+                    grd.EndEdit();
+                    Assert.Equal("KR", ((DataTable)((BindingSource)grd.DataSource).DataSource).Rows[0]["NUOC_XX"]);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                Settings.GlobalHDGC = new clsObject.objHDGC();
+            }
+        }
+
         // Issue 18: the feedback library's "Câu hỏi" column shows each row's question; under Mono the rows bound
         // after the grid was shown came up with the column blank.
         [Fact]
