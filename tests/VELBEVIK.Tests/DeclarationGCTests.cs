@@ -153,6 +153,21 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // Issue 17: F5 ("last line") on an SXXK import declaration that has no goods line yet leaves the form working (under Mono the program ended).
+        [Fact]
+        public void SxxkImportF5WithNoGoodsLineKeepsTheFormWorking()
+        {
+            Contract();
+            using (frmSXTKNK form = new frmSXTKNK())
+            {
+                form.RefreshForm(true);
+                form.Show();
+                Application.DoEvents();
+                Run(form, "mF5_Click");
+                Assert.Equal(0, Get<DataGridView>(form, "grdListData").Rows.Count);
+            }
+        }
+
         [Fact]
         public void ImportDeclarationIsSavedReopenedEditedAndDeletedWithItsMaterialLines()
         {
