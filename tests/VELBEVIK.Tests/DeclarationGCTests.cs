@@ -153,18 +153,21 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 17: F5 ("last line") on an SXXK import declaration that has no goods line yet leaves the form working (under Mono the program ended).
+        // Issue 17: F5 ("last line") on an SXXK import or export declaration that has no goods line yet leaves the form working (under Mono the program ended).
         [Fact]
-        public void SxxkImportF5WithNoGoodsLineKeepsTheFormWorking()
+        public void SxxkF5WithNoGoodsLineKeepsTheFormWorking()
         {
             Contract();
-            using (frmSXTKNK form = new frmSXTKNK())
+            foreach (Form form in new Form[] { new frmSXTKNK(), new frmSXTKXK() })
             {
-                form.RefreshForm(true);
-                form.Show();
-                Application.DoEvents();
-                Run(form, "mF5_Click");
-                Assert.Equal(0, Get<DataGridView>(form, "grdListData").Rows.Count);
+                using (form)
+                {
+                    form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
+                    form.Show();
+                    Application.DoEvents();
+                    Run(form, "mF5_Click");
+                    Assert.Equal(0, Get<DataGridView>(form, "grdListData").Rows.Count);
+                }
             }
         }
 
