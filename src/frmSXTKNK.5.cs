@@ -195,7 +195,7 @@ namespace VELBEVIK
 				}
 
 				if (!ONLYTOTAL) {
-					clsExelHelper.SetValue(xlsTKDN, "HAG_TGIAKB1", TONGTGKB);
+					clsExelHelper.SetValue(xlsTKDN, "HAG_TGIAKB1", TONGTRIGIAKB);
 					clsExelHelper.SetValue(xlsTKDN, "HAG_TRIGIATT1",  TONGTRIGIATT);
 					clsExelHelper.SetValue(xlsTKDN, "HAG_THUEXNK1", TONGTHUENK);
 					clsExelHelper.SetValue(xlsTKDN, "HAG_TRIGIATTTTDB1", TONGTRITGGIATTTH);

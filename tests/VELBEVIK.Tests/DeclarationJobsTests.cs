@@ -320,6 +320,20 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // A reopened SXXK import declaration prints the total value of its lines on the TT15 main sheet (it printed the
+        // form's total, summed only while saving: 0).
+        [Fact]
+        public void SxxkImportReopenedPrintsItsTotalValueOnTheTT15MainSheet()
+        {
+            Settings.fInTheoTT15 = true;
+            string tkId = Get<TextBox>(ToKhai("frmSXTKNK"), "txtTKID").Text;
+            frmSXTKNK form = new frmSXTKNK();
+            form.RefreshForm(true);
+            form.Show();
+            form.LoadTKMD(tkId);
+            Assert.Equal("60", Cell(Print(form, true), "TKDN!HAG_TGIAKB1"));
+        }
+
         /// <summary>Where a form keeps its declaration's header: "table WHERE key".</summary>
         static string Khoa(Form form)
         {
