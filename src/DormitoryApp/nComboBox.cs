@@ -378,6 +378,15 @@ namespace VELBEVIK
 
         }
 
+        protected override void WndProc(ref Message m)
+        {
+            // Mono raises SelectionChangeCommitted only for a mouse pick in the list; a key
+            // (WM_KEYDOWN, WM_CHAR) that changes the selection raises it here, as .NET does.
+            int truoc = SelectedIndex;
+            base.WndProc(ref m);
+            if ((m.Msg == 0x100 || m.Msg == 0x102) && SelectedIndex != truoc) OnSelectionChangeCommitted(EventArgs.Empty);
+        }
+
         #region Tao giao dien ComBoBox
         /// <summary>
         /// Both constructors call this, so every instance validates on Leave, recolours on

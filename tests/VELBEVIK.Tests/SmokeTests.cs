@@ -184,6 +184,38 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // The transit import's "Loại chứng từ" changed with the Down key swaps the goods codes to the new type's; under Mono
+        // only a mouse pick raised SelectionChangeCommitted, and the codes of the old type's list stayed.
+        [Fact]
+        public void GcTransitImportTypeChangedByKeySwapsTheGoodsCodes()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            Settings.fMAHQ = "C34C";
+            clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_NUOC,MA_NT,MA_HQ,MA_DV,NGAY_KY,NGAY_HH,BEN_THUE,TRANG_THAI) VALUES(1,'HD01','JP','USD','C34C','0101234567',#01/01/2025#,#12/31/2026#,'Công ty Nhật',0)");
+            clsDalOLE.AffectData("INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_HS,MA_DVT) VALUES(1,'NPL01','Vải','5208','MTR')");
+            clsDalOLE.AffectData("INSERT INTO GC_DTHIETBI(HD_ID,MA_TB,TEN_TB,MA_HS,MA_DVT) VALUES(1,'MC01','Máy cắt','84513000','PCE')");
+            Settings.GlobalHDGC = clsObject.GETobjHDGC("C34C", "0101234567", "1");
+            try
+            {
+                frmGCTKCTN form = new frmGCTKCTN();
+                form.RefreshForm(true);
+                form.Show();
+                Application.DoEvents();
+                ComboBox cbx = (ComboBox)Truong(form, "cbxMACT");
+                MethodInfo wndProc = typeof(ComboBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+                for (int i = 0; i < 2; i++)
+                    wndProc.Invoke(cbx, new object[] { Message.Create(cbx.Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero) });
+                DataGridViewComboBoxColumn ma = (DataGridViewComboBoxColumn)Truong(form, "MA_HANG");
+                Assert.Equal("MC01", ((DataTable)ma.DataSource).Rows[0][ma.ValueMember]);
+                form.Close();
+            }
+            finally
+            {
+                Settings.GlobalHDGC = new clsObject.objHDGC();
+            }
+        }
+
         // Issue 17: a reopened transit declaration keeps the country code of a goods line whose drop-down the user passes
         // through; under Mono the drop-down opened on its first (blank) item, which leaving it stored (and line 1 copied on).
         [Fact]
