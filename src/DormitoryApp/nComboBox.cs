@@ -381,10 +381,12 @@ namespace VELBEVIK
         protected override void WndProc(ref Message m)
         {
             // Mono raises SelectionChangeCommitted only for a mouse pick in the list; a key
-            // (WM_KEYDOWN, WM_CHAR) that changes the selection raises it here, as .NET does.
+            // (WM_KEYDOWN, WM_CHAR) that selects another item raises it here, as .NET does. Typing
+            // and Escape in a DropDown combo drop the index to -1 with the text kept (no new item).
             int truoc = SelectedIndex;
+            string chu = m.Msg == 0x100 || m.Msg == 0x102 ? Text : null;
             base.WndProc(ref m);
-            if ((m.Msg == 0x100 || m.Msg == 0x102) && SelectedIndex != truoc) OnSelectionChangeCommitted(EventArgs.Empty);
+            if (chu != null && SelectedIndex >= 0 && SelectedIndex != truoc && Text != chu) OnSelectionChangeCommitted(EventArgs.Empty);
         }
 
         #region Tao giao dien ComBoBox
