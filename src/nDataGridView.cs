@@ -368,6 +368,53 @@ namespace VELBEVIK
 			DanhSoSTT(0);
 		}
 
+		// Mono raises DataBindingComplete before the rows of all the lines are there (binding the list anew when its handle
+		// is made or its binding context changes), and adds or removes the row of a line added to or removed from the bound
+		// list raising no RowsAdded: the rows are numbered once Mono has bound the list, and again after Mono has handled
+		// each change of the list.
+		private IBindingList xDanhSach;
+
+		protected override void OnDataSourceChanged(EventArgs e)
+		{
+			base.OnDataSourceChanged(e);
+			GanDanhSach();
+		}
+
+		protected override void OnBindingContextChanged(EventArgs e)
+		{
+			base.OnBindingContextChanged(e);
+			GanDanhSach();
+		}
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			GanDanhSach();
+		}
+
+		private void GanDanhSach()
+		{
+			if (xDanhSach != null)
+			{
+				xDanhSach.ListChanged -= new ListChangedEventHandler(this.DanhSach_ListChanged);
+			}
+			CurrencyManager cm = this.DataSource == null || this.BindingContext == null ? null : this.BindingContext[this.DataSource, this.DataMember] as CurrencyManager;
+			xDanhSach = cm == null ? null : cm.List as IBindingList;
+			if (xDanhSach != null)
+			{
+				xDanhSach.ListChanged += new ListChangedEventHandler(this.DanhSach_ListChanged);
+			}
+			DanhSoSTT(0);
+		}
+
+		private void DanhSach_ListChanged(object sender, ListChangedEventArgs e)
+		{
+			if (e.ListChangedType != ListChangedType.ItemChanged)
+			{
+				DanhSoSTT(e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted ? e.NewIndex : 0);
+			}
+		}
+
 		// The prints read the row number from the STT cell's value.
 		private void DanhSoSTT(int tuDong)
 		{

@@ -375,5 +375,26 @@ namespace VELBEVIK.Tests
                 Assert.Equal(0, Num(grid.Rows[0].Cells["LUONG"].Value), 6);
             }
         }
+
+        // Issue 17: a declaration saved with two lines and shown again numbers both lines in the cells the prints read,
+        // also once its goods page is shown (Mono numbered only the first).
+        [Fact]
+        public void AReopenedDeclarationNumbersEachOfItsLines()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                FillHeader(form, "NKD01", true);
+                Lines(form,
+                    new object[] { "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "CN", "LUONG", 100, "MA_DVT", "PCE", "DGIA_KB", 12.5, "TRIGIA_KB", 1250 },
+                    new object[] { "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "CN", "LUONG", 10, "MA_DVT", "PCE", "DGIA_KB", 3, "TRIGIA_KB", 30 });
+                Run(form, "btnGHI_Click");
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                string loaded = grid.Rows[0].Cells["STT"].Value + "|" + grid.Rows[1].Cells["STT"].Value;
+                Get<TabControl>(form, "tabControl1").SelectTab("T2");
+                Application.DoEvents();
+
+                Assert.Equal("1|2 1|2", loaded + " " + grid.Rows[0].Cells["STT"].Value + "|" + grid.Rows[1].Cells["STT"].Value);
+            }
+        }
 }
 }
