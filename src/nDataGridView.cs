@@ -574,7 +574,24 @@ namespace VELBEVIK
 				XuấtExcel();
 				return true;
 			}
+			// Alt+Down in a combo cell opens its list, as on .NET (Mono moved down, onto the new-row line adding a blank line).
+			if (keyData == (Keys.Alt | Keys.Down) && this.IsCurrentCellInEditMode && this.EditingControl is ComboBox)
+			{
+				((ComboBox)this.EditingControl).DroppedDown = true;
+				return true;
+			}
 			return base.ProcessCmdKey(ref msg, keyData);
+		}
+
+		// Up and Down in the open list of a combo cell move through the list, as on .NET (Mono moved the current cell,
+		// onto the new-row line adding a blank line).
+		protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+		{
+			if ((e.KeyData == Keys.Down || e.KeyData == Keys.Up) && this.EditingControl is ComboBox && ((ComboBox)this.EditingControl).DroppedDown)
+			{
+				return false;
+			}
+			return base.ProcessDataGridViewKey(e);
 		}
 
 		/// <summary>

@@ -396,5 +396,29 @@ namespace VELBEVIK.Tests
                 Assert.Equal("1|2 1|2", loaded + " " + grid.Rows[0].Cells["STT"].Value + "|" + grid.Rows[1].Cells["STT"].Value);
             }
         }
+
+        // Issue 17: Alt+Down in the country cell of a line opens the country list, and Down then moves through the list;
+        // the grid keeps its one line (Mono moved down onto the new-row line, adding a blank line).
+        [Fact]
+        public void AltDownOpensTheCountryListOfALine()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                Get<TabControl>(form, "tabControl1").SelectTab("T2");
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                grid.Focus();
+                Run(form, "mF5_Click");
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện");
+                grid.CurrentCell = grid.Rows[0].Cells["NUOC_XX"];
+                ComboBox combo = (ComboBox)grid.EditingControl;
+
+                bool altDown = (bool)typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { new Message(), Keys.Alt | Keys.Down });
+                bool open = combo.DroppedDown;
+                bool down = (bool)typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
+                combo.DroppedDown = false;
+
+                Assert.Equal("True|True|False|0|2", altDown + "|" + open + "|" + down + "|" + grid.CurrentCell.RowIndex + "|" + grid.Rows.Count);
+            }
+        }
 }
 }
