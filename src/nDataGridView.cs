@@ -312,10 +312,6 @@ namespace VELBEVIK
 		// front (the Excel imports) keeps Mono's handling, which those forms expect.
 		protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
 		{
-			if (xDongMoi)
-			{
-				return;
-			}
 			CurrencyManager cm = this.DataSource == null ? null : this.BindingContext[this.DataSource, this.DataMember] as CurrencyManager;
 			System.Collections.IList ds = cm == null ? null : cm.List;
 			DataView bang = (ds is BindingSource ? ((BindingSource)ds).List : ds) as DataView;
@@ -330,35 +326,6 @@ namespace VELBEVIK
 			if (dong < this.Rows.Count - 1)
 			{
 				this.CurrentCell = this.Rows[dong].Cells[cot];
-			}
-		}
-
-		// A bound grid left with no line has no current cell under Mono (after binding an empty list, or after the
-		// removal of its last line), where .NET makes the first cell of the new-row line current: F8 then failed on
-		// CurrentRow. The first visible cell of the new-row line is made current, the line left to add when entered.
-		private bool xDongMoi;
-
-		private void ODongMoi()
-		{
-			if (this.CurrentCell != null || this.Rows.Count != 1 || this.NewRowIndex != 0)
-			{
-				return;
-			}
-			foreach (DataGridViewCell o in this.Rows[0].Cells)
-			{
-				if (o.Visible)
-				{
-					xDongMoi = true;
-					try
-					{
-						this.CurrentCell = o;
-					}
-					finally
-					{
-						xDongMoi = false;
-					}
-					return;
-				}
 			}
 		}
 
@@ -391,10 +358,6 @@ namespace VELBEVIK
 				if (dong >= 0 && cm.Count > 0)
 				{
 					g.CurrentCell = g.Rows[Math.Min(dong > index ? dong - 1 : dong, cm.Count - 1)].Cells[cot];
-				}
-				else if (dong >= 0)
-				{
-					((nDataGridView)g).ODongMoi();
 				}
 			}
 		}
@@ -442,7 +405,6 @@ namespace VELBEVIK
 				xDanhSach.ListChanged += new ListChangedEventHandler(this.DanhSach_ListChanged);
 			}
 			DanhSoSTT(0);
-			ODongMoi();
 		}
 
 		private void DanhSach_ListChanged(object sender, ListChangedEventArgs e)

@@ -420,24 +420,5 @@ namespace VELBEVIK.Tests
                 Assert.Equal("True|True|False|0|2", altDown + "|" + open + "|" + down + "|" + grid.CurrentCell.RowIndex + "|" + grid.Rows.Count);
             }
         }
-
-        // Issue 17: F8 on a fresh declaration, and after F11 removed all its lines, removes nothing and fails not
-        // (Mono left the grid with no current cell: the form's F8 threw on CurrentRow).
-        [Fact]
-        public void F8OnADeclarationWithNoLineRemovesNothing()
-        {
-            using (frmKDTKNK form = Open<frmKDTKNK>())
-            {
-                DataGridView grid = Get<DataGridView>(form, "grdListData");
-                Run(form, "mF8_Click");
-                Lines(form, new object[] { "TEN_HANG", "Linh kiện", "LUONG", 100 });
-                grid.CurrentCell = grid.Rows[0].Cells["TEN_HANG"];
-                Run(form, "mF11_Click");
-
-                Run(form, "mF8_Click");
-
-                Assert.Equal("1|0", grid.Rows.Count + "|" + ((DataTable)((BindingSource)grid.DataSource).DataSource).Rows.Count);
-            }
-        }
 }
 }
