@@ -322,7 +322,9 @@ namespace VELBEVIK
 				return;
 			}
 			int dong = e.Row.Index, cot = this.CurrentCell == null ? 0 : this.CurrentCell.ColumnIndex;
-			bang.Table.Rows.Add(bang.Table.NewRow());
+			xDongThem = bang.Table.NewRow();
+			bang.Table.Rows.Add(xDongThem);
+			xBanDau = xDongThem.ItemArray;
 			if (dong < this.Rows.Count - 1)
 			{
 				this.CurrentCell = this.Rows[dong].Cells[cot];
@@ -476,9 +478,24 @@ namespace VELBEVIK
 			}
 		}
 
+		// A line added on entering the new-row line and left untouched is dropped when the current cell moves to another
+		// row, as .NET cancels an untouched new row (F5 after a click on the new-row line left a blank line).
+		private DataRow xDongThem;
+		private object[] xBanDau;
+
 		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
 		{
 			OSoTrong(this.ContainsFocus);
+			DataRowView bo = xDongThem == null || rowIndex < 0 || this.CurrentRow == null ? null : this.CurrentRow.DataBoundItem as DataRowView;
+			if (bo != null && bo.Row == xDongThem && rowIndex != this.CurrentRow.Index && !this.IsCurrentCellDirty
+				&& xDongThem.RowState == DataRowState.Added && string.Join("|", xDongThem.ItemArray) == string.Join("|", xBanDau))
+			{
+				int dong = this.CurrentRow.Index;
+				xDongThem = null;
+				this.CurrentCell = null;
+				bo.Row.Table.Rows.Remove(bo.Row);
+				rowIndex = rowIndex > dong ? rowIndex - 1 : rowIndex;
+			}
 			return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
 		}
 

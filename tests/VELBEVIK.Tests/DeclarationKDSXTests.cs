@@ -420,5 +420,27 @@ namespace VELBEVIK.Tests
                 Assert.Equal("True|True|False|0|2", altDown + "|" + open + "|" + down + "|" + grid.CurrentCell.RowIndex + "|" + grid.Rows.Count);
             }
         }
+
+        // Issue 17: a click on the new-row line then F5 leaves no blank line: the line added on entering the new-row
+        // line and left untouched is dropped when the current cell leaves it, as .NET cancels an untouched new row.
+        [Fact]
+        public void F5AfterAClickOnTheNewRowLineLeavesNoBlankLine()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                Get<TabControl>(form, "tabControl1").SelectTab("T2");
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                grid.Focus();
+                Run(form, "mF5_Click");
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện");
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["TEN_HANG"];
+
+                Run(form, "mF5_Click");
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Dây cáp");
+
+                DataTable table = (DataTable)((BindingSource)grid.DataSource).DataSource;
+                Assert.Equal("Linh kiện|Dây cáp|3", string.Join("|", table.Rows[0]["TEN_HANG"], table.Rows[table.Rows.Count - 1]["TEN_HANG"], grid.Rows.Count));
+            }
+        }
 }
 }
