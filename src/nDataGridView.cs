@@ -322,7 +322,9 @@ namespace VELBEVIK
 				return;
 			}
 			int dong = e.Row.Index, cot = this.CurrentCell == null ? 0 : this.CurrentCell.ColumnIndex;
-			bang.Table.Rows.Add(bang.Table.NewRow());
+			xDongThem = bang.Table.NewRow();
+			bang.Table.Rows.Add(xDongThem);
+			xBanDau = xDongThem.ItemArray;
 			if (dong < this.Rows.Count - 1)
 			{
 				this.CurrentCell = this.Rows[dong].Cells[cot];
@@ -366,6 +368,53 @@ namespace VELBEVIK
 		{
 			base.OnDataBindingComplete(e);
 			DanhSoSTT(0);
+		}
+
+		// Mono raises DataBindingComplete before the rows of all the lines are there (binding the list anew when its handle
+		// is made or its binding context changes), and adds or removes the row of a line added to or removed from the bound
+		// list raising no RowsAdded: the rows are numbered once Mono has bound the list, and again after Mono has handled
+		// each change of the list.
+		private IBindingList xDanhSach;
+
+		protected override void OnDataSourceChanged(EventArgs e)
+		{
+			base.OnDataSourceChanged(e);
+			GanDanhSach();
+		}
+
+		protected override void OnBindingContextChanged(EventArgs e)
+		{
+			base.OnBindingContextChanged(e);
+			GanDanhSach();
+		}
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			GanDanhSach();
+		}
+
+		private void GanDanhSach()
+		{
+			if (xDanhSach != null)
+			{
+				xDanhSach.ListChanged -= new ListChangedEventHandler(this.DanhSach_ListChanged);
+			}
+			CurrencyManager cm = this.DataSource == null || this.BindingContext == null ? null : this.BindingContext[this.DataSource, this.DataMember] as CurrencyManager;
+			xDanhSach = cm == null ? null : cm.List as IBindingList;
+			if (xDanhSach != null)
+			{
+				xDanhSach.ListChanged += new ListChangedEventHandler(this.DanhSach_ListChanged);
+			}
+			DanhSoSTT(0);
+		}
+
+		private void DanhSach_ListChanged(object sender, ListChangedEventArgs e)
+		{
+			if (e.ListChangedType != ListChangedType.ItemChanged)
+			{
+				DanhSoSTT(e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted ? e.NewIndex : 0);
+			}
 		}
 
 		// The prints read the row number from the STT cell's value.
@@ -429,9 +478,24 @@ namespace VELBEVIK
 			}
 		}
 
+		// A line added on entering the new-row line and left untouched is dropped when the current cell moves to another
+		// row, as .NET cancels an untouched new row (F5 after a click on the new-row line left a blank line).
+		private DataRow xDongThem;
+		private object[] xBanDau;
+
 		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
 		{
 			OSoTrong(this.ContainsFocus);
+			DataRowView bo = xDongThem == null || rowIndex < 0 || this.CurrentRow == null ? null : this.CurrentRow.DataBoundItem as DataRowView;
+			if (bo != null && bo.Row == xDongThem && rowIndex != this.CurrentRow.Index && !this.IsCurrentCellDirty
+				&& xDongThem.RowState == DataRowState.Added && string.Join("|", xDongThem.ItemArray) == string.Join("|", xBanDau))
+			{
+				int dong = this.CurrentRow.Index;
+				xDongThem = null;
+				this.CurrentCell = null;
+				bo.Row.Table.Rows.Remove(bo.Row);
+				rowIndex = rowIndex > dong ? rowIndex - 1 : rowIndex;
+			}
 			return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
 		}
 
@@ -527,7 +591,24 @@ namespace VELBEVIK
 				XuấtExcel();
 				return true;
 			}
+			// Alt+Down in a combo cell opens its list, as on .NET (Mono moved down, onto the new-row line adding a blank line).
+			if (keyData == (Keys.Alt | Keys.Down) && this.IsCurrentCellInEditMode && this.EditingControl is ComboBox)
+			{
+				((ComboBox)this.EditingControl).DroppedDown = true;
+				return true;
+			}
 			return base.ProcessCmdKey(ref msg, keyData);
+		}
+
+		// Up and Down in the open list of a combo cell move through the list, as on .NET (Mono moved the current cell,
+		// onto the new-row line adding a blank line).
+		protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+		{
+			if ((e.KeyData == Keys.Down || e.KeyData == Keys.Up) && this.EditingControl is ComboBox && ((ComboBox)this.EditingControl).DroppedDown)
+			{
+				return false;
+			}
+			return base.ProcessDataGridViewKey(e);
 		}
 
 		/// <summary>

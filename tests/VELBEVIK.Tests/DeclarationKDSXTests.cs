@@ -375,5 +375,72 @@ namespace VELBEVIK.Tests
                 Assert.Equal(0, Num(grid.Rows[0].Cells["LUONG"].Value), 6);
             }
         }
+
+        // Issue 17: a declaration saved with two lines and shown again numbers both lines in the cells the prints read,
+        // also once its goods page is shown (Mono numbered only the first).
+        [Fact]
+        public void AReopenedDeclarationNumbersEachOfItsLines()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                FillHeader(form, "NKD01", true);
+                Lines(form,
+                    new object[] { "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "CN", "LUONG", 100, "MA_DVT", "PCE", "DGIA_KB", 12.5, "TRIGIA_KB", 1250 },
+                    new object[] { "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "CN", "LUONG", 10, "MA_DVT", "PCE", "DGIA_KB", 3, "TRIGIA_KB", 30 });
+                Run(form, "btnGHI_Click");
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                string loaded = grid.Rows[0].Cells["STT"].Value + "|" + grid.Rows[1].Cells["STT"].Value;
+                Get<TabControl>(form, "tabControl1").SelectTab("T2");
+                Application.DoEvents();
+
+                Assert.Equal("1|2 1|2", loaded + " " + grid.Rows[0].Cells["STT"].Value + "|" + grid.Rows[1].Cells["STT"].Value);
+            }
+        }
+
+        // Issue 17: Alt+Down in the country cell of a line opens the country list, and Down then moves through the list;
+        // the grid keeps its one line (Mono moved down onto the new-row line, adding a blank line).
+        [Fact]
+        public void AltDownOpensTheCountryListOfALine()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                Get<TabControl>(form, "tabControl1").SelectTab("T2");
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                grid.Focus();
+                Run(form, "mF5_Click");
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện");
+                grid.CurrentCell = grid.Rows[0].Cells["NUOC_XX"];
+                ComboBox combo = (ComboBox)grid.EditingControl;
+
+                bool altDown = (bool)typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { new Message(), Keys.Alt | Keys.Down });
+                bool open = combo.DroppedDown;
+                bool down = (bool)typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
+                combo.DroppedDown = false;
+
+                Assert.Equal("True|True|False|0|2", altDown + "|" + open + "|" + down + "|" + grid.CurrentCell.RowIndex + "|" + grid.Rows.Count);
+            }
+        }
+
+        // Issue 17: a click on the new-row line then F5 leaves no blank line: the line added on entering the new-row
+        // line and left untouched is dropped when the current cell leaves it, as .NET cancels an untouched new row.
+        [Fact]
+        public void F5AfterAClickOnTheNewRowLineLeavesNoBlankLine()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                Get<TabControl>(form, "tabControl1").SelectTab("T2");
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                grid.Focus();
+                Run(form, "mF5_Click");
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện");
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["TEN_HANG"];
+
+                Run(form, "mF5_Click");
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Dây cáp");
+
+                DataTable table = (DataTable)((BindingSource)grid.DataSource).DataSource;
+                Assert.Equal("Linh kiện|Dây cáp|3", string.Join("|", table.Rows[0]["TEN_HANG"], table.Rows[table.Rows.Count - 1]["TEN_HANG"], grid.Rows.Count));
+            }
+        }
 }
 }
