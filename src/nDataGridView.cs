@@ -525,9 +525,11 @@ namespace VELBEVIK
 				e.Control.Text = Convert.ToString(so);
 			}
 			// Mono's combo editor shows its first item (or the one shown last) whatever the cell holds, which Tab
-			// would then store: it shows the cell's own item, none for an empty cell.
+			// would then store: it shows the cell's own item, none for an empty cell. (Over a list, "none" moves the list's
+			// position, which Mono keeps on item 0 and hands back as the selection: none is set again once it stands there.)
 			if (e.Control is ComboBox && (so == null || so == DBNull.Value || "".Equals(so)))
 			{
+				((ComboBox)e.Control).SelectedIndex = -1;
 				((ComboBox)e.Control).SelectedIndex = -1;
 			}
 			else if (e.Control is ComboBox)
