@@ -153,6 +153,26 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // Issue 17: F5 pressed while a number of line 1 is being typed, after line 1 took the second material, gave line 2 a goods-code
+        // editor showing the first material (setting no item bounced back to item 0 through the combo's list position): Tab stored a code never picked.
+        [Fact]
+        public void F5AfterAPickedMaterialGivesTheNewLineNoMaterial()
+        {
+            using (frmGCTKNK form = Open<frmGCTKNK>("NGC01"))
+            {
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+                Run(form, "mF5_Click");
+                Type(grid, "MA_HANG", "VAI01");
+                grid.CurrentCell = grid.Rows[0].Cells["LUONG"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "100";
+                Run(form, "mF5_Click");
+                Assert.Equal(-1, ((ComboBox)grid.EditingControl).SelectedIndex);
+                typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { Keys.Tab });
+                Assert.Equal("VAI01||100", grid.Rows[0].Cells["MA_HANG"].Value + "|" + grid.Rows[1].Cells["MA_HANG"].Value + "|" + grid.Rows[0].Cells["LUONG"].Value);
+            }
+        }
+
         // Issue 17: F5 ("last line") on an SXXK import or export declaration that has no goods line yet leaves the form working (under Mono the program ended).
         [Fact]
         public void SxxkF5WithNoGoodsLineKeepsTheFormWorking()
