@@ -115,7 +115,7 @@ namespace VELBEVIK
                 MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo. Bạn phải tự duyệt tờ khai về trạng thái chưa khai báo để chuyển sang chế độ sửa. Chú ý: Nếu cần sửa lại do khai báo sai thì bạn nên bấm nút Hủy Khai để hủy khai báo rồi sửa và khai báo lại tờ khai này. Trường hợp hủy khai báo bị lỗi thì bạn có thể tự duyệt thành chưa khai báo và bấm nút khai báo để lấy số tiếp nhận khác. Tuy nhiên, việc này chỉ có thể thực hiện được trong trường hợp tờ khai chưa có số chính thức của Hải quan. Ngoài ra, bạn có thể thực hiện nhân bản tờ khai này để lập thành 1 tờ khai mới hoàn toàn và thực hiện khai báo!", eAlertType.CanhBao);
                 return;
             }
-            if (grdListData.CurrentRow.IsNewRow == false)
+            if (grdListData.CurrentRow != null && grdListData.CurrentRow.IsNewRow == false)
             {
                 DialogResult lr = MessageBoxHelper.Show("Bạn có chắc chắn xoá dòng hàng này?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
                 if (lr == DialogResult.Yes)

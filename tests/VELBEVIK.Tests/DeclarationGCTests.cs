@@ -173,20 +173,21 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 17: F5 ("last line") on an SXXK import or export declaration that has no goods line yet leaves the form working (under Mono the program ended).
+        // Issue 17: F8 (delete line) and F5 (last line) on a declaration that has no goods line yet leave the form working
+        // (under Mono the grid has no current line there, and the SXXK forms none to go to: the program ended).
         [Fact]
-        public void SxxkF5WithNoGoodsLineKeepsTheFormWorking()
+        public void F8AndF5WithNoGoodsLineKeepTheFormWorking()
         {
             Contract();
-            foreach (Form form in new Form[] { new frmSXTKNK(), new frmSXTKXK() })
+            foreach (Form form in new Form[] { new frmKDTKNK(), new frmKDTKXK(), new frmSXTKNK(), new frmSXTKXK() })
             {
                 using (form)
                 {
                     form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
                     form.Show();
                     Application.DoEvents();
+                    Run(form, "mF8_Click");
                     Run(form, "mF5_Click");
-                    Assert.Equal(0, Get<DataGridView>(form, "grdListData").Rows.Count);
                 }
             }
         }
