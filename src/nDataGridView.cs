@@ -602,11 +602,11 @@ namespace VELBEVIK
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
-		// Up and Down in the open list of a combo cell move through the list, as on .NET (Mono moved the current cell,
-		// onto the new-row line adding a blank line).
+		// Up and Down in a combo cell being edited go to the combo (its choice, or its open list), as on .NET (Mono moved
+		// the current cell as well: onto another line, which took what was typed next, or onto the new-row line adding a blank line).
 		protected override bool ProcessDataGridViewKey(KeyEventArgs e)
 		{
-			if ((e.KeyData == Keys.Down || e.KeyData == Keys.Up) && this.EditingControl is ComboBox && ((ComboBox)this.EditingControl).DroppedDown)
+			if ((e.KeyData == Keys.Down || e.KeyData == Keys.Up) && this.IsCurrentCellInEditMode && this.EditingControl is ComboBox)
 			{
 				return false;
 			}

@@ -397,8 +397,9 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 17: Alt+Down in the country cell of a line opens the country list, and Down then moves through the list;
-        // the grid keeps its one line (Mono moved down onto the new-row line, adding a blank line).
+        // Issue 17: Alt+Down in the country cell of a line opens the country list, Down then moves through the list and
+        // Down in the closed combo changes its choice; the grid keeps its one line and its current line (Mono moved the
+        // current cell as well, onto the new-row line adding a blank line).
         [Fact]
         public void AltDownOpensTheCountryListOfALine()
         {
@@ -416,8 +417,9 @@ namespace VELBEVIK.Tests
                 bool open = combo.DroppedDown;
                 bool down = (bool)typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
                 combo.DroppedDown = false;
+                bool closedDown = (bool)typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
 
-                Assert.Equal("True|True|False|0|2", altDown + "|" + open + "|" + down + "|" + grid.CurrentCell.RowIndex + "|" + grid.Rows.Count);
+                Assert.Equal("True|True|False|False|0|2", altDown + "|" + open + "|" + down + "|" + closedDown + "|" + grid.CurrentCell.RowIndex + "|" + grid.Rows.Count);
             }
         }
 
