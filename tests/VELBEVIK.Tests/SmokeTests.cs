@@ -8,7 +8,7 @@ using Xunit;
 namespace VELBEVIK.Tests
 {
     // Faults found by using the running program's menus and forms.
-    public class SmokeTests
+    public class SmokeTests : IDisposable
     {
         static object Truong(object form, string ten)
         {
@@ -106,33 +106,37 @@ namespace VELBEVIK.Tests
             form.Close();
         }
 
-        // Issue 18: F5 on the transit import/export declarations adds a goods line; under Mono the hidden F-key
-        // menu, left layout-suspended, fired no shortcut, and the grid offers no other way to add one.
-        [Fact]
-        public void GcTransitDeclarationsF5AddsAGoodsLine()
+        public void Dispose()
+        {
+            Settings.GlobalHDGC = new clsObject.objHDGC();
+        }
+
+        /// <summary>A fresh database with contract 1 of the enterprise, chosen as the contract the transit declarations open on.</summary>
+        static void HopDongCT()
         {
             TestDb.Fresh();
             Settings.fMADV = "0101234567";
             Settings.fMAHQ = "C34C";
             clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_NUOC,MA_NT,MA_HQ,MA_DV,NGAY_KY,NGAY_HH,BEN_THUE,TRANG_THAI) VALUES(1,'HD01','JP','USD','C34C','0101234567',#01/01/2025#,#12/31/2026#,'Công ty Nhật',0)");
             Settings.GlobalHDGC = clsObject.GETobjHDGC("C34C", "0101234567", "1");
-            try
+        }
+
+        // Issue 18: F5 on the transit import/export declarations adds a goods line; under Mono the hidden F-key
+        // menu, left layout-suspended, fired no shortcut, and the grid offers no other way to add one.
+        [Fact]
+        public void GcTransitDeclarationsF5AddsAGoodsLine()
+        {
+            HopDongCT();
+            foreach (nForm form in new nForm[] { new frmGCTKCTN(), new frmGCTKCTX() })
             {
-                foreach (nForm form in new nForm[] { new frmGCTKCTN(), new frmGCTKCTX() })
-                {
-                    form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
-                    form.Show();
-                    Application.DoEvents();
-                    DataGridView grd = (DataGridView)Truong(form, "grdListData");
-                    Message m = Message.Create(grd.Handle, 0x100, (IntPtr)Keys.F5, IntPtr.Zero);
-                    grd.PreProcessMessage(ref m);
-                    Assert.Single(((DataTable)((BindingSource)grd.DataSource).DataSource).Rows);
-                    form.Close();
-                }
-            }
-            finally
-            {
-                Settings.GlobalHDGC = new clsObject.objHDGC();
+                form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
+                form.Show();
+                Application.DoEvents();
+                DataGridView grd = (DataGridView)Truong(form, "grdListData");
+                Message m = Message.Create(grd.Handle, 0x100, (IntPtr)Keys.F5, IntPtr.Zero);
+                grd.PreProcessMessage(ref m);
+                Assert.Single(((DataTable)((BindingSource)grd.DataSource).DataSource).Rows);
+                form.Close();
             }
         }
 
@@ -152,35 +156,24 @@ namespace VELBEVIK.Tests
         [Fact]
         public void GcTransitDeclarationsF5TypesIntoTheGoodsCode()
         {
-            TestDb.Fresh();
-            Settings.fMADV = "0101234567";
-            Settings.fMAHQ = "C34C";
-            clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_NUOC,MA_NT,MA_HQ,MA_DV,NGAY_KY,NGAY_HH,BEN_THUE,TRANG_THAI) VALUES(1,'HD01','JP','USD','C34C','0101234567',#01/01/2025#,#12/31/2026#,'Công ty Nhật',0)");
+            HopDongCT();
             clsDalOLE.AffectData("INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_HS,MA_DVT) VALUES(1,'ONPL','Ống','3917','PCE')");
-            Settings.GlobalHDGC = clsObject.GETobjHDGC("C34C", "0101234567", "1");
-            try
+            foreach (nForm form in new nForm[] { new frmGCTKCTN(), new frmGCTKCTX() })
             {
-                foreach (nForm form in new nForm[] { new frmGCTKCTN(), new frmGCTKCTX() })
-                {
-                    form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
-                    form.Show();
-                    Application.DoEvents();
-                    DataGridView grd = (DataGridView)Truong(form, "grdListData");
-                    Control c = MitFokus(form);
-                    Message m = Message.Create(c.Handle, 0x100, (IntPtr)Keys.F5, IntPtr.Zero);
-                    c.PreProcessMessage(ref m);
-                    Application.DoEvents();
-                    c = MitFokus(form);
-                    m = Message.Create(c.Handle, 0x102, (IntPtr)'o', IntPtr.Zero);
-                    c.PreProcessMessage(ref m);
-                    Assert.False(form.IsDisposed);
-                    Assert.True(grd.ContainsFocus);
-                    form.Close();
-                }
-            }
-            finally
-            {
-                Settings.GlobalHDGC = new clsObject.objHDGC();
+                form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
+                form.Show();
+                Application.DoEvents();
+                DataGridView grd = (DataGridView)Truong(form, "grdListData");
+                Control c = MitFokus(form);
+                Message m = Message.Create(c.Handle, 0x100, (IntPtr)Keys.F5, IntPtr.Zero);
+                c.PreProcessMessage(ref m);
+                Application.DoEvents();
+                c = MitFokus(form);
+                m = Message.Create(c.Handle, 0x102, (IntPtr)'o', IntPtr.Zero);
+                c.PreProcessMessage(ref m);
+                Assert.False(form.IsDisposed);
+                Assert.True(grd.ContainsFocus);
+                form.Close();
             }
         }
 
@@ -189,31 +182,20 @@ namespace VELBEVIK.Tests
         [Fact]
         public void GcTransitImportTypeChangedByKeySwapsTheGoodsCodes()
         {
-            TestDb.Fresh();
-            Settings.fMADV = "0101234567";
-            Settings.fMAHQ = "C34C";
-            clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_NUOC,MA_NT,MA_HQ,MA_DV,NGAY_KY,NGAY_HH,BEN_THUE,TRANG_THAI) VALUES(1,'HD01','JP','USD','C34C','0101234567',#01/01/2025#,#12/31/2026#,'Công ty Nhật',0)");
+            HopDongCT();
             clsDalOLE.AffectData("INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_HS,MA_DVT) VALUES(1,'NPL01','Vải','5208','MTR')");
             clsDalOLE.AffectData("INSERT INTO GC_DTHIETBI(HD_ID,MA_TB,TEN_TB,MA_HS,MA_DVT) VALUES(1,'MC01','Máy cắt','84513000','PCE')");
-            Settings.GlobalHDGC = clsObject.GETobjHDGC("C34C", "0101234567", "1");
-            try
-            {
-                frmGCTKCTN form = new frmGCTKCTN();
-                form.RefreshForm(true);
-                form.Show();
-                Application.DoEvents();
-                ComboBox cbx = (ComboBox)Truong(form, "cbxMACT");
-                MethodInfo wndProc = typeof(ComboBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-                for (int i = 0; i < 2; i++)
-                    wndProc.Invoke(cbx, new object[] { Message.Create(cbx.Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero) });
-                DataGridViewComboBoxColumn ma = (DataGridViewComboBoxColumn)Truong(form, "MA_HANG");
-                Assert.Equal("MC01", ((DataTable)ma.DataSource).Rows[0][ma.ValueMember]);
-                form.Close();
-            }
-            finally
-            {
-                Settings.GlobalHDGC = new clsObject.objHDGC();
-            }
+            frmGCTKCTN form = new frmGCTKCTN();
+            form.RefreshForm(true);
+            form.Show();
+            Application.DoEvents();
+            ComboBox cbx = (ComboBox)Truong(form, "cbxMACT");
+            MethodInfo wndProc = typeof(ComboBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            for (int i = 0; i < 2; i++)
+                wndProc.Invoke(cbx, new object[] { Message.Create(cbx.Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero) });
+            DataGridViewComboBoxColumn ma = (DataGridViewComboBoxColumn)Truong(form, "MA_HANG");
+            Assert.Equal("MC01", ((DataTable)ma.DataSource).Rows[0][ma.ValueMember]);
+            form.Close();
         }
 
         // Issue 17: a reopened transit declaration keeps the country code of a goods line whose drop-down the user passes
@@ -221,10 +203,7 @@ namespace VELBEVIK.Tests
         [Fact]
         public void GcTransitDeclarationsReopenedKeepTheCountryOfALinePassedThrough()
         {
-            TestDb.Fresh();
-            Settings.fMADV = "0101234567";
-            Settings.fMAHQ = "C34C";
-            clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_NUOC,MA_NT,MA_HQ,MA_DV,NGAY_KY,NGAY_HH,BEN_THUE,TRANG_THAI) VALUES(1,'HD01','JP','USD','C34C','0101234567',#01/01/2025#,#12/31/2026#,'Công ty Nhật',0)");
+            HopDongCT();
             clsDalOLE.AffectData("INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_HS,MA_DVT) VALUES(1,'NPL01','Vải','5208','MTR')");
             foreach (string tk in new string[] { "1,'NCT01'", "2,'XCT01'" })
             {
@@ -233,26 +212,18 @@ namespace VELBEVIK.Tests
                 clsDalOLE.AffectData("INSERT INTO GC_DHANGMD(HD_ID,TK_ID,MA_HANG,MA_PHU,LOAI_HANG,MA_HS,NUOC_XX,LUONG) VALUES(1," + tk.Substring(0, 1) + ",'NPL01',1,'N','5208','KR',3)");
                 clsDalOLE.AffectData("INSERT INTO GC_DHANGMD_NL(HD_ID,TK_ID,MA_HANG,MA_PHU) VALUES(1," + tk.Substring(0, 1) + ",'NPL01',1)");
             }
-            Settings.GlobalHDGC = clsObject.GETobjHDGC("C34C", "0101234567", "1");
-            try
+            foreach (nForm form in new nForm[] { new frmGCTKCTN(), new frmGCTKCTX() })
             {
-                foreach (nForm form in new nForm[] { new frmGCTKCTN(), new frmGCTKCTX() })
-                {
-                    form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
-                    form.Show();
-                    Application.DoEvents();
-                    form.GetType().GetMethod("grdListTK_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
-                    DataGridView grd = (DataGridView)Truong(form, "grdListData");
-                    grd.CurrentCell = grd.Rows[0].Cells["NUOC_XX"];
-                    grd.BeginEdit(true);
-                    grd.EndEdit();
-                    Assert.Equal("KR", ((DataTable)((BindingSource)grd.DataSource).DataSource).Rows[0]["NUOC_XX"]);
-                    form.Close();
-                }
-            }
-            finally
-            {
-                Settings.GlobalHDGC = new clsObject.objHDGC();
+                form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
+                form.Show();
+                Application.DoEvents();
+                form.GetType().GetMethod("grdListTK_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
+                DataGridView grd = (DataGridView)Truong(form, "grdListData");
+                grd.CurrentCell = grd.Rows[0].Cells["NUOC_XX"];
+                grd.BeginEdit(true);
+                grd.EndEdit();
+                Assert.Equal("KR", ((DataTable)((BindingSource)grd.DataSource).DataSource).Rows[0]["NUOC_XX"]);
+                form.Close();
             }
         }
 
