@@ -306,6 +306,16 @@ namespace VELBEVIK.Tests
             }
         }
 
+        /// <summary>The goods grid of the form, its tab shown, on the line F5 gives.</summary>
+        static DataGridView DongMoi(Form form)
+        {
+            Get<TabControl>(form, "tabControl1").SelectTab("T2");
+            DataGridView grid = Get<DataGridView>(form, "grdListData");
+            grid.Focus();
+            Run(form, "mF5_Click");
+            return grid;
+        }
+
         // Issue 17: lines typed after F5 into an empty grid are saved, and the declaration shown again keeps both
         // lines and their totals; saving it again keeps its total value.
         [Fact]
@@ -314,10 +324,7 @@ namespace VELBEVIK.Tests
             using (frmKDTKNK form = Open<frmKDTKNK>())
             {
                 FillHeader(form, "NKD01", true);
-                Get<TabControl>(form, "tabControl1").SelectTab("T2");
-                DataGridView grid = Get<DataGridView>(form, "grdListData");
-                grid.Focus();
-                Run(form, "mF5_Click");
+                DataGridView grid = DongMoi(form);
                 DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "Hàn Quốc", "LUONG", "100", "MA_DVT", "Chiếc", "DGIA_KB", "85.50", "TS_XNK", "5", "TS_VAT", "10");
                 Run(form, "mF5_Click");
                 DeclarationGCTests.Type(grid, "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "Hàn Quốc", "LUONG", "200", "MA_DVT", "Chiếc", "DGIA_KB", "12.25", "TS_XNK", "5", "TS_VAT", "10");
@@ -364,10 +371,7 @@ namespace VELBEVIK.Tests
         {
             using (frmKDTKNK form = Open<frmKDTKNK>())
             {
-                Get<TabControl>(form, "tabControl1").SelectTab("T2");
-                DataGridView grid = Get<DataGridView>(form, "grdListData");
-                grid.Focus();
-                Run(form, "mF5_Click");
+                DataGridView grid = DongMoi(form);
 
                 DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện", "LUONG", "5", "LUONG", "");
 
@@ -405,10 +409,7 @@ namespace VELBEVIK.Tests
         {
             using (frmKDTKNK form = Open<frmKDTKNK>())
             {
-                Get<TabControl>(form, "tabControl1").SelectTab("T2");
-                DataGridView grid = Get<DataGridView>(form, "grdListData");
-                grid.Focus();
-                Run(form, "mF5_Click");
+                DataGridView grid = DongMoi(form);
                 DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện");
                 grid.CurrentCell = grid.Rows[0].Cells["NUOC_XX"];
                 ComboBox combo = (ComboBox)grid.EditingControl;
@@ -430,10 +431,7 @@ namespace VELBEVIK.Tests
         {
             using (frmKDTKNK form = Open<frmKDTKNK>())
             {
-                Get<TabControl>(form, "tabControl1").SelectTab("T2");
-                DataGridView grid = Get<DataGridView>(form, "grdListData");
-                grid.Focus();
-                Run(form, "mF5_Click");
+                DataGridView grid = DongMoi(form);
                 DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện");
                 grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["TEN_HANG"];
 
