@@ -301,6 +301,13 @@ namespace VELBEVIK
                 }
 			}
 		}
+		protected override void OnClick(EventArgs e)
+		{
+			base.OnClick(e);
+			// Mono leaves the keyboard focus nowhere once a message box opened by the click is closed (the form's F5/F8/F11 did nothing): give it back.
+			Form f = this.FindForm();
+			if (f != null && f.ActiveControl == this && !this.Focused) this.Focus();
+		}
         private void tmAnTiDoubleClick_Tick(object sender, System.EventArgs e)
 		{
 			tmAnTiDoubleClick.Stop();

@@ -140,6 +140,35 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // Issue 17: after the message box of Ghi is closed, F5 adds a goods line; under Mono the focus was left on no
+        // control of the form, so the F-keys of its context menu did nothing.
+        [Fact]
+        public void GcTransitF5AfterGhiAddsAGoodsLine()
+        {
+            HopDongCT();
+            nForm form = new frmGCTKCTN();
+            form.GetType().GetMethod("RefreshForm").Invoke(form, new object[] { true });
+            form.Show();
+            Application.DoEvents();
+            Button ghi = (Button)Truong(form, "btnGHI");
+            ghi.Focus();
+            Timer t = new Timer { Interval = 300 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is dlgMessageBox && f.Visible) { t.Stop(); ((dlgMessageBox)f).btnOKOnly.PerformClick(); return; }
+            };
+            t.Start();
+            ghi.PerformClick();
+            Application.DoEvents();
+            Control c = MitFokus(form);
+            Message m = Message.Create(c.Handle, 0x100, (IntPtr)Keys.F5, IntPtr.Zero);
+            c.PreProcessMessage(ref m);
+            DataGridView grd = (DataGridView)Truong(form, "grdListData");
+            Assert.Single(((DataTable)((BindingSource)grd.DataSource).DataSource).Rows);
+            form.Close();
+        }
+
         static Control MitFokus(Control c)
         {
             if (c.Focused) return c;
