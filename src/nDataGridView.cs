@@ -304,6 +304,12 @@ namespace VELBEVIK
 			DanhSoSTT(0);
 		}
 
+		// The manager of the list the grid is bound to; null when unbound.
+		private CurrencyManager QuanLyDanhSach()
+		{
+			return this.DataSource == null || this.BindingContext == null ? null : this.BindingContext[this.DataSource, this.DataMember] as CurrencyManager;
+		}
+
 		// Entering the new-row line of a bound grid makes it a line of the list at once, and the current cell
 		// moves onto that line; the new-row line stays last. (Mono's own handling removes the new-row line and
 		// leaves the list with a pending new item: it enters the new-row line again from its position change
@@ -312,7 +318,7 @@ namespace VELBEVIK
 		// front (the Excel imports) keeps Mono's handling, which those forms expect.
 		protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
 		{
-			CurrencyManager cm = this.DataSource == null ? null : this.BindingContext[this.DataSource, this.DataMember] as CurrencyManager;
+			CurrencyManager cm = QuanLyDanhSach();
 			System.Collections.IList ds = cm == null ? null : cm.List;
 			DataView bang = (ds is BindingSource ? ((BindingSource)ds).List : ds) as DataView;
 			// Not over a table, the grid behind its list (a line added or removed by code is still to be shown), or its form behind a modal one.
@@ -347,8 +353,8 @@ namespace VELBEVIK
 
 			public override void RemoveAt(int index)
 			{
-				DataGridView g = this.DataGridView;
-				CurrencyManager cm = g.DataSource == null ? null : g.BindingContext[g.DataSource, g.DataMember] as CurrencyManager;
+				nDataGridView g = (nDataGridView)this.DataGridView;
+				CurrencyManager cm = g.QuanLyDanhSach();
 				if (cm == null || index >= cm.Count || this[index].IsNewRow)
 				{
 					base.RemoveAt(index);
@@ -400,7 +406,7 @@ namespace VELBEVIK
 			{
 				xDanhSach.ListChanged -= new ListChangedEventHandler(this.DanhSach_ListChanged);
 			}
-			CurrencyManager cm = this.DataSource == null || this.BindingContext == null ? null : this.BindingContext[this.DataSource, this.DataMember] as CurrencyManager;
+			CurrencyManager cm = QuanLyDanhSach();
 			xDanhSach = cm == null ? null : cm.List as IBindingList;
 			if (xDanhSach != null)
 			{

@@ -343,16 +343,22 @@ namespace VELBEVIK.Tests
             }
         }
 
+        /// <summary>A trading import declaration's header and two goods lines (Linh kiện 1250, Dây cáp 30), not yet saved.</summary>
+        static void HaiDong(frmKDTKNK form)
+        {
+            FillHeader(form, "NKD01", true);
+            Lines(form,
+                new object[] { "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "CN", "LUONG", 100, "MA_DVT", "PCE", "DGIA_KB", 12.5, "TRIGIA_KB", 1250 },
+                new object[] { "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "CN", "LUONG", 10, "MA_DVT", "PCE", "DGIA_KB", 3, "TRIGIA_KB", 30 });
+        }
+
         // Issue 17: F8 on the first of two lines removes that line from the grid and, once saved, from the declaration.
         [Fact]
         public void F8RemovesTheCurrentLine()
         {
             using (frmKDTKNK form = Open<frmKDTKNK>())
             {
-                FillHeader(form, "NKD01", true);
-                Lines(form,
-                    new object[] { "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "CN", "LUONG", 100, "MA_DVT", "PCE", "DGIA_KB", 12.5, "TRIGIA_KB", 1250 },
-                    new object[] { "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "CN", "LUONG", 10, "MA_DVT", "PCE", "DGIA_KB", 3, "TRIGIA_KB", 30 });
+                HaiDong(form);
                 DataGridView grid = Get<DataGridView>(form, "grdListData");
                 grid.CurrentCell = grid.Rows[0].Cells["TEN_HANG"];
 
@@ -387,10 +393,7 @@ namespace VELBEVIK.Tests
         {
             using (frmKDTKNK form = Open<frmKDTKNK>())
             {
-                FillHeader(form, "NKD01", true);
-                Lines(form,
-                    new object[] { "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "CN", "LUONG", 100, "MA_DVT", "PCE", "DGIA_KB", 12.5, "TRIGIA_KB", 1250 },
-                    new object[] { "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "CN", "LUONG", 10, "MA_DVT", "PCE", "DGIA_KB", 3, "TRIGIA_KB", 30 });
+                HaiDong(form);
                 Run(form, "btnGHI_Click");
                 DataGridView grid = Get<DataGridView>(form, "grdListData");
                 string loaded = grid.Rows[0].Cells["STT"].Value + "|" + grid.Rows[1].Cells["STT"].Value;
