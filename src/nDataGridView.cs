@@ -382,9 +382,23 @@ namespace VELBEVIK
 		// each change of the list.
 		private IBindingList xDanhSach;
 
+		// Mono's own new-row editing (entered by code behind a dialog: the F7/F9 dialogs) outlives the pending line when the
+		// list itself drops it: a new binding then made no new-row line and showed the last line in its place (every loop
+		// to Rows.Count - 1 missed it). As on .NET, a new binding ends it and shows the new-row line.
+		private static readonly System.Reflection.FieldInfo xMonoDongMoi = typeof(DataGridView).GetField("new_row_editing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
 		protected override void OnDataSourceChanged(EventArgs e)
 		{
 			base.OnDataSourceChanged(e);
+			if (xMonoDongMoi != null && (bool)xMonoDongMoi.GetValue(this))
+			{
+				xMonoDongMoi.SetValue(this, false);
+				if (this.AllowUserToAddRows)
+				{
+					this.AllowUserToAddRows = false;
+					this.AllowUserToAddRows = true;
+				}
+			}
 			GanDanhSach();
 		}
 

@@ -74,7 +74,7 @@ namespace VELBEVIK.Tests
             return form;
         }
 
-        private static void FillHeader(Form form, string maLH, bool import)
+        internal static void FillHeader(Form form, string maLH, bool import)
         {
             Get<TextBox>(form, "txtTENDT").Text = "ABC TRADING CO LTD";
             Get<TextBox>(form, "txtMALH").Text = maLH;

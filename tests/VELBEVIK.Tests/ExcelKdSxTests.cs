@@ -230,6 +230,27 @@ namespace VELBEVIK.Tests
             tk.Dispose();
         }
 
+        // Issue 22: the lines of an F7 import into an empty declaration stay shown after Ghi (Mono's grid showed one row less).
+        [Fact]
+        public void TradingGoodsImport_ThenGhi_ShowsEveryLineAndItsTaxes()
+        {
+            string xls = TaoExcel(false, "Tên|HS|Xuất xứ|Lượng|ĐVT|Đơn giá|XNK|VAT", "Linh kiện|85423100|KR|100|Chiếc|85.5|3|10", "Dây cáp|85444900|CN|200|Chiếc|12.25|0|10");
+            frmKDTKNK tk = new frmKDTKNK();
+            tk.RefreshForm(true);
+            tk.Show();
+            Application.DoEvents();
+            DeclarationKDSXTests.FillHeader(tk, "NKD01", true);
+            Chay(() => Bam(tk, "mF7"), Buoc(() => DangMo<frmKDNhapExcel>() != null, () => NhapExcel(DangMo<frmKDNhapExcel>(), xls,
+                "txtTENHANG=A,txtMAHS=B,txtNUOCXX=C,txtLUONG=D,txtDVT=E,txtDGIAKB=F,txtTSXNK=G,txtTSVAT=H".Split(','))));
+            Chay(() => Bam(tk, "btnGHI"));
+
+            DataGridView g = O<DataGridView>(tk, "grdListData");
+            Assert.Equal(3, g.RowCount);
+            Assert.Equal(11000, Convert.ToDouble(clsDalOLE.GetFValue("SELECT TONG_TGKB FROM DTOKHAIMD")));
+            Assert.Equal(Convert.ToDecimal(clsDalOLE.GetFValue("SELECT SUM(THUE_TONG) FROM DHANGMDDK")).ToString("#,##0") + " VND", O<Label>(tk, "txtTONGTHUE").Text);
+            tk.Dispose();
+        }
+
         [Fact]
         public void TradingGoodsImport_AWrongColumnGivesTheProgramsMessage()
         {
