@@ -382,23 +382,9 @@ namespace VELBEVIK
 		// each change of the list.
 		private IBindingList xDanhSach;
 
-		// Mono's own new-row editing (entered by code behind a dialog: the F7/F9 dialogs) outlives the pending line when the
-		// list itself drops it: a new binding then made no new-row line and showed the last line in its place (every loop
-		// to Rows.Count - 1 missed it). As on .NET, a new binding ends it and shows the new-row line.
-		private static readonly System.Reflection.FieldInfo xMonoDongMoi = typeof(DataGridView).GetField("new_row_editing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-
 		protected override void OnDataSourceChanged(EventArgs e)
 		{
 			base.OnDataSourceChanged(e);
-			if (xMonoDongMoi != null && (bool)xMonoDongMoi.GetValue(this))
-			{
-				xMonoDongMoi.SetValue(this, false);
-				if (this.AllowUserToAddRows)
-				{
-					this.AllowUserToAddRows = false;
-					this.AllowUserToAddRows = true;
-				}
-			}
 			GanDanhSach();
 		}
 
@@ -434,6 +420,23 @@ namespace VELBEVIK
 			if (e.ListChangedType != ListChangedType.ItemChanged)
 			{
 				DanhSoSTT(e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted ? e.NewIndex : 0);
+			}
+		}
+
+		// Mono's own new-row editing (entered by code behind a dialog: the F7/F9 dialogs) outlives the pending line when the
+		// list itself drops it: F5 then typed into no line, and the next binding made no new-row line and showed the last
+		// line in its place (every loop to Rows.Count - 1 missed it). As on .NET, it ends with that line: when the grid's
+		// form comes back from the dialog with no pending line in the list.
+		private static readonly System.Reflection.FieldInfo xMonoDongMoi = typeof(DataGridView).GetField("new_row_editing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+		protected override void OnEnabledChanged(EventArgs e)
+		{
+			base.OnEnabledChanged(e);
+			CurrencyManager cm = QuanLyDanhSach();
+			if (this.Enabled && xMonoDongMoi != null && (bool)xMonoDongMoi.GetValue(this) && cm != null
+				&& !System.Linq.Enumerable.Any(System.Linq.Enumerable.OfType<DataRowView>(cm.List), v => v.IsNew))
+			{
+				xMonoDongMoi.SetValue(this, false);
 			}
 		}
 
