@@ -385,6 +385,15 @@ namespace VELBEVIK
 		protected override void OnDataSourceChanged(EventArgs e)
 		{
 			base.OnDataSourceChanged(e);
+			if (DangThemDongMono())
+			{
+				xMonoDongMoi.SetValue(this, false);
+				if (this.AllowUserToAddRows)
+				{
+					this.AllowUserToAddRows = false;
+					this.AllowUserToAddRows = true;
+				}
+			}
 			GanDanhSach();
 		}
 
@@ -425,15 +434,21 @@ namespace VELBEVIK
 
 		// Mono's own new-row editing (entered by code behind a dialog: the F7/F9 dialogs) outlives the pending line when the
 		// list itself drops it: F5 then typed into no line, and the next binding made no new-row line and showed the last
-		// line in its place (every loop to Rows.Count - 1 missed it). As on .NET, it ends with that line: when the grid's
-		// form comes back from the dialog with no pending line in the list.
+		// line in its place (every loop to Rows.Count - 1 missed it; after a dialog closed with Thoát and Mới, F5 and F9
+		// ended the program). As on .NET, it ends with that line: when the grid's form comes back from the dialog with no
+		// pending line in the list, and at a new binding, which then shows the new-row line.
 		private static readonly System.Reflection.FieldInfo xMonoDongMoi = typeof(DataGridView).GetField("new_row_editing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+		private bool DangThemDongMono()
+		{
+			return xMonoDongMoi != null && (bool)xMonoDongMoi.GetValue(this);
+		}
 
 		protected override void OnEnabledChanged(EventArgs e)
 		{
 			base.OnEnabledChanged(e);
 			CurrencyManager cm = QuanLyDanhSach();
-			if (this.Enabled && xMonoDongMoi != null && (bool)xMonoDongMoi.GetValue(this) && cm != null
+			if (this.Enabled && DangThemDongMono() && cm != null
 				&& !System.Linq.Enumerable.Any(System.Linq.Enumerable.OfType<DataRowView>(cm.List), v => v.IsNew))
 			{
 				xMonoDongMoi.SetValue(this, false);

@@ -230,25 +230,55 @@ namespace VELBEVIK.Tests
             tk.Dispose();
         }
 
-        // Issue 22: the lines of an F7 import into an empty declaration stay shown after Ghi (Mono's grid showed one row less).
+        // Issue 22: the lines of an F7 import into an empty declaration, and one typed after F5, are all shown and saved
+        // (Mono's grid, left adding a line by the dialog, typed into no line and showed one row less after Ghi).
         [Fact]
-        public void TradingGoodsImport_ThenGhi_ShowsEveryLineAndItsTaxes()
+        public void TradingGoodsImport_ThenF5AndGhi_ShowsEveryLineAndItsTaxes()
         {
             string xls = TaoExcel(false, "Tên|HS|Xuất xứ|Lượng|ĐVT|Đơn giá|XNK|VAT", "Linh kiện|85423100|KR|100|Chiếc|85.5|3|10", "Dây cáp|85444900|CN|200|Chiếc|12.25|0|10");
+            frmKDTKNK tk = MoTrong();
+            Chay(() => Bam(tk, "mF7"), Buoc(() => DangMo<frmKDNhapExcel>() != null, () => NhapExcel(DangMo<frmKDNhapExcel>(), xls,
+                "txtTENHANG=A,txtMAHS=B,txtNUOCXX=C,txtLUONG=D,txtDVT=E,txtDGIAKB=F,txtTSXNK=G,txtTSVAT=H".Split(','))));
+            DataGridView g = DongF5(tk);
+            DeclarationGCTests.Type(g, "TEN_HANG", "Ốc vít", "MA_HS", "73181500", "NUOC_XX", "Hàn Quốc", "MA_DVT", "Chiếc", "LUONG", "10", "DGIA_KB", "2", "TS_XNK", "5", "TS_VAT", "10");
+            Chay(() => Bam(tk, "btnGHI"));
+
+            Assert.Equal(4, g.RowCount);
+            Assert.Equal(11020, Convert.ToDouble(clsDalOLE.GetFValue("SELECT TONG_TGKB FROM DTOKHAIMD")));
+            Assert.Equal(Convert.ToDecimal(clsDalOLE.GetFValue("SELECT SUM(THUE_TONG) FROM DHANGMDDK")).ToString("#,##0") + " VND", O<Label>(tk, "txtTONGTHUE").Text);
+            tk.Dispose();
+        }
+
+        // Issue 22: F7 closed with Thoát, then Mới: the grid has its new-row line again and F5 adds a line (the program ended).
+        [Fact]
+        public void TradingGoodsImport_ClosedThenNewDeclaration_F5AddsALine()
+        {
+            frmKDTKNK tk = MoTrong();
+            Chay(() => Bam(tk, "mF7"), Buoc(() => DangMo<frmKDNhapExcel>() != null, () => Bam(DangMo<frmKDNhapExcel>(), "btnTHOAT")));
+            Chay(() => Bam(tk, "btnTKMOI"));
+            Assert.Equal(2, DongF5(tk).RowCount);
+            tk.Dispose();
+        }
+
+        // A new trading import declaration, its header filled.
+        static frmKDTKNK MoTrong()
+        {
             frmKDTKNK tk = new frmKDTKNK();
             tk.RefreshForm(true);
             tk.Show();
             Application.DoEvents();
             DeclarationKDSXTests.FillHeader(tk, "NKD01", true);
-            Chay(() => Bam(tk, "mF7"), Buoc(() => DangMo<frmKDNhapExcel>() != null, () => NhapExcel(DangMo<frmKDNhapExcel>(), xls,
-                "txtTENHANG=A,txtMAHS=B,txtNUOCXX=C,txtLUONG=D,txtDVT=E,txtDGIAKB=F,txtTSXNK=G,txtTSVAT=H".Split(','))));
-            Chay(() => Bam(tk, "btnGHI"));
+            return tk;
+        }
 
+        // F5 pressed over the goods grid; the grid.
+        DataGridView DongF5(Form tk)
+        {
+            O<TabControl>(tk, "tabControl1").SelectTab("T2");
             DataGridView g = O<DataGridView>(tk, "grdListData");
-            Assert.Equal(3, g.RowCount);
-            Assert.Equal(11000, Convert.ToDouble(clsDalOLE.GetFValue("SELECT TONG_TGKB FROM DTOKHAIMD")));
-            Assert.Equal(Convert.ToDecimal(clsDalOLE.GetFValue("SELECT SUM(THUE_TONG) FROM DHANGMDDK")).ToString("#,##0") + " VND", O<Label>(tk, "txtTONGTHUE").Text);
-            tk.Dispose();
+            g.Focus();
+            Chay(() => Bam(tk, "mF5"));
+            return g;
         }
 
         [Fact]
