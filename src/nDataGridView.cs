@@ -324,6 +324,10 @@ namespace VELBEVIK
 			// Not over a table, the grid behind its list (a line added or removed by code is still to be shown), or its form behind a modal one.
 			if (bang == null || e.Row.Index != cm.Count || !this.Enabled)
 			{
+				if (xDongTruocHopThoai < 0 && !this.Enabled)
+				{
+					xDongTruocHopThoai = cm.Count;
+				}
 				base.OnUserAddedRow(e);
 				return;
 			}
@@ -385,15 +389,6 @@ namespace VELBEVIK
 		protected override void OnDataSourceChanged(EventArgs e)
 		{
 			base.OnDataSourceChanged(e);
-			if (DangThemDongMono())
-			{
-				xMonoDongMoi.SetValue(this, false);
-				if (this.AllowUserToAddRows)
-				{
-					this.AllowUserToAddRows = false;
-					this.AllowUserToAddRows = true;
-				}
-			}
 			GanDanhSach();
 		}
 
@@ -432,26 +427,33 @@ namespace VELBEVIK
 			}
 		}
 
-		// Mono's own new-row editing (entered by code behind a dialog: the F7/F9 dialogs) outlives the pending line when the
-		// list itself drops it: F5 then typed into no line, and the next binding made no new-row line and showed the last
-		// line in its place (every loop to Rows.Count - 1 missed it; after a dialog closed with Thoát and Mới, F5 and F9
-		// ended the program). As on .NET, it ends with that line: when the grid's form comes back from the dialog with no
-		// pending line in the list, and at a new binding, which then shows the new-row line.
+		// Mono's own new-row editing, entered by code while a dialog is in front (the F7/F9 dialogs make the new-row line of
+		// an empty grid current), outlived the pending line the dialog removes through the list: F5 then typed into no line,
+		// and the next binding made no new-row line and showed the last line in its place (every loop to Rows.Count - 1
+		// missed it; after Mới, F5 and F9 ended the program). It ends when the grid's form comes back from the dialog, as on
+		// .NET; a dialog closed with nothing taken leaves no line: Mono's blank lines, one committed and one pending, go.
 		private static readonly System.Reflection.FieldInfo xMonoDongMoi = typeof(DataGridView).GetField("new_row_editing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
-		private bool DangThemDongMono()
-		{
-			return xMonoDongMoi != null && (bool)xMonoDongMoi.GetValue(this);
-		}
+		private int xDongTruocHopThoai = -1;
 
 		protected override void OnEnabledChanged(EventArgs e)
 		{
 			base.OnEnabledChanged(e);
 			CurrencyManager cm = QuanLyDanhSach();
-			if (this.Enabled && DangThemDongMono() && cm != null
-				&& !System.Linq.Enumerable.Any(System.Linq.Enumerable.OfType<DataRowView>(cm.List), v => v.IsNew))
+			if (this.Enabled && xDongTruocHopThoai >= 0 && cm != null && xMonoDongMoi != null && (bool)xMonoDongMoi.GetValue(this))
 			{
+				if (System.Linq.Enumerable.Any(System.Linq.Enumerable.OfType<DataRowView>(cm.List), v => v.IsNew))
+				{
+					while (cm.Count > xDongTruocHopThoai)
+					{
+						cm.RemoveAt(cm.Count - 1);
+					}
+				}
 				xMonoDongMoi.SetValue(this, false);
+			}
+			if (this.Enabled)
+			{
+				xDongTruocHopThoai = -1;
 			}
 		}
 

@@ -249,13 +249,14 @@ namespace VELBEVIK.Tests
             tk.Dispose();
         }
 
-        // Issue 22: F7 closed with Thoát, then Mới: the grid has its new-row line again and F5 adds a line (the program ended).
+        // Issue 22: F7 closed with Thoát leaves the grid with no line, and F5 adds one (Mono left two blank lines, and after
+        // Mới no new-row line: F5 ended the program).
         [Fact]
-        public void TradingGoodsImport_ClosedThenNewDeclaration_F5AddsALine()
+        public void TradingGoodsImport_ClosedWithThoat_LeavesNoLineAndF5AddsOne()
         {
             frmKDTKNK tk = MoTrong();
             Chay(() => Bam(tk, "mF7"), Buoc(() => DangMo<frmKDNhapExcel>() != null, () => Bam(DangMo<frmKDNhapExcel>(), "btnTHOAT")));
-            Chay(() => Bam(tk, "btnTKMOI"));
+            Assert.Equal(1, O<DataGridView>(tk, "grdListData").RowCount);
             Assert.Equal(2, DongF5(tk).RowCount);
             tk.Dispose();
         }
