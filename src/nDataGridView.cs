@@ -474,10 +474,34 @@ namespace VELBEVIK
 			}
 		}
 
+		// Mono writes the editor's text back into its cell when the edit ends, typed in or not (.NET writes only what was
+		// typed): a value given by code to the cell being edited, its editor untouched (F6 copying a line into the line the
+		// current cell moved to), was put back blank. Such an edit is left unwritten (CancelEdit); Mono's own writing, which
+		// follows CellValidated, is let through.
+		private bool xDangGhi;
+
+		protected override void OnCellValidated(DataGridViewCellEventArgs e)
+		{
+			xDangGhi = this.IsCurrentCellInEditMode;
+			base.OnCellValidated(e);
+		}
+
+		protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+		{
+			xDangGhi = false;
+			base.OnCellEndEdit(e);
+		}
+
 		// Mono stores the text picked in a combo cell (it raises no CellParsing): the cell takes the
 		// ValueMember of the item showing that text.
 		protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
 		{
+			IDataGridViewEditingControl sua = this.IsCurrentCellInEditMode ? this.EditingControl as IDataGridViewEditingControl : null;
+			if (sua != null && !sua.EditingControlValueChanged && !xDangGhi && e.RowIndex == this.CurrentCell.RowIndex
+				&& e.ColumnIndex == this.CurrentCell.ColumnIndex && e.RowIndex != this.NewRowIndex)
+			{
+				this.CancelEdit();
+			}
 			DataGridViewComboBoxCell o = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? this.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell : null;
 			if (o != null && o.Value != null && !string.IsNullOrEmpty(o.ValueMember) && !string.IsNullOrEmpty(o.DisplayMember)
 				&& GiaTriMuc(o, o.ValueMember, o.Value, o.ValueMember) == null)
@@ -495,6 +519,7 @@ namespace VELBEVIK
 		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{
 			xCellKeyPress = false;
+			xDangGhi = false;
 			base.OnCellBeginEdit(e);
 		}
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using VELBEVIK;
@@ -340,6 +341,30 @@ namespace VELBEVIK.Tests
 
                 Assert.Equal(11000, Num(clsDalOLE.GetFValue("SELECT TONG_TGKB FROM DTOKHAIMD")), 6);
                 Assert.Equal(2, grid.Rows.Count - 1);
+            }
+        }
+
+        // Issue 22: F6 on line 1 of two typed lines, then Ghi, saves the copy as the third line (Mono began an edit of the
+        // copy's name cell as F6 moved onto the new line, and wrote its untouched empty editor back over the copied name).
+        [Fact]
+        public void F6OnTheFirstOfTwoTypedLines_SavesItsCopyAsTheThirdLine()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                FillHeader(form, "NKD01", true);
+                DataGridView grid = DongMoi(form);
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Linh kiện", "MA_HS", "85423100", "NUOC_XX", "Hàn Quốc", "LUONG", "100", "MA_DVT", "Chiếc", "DGIA_KB", "85.5");
+                Run(form, "mF5_Click");
+                DeclarationGCTests.Type(grid, "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "Hàn Quốc", "LUONG", "200", "MA_DVT", "Chiếc", "DGIA_KB", "12.25");
+                grid.CurrentCell = grid.Rows[0].Cells["TEN_HANG"];
+
+                Run(form, "mF6_Click");
+                Get<Button>(form, "btnGHI").Focus();
+                Run(form, "btnGHI_Click");
+
+                Assert.Equal("Linh kiện 8550|Dây cáp 2450|Linh kiện 8550", string.Join("|", Table("SELECT TEN_HANG,TRIGIA_KB FROM DHANGMDDK ORDER BY STT").Rows
+                    .Cast<DataRow>().Select(r => r[0] + " " + r[1])));
+                Assert.Equal("4|True", grid.Rows.Count + "|" + grid.Rows[3].IsNewRow);
             }
         }
 
