@@ -61,7 +61,7 @@ namespace VELBEVIK.Tests
         }
 
         /// <summary>A fresh database, the enterprise and customs office set, the form opened as the menu does.</summary>
-        private static T Open<T>() where T : Form, new()
+        internal static T Open<T>() where T : Form, new()
         {
             TestDb.Fresh();
             Settings.fMAHQ = "C01B";
@@ -308,7 +308,7 @@ namespace VELBEVIK.Tests
         }
 
         /// <summary>The goods grid of the form, its tab shown, on the line F5 gives.</summary>
-        static DataGridView DongMoi(Form form)
+        internal static DataGridView DongMoi(Form form)
         {
             Get<TabControl>(form, "tabControl1").SelectTab("T2");
             DataGridView grid = Get<DataGridView>(form, "grdListData");

@@ -236,10 +236,11 @@ namespace VELBEVIK.Tests
         public void TradingGoodsImport_ThenF5AndGhi_ShowsEveryLineAndItsTaxes()
         {
             string xls = TaoExcel(false, "Tên|HS|Xuất xứ|Lượng|ĐVT|Đơn giá|XNK|VAT", "Linh kiện|85423100|KR|100|Chiếc|85.5|3|10", "Dây cáp|85444900|CN|200|Chiếc|12.25|0|10");
-            frmKDTKNK tk = MoTrong();
+            frmKDTKNK tk = DeclarationKDSXTests.Open<frmKDTKNK>();
+            DeclarationKDSXTests.FillHeader(tk, "NKD01", true);
             Chay(() => Bam(tk, "mF7"), Buoc(() => DangMo<frmKDNhapExcel>() != null, () => NhapExcel(DangMo<frmKDNhapExcel>(), xls,
                 "txtTENHANG=A,txtMAHS=B,txtNUOCXX=C,txtLUONG=D,txtDVT=E,txtDGIAKB=F,txtTSXNK=G,txtTSVAT=H".Split(','))));
-            DataGridView g = DongF5(tk);
+            DataGridView g = DeclarationKDSXTests.DongMoi(tk);
             DeclarationGCTests.Type(g, "TEN_HANG", "Ốc vít", "MA_HS", "73181500", "NUOC_XX", "Hàn Quốc", "MA_DVT", "Chiếc", "LUONG", "10", "DGIA_KB", "2", "TS_XNK", "5", "TS_VAT", "10");
             Chay(() => Bam(tk, "btnGHI"));
 
@@ -254,32 +255,12 @@ namespace VELBEVIK.Tests
         [Fact]
         public void TradingGoodsImport_ClosedWithThoat_LeavesNoLineAndF5AddsOne()
         {
-            frmKDTKNK tk = MoTrong();
+            frmKDTKNK tk = DeclarationKDSXTests.Open<frmKDTKNK>();
+            DeclarationKDSXTests.FillHeader(tk, "NKD01", true);
             Chay(() => Bam(tk, "mF7"), Buoc(() => DangMo<frmKDNhapExcel>() != null, () => Bam(DangMo<frmKDNhapExcel>(), "btnTHOAT")));
             Assert.Equal(1, O<DataGridView>(tk, "grdListData").RowCount);
-            Assert.Equal(2, DongF5(tk).RowCount);
+            Assert.Equal(2, DeclarationKDSXTests.DongMoi(tk).RowCount);
             tk.Dispose();
-        }
-
-        // A new trading import declaration, its header filled.
-        static frmKDTKNK MoTrong()
-        {
-            frmKDTKNK tk = new frmKDTKNK();
-            tk.RefreshForm(true);
-            tk.Show();
-            Application.DoEvents();
-            DeclarationKDSXTests.FillHeader(tk, "NKD01", true);
-            return tk;
-        }
-
-        // F5 pressed over the goods grid; the grid.
-        DataGridView DongF5(Form tk)
-        {
-            O<TabControl>(tk, "tabControl1").SelectTab("T2");
-            DataGridView g = O<DataGridView>(tk, "grdListData");
-            g.Focus();
-            Chay(() => Bam(tk, "mF5"));
-            return g;
         }
 
         [Fact]
