@@ -565,6 +565,12 @@ namespace VELBEVIK.Tests
         /// </summary>
         private static void LoadStock(Form form)
         {
+            // The form's own load, started when its contract list was bound, runs on another thread: let it end first.
+            while (Get<System.ComponentModel.BackgroundWorker>(form, "bgwLoadNPL").IsBusy)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
             form.GetType().GetMethod("LoadNPL", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
             form.GetType().GetMethod("bgwLoadNPL_RunWorkerCompleted", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(form, new object[] { null, new System.ComponentModel.RunWorkerCompletedEventArgs(null, null, false) });
