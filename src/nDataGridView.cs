@@ -431,7 +431,8 @@ namespace VELBEVIK
 		// an empty grid current), outlived the pending line the dialog removes through the list: F5 then typed into no line,
 		// and the next binding made no new-row line and showed the last line in its place (every loop to Rows.Count - 1
 		// missed it; after Mới, F5 and F9 ended the program). It ends when the grid's form comes back from the dialog, as on
-		// .NET; a dialog closed with nothing taken leaves no line: Mono's blank lines, one committed and one pending, go.
+		// .NET; Mono's blank lines added behind the dialog, committed or pending, go (a dialog closed with nothing taken
+		// leaves no line), and the lines the dialog took stay, its last one pending or not.
 		private static readonly System.Reflection.FieldInfo xMonoDongMoi = typeof(DataGridView).GetField("new_row_editing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
 		private int xDongTruocHopThoai = -1;
@@ -442,11 +443,12 @@ namespace VELBEVIK
 			CurrencyManager cm = QuanLyDanhSach();
 			if (this.Enabled && xDongTruocHopThoai >= 0 && cm != null && xMonoDongMoi != null && (bool)xMonoDongMoi.GetValue(this))
 			{
-				if (System.Linq.Enumerable.Any(System.Linq.Enumerable.OfType<DataRowView>(cm.List), v => v.IsNew))
+				for (int i = cm.Count - 1; i >= xDongTruocHopThoai; i--)
 				{
-					while (cm.Count > xDongTruocHopThoai)
+					DataRowView v = cm.List[i] as DataRowView;
+					if (v != null && System.Linq.Enumerable.All(System.Linq.Enumerable.Cast<DataColumn>(v.Row.Table.Columns), c => Equals(v[c.Ordinal], c.DefaultValue)))
 					{
-						cm.RemoveAt(cm.Count - 1);
+						cm.RemoveAt(i);
 					}
 				}
 				xMonoDongMoi.SetValue(this, false);

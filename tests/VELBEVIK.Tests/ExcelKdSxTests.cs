@@ -263,6 +263,20 @@ namespace VELBEVIK.Tests
             tk.Dispose();
         }
 
+        // Issue 25: the products an F7 import puts into the empty SXXK list, the last one still pending when the dialog
+        // closes, are kept and saved (the grid took them for Mono's blank lines and removed them).
+        [Fact]
+        public void SxxkProductsImport_IntoTheEmptyList_IsSavedByGhi()
+        {
+            string xls = TaoExcel(false, "Mã|Tên|HS|ĐVT", "AO01|Áo sơ mi nam dài tay|62052000|Chiếc", "QUAN02|Quần âu nữ|62046200|Chiếc");
+            frmSXSP f = new frmSXSP();
+            f.Show();
+            Chay(() => Bam(f, "mF7"), Buoc(() => DangMo<frmSXNhapExcelSP>() != null, () => NhapExcel(DangMo<frmSXNhapExcelSP>(), xls)));
+            Chay(() => Bam(f, "btnGHI"));
+            Assert.Equal(new[] { "AO01|PCE", "QUAN02|PCE" }, Doc("SELECT MA_SP,MA_DVT FROM SXXK_SSP ORDER BY MA_SP").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]));
+            f.Dispose();
+        }
+
         [Fact]
         public void TradingGoodsImport_AWrongColumnGivesTheProgramsMessage()
         {

@@ -216,24 +216,6 @@ namespace VELBEVIK.Tests
         }
 
         [Fact]
-        public void ProductsImportedFromExcelAreSaved()
-        {
-            string xls = TaoExcel("Mã,Tên,HS,ĐVT", "SP10,Áo sơ mi,62052000,Chiếc", "SP11,Quần âu,62034200,Chiếc");
-            using (frmSXSP f = new frmSXSP())
-            {
-                f.Show();
-                frmSXNhapExcelSP nhap = new frmSXNhapExcelSP();
-                typeof(frmSXNhapExcelSP).GetField("myParentN", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(nhap, f);
-                NhapExcel(nhap, xls);
-                Goi(f, "btnGHI_Click");
-            }
-            File.Delete(xls);
-            DataTable t = Doc("SELECT MA_SP,MA_DVT FROM SXXK_SSP ORDER BY MA_SP");
-            Assert.Equal(2, t.Rows.Count);
-            Assert.Equal(new object[] { "SP11", "PCE" }, t.Rows[1].ItemArray);
-        }
-
-        [Fact]
         public void ProductsPackageIsFilledAndDeclared()
         {
             clsDalOLE.AffectData("INSERT INTO SXXK_SSP(MA_DV,MA_HQ,MA_SP,TEN_SP,MA_HS,MA_DVT) VALUES('" + Settings.fMADV + "','" + Settings.fMAHQ + "','SP01','Áo','6205','PCE')");
