@@ -432,8 +432,12 @@ namespace VELBEVIK
 		// and the next binding made no new-row line and showed the last line in its place (every loop to Rows.Count - 1
 		// missed it; after Mới, F5 and F9 ended the program). It ends when the grid's form comes back from the dialog, as on
 		// .NET; Mono's blank lines added behind the dialog, committed or pending, go (a dialog closed with nothing taken
-		// leaves no line), and the lines the dialog took stay, its last one pending or not.
+		// leaves no line), and the lines the dialog took stay, its last one pending or not. Mono's rows left beyond the lines
+		// of the list go too, and the last row is made its new-row line again (it had let go of it: a new binding kept that
+		// row as a blank line and added another).
 		private static readonly System.Reflection.FieldInfo xMonoDongMoi = typeof(DataGridView).GetField("new_row_editing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+		private static readonly System.Reflection.FieldInfo xMonoDongSua = typeof(DataGridView).GetField("editing_row", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
 		private int xDongTruocHopThoai = -1;
 
@@ -450,6 +454,14 @@ namespace VELBEVIK
 					{
 						cm.RemoveAt(i);
 					}
+				}
+				while (this.Rows.Count > cm.Count + (this.AllowUserToAddRows ? 1 : 0))
+				{
+					this.Rows.RemoveAt(cm.Count);
+				}
+				if (this.AllowUserToAddRows && this.Rows.Count > cm.Count && xMonoDongSua != null && xMonoDongSua.GetValue(this) == null)
+				{
+					xMonoDongSua.SetValue(this, this.Rows[this.Rows.Count - 1]);
 				}
 				xMonoDongMoi.SetValue(this, false);
 			}

@@ -264,16 +264,23 @@ namespace VELBEVIK.Tests
         }
 
         // Issue 25: the products an F7 import puts into the empty SXXK list, the last one still pending when the dialog
-        // closes, are kept and saved (the grid took them for Mono's blank lines and removed them).
+        // closes, are shown and saved (the grid took them for Mono's blank lines and removed them); no blank row is left
+        // behind, after F7 closed with Thoát either (Mono's leftover rows showed as blank lines, after Ghi too).
         [Fact]
-        public void SxxkProductsImport_IntoTheEmptyList_IsSavedByGhi()
+        public void SxxkProductsImport_IntoTheEmptyList_IsShownAndSavedByGhi()
         {
             string xls = TaoExcel(false, "Mã|Tên|HS|ĐVT", "AO01|Áo sơ mi nam dài tay|62052000|Chiếc", "QUAN02|Quần âu nữ|62046200|Chiếc");
             frmSXSP f = new frmSXSP();
             f.Show();
+            DataGridView g = O<DataGridView>(f, "grdListData");
+            Chay(() => Bam(f, "mF7"), Buoc(() => DangMo<frmSXNhapExcelSP>() != null, () => Bam(DangMo<frmSXNhapExcelSP>(), "btnTHOAT")));
+            Chay(() => Bam(f, "btnGHI"));
+            Assert.Equal(1, g.RowCount);
             Chay(() => Bam(f, "mF7"), Buoc(() => DangMo<frmSXNhapExcelSP>() != null, () => NhapExcel(DangMo<frmSXNhapExcelSP>(), xls)));
+            Assert.Equal(new[] { "AO01", "QUAN02", "" }, g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MA_SP"].Value)));
             Chay(() => Bam(f, "btnGHI"));
             Assert.Equal(new[] { "AO01|PCE", "QUAN02|PCE" }, Doc("SELECT MA_SP,MA_DVT FROM SXXK_SSP ORDER BY MA_SP").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]));
+            Assert.Equal(3, g.RowCount);
             f.Dispose();
         }
 
