@@ -531,13 +531,14 @@ namespace VELBEVIK
             {
                 return;
             }
+            System.Data.OleDb.OleDbConnection connOLE = null;
             try
             {
                 // Only the HIEN_THI column reacts; because the grid is read-only, the tick is
                 // flipped in code.
                 if (e.ColumnIndex == grdListData.Columns["HIEN_THI"].Index)
                 {
-                    System.Data.OleDb.OleDbConnection connOLE = clsConn.getConnOLE();
+                    connOLE = clsConn.getConnOLE();
                     DataGridViewCellCollection cells = grdListData.CurrentRow.Cells;
                     DataGridViewCell dataGridViewCell = cells["HIEN_THI"];
                     // Flip, then map to 1 or 0: a row showing false becomes true and writes
@@ -552,11 +553,26 @@ namespace VELBEVIK
                     bE.Value[1] = grdListData.CurrentRow.Cells["MA_GH"].Value.ToString();
                     bE.Value[2] = num.ToString();
                     clsDalOLE.AffectData("UPDATE SDKGH SET HIEN_THI=" + bE.Value[2] + " WHERE MA_GH='" + EscapeSql(bE.Value[1]) + "'");
-                    connOLE.Close();
                 }
             }
-            catch
+            catch (System.Exception ex6)
             {
+                MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + ex6.Message, Name, ex6.StackTrace);
+                // Reload so the grid shows the stored values again.
+                try
+                {
+                    RefreshForm(FistLoad: true);
+                }
+                catch
+                {
+                }
+            }
+            finally
+            {
+                if (connOLE != null)
+                {
+                    connOLE.Close();
+                }
             }
         }
 
@@ -592,11 +608,15 @@ namespace VELBEVIK
         }
 
         /// <summary>
-        /// Expects a current row; its trimmed code becomes both the edit key and the box text, and
-        /// the next Ghi runs an UPDATE.
+        /// Does nothing without a current row; its trimmed code becomes both the edit key and the
+        /// box text, and the next Ghi runs an UPDATE.
         /// </summary>
         private void SuaDuLieu()
         {
+            if (grdListData.CurrentRow == null)
+            {
+                return;
+            }
             EditID = grdListData.CurrentRow.Cells["MA_GH"].Value.ToString().Trim();
             txtMAGH.Text = EditID;
             btnAdd.ChếĐộUpdate = true;
@@ -639,6 +659,10 @@ namespace VELBEVIK
                     }
                     return;
                 }
+            }
+            if (grdListData.CurrentRow == null)
+            {
+                return;
             }
             // The same trimmed code is read twice, once for the prompt and once for the WHERE
             // clause.
