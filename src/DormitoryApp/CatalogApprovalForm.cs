@@ -273,8 +273,10 @@ namespace VELBEVIK
             {
                 clsDalOLE.AffectData("UPDATE GC_DKHAIBAO SET TRANG_THAI='" + tRANG_THAI + "' WHERE KB_ID=" + this.xKBID);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBoxHelper.Show(ex.Message, eAlertType.BaoLoiMsg);
+                return;
             }
             // Setting DialogResult closes the modal dialog and hands Yes back to the caller.
             base.DialogResult = DialogResult.Yes;
