@@ -289,10 +289,12 @@ namespace VELBEVIK
             {
                 clsDalOLE.AffectData("UPDATE GC_DBKECU SET TRANG_THAI='" + str + "' WHERE HD_ID=" + SqlNumber(xHDID) + " AND TK_ID=" + SqlNumber(xTKID));
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBoxHelper.Show(ex.Message, eAlertType.BaoLoiMsg);
+                return;
             }
-            // Reached even when the update throws, so the caller gets Yes either way.
+            // Reached only when the update succeeds, so the caller gets Yes only then.
             DialogResult = DialogResult.Yes;
         }
 
