@@ -71,8 +71,10 @@ namespace VELBEVIK
                     clsDalOLE.AffectData("UPDATE GC_DPHULUC SET TRANG_THAI='" + tRANG_THAI + "' WHERE HD_ID=" + this.supplementInfo.HD_ID + " AND PK_ID=" + this.supplementInfo.PK_ID);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBoxHelper.Show(ex.Message, eAlertType.BaoLoiMsg);
+                return;
             }
             // Setting DialogResult closes the modal dialog and hands Yes back to the caller.
             base.DialogResult = DialogResult.Yes;
