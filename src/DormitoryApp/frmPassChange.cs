@@ -23,7 +23,7 @@ namespace VELBEVIK
                 return ;
             }
 
-            if (txtPass1.Text.Trim() != txtPass2.Text.Trim())
+            if (txtPass1.Text != txtPass2.Text)
             {
                 MessageBoxHelper.Show("Hai mật khẩu không giống nhau, xin vui lòng kiểm tra lại!", eAlertType.CanhBao);
                 return ;
