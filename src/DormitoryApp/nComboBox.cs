@@ -410,6 +410,7 @@ namespace VELBEVIK
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null)) { try { components.Dispose(); } catch { } }
+            if (disposing) ErPro.Dispose();
             base.Dispose(disposing);
         }
         private System.ComponentModel.IContainer components;
