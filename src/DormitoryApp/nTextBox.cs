@@ -655,7 +655,7 @@ namespace VELBEVIK
 							// The text counts as an image only if Image.FromFile can open and
 							// decode that path; a missing file or a non-image file throws and is
 							// reported.
-							System.Drawing.Image.FromFile(this.Text);
+							System.Drawing.Image.FromFile(this.Text).Dispose();
 							ErPro.SetError(this, "");
 							IsError = false;
 							this.Tag = "";
@@ -747,6 +747,12 @@ namespace VELBEVIK
 		}
 		
 		private readonly IContainer container;
+		
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing) ErPro.Dispose();
+			base.Dispose(disposing);
+		}
 		
 		/// <summary>
 		/// Both constructors call this to wire the four handlers that every focus, click and sync
