@@ -253,7 +253,7 @@ namespace VELBEVIK
                         {
                             luong = Convert.ToDecimal(this.grdListData.Rows[e.RowIndex].Cells["LUONG"].Value);
                             decimal triGiaNhap = Convert.ToDecimal(this.grdListData.Rows[e.RowIndex].Cells["TRIGIA_KB"].Value);
-                            donGia = Math.Round(triGiaNhap / luong, Settings.fLE_GIA);
+                            donGia = (luong == 0m) ? 0m : Math.Round(triGiaNhap / luong, Settings.fLE_GIA);
                             triGia = triGiaNhap;
                         }
                         else
@@ -631,12 +631,15 @@ namespace VELBEVIK
 
         private void mF2_Click(object sender, EventArgs e)
         {
-            new frmKDChonDoiTac
+            using (frmKDChonDoiTac frm = new frmKDChonDoiTac
             {
                 xSTT = 4,
                 xFind = this.txtTENDT.Text,
                 myParent4 = this
-            }.ShowDialog();
+            })
+            {
+                frm.ShowDialog();
+            }
         }
     }
 }
