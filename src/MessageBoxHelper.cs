@@ -119,7 +119,7 @@ namespace VELBEVIK
 			frmMessageBox.PanelOKOnly.Left=Convert.ToInt32(frmMessageBox.Width/2)-Convert.ToInt32(frmMessageBox.PanelOKOnly.Width/2);
 
 
-			return frmMessageBox.ShowDialog();
+			return ShowAndDispose(frmMessageBox);
 		}
 
 
@@ -226,7 +226,7 @@ namespace VELBEVIK
 			frmMessageBox.PanelOKOnly.Left=Convert.ToInt32(frmMessageBox.Width/2)-Convert.ToInt32(frmMessageBox.PanelOKOnly.Width/2);
 	
 
-			return frmMessageBox.ShowDialog();
+			return ShowAndDispose(frmMessageBox);
 		}
 
 		/// <summary>
@@ -326,7 +326,7 @@ namespace VELBEVIK
 			frmMessageBox.PanelOKOnly.Left=Convert.ToInt32(frmMessageBox.Width/2)-Convert.ToInt32(frmMessageBox.PanelOKOnly.Width/2);
 	
 
-			return frmMessageBox.ShowDialog();
+			return ShowAndDispose(frmMessageBox);
 		}
 
 		/// <summary>
@@ -361,7 +361,7 @@ namespace VELBEVIK
 			frmXuLyLoi.xErrorMessage=text;
 			frmXuLyLoi.xErrorGuiLine=ErrorGuidLine;
 
-			return frmXuLyLoi.ShowDialog();
+			return ShowAndDispose(frmXuLyLoi);
 		}
 
 		/// <summary>
@@ -499,7 +499,7 @@ namespace VELBEVIK
 
 			}
 			
-			return frmMessageBox.ShowDialog();
+			return ShowAndDispose(frmMessageBox);
 		}
 
 		/// <summary>
@@ -628,7 +628,7 @@ namespace VELBEVIK
 
 			}
 			
-			return frmMessageBox.ShowDialog();
+			return ShowAndDispose(frmMessageBox);
 		}
 
 		/// <summary>
@@ -764,7 +764,7 @@ namespace VELBEVIK
 
 			}
 			
-			return frmMessageBox.ShowDialog();
+			return ShowAndDispose(frmMessageBox);
 		}
 
 
@@ -885,7 +885,15 @@ namespace VELBEVIK
 				
 				/*--------------------------------END--------------------------------*/
 			}
-			frmMessageBox.ShowDialog();
+			ShowAndDispose(frmMessageBox);
+		}
+
+		private static DialogResult ShowAndDispose(Form form)
+		{
+			using (form)
+			{
+				return form.ShowDialog();
+			}
 		}
 
 
