@@ -41,7 +41,7 @@ namespace VELBEVIK
         {
             return "UPDATE SAIVERSION SET " + Fields + (string.IsNullOrEmpty(WhereClause) ? string.Empty : " WHERE " + WhereClause);
         }
-        public override string UpdateStatement(string WhereClause) { return UpdateStatement("", WhereClause); }
+        public override string UpdateStatement(string WhereClause) { return UpdateStatement("VER_NO = " + clsAll.IsDBNULL(VER_NO, 3), WhereClause); }
         public override string UpdateStatement() { return UpdateStatement(WhereById()); }
         public override string DeleteStatement(string WhereClause)
         {
