@@ -972,7 +972,7 @@ namespace VELBEVIK
                 + "Format$(NGAY_HHHD,'dd/MM/yyyy') AS NGAY_HHHD, SO_HDTM, Format$(NGAY_HDTM,'dd/MM/yyyy') AS NGAY_HDTM, MA_PTVT, TEN_PTVT, Format$(NGAYDEN,'dd/MM/yyyy') AS NGAYDEN, "
                 + "VAN_DON, Format$(NGAY_VANDON,'dd/MM/yyyy') AS NGAY_VANDON, NUOC_XK, NUOC_NK, MA_CK, CANGNN, MA_GH, MA_NT, MA_PTTT, TYGIA_VND, PHI_VC, PHI_BH, "
                 + "TONG_TGKB, TONG_TGTT, CHUNG_TU, SO_KIEN, TR_LUONG, SO_CONTAINER, SO_CONTAINER40, SO_PLTK, TRANG_THAI, Format$(NGAY_KB,'dd/MM/yyyy') AS NGAY_KB, HQ_REFERENCE, SO_TNDT, NAM_TNDT, "
-                + "Format$(NGAY_TNDT,'dd/MM/yyyy') AS NGAY_TNDT, Format$(NGAY_NHAP,'dd/MM/yyyy') AS NGAY_NHAP, LOAI_HANG", WhereClause, OrderClause);
+                + "Format$(NGAY_TNDT,'dd/MM/yyyy') AS NGAY_TNDT, Format$(NGAY_NHAP,'dd/MM/yyyy HH:mm:ss') AS NGAY_NHAP, LOAI_HANG", WhereClause, OrderClause);
         }
 
         public override string SelectStatement(string WhereClause)
