@@ -466,6 +466,8 @@ namespace VELBEVIK
                     if (ex.Message.IndexOf("status 417", StringComparison.CurrentCultureIgnoreCase) >= 0)
                     {
                         ServicePointManager.Expect100Continue = false;
+                        Uri sendUri = new Uri(objSend.Url);
+                        (objSend.Proxy != null ? ServicePointManager.FindServicePoint(sendUri, objSend.Proxy) : ServicePointManager.FindServicePoint(sendUri)).Expect100Continue = false;
                         resultSend = objSend.Send(sendXML, xKey);
                     }
                     else
