@@ -200,13 +200,14 @@ namespace VELBEVIK
         {
             if (e.RowIndex >= 0)
             {
+                System.Data.OleDb.OleDbConnection conn = null;
                 try
                 {
                     // Writes only for clicks on the HIEN_THI cell of a data row; header clicks
                     // have index -1 and are skipped.
                     if (e.ColumnIndex == grdListData.Columns["HIEN_THI"].Index)
                     {
-                        System.Data.OleDb.OleDbConnection conn = clsConn.getConnOLE();
+                        conn = clsConn.getConnOLE();
                         // The cell is flipped first, and its new value decides what is written. An
                         // unticked cell becomes ticked, Options becomes 1 and the statement ends
                         // SET HIEN_THI=1.
@@ -220,10 +221,22 @@ namespace VELBEVIK
                         BIEN.Value[1] = grdListData.CurrentRow.Cells["MA_LH"].Value.ToString();
                         BIEN.Value[2] = Options.ToString();
                         clsDalOLE.AffectData("UPDATE SLHINHMD SET HIEN_THI=" + BIEN.Value[2] + " WHERE MA_LH='" + EscapeSql(BIEN.Value[1]) + "'");
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    // Rebind so the grid shows the flag as stored.
+                    try { RefreshForm(true); }
+                    catch { ;}
+                }
+                finally
+                {
+                    if (conn != null)
+                    {
                         conn.Close();
                     }
                 }
-                catch { ;}
             }
         }
 
@@ -268,8 +281,12 @@ namespace VELBEVIK
         }
         private void SuaDuLieu()
         {
-            // Needs a current row. Values are trimmed before filling the boxes, and the key is
-            // kept in EditID for the update's WHERE clause.
+            // Does nothing without a current row. Values are trimmed before filling the boxes, and
+            // the key is kept in EditID for the update's WHERE clause.
+            if (grdListData.CurrentRow == null)
+            {
+                return;
+            }
             EditID = grdListData.CurrentRow.Cells["MA_LH"].Value.ToString().Trim();
             string uTENQUOCGIA = grdListData.CurrentRow.Cells["TEN_LH"].Value.ToString().Trim();
             string uMAFPT = grdListData.CurrentRow.Cells["TEN_VT"].Value.ToString().Trim();
@@ -315,6 +332,10 @@ namespace VELBEVIK
             }
             else
             {
+                if (grdListData.CurrentRow == null)
+                {
+                    return;
+                }
                 // Read before asking, so the prompt names the row that will be deleted.
                 string MA = grdListData.CurrentRow.Cells["MA_LH"].Value.ToString().Trim();
                 string TEN = grdListData.CurrentRow.Cells["TEN_LH"].Value.ToString().Trim();
