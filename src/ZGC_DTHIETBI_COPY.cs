@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace VELBEVIK
 {
@@ -246,7 +247,7 @@ namespace VELBEVIK
 
 		public override string InsertStatement()
 		{
-			return "INSERT INTO ZGC_DTHIETBI_COPY(HD_ID, MA_TB, TEN_TB, MA_HS, MA_DVT, MA_NUOC, MA_NT, SL_DK, SL_DC, DON_GIA, TRI_GIA, TINH_TRANG, PK_IDBS, MA_LPKBS) VALUES(" + clsAll.IsDBNULL(HD_ID, 3) + ", " + clsAll.IsDBNULL(MA_TB, 1) + ", " + clsAll.IsDBNULL(TEN_TB, 1) + ", " + clsAll.IsDBNULL(MA_HS, 1) + ", " + clsAll.IsDBNULL(MA_DVT, 1) + ", " + clsAll.IsDBNULL(MA_NUOC, 1) + ", " + clsAll.IsDBNULL(MA_NT, 1) + ", " + clsAll.IsDBNULL(SL_DK, 3) + ", " + clsAll.IsDBNULL(SL_DC, 3) + ", " + clsAll.IsDBNULL(DON_GIA, 3) + ", " + clsAll.IsDBNULL(TRI_GIA, 3) + ", " + clsAll.IsDBNULL(TINH_TRANG, 1) + ", " + clsAll.IsDBNULL(PK_IDBS, 3) + ", " + clsAll.IsDBNULL(MA_LPKBS, 1) + ")";
+			return "INSERT INTO ZGC_DTHIETBI_COPY(HD_ID, MA_TB, TEN_TB, MA_HS, MA_DVT, MA_NUOC, MA_NT, SL_DK, SL_DC, DON_GIA, TRI_GIA, TINH_TRANG, PK_IDBS, MA_LPKBS) VALUES(" + clsAll.IsDBNULL(ToNumber(HD_ID), 3) + ", " + clsAll.IsDBNULL(MA_TB, 1) + ", " + clsAll.IsDBNULL(TEN_TB, 1) + ", " + clsAll.IsDBNULL(MA_HS, 1) + ", " + clsAll.IsDBNULL(MA_DVT, 1) + ", " + clsAll.IsDBNULL(MA_NUOC, 1) + ", " + clsAll.IsDBNULL(MA_NT, 1) + ", " + clsAll.IsDBNULL(SL_DK, 3) + ", " + clsAll.IsDBNULL(SL_DC, 3) + ", " + clsAll.IsDBNULL(DON_GIA, 3) + ", " + clsAll.IsDBNULL(TRI_GIA, 3) + ", " + clsAll.IsDBNULL(TINH_TRANG, 1) + ", " + clsAll.IsDBNULL(ToNumber(PK_IDBS), 3) + ", " + clsAll.IsDBNULL(MA_LPKBS, 1) + ")";
 		}
 
 		public override string UpdateStatement(string Fields, string WhereClause)
@@ -256,7 +257,7 @@ namespace VELBEVIK
 
 		public override string UpdateStatement(string WhereClause)
 		{
-			return UpdateStatement("TEN_TB = " + clsAll.IsDBNULL(TEN_TB, 1) + ", MA_HS = " + clsAll.IsDBNULL(MA_HS, 1) + ", MA_DVT = " + clsAll.IsDBNULL(MA_DVT, 1) + ", MA_NUOC = " + clsAll.IsDBNULL(MA_NUOC, 1) + ", MA_NT = " + clsAll.IsDBNULL(MA_NT, 1) + ", SL_DK = " + clsAll.IsDBNULL(SL_DK, 3) + ", SL_DC = " + clsAll.IsDBNULL(SL_DC, 3) + ", DON_GIA = " + clsAll.IsDBNULL(DON_GIA, 3) + ", TRI_GIA = " + clsAll.IsDBNULL(TRI_GIA, 3) + ", TINH_TRANG = " + clsAll.IsDBNULL(TINH_TRANG, 1) + ", PK_IDBS = " + clsAll.IsDBNULL(PK_IDBS, 3) + ", MA_LPKBS = " + clsAll.IsDBNULL(MA_LPKBS, 1), WhereClause);
+			return UpdateStatement("TEN_TB = " + clsAll.IsDBNULL(TEN_TB, 1) + ", MA_HS = " + clsAll.IsDBNULL(MA_HS, 1) + ", MA_DVT = " + clsAll.IsDBNULL(MA_DVT, 1) + ", MA_NUOC = " + clsAll.IsDBNULL(MA_NUOC, 1) + ", MA_NT = " + clsAll.IsDBNULL(MA_NT, 1) + ", SL_DK = " + clsAll.IsDBNULL(SL_DK, 3) + ", SL_DC = " + clsAll.IsDBNULL(SL_DC, 3) + ", DON_GIA = " + clsAll.IsDBNULL(DON_GIA, 3) + ", TRI_GIA = " + clsAll.IsDBNULL(TRI_GIA, 3) + ", TINH_TRANG = " + clsAll.IsDBNULL(TINH_TRANG, 1) + ", PK_IDBS = " + clsAll.IsDBNULL(ToNumber(PK_IDBS), 3) + ", MA_LPKBS = " + clsAll.IsDBNULL(MA_LPKBS, 1), WhereClause);
 		}
 
 		public override string UpdateStatement()
@@ -276,7 +277,13 @@ namespace VELBEVIK
         
 		public override string WhereById()
 		{
-			return "HD_ID = " + clsAll.IsDBNULL(HD_ID, 3) + " AND MA_TB = " + clsAll.IsDBNULL(MA_TB, 1);
+			return "HD_ID = " + clsAll.IsDBNULL(ToNumber(HD_ID), 3) + " AND MA_TB = " + clsAll.IsDBNULL(MA_TB, 1);
+		}
+
+		private static decimal? ToNumber(string value)
+		{
+			decimal result;
+			return decimal.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out result) ? result : (decimal?)null;
 		}
 	}
 }
