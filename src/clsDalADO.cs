@@ -20,8 +20,14 @@ namespace VELBEVIK
             Command.CommandTimeout = 180000;
             Command.Connection = myConnection;
             da.SelectCommand = Command;
-            da.Fill(ds);
-            myConnection.Close();
+            try
+            {
+                da.Fill(ds);
+            }
+            finally
+            {
+                myConnection.Close();
+            }
             return ds;
         }
 
@@ -65,8 +71,15 @@ namespace VELBEVIK
             Command.CommandText = TSQL;
             Command.CommandTimeout = 180000;
             Command.Connection = myConnection;
-            int n = Command.ExecuteNonQuery();
-            myConnection.Close();
+            int n;
+            try
+            {
+                n = Command.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection.Close();
+            }
             return n;
         }
 
@@ -167,7 +180,14 @@ namespace VELBEVIK
                 if (string.IsNullOrEmpty(objBE.Value[i])) objBE.Value[i] = null;
                 Command.Parameters.AddWithValue(objBE.myPar[i], objBE.Value[i]);
             }
-            return Command.ExecuteNonQuery();
+            try
+            {
+                return Command.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConn.Close();
+            }
 
         }
 
@@ -184,8 +204,14 @@ namespace VELBEVIK
                 Command.Parameters.AddWithValue(objBE.myPar[i], objBE.Value[i]);
             }
             adap.SelectCommand = Command;
-            adap.Fill(ds);
-            myConn.Close();
+            try
+            {
+                adap.Fill(ds);
+            }
+            finally
+            {
+                myConn.Close();
+            }
             return ds;
         }
 
@@ -242,6 +268,7 @@ namespace VELBEVIK
                 catch
                 {
 
+                    myConn.Close();
                     return "ERROR";
                 }
             }
@@ -262,8 +289,14 @@ namespace VELBEVIK
             Command.Parameters.Add("@BData", SqlDbType.Image).Value = BData;
             Command.Parameters.Add("@BXMLName", SqlDbType.VarChar).Value = BXMLName;
             Command.CommandTimeout = 180000;
-            Command.ExecuteNonQuery();
-            myConn.Close();
+            try
+            {
+                Command.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConn.Close();
+            }
         }
         public static void WriteVersion(int VerNo, string VerDate, byte[] VerData, string strSQLString)
         {
@@ -276,8 +309,14 @@ namespace VELBEVIK
             Command.Parameters.Add("@VerDate", SqlDbType.VarChar).Value = VerDate;
             Command.Parameters.Add("@VerData", SqlDbType.Image).Value = VerData;
             Command.CommandTimeout = 180000;
-            Command.ExecuteNonQuery();
-            myConn.Close();
+            try
+            {
+                Command.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConn.Close();
+            }
         }
 
         public static String GetZIPFile(string xTable, string xKey, string xFieldGet, string xKeyValue, string strSQLString)
@@ -303,6 +342,7 @@ namespace VELBEVIK
                 }
                 catch
                 {
+                    myConn.Close();
                     return "ERROR";
                 }
             }
