@@ -46,10 +46,18 @@ namespace VELBEVIK
 			{
 				myComm.Transaction = myTrans as System.Data.OleDb.OleDbTransaction;
 			}
-			myAdp.Fill(ds);
-			if (fKillConn)
+			try
 			{
-				myConn.Close();
+				myAdp.Fill(ds);
+			}
+			finally
+			{
+				myAdp.Dispose();
+				myComm.Dispose();
+				if (fKillConn)
+				{
+					myConn.Close();
+				}
 			}
 			return ds;
 		}
@@ -141,12 +149,17 @@ namespace VELBEVIK
 			{
 				AttachParameters(myCmd, myParams);
 			}
-			int result = myCmd.ExecuteNonQuery();
-			if (fKillConn)
+			try
 			{
-				myConn.Close();
+				return myCmd.ExecuteNonQuery();
 			}
-			return result;
+			finally
+			{
+				if (fKillConn)
+				{
+					myConn.Close();
+				}
+			}
 		}
 
 		///<summary>
@@ -218,10 +231,17 @@ namespace VELBEVIK
 				fKillConn = true;
 				myConn = clsConn.getConnOLE();
 			}
-			DataSet ds = GetDataSet(TSQL, myConn as System.Data.OleDb.OleDbConnection);
-			if (fKillConn)
+			DataSet ds;
+			try
 			{
-				myConn.Close();
+				ds = GetDataSet(TSQL, myConn as System.Data.OleDb.OleDbConnection);
+			}
+			finally
+			{
+				if (fKillConn)
+				{
+					myConn.Close();
+				}
 			}
 			BindingSource bl = new BindingSource();
 			ds.Tables[0].Rows.InsertAt(ds.Tables[0].NewRow(), 0);
@@ -250,10 +270,17 @@ namespace VELBEVIK
 				fKillConn = true;
 				myConn = clsConn.getConnOLE();
 			}
-			DataSet ds = GetDataSet(TSQL, myConn as System.Data.OleDb.OleDbConnection);
-			if (fKillConn)
+			DataSet ds;
+			try
 			{
-				myConn.Close();
+				ds = GetDataSet(TSQL, myConn as System.Data.OleDb.OleDbConnection);
+			}
+			finally
+			{
+				if (fKillConn)
+				{
+					myConn.Close();
+				}
 			}
 			return new BindingSource {DataSource=ds, DataMember= ds.Tables[0].ToString()};
 		}
@@ -303,6 +330,7 @@ public static void GetDefault(string LoginName)
 			}
 			DataSet ds;
 			int i;
+			bool fBool;
 			try
 			{
 				ds = GetDataSet("SELECT MA_GT,GIA_TRI FROM SMACDINH WHERE LOGIN_NAME='" + (LoginName + "").Replace("'", "''") + "'");
@@ -586,10 +614,12 @@ public static void GetDefault(string LoginName)
 							Settings.ktxProxyPass = ds.Tables[0].Rows[i]["GIA_TRI"].ToString();
 							break;
 						case "INLYDOMIENTHUE":
-							Settings.fInLyDoMienThue = bool.Parse(ds.Tables[0].Rows[i]["GIA_TRI"].ToString());
+							if (bool.TryParse(ds.Tables[0].Rows[i]["GIA_TRI"].ToString(), out fBool))
+								Settings.fInLyDoMienThue = fBool;
 							break;
 						case "INTT15":
-							Settings.fInTheoTT15 = bool.Parse(ds.Tables[0].Rows[i]["GIA_TRI"].ToString());
+							if (bool.TryParse(ds.Tables[0].Rows[i]["GIA_TRI"].ToString(), out fBool))
+								Settings.fInTheoTT15 = fBool;
 							break;
 						case "DL_MA":
 							Settings.fDL_MA = ds.Tables[0].Rows[i]["GIA_TRI"].ToString();
