@@ -22,14 +22,20 @@ namespace VELBEVIK
             OleDbDataAdapter adap = new OleDbDataAdapter();
             OleDbCommand cmd = new OleDbCommand();
             OleDbConnection conn = clsConn.getConnXLS(FILEPATH);
-            cmd.CommandType = CommandType.Text;
-            cmd.CommandText = TSQL;
-            cmd.CommandTimeout = 180000;
-            cmd.Connection = conn;
-            adap.SelectCommand = cmd;
-            adap.SelectCommand.ExecuteNonQuery();
-            adap.Fill(ds);
-            conn.Close();
+            try
+            {
+                cmd.CommandType = CommandType.Text;
+                cmd.CommandText = TSQL;
+                cmd.CommandTimeout = 180000;
+                cmd.Connection = conn;
+                adap.SelectCommand = cmd;
+                adap.SelectCommand.ExecuteNonQuery();
+                adap.Fill(ds);
+            }
+            finally
+            {
+                conn.Close();
+            }
             return ds;
         }
         /// <summary>
@@ -54,12 +60,19 @@ namespace VELBEVIK
         {
             OleDbCommand cmd = new OleDbCommand();
             OleDbConnection conn = clsConn.getConnXLS(FILEPATH);
-            cmd.CommandType = CommandType.Text;
-            cmd.CommandText = TSQL;
-            cmd.CommandTimeout = 180000;
-            cmd.Connection = conn;
-            int c = cmd.ExecuteNonQuery();
-            conn.Close();
+            int c;
+            try
+            {
+                cmd.CommandType = CommandType.Text;
+                cmd.CommandText = TSQL;
+                cmd.CommandTimeout = 180000;
+                cmd.Connection = conn;
+                c = cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                conn.Close();
+            }
             return c;
         }
         public static int AffectData(string TSQL, OleDbConnection myConn, string FILEPATH)
