@@ -20,16 +20,19 @@ namespace VELBEVIK
                 object miss = System.Reflection.Missing.Value;                
                 byte[] bar = clsBarCode.GetCode(objData, 22, false, string.Empty);
 
-                MemoryStream ms = new MemoryStream(bar);
                 string tmpPath = Path.Combine(Settings.TEMP_DIR, "Print-Tmp.bmp");
-                Bitmap bmp = new Bitmap(ms);
-                bmp.Save(tmpPath);
+                using (MemoryStream ms = new MemoryStream(bar))
+                using (Bitmap bmp = new Bitmap(ms))
+                {
+                    bmp.Save(tmpPath);
+                }
 
                 Excel.Picture pic = (Excel.Picture)((Excel.Pictures)objWSheet.Pictures(miss)).
                                                     Insert(tmpPath, miss);
 
                 pic.Left = Convert.ToDouble(rng.Left) + Convert.ToDouble(rng.MergeArea.Width) / 2 - pic.Width / 2;
                 pic.Top = Convert.ToDouble(rng.Top) + Convert.ToDouble(rng.MergeArea.Height) / 2 - pic.Height / 2;
+                return true;
             }
             catch { }
             return false;
