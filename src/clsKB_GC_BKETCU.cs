@@ -40,11 +40,11 @@ namespace VELBEVIK
             myXML += "<VAN>VAN</VAN>";
             myXML += "</Reference>";
             myXML += "<From>";
-            myXML += "<name>" + clsAll.U2T(FromTo.TEN_DV) + "</name>";
+            myXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
             myXML += "<identity>" + FromTo.MA_DV + "</identity>";
             myXML += "</From>";
             myXML += "<To>";
-            myXML += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+            myXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
             myXML += "<identity>" + FromTo.MA_HQ + "</identity>";
             myXML += "</To>";
             myXML += "<Subject>";
@@ -79,18 +79,21 @@ namespace VELBEVIK
                 if (masp != myRow["MA_SP"].ToString())
                 {
                     if (i > 0) { myXML += "</NPLs>"; myXML += "</SanPham>"; }
-                    myXML += "<SanPham MaSP='" + clsAll.U2T(myRow["MA_SP"].ToString()) + "' TenSP='" + clsAll.U2T(myRow["TEN_SP"].ToString()) + "' SoLuongSP='" + myRow["LUONG_SP"].ToString() + "' MaDVT='" + myRow["DVT_SP"].ToString() + "'>";
+                    myXML += "<SanPham MaSP='" + clsKB_KD_TKNK.Esc(clsAll.U2T(myRow["MA_SP"].ToString())) + "' TenSP='" + clsKB_KD_TKNK.Esc(clsAll.U2T(myRow["TEN_SP"].ToString())) + "' SoLuongSP='" + clsKB_KD_TKNK.Esc(myRow["LUONG_SP"].ToString()) + "' MaDVT='" + clsKB_KD_TKNK.Esc(myRow["DVT_SP"].ToString()) + "'>";
                     myXML += "<NPLs>";
-                    myXML += "<NPL MaNPL='" + clsAll.U2T(myRow["MA_NPL"].ToString()) + "' TenNPL='" + clsAll.U2T(myRow["TEN_NPL"].ToString()) + "' MaDVT='" + myRow["DVT_NPL"].ToString() + "' DMGC='" + myRow["DM_SD"].ToString() + "' TLHH='" + myRow["TL_HH"].ToString() + "' LuongCU='" + myRow["LUONG_NPL"].ToString() + "' DonGia='" + myRow["DGIA_CU"].ToString() + "' TriGia='" + myRow["TRIGIA_CU"].ToString() + "' HinhThucCU='" + clsAll.U2T(myRow["NGUON_CC"].ToString()) + "' />";
+                    myXML += "<NPL MaNPL='" + clsKB_KD_TKNK.Esc(clsAll.U2T(myRow["MA_NPL"].ToString())) + "' TenNPL='" + clsKB_KD_TKNK.Esc(clsAll.U2T(myRow["TEN_NPL"].ToString())) + "' MaDVT='" + clsKB_KD_TKNK.Esc(myRow["DVT_NPL"].ToString()) + "' DMGC='" + clsKB_KD_TKNK.Esc(myRow["DM_SD"].ToString()) + "' TLHH='" + clsKB_KD_TKNK.Esc(myRow["TL_HH"].ToString()) + "' LuongCU='" + clsKB_KD_TKNK.Esc(myRow["LUONG_NPL"].ToString()) + "' DonGia='" + clsKB_KD_TKNK.Esc(myRow["DGIA_CU"].ToString()) + "' TriGia='" + clsKB_KD_TKNK.Esc(myRow["TRIGIA_CU"].ToString()) + "' HinhThucCU='" + clsKB_KD_TKNK.Esc(clsAll.U2T(myRow["NGUON_CC"].ToString())) + "' />";
                     masp = myRow["MA_SP"].ToString();
                 }
                 else
                 {
-                    myXML += "<NPL MaNPL='" + clsAll.U2T(myRow["MA_NPL"].ToString()) + "' TenNPL='" + clsAll.U2T(myRow["TEN_NPL"].ToString()) + "' MaDVT='" + myRow["DVT_NPL"].ToString() + "' DMGC='" + myRow["DM_SD"].ToString() + "' TLHH='" + myRow["TL_HH"].ToString() + "' LuongCU='" + myRow["LUONG_NPL"].ToString() + "' DonGia='" + myRow["DGIA_CU"].ToString() + "' TriGia='" + myRow["TRIGIA_CU"].ToString() + "' HinhThucCU='" + clsAll.U2T(myRow["NGUON_CC"].ToString()) + "' />";
+                    myXML += "<NPL MaNPL='" + clsKB_KD_TKNK.Esc(clsAll.U2T(myRow["MA_NPL"].ToString())) + "' TenNPL='" + clsKB_KD_TKNK.Esc(clsAll.U2T(myRow["TEN_NPL"].ToString())) + "' MaDVT='" + clsKB_KD_TKNK.Esc(myRow["DVT_NPL"].ToString()) + "' DMGC='" + clsKB_KD_TKNK.Esc(myRow["DM_SD"].ToString()) + "' TLHH='" + clsKB_KD_TKNK.Esc(myRow["TL_HH"].ToString()) + "' LuongCU='" + clsKB_KD_TKNK.Esc(myRow["LUONG_NPL"].ToString()) + "' DonGia='" + clsKB_KD_TKNK.Esc(myRow["DGIA_CU"].ToString()) + "' TriGia='" + clsKB_KD_TKNK.Esc(myRow["TRIGIA_CU"].ToString()) + "' HinhThucCU='" + clsKB_KD_TKNK.Esc(clsAll.U2T(myRow["NGUON_CC"].ToString())) + "' />";
                 }
             }
-            myXML += "</NPLs>";
-            myXML += "</SanPham>";
+            if (ListHangBKE.Tables[0].Rows.Count > 0)
+            {
+                myXML += "</NPLs>";
+                myXML += "</SanPham>";
+            }
             myXML += "</SanPhams>";
             #endregion
 
@@ -114,15 +117,15 @@ namespace VELBEVIK
             myXML += "<Header>";
             myXML += "<Reference>";
             myXML += "<version>1.00</version>";
-            myXML += "<messageId />";
+            myXML += "<messageId>" + MessageID + "</messageId>";
             myXML += "<VAN>VAN</VAN>";
             myXML += "</Reference>";
             myXML += "<From>";
-            myXML += "<name>" + clsAll.U2T(FromTo.TEN_DV) + "</name>";
+            myXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
             myXML += "<identity>" + FromTo.MA_DV + "</identity>";
             myXML += "</From>";
             myXML += "<To>";
-            myXML += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+            myXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
             myXML += "<identity>" + FromTo.MA_HQ + "</identity>";
             myXML += "</To>";
             myXML += "<Subject>";
@@ -161,15 +164,15 @@ namespace VELBEVIK
             myXML += "<Header>";
             myXML += "<Reference>";
             myXML += "<version>1.00</version>";
-            myXML += "<messageId />";
+            myXML += "<messageId>" + MessageID + "</messageId>";
             myXML += "<VAN>VAN</VAN>";
             myXML += "</Reference>";
             myXML += "<From>";
-            myXML += "<name>" + clsAll.U2T(FromTo.TEN_DV) + "</name>";
+            myXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
             myXML += "<identity>" + FromTo.MA_DV + "</identity>";
             myXML += "</From>";
             myXML += "<To>";
-            myXML += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+            myXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
             myXML += "<identity>" + FromTo.MA_HQ + "</identity>";
             myXML += "</To>";
             myXML += "<Subject>";
@@ -212,11 +215,11 @@ namespace VELBEVIK
             myXML += "<VAN>VAN</VAN>";
             myXML += "</Reference>";
             myXML += "<From>";
-            myXML += "<name>" + clsAll.U2T(FromTo.TEN_DV) + "</name>";
+            myXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
             myXML += "<identity>" + FromTo.MA_DV + "</identity>";
             myXML += "</From>";
             myXML += "<To>";
-            myXML += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+            myXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
             myXML += "<identity>" + FromTo.MA_HQ + "</identity>";
             myXML += "</To>";
             myXML += "<Subject>";
@@ -233,8 +236,8 @@ namespace VELBEVIK
             #region Content
             myXML += "<Root type='LAYPH'>";
             myXML += "<THONG_TIN>";
-            myXML += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsAll.U2T(FromTo.TEN_DV) + "' />";
-            myXML += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsAll.U2T(FromTo.TEN_HQ) + "' />";
+            myXML += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
+            myXML += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "' />";
             myXML += "</THONG_TIN>";
             myXML += "<DU_LIEU REFERENSE='" + ReferenceID + "' />";
             myXML += "</Root>";
