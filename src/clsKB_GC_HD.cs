@@ -84,11 +84,11 @@ namespace VELBEVIK
             msg += "<VAN>VAN</VAN>";
             msg += "</Reference>";
             msg += "<From>";
-            msg += "<name>" + clsAll.U2T(this.FromTo.TEN_DV) + "</name>";
+            msg += "<name>" + System.Security.SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_DV)) + "</name>";
             msg += "<identity>" + this.FromTo.MA_DV + "</identity>";
             msg += "</From>";
             msg += "<To>";
-            msg += "<name>" + clsAll.U2T(this.FromTo.TEN_HQ) + "</name>";
+            msg += "<name>" + System.Security.SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_HQ)) + "</name>";
             msg += "<identity>" + this.FromTo.MA_HQ + "</identity>";
             msg += "</To>";
             msg += "<Subject>";
@@ -113,8 +113,8 @@ namespace VELBEVIK
             msg += "<NgTe>" + myHDGC.MA_NT + "</NgTe>";
             msg += "<CBTheoDoi>x</CBTheoDoi>";
             msg += "<CBDuyet>x</CBDuyet>";
-            msg += "<DVDT>" + myHDGC.BEN_THUE + "</DVDT>";
-            msg += "<DCDT>" + myHDGC.DIA_CHI + "</DCDT>";
+            msg += "<DVDT>" + System.Security.SecurityElement.Escape(myHDGC.BEN_THUE) + "</DVDT>";
+            msg += "<DCDT>" + System.Security.SecurityElement.Escape(myHDGC.DIA_CHI) + "</DCDT>";
             msg += "</DHDGC>";
             msg += "<DLOAISPGCs>";
             for (int i = 0; i < this.ListLOAISPGC.Tables[0].Rows.Count; i++)
@@ -141,7 +141,7 @@ namespace VELBEVIK
                 msg += "<DVGC>" + myHDGC.MA_DV + "</DVGC>";
                 msg += "<Ngay_Ky>" + myHDGC.NGAY_KY + "</Ngay_Ky>";
                 msg += "<P_Code>S" + clsAll.U2T(row["MA_SP"].ToString()) + "</P_Code>";
-                msg += "<Ten_SP>" + clsAll.U2T(row["TEN_SP"].ToString()) + "</Ten_SP>";
+                msg += "<Ten_SP>" + System.Security.SecurityElement.Escape(clsAll.U2T(row["TEN_SP"].ToString())) + "</Ten_SP>";
                 msg += "<HS_Code>" + row["MA_HS"].ToString() + "</HS_Code>";
                 msg += "<SL_DK>" + row["SL_DK"].ToString() + "</SL_DK>";
                 msg += "<SL_DC>" + "0" + "</SL_DC>";
@@ -161,7 +161,7 @@ namespace VELBEVIK
                 msg += "<DVGC>" + myHDGC.MA_DV + "</DVGC>";
                 msg += "<Ngay_Ky>" + myHDGC.NGAY_KY + "</Ngay_Ky>";
                 msg += "<P_Code>N" + clsAll.U2T(row["MA_NPL"].ToString()) + "</P_Code>";
-                msg += "<Ten_NPL>" + clsAll.U2T(row["TEN_NPL"].ToString()) + "</Ten_NPL>";
+                msg += "<Ten_NPL>" + System.Security.SecurityElement.Escape(clsAll.U2T(row["TEN_NPL"].ToString())) + "</Ten_NPL>";
                 msg += "<HS_Code>" + row["MA_HS"].ToString() + "</HS_Code>";
                 msg += "<SL_DK>" + row["SL_DK"].ToString() + "</SL_DK>";
                 msg += "<SL_DC>" + "0" + "</SL_DC>";
@@ -182,7 +182,7 @@ namespace VELBEVIK
                 msg += "<DVGC>" + myHDGC.MA_DV + "</DVGC>";
                 msg += "<Ngay_Ky>" + myHDGC.NGAY_KY + "</Ngay_Ky>";
                 msg += "<P_Code>T" + clsAll.U2T(row["MA_TB"].ToString()) + "</P_Code>";
-                msg += "<Ten_TB>" + clsAll.U2T(row["TEN_TB"].ToString()) + "</Ten_TB>";
+                msg += "<Ten_TB>" + System.Security.SecurityElement.Escape(clsAll.U2T(row["TEN_TB"].ToString())) + "</Ten_TB>";
                 msg += "<HS_Code>" + row["MA_HS"].ToString() + "</HS_Code>";
                 msg += "<SL_DK>" + row["SL_DK"].ToString() + "</SL_DK>";
                 msg += "<Ma_DVT>" + row["MA_DVT"].ToString() + "</Ma_DVT>";
@@ -214,11 +214,11 @@ namespace VELBEVIK
             msg += "<VAN>VAN</VAN>";
             msg += "</Reference>";
             msg += "<From>";
-            msg += "<name>" + clsAll.U2T(this.FromTo.TEN_DV) + "</name>";
+            msg += "<name>" + System.Security.SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_DV)) + "</name>";
             msg += "<identity>" + this.FromTo.MA_DV + "</identity>";
             msg += "</From>";
             msg += "<To>";
-            msg += "<name>" + clsAll.U2T(this.FromTo.TEN_HQ) + "</name>";
+            msg += "<name>" + System.Security.SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_HQ)) + "</name>";
             msg += "<identity>" + this.FromTo.MA_HQ + "</identity>";
             msg += "</To>";
             msg += "<Subject>";
@@ -255,11 +255,11 @@ namespace VELBEVIK
             msg += "<VAN>VAN</VAN>";
             msg += "</Reference>";
             msg += "<From>";
-            msg += "<name>" + clsAll.U2T(this.FromTo.TEN_DV) + "</name>";
+            msg += "<name>" + System.Security.SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_DV)) + "</name>";
             msg += "<identity>" + this.FromTo.MA_DV + "</identity>";
             msg += "</From>";
             msg += "<To>";
-            msg += "<name>" + clsAll.U2T(this.FromTo.TEN_HQ) + "</name>";
+            msg += "<name>" + System.Security.SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_HQ)) + "</name>";
             msg += "<identity>" + this.FromTo.MA_HQ + "</identity>";
             msg += "</To>";
             msg += "<Subject>";
@@ -296,11 +296,11 @@ namespace VELBEVIK
             msg += "<VAN>VAN</VAN>";
             msg += "</Reference>";
             msg += "<From>";
-            msg += "<name>" + clsAll.U2T(this.FromTo.TEN_DV) + "</name>";
+            msg += "<name>" + System.Security.SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_DV)) + "</name>";
             msg += "<identity>" + this.FromTo.MA_DV + "</identity>";
             msg += "</From>";
             msg += "<To>";
-            msg += "<name>" + clsAll.U2T(this.FromTo.TEN_HQ) + "</name>";
+            msg += "<name>" + System.Security.SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_HQ)) + "</name>";
             msg += "<identity>" + this.FromTo.MA_HQ + "</identity>";
             msg += "</To>";
             msg += "<Subject>";
@@ -315,8 +315,8 @@ namespace VELBEVIK
             msg += "<Content>";
             msg += "<Root type='LAYPH'>";
             msg += "<THONG_TIN>";
-            msg += "<DON_VI_GUI MA_DV=\'" + this.FromTo.MA_DV + "\' TEN_DV=\'" + clsAll.U2T(this.FromTo.TEN_DV) + "\' />";
-            msg += "<HQ_NHAN MA_HQ=\'" + this.FromTo.MA_HQ + "\' TEN_HQ=\'" + clsAll.U2T(this.FromTo.TEN_HQ) + "\' />";
+            msg += "<DON_VI_GUI MA_DV=\'" + this.FromTo.MA_DV + "\' TEN_DV=\'" + System.Security.SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_DV)) + "\' />";
+            msg += "<HQ_NHAN MA_HQ=\'" + this.FromTo.MA_HQ + "\' TEN_HQ=\'" + System.Security.SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_HQ)) + "\' />";
             msg += "</THONG_TIN>";
             msg += "<DU_LIEU REFERENSE=\'" + this.ReferenceID + "\' />";
             msg += "</Root>";
