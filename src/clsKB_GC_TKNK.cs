@@ -1,5 +1,6 @@
 using System;
 using System.Data; 
+using System.Security;
 
 namespace VELBEVIK
 {
@@ -76,11 +77,11 @@ namespace VELBEVIK
             strKBSendXML += "<VAN>VAN</VAN>";
             strKBSendXML += "</Reference>";
             strKBSendXML += "<From>";
-            strKBSendXML += "<name>" + clsAll.U2T(this.FromTo.TEN_DV) + "</name>";
+            strKBSendXML += "<name>" + SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_DV)) + "</name>";
             strKBSendXML += "<identity>" + this.FromTo.MA_DV + "</identity>";
             strKBSendXML += "</From>";
             strKBSendXML += "<To>";
-            strKBSendXML += "<name>" + clsAll.U2T(this.FromTo.TEN_HQ) + "</name>";
+            strKBSendXML += "<name>" + SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_HQ)) + "</name>";
             strKBSendXML += "<identity>" + this.FromTo.MA_HQ + "</identity>";
             strKBSendXML += "</To>";
             strKBSendXML += "<Subject>";
@@ -104,19 +105,19 @@ namespace VELBEVIK
             strKBSendXML += "<Ngay_DK />";
             strKBSendXML += "<Ma_DV>" + myTKMD.MA_DV + "</Ma_DV>";
 
-            strKBSendXML += "<Ma_DVUT>" + myTKMD.MA_DVUT + "</Ma_DVUT>";
-            strKBSendXML += "<DV_TD>" + myTKMD.DV_DT + "</DV_TD>";
+            strKBSendXML += "<Ma_DVUT>" + SecurityElement.Escape(myTKMD.MA_DVUT) + "</Ma_DVUT>";
+            strKBSendXML += "<DV_TD>" + SecurityElement.Escape(myTKMD.DV_DT) + "</DV_TD>";
             strKBSendXML += "<Ma_PTVT>" + myTKMD.MA_PTVT + "</Ma_PTVT>";
-            strKBSendXML += "<Ten_PTVT>" + myTKMD.TEN_PTVT + "</Ten_PTVT>";
+            strKBSendXML += "<Ten_PTVT>" + SecurityElement.Escape(myTKMD.TEN_PTVT) + "</Ten_PTVT>";
             strKBSendXML += "<NgayKH></NgayKH>";
             strKBSendXML += "<NgayDen>" + myTKMD.NGAYDEN + "</NgayDen>";
-            strKBSendXML += "<Van_Don>" + myTKMD.VAN_DON + "</Van_Don>";
+            strKBSendXML += "<Van_Don>" + SecurityElement.Escape(myTKMD.VAN_DON) + "</Van_Don>";
             strKBSendXML += "<Ma_CK>" + myTKMD.MA_CK + "</Ma_CK>";
-            strKBSendXML += "<CangNN>" + myTKMD.CANGNN + "</CangNN>";//Cang Xep Hang
-            strKBSendXML += "<So_GP>" + myTKMD.SO_GP + "</So_GP>";
+            strKBSendXML += "<CangNN>" + SecurityElement.Escape(myTKMD.CANGNN) + "</CangNN>";//Cang Xep Hang
+            strKBSendXML += "<So_GP>" + SecurityElement.Escape(myTKMD.SO_GP) + "</So_GP>";
             strKBSendXML += "<Ngay_GP>" + myTKMD.NGAY_GP + "</Ngay_GP>";
             strKBSendXML += "<Ngay_HHGP>" + myTKMD.NGAY_HHGP + "</Ngay_HHGP>";
-            strKBSendXML += "<So_HD>" + myTKMD.SO_HD + "</So_HD>";
+            strKBSendXML += "<So_HD>" + SecurityElement.Escape(myTKMD.SO_HD) + "</So_HD>";
             strKBSendXML += "<TyGia_USD>" + myTKMD.TYGIA_VND + "</TyGia_USD>";
             strKBSendXML += "<Ngay_HD>" + myTKMD.NGAY_HD + "</Ngay_HD>";
             strKBSendXML += "<Ngay_HHHD>" + myTKMD.NGAY_HHHD + "</Ngay_HHHD>";
@@ -128,7 +129,7 @@ namespace VELBEVIK
             strKBSendXML += "<Ma_NT>" + myTKMD.MA_NT + "</Ma_NT>";
             strKBSendXML += "<TyGia_VND>" + myTKMD.TYGIA_VND + "</TyGia_VND>";
             strKBSendXML += "<GiayTo></GiayTo>";
-            strKBSendXML += "<TenCH>" + myTKMD.TENCH + "</TenCH>";//Ten Chu Hang
+            strKBSendXML += "<TenCH>" + SecurityElement.Escape(myTKMD.TENCH) + "</TenCH>";//Ten Chu Hang
             strKBSendXML += "<Ngay_KB />";
             strKBSendXML += "<User_DK />";
             strKBSendXML += "<DDiem_KH />";
@@ -137,7 +138,7 @@ namespace VELBEVIK
             strKBSendXML += "<So_Container>" + myTKMD.SO_CONTAINER + "</So_Container>";
             strKBSendXML += "<PLuong />";
             strKBSendXML += "<Thue>0</Thue>";
-            strKBSendXML += "<So_HDTM>" + myTKMD.SO_HDTM + "</So_HDTM>";
+            strKBSendXML += "<So_HDTM>" + SecurityElement.Escape(myTKMD.SO_HDTM) + "</So_HDTM>";
             strKBSendXML += "<Ngay_HDTM>" + myTKMD.NGAY_HDTM + "</Ngay_HDTM>";//HD Thuong Mai
             strKBSendXML += "<So_PLTK>0" + myTKMD.SO_PLTK + "</So_PLTK>";
             strKBSendXML += "<Ngay_VanDon>" + myTKMD.NGAY_VANDON + "</Ngay_VanDon>";
@@ -145,7 +146,7 @@ namespace VELBEVIK
             //Them nhung tag phu
             strKBSendXML += "<TrangLuong>" + myTKMD.TR_LUONG + "</TrangLuong>";
             strKBSendXML += "<SoContainer40>" + myTKMD.SO_CONTAINER40 + "</SoContainer40>";
-            strKBSendXML += "<CTKT>" + myTKMD.CHUNG_TU + "</CTKT>";//Cac Chung Tu Kem
+            strKBSendXML += "<CTKT>" + SecurityElement.Escape(myTKMD.CHUNG_TU) + "</CTKT>";//Cac Chung Tu Kem
             strKBSendXML += "</tokhai>";
             //Thong Tin Hang Hoa
             strKBSendXML += "<hangTKs>";
@@ -154,14 +155,14 @@ namespace VELBEVIK
                 DataRow row = ListHangTKMD.Tables[0].Rows[i];
                 strKBSendXML += "<hangTK>";
                 strKBSendXML += "<HangDetails />";
-                strKBSendXML += "<MaHS>" + row["MA_HS"].ToString() + "</MaHS>";
-                strKBSendXML += "<Ma_Hang>" + this.myTKMD.LOAI_HANG + clsAll.U2T(row["MA_HANG"].ToString()) + "</Ma_Hang>";
-                strKBSendXML += "<Ten_Hang>" + clsAll.U2T(row["TEN_HANG"].ToString()) + "</Ten_Hang>";
-                strKBSendXML += "<Nuoc_XX>" + row["NUOC_XX"].ToString() + "</Nuoc_XX>";
-                strKBSendXML += "<Ma_DVT>" + row["MA_DVT"].ToString() + "</Ma_DVT>";
-                strKBSendXML += "<Luong>" + row["LUONG"].ToString() + "</Luong>";
-                strKBSendXML += "<DGia_KB>" + row["DGIA_KB"].ToString() + "</DGia_KB>";
-                strKBSendXML += "<TriGia_KB>" + row["TRIGIA_KB"].ToString() + "</TriGia_KB>";
+                strKBSendXML += "<MaHS>" + SecurityElement.Escape(row["MA_HS"].ToString()) + "</MaHS>";
+                strKBSendXML += "<Ma_Hang>" + SecurityElement.Escape(this.myTKMD.LOAI_HANG + clsAll.U2T(row["MA_HANG"].ToString())) + "</Ma_Hang>";
+                strKBSendXML += "<Ten_Hang>" + SecurityElement.Escape(clsAll.U2T(row["TEN_HANG"].ToString())) + "</Ten_Hang>";
+                strKBSendXML += "<Nuoc_XX>" + SecurityElement.Escape(row["NUOC_XX"].ToString()) + "</Nuoc_XX>";
+                strKBSendXML += "<Ma_DVT>" + SecurityElement.Escape(row["MA_DVT"].ToString()) + "</Ma_DVT>";
+                strKBSendXML += "<Luong>" + SecurityElement.Escape(row["LUONG"].ToString()) + "</Luong>";
+                strKBSendXML += "<DGia_KB>" + SecurityElement.Escape(row["DGIA_KB"].ToString()) + "</DGia_KB>";
+                strKBSendXML += "<TriGia_KB>" + SecurityElement.Escape(row["TRIGIA_KB"].ToString()) + "</TriGia_KB>";
                 strKBSendXML += "<TGTTVND>0</TGTTVND>";
                 strKBSendXML += "<TGKBVND>0</TGKBVND>";
                 strKBSendXML += "<MienThue>0</MienThue>";
@@ -193,15 +194,15 @@ namespace VELBEVIK
             strKBHUYSendXML += "<Header>";
             strKBHUYSendXML += "<Reference>";
             strKBHUYSendXML += "<version>1.00</version>";
-            strKBHUYSendXML += "<messageId />";
+            strKBHUYSendXML += "<messageId>" + this.MessageID + "</messageId>";
             strKBHUYSendXML += "<VAN>VAN</VAN>";
             strKBHUYSendXML += "</Reference>";
             strKBHUYSendXML += "<From>";
-            strKBHUYSendXML += "<name>" + clsAll.U2T(this.FromTo.TEN_DV) + "</name>";
+            strKBHUYSendXML += "<name>" + SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_DV)) + "</name>";
             strKBHUYSendXML += "<identity>" + this.FromTo.MA_DV + "</identity>";
             strKBHUYSendXML += "</From>";
             strKBHUYSendXML += "<To>";
-            strKBHUYSendXML += "<name>" + clsAll.U2T(this.FromTo.TEN_HQ) + "</name>";
+            strKBHUYSendXML += "<name>" + SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_HQ)) + "</name>";
             strKBHUYSendXML += "<identity>" + this.FromTo.MA_HQ + "</identity>";
             strKBHUYSendXML += "</To>";
             strKBHUYSendXML += "<Subject>";
@@ -235,15 +236,15 @@ namespace VELBEVIK
             strXNKBSendXML += "<Header>";
             strXNKBSendXML += "<Reference>";
             strXNKBSendXML += "<version>1.00</version>";
-            strXNKBSendXML += "<messageId />";
+            strXNKBSendXML += "<messageId>" + this.MessageID + "</messageId>";
             strXNKBSendXML += "<VAN>VAN</VAN>";
             strXNKBSendXML += "</Reference>";
             strXNKBSendXML += "<From>";
-            strXNKBSendXML += "<name>" + clsAll.U2T(this.FromTo.TEN_DV) + "</name>";
+            strXNKBSendXML += "<name>" + SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_DV)) + "</name>";
             strXNKBSendXML += "<identity>" + this.FromTo.MA_DV + "</identity>";
             strXNKBSendXML += "</From>";
             strXNKBSendXML += "<To>";
-            strXNKBSendXML += "<name>" + clsAll.U2T(this.FromTo.TEN_HQ) + "</name>";
+            strXNKBSendXML += "<name>" + SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_HQ)) + "</name>";
             strXNKBSendXML += "<identity>" + this.FromTo.MA_HQ + "</identity>";
             strXNKBSendXML += "</To>";
             strXNKBSendXML += "<Subject>";
@@ -281,11 +282,11 @@ namespace VELBEVIK
             strPHSendXML += "<VAN>VAN</VAN>";
             strPHSendXML += "</Reference>";
             strPHSendXML += "<From>";
-            strPHSendXML += "<name>" + clsAll.U2T(this.FromTo.TEN_DV) + "</name>";
+            strPHSendXML += "<name>" + SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_DV)) + "</name>";
             strPHSendXML += "<identity>" + this.FromTo.MA_DV + "</identity>";
             strPHSendXML += "</From>";
             strPHSendXML += "<To>";
-            strPHSendXML += "<name>" + clsAll.U2T(this.FromTo.TEN_HQ) + "</name>";
+            strPHSendXML += "<name>" + SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_HQ)) + "</name>";
             strPHSendXML += "<identity>" + this.FromTo.MA_HQ + "</identity>";
             strPHSendXML += "</To>";
             strPHSendXML += "<Subject>";
@@ -302,8 +303,8 @@ namespace VELBEVIK
             
             //Khai Bao Nguoi Gui
             strPHSendXML += "<THONG_TIN>";
-            strPHSendXML += "<DON_VI_GUI MA_DV='" + this.FromTo.MA_DV +"' TEN_DV='"+ clsAll.U2T(this.FromTo.TEN_DV)+"' />";
-            strPHSendXML += "<HQ_NHAN MA_HQ='" + this.FromTo.MA_HQ + "' TEN_HQ='" + clsAll.U2T(this.FromTo.TEN_HQ) + "' />";
+            strPHSendXML += "<DON_VI_GUI MA_DV='" + this.FromTo.MA_DV +"' TEN_DV='"+ SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_DV))+"' />";
+            strPHSendXML += "<HQ_NHAN MA_HQ='" + this.FromTo.MA_HQ + "' TEN_HQ='" + SecurityElement.Escape(clsAll.U2T(this.FromTo.TEN_HQ)) + "' />";
             strPHSendXML += "</THONG_TIN>";
             strPHSendXML += "<DU_LIEU REFERENSE='" + this.ReferenceID + "' />";
 
