@@ -98,18 +98,21 @@ namespace VELBEVIK
 						s = s + "</DINH_MUC.SP>";
 					}
 					dem = 1;
-					s = s + "<DINH_MUC.SP MA_SP='" + row["MA_SP"].ToString() + "'>";
-					s = s + "<DINH_MUC.SP.ITEM STT='" + dem.ToString() + "' MA_NPL='" + row["MA_NPL"].ToString() + "' DINH_MUC_SD='" + row["DM_SD"].ToString() + "' TY_LE_HH='" + row["TL_HH"].ToString() + "' /> ";
+					s = s + "<DINH_MUC.SP MA_SP='" + clsAll.XMLAnTiError(row["MA_SP"].ToString()) + "'>";
+					s = s + "<DINH_MUC.SP.ITEM STT='" + dem.ToString() + "' MA_NPL='" + clsAll.XMLAnTiError(row["MA_NPL"].ToString()) + "' DINH_MUC_SD='" + clsAll.XMLAnTiError(row["DM_SD"].ToString()) + "' TY_LE_HH='" + clsAll.XMLAnTiError(row["TL_HH"].ToString()) + "' /> ";
 					MA_SP = row["MA_SP"].ToString();
 				}
 				else
 				{
-					s = s + "<DINH_MUC.SP.ITEM STT='"+ dem.ToString() +"' MA_NPL='" + row["MA_NPL"].ToString() + "' DINH_MUC_SD='" + row["DM_SD"].ToString() + "' TY_LE_HH='" + row["TL_HH"].ToString() + "' /> ";
+					s = s + "<DINH_MUC.SP.ITEM STT='"+ dem.ToString() +"' MA_NPL='" + clsAll.XMLAnTiError(row["MA_NPL"].ToString()) + "' DINH_MUC_SD='" + clsAll.XMLAnTiError(row["DM_SD"].ToString()) + "' TY_LE_HH='" + clsAll.XMLAnTiError(row["TL_HH"].ToString()) + "' /> ";
 				}
 				
 			}
 
-			s = s + "</DINH_MUC.SP>";
+			if (ListHang.Tables[0].Rows.Count > 0)
+			{
+				s = s + "</DINH_MUC.SP>";
+			}
 			s = s + "</DINH_MUC>";
 			s = s + "</DU_LIEU>";
 			s = s + "</SXXK>";
