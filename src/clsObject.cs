@@ -1038,8 +1038,9 @@ namespace VELBEVIK
                     oHDGC.NGAY_TNDT = ds.Tables[0].Rows[0]["NGAY_TNDT"].ToString();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oHDGC;
         }
@@ -1087,8 +1088,9 @@ namespace VELBEVIK
                     MessageBoxHelper.Show("Không lấy được hợp đồng gia công có mã " + HD_ID + ". Lỗi này rất hiếm gặp!", eAlertType.BaoLoiMsg);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBoxHelper.Show("Có lỗi khi đọc thông tin Hợp đồng từ cơ sở dữ liệu. Nội dung lỗi: " + ex.Message, "clsObject", ex.StackTrace);
             }
             return oHDGC;
         }
