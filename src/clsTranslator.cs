@@ -16,7 +16,7 @@ namespace VELBEVIK
 
         public static object TranslateObject(Type typ, object value)
         {
-            if (typ.IsSealed) return value;
+            if (typ.IsSealed || (typ.IsInstanceOfType(value) && value.GetType().IsSealed)) return value;
 
             return TranslateObject(typ, Activator.CreateInstance(typ), value);
         }
@@ -66,7 +66,7 @@ namespace VELBEVIK
         {
             object objRtn = null;
             if (typ.IsGenericType)
-                objRtn = Activator.CreateInstance(typ);
+                objRtn = typ.IsInterface ? Activator.CreateInstance(typeof(List<>).MakeGenericType(typ.GetGenericArguments())) : Activator.CreateInstance(typ);
             else if (typ.IsArray)
                 objRtn = new ArrayList();
 
@@ -110,7 +110,7 @@ namespace VELBEVIK
                 return ListDestination;
 #pragma warning restore 0612
             }
-            else if (stType.IsArray)
+            else if (TType.IsArray)
             {
                 Type typ = TType.GetElementType();
                 ArrayList ListDestination = Destination as ArrayList;
