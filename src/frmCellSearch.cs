@@ -48,7 +48,13 @@ namespace VELBEVIK
                     // The cast throws unless the grid is bound through a BindingSource, and the
                     // catch then skips the move.
                     BindingSource bindingsource = (BindingSource)myGridView.DataSource;
-                    bindingsource.Position = bindingsource.Find(_IndexColumn, txtValue.Text);
+                    int _Index = bindingsource.Find(_IndexColumn, txtValue.Text);
+                    if (_Index < 0)
+                    {
+                        this.DialogResult = DialogResult.No;
+                        return;
+                    }
+                    bindingsource.Position = _Index;
                 }
                 catch
                 {
