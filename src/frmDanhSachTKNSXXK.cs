@@ -45,15 +45,24 @@ namespace VELBEVIK
         {
             try
             {
-                if (grdListTK.CurrentRow.Index != CurRowIndex)
+                if (grdListTK.CurrentRow != null && grdListTK.CurrentRow.Index != CurRowIndex)
                 {
-                    var tong = Convert.ToDecimal(grdListTK.CurrentRow.Cells["TONG_TGKB"].Value);
+                    var tgkb = grdListTK.CurrentRow.Cells["TONG_TGKB"].Value;
+                    var tong = tgkb == DBNull.Value ? 0 : Convert.ToDecimal(tgkb);
                     this.txtTONGTGNT.Text = tong.ToString("#,##0") + " " + grdListTK.CurrentRow.Cells["MA_NT"].Value.ToString();
                     grdListData.DataSource = clsObject.GetDS_HANGTK_CHITIET_SXXK(grdListTK.CurrentRow.Cells["TK_ID"].Value.ToString()).Tables[0];
                     TinhTongThue();
                     CurRowIndex = grdListTK.CurrentRow.Index;
                 }
-            }catch{}
+            }
+            catch (Exception ex)
+            {
+                grdListData.DataSource = null;
+                this.txtTONGTGNT.Text = "";
+                this.txtTONGTHUE.Text = "";
+                CurRowIndex = 999999;
+                MessageBoxHelper.Show("Có lỗi khi đọc chi tiết tờ khai. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
+            }
         }
 
         private void TinhTongThue()
@@ -61,7 +70,8 @@ namespace VELBEVIK
             var TongThue = new decimal(0);
             for (var i = 0; i < grdListData.Rows.Count; i++)
             {
-                TongThue += Convert.ToDecimal(grdListData.Rows[i].Cells["THUE_TONG"].Value);
+                var thue = grdListData.Rows[i].Cells["THUE_TONG"].Value;
+                if (thue != DBNull.Value) TongThue += Convert.ToDecimal(thue);
             }
             this.txtTONGTHUE.Text = TongThue.ToString("#,##0") + " VND";
         }
