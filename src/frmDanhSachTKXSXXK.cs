@@ -76,24 +76,30 @@ namespace VELBEVIK
         {
             try
             {
-                if (grdListTK.CurrentRow.Index != CurRowIndex)
+                if (grdListTK.CurrentRow != null && grdListTK.CurrentRow.Index != CurRowIndex)
                 {
-                    decimal TONG_TGKB = Convert.ToDecimal(grdListTK.CurrentRow.Cells["TONG_TGKB"].Value);
-                    txtTONGTGNT.Text = TONG_TGKB.ToString("#,##0") + " " + grdListTK.CurrentRow.Cells["MA_NT"].Value.ToString();
+                    object TGKB = grdListTK.CurrentRow.Cells["TONG_TGKB"].Value;
+                    decimal TONG_TGKB = TGKB == DBNull.Value ? 0 : Convert.ToDecimal(TGKB);
+                    string MA_NT = Convert.ToString(grdListTK.CurrentRow.Cells["MA_NT"].Value);
                     //Lấy danh sách hàng chi tiết
                     grdListData.DataSource = clsObject.GetDS_HANGTK_CHITIET_SXXK(grdListTK.CurrentRow.Cells["TK_ID"].Value.ToString()).Tables[0];
                     TinhTongThue();//Tính tổng thuế
+                    txtTONGTGNT.Text = TONG_TGKB.ToString("#,##0") + " " + MA_NT;
                     CurRowIndex = grdListTK.CurrentRow.Index;
                 }
             }
-            catch { }
+            catch (Exception ex) { MessageBoxHelper.Show("Có lỗi khi đọc danh sách hàng. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace); }
         }
 
         //Tính tổng thuế của tờ khai
         private void TinhTongThue()
         {
             decimal TongThue = 0;
-            for (int i = 0; i < grdListData.Rows.Count; i++) { TongThue += Convert.ToDecimal(grdListData.Rows[i].Cells["THUE_TONG"].Value); }
+            for (int i = 0; i < grdListData.Rows.Count; i++)
+            {
+                object Thue = grdListData.Rows[i].Cells["THUE_TONG"].Value;
+                if (Thue != DBNull.Value) TongThue += Convert.ToDecimal(Thue);
+            }
             txtTONGTHUE.Text = TongThue.ToString("#,##0") + " VND";
         }//Kết thúc hàm tính tổng thuế
 
