@@ -55,8 +55,8 @@ namespace VELBEVIK
                     //Tao xml trinh dich
                     StringBuilder strXML = new StringBuilder();
                     strXML.AppendFormat("<MA_CUCHQ>{0}</MA_CUCHQ>", xMACUCHQ);
-                    strXML.AppendFormat("<IP_USER>{0}</IP_USER>", txtHQUSER.Text);
-                    strXML.AppendFormat("<IP_PASS>{0}</IP_PASS>", txtHQPASS.Text);
+                    strXML.AppendFormat("<IP_USER>{0}</IP_USER>", System.Security.SecurityElement.Escape(txtHQUSER.Text));
+                    strXML.AppendFormat("<IP_PASS>{0}</IP_PASS>", System.Security.SecurityElement.Escape(txtHQPASS.Text));
                     strXML.AppendFormat("<AUTHENKEY>{0}</AUTHENKEY>", AUTHENKEY);
 
                     client.Send<String>(strXML.ToString(), "010");
@@ -122,12 +122,22 @@ namespace VELBEVIK
             {
                 try
                 {
-                    string str = Registry.GetValue("HKEY_CURRENT_USER\\Software\\Microsoft\\Windows\\CurrentVersion\\Internet Settings", "ProxyServer", "").ToString();
+                    string str = Convert.ToString(Registry.GetValue("HKEY_CURRENT_USER\\Software\\Microsoft\\Windows\\CurrentVersion\\Internet Settings", "ProxyServer", ""));
                     if (!String.IsNullOrEmpty(str))
                     {
-                        int seppos = str.IndexOf(":");
-                        String prxip = str.Substring(0, seppos);
-                        String prxport = str.Substring(seppos + 1);
+                        if (str.Contains("="))
+                        {
+                            String[] parts = str.Split(';');
+                            str = parts[0];
+                            foreach (String part in parts)
+                            {
+                                if (part.Trim().StartsWith("http=", StringComparison.OrdinalIgnoreCase)) { str = part.Trim(); break; }
+                            }
+                            str = str.Substring(str.IndexOf("=") + 1);
+                        }
+                        int seppos = str.LastIndexOf(":");
+                        String prxip = seppos < 0 ? str : str.Substring(0, seppos);
+                        String prxport = seppos < 0 ? "" : str.Substring(seppos + 1);
 
                         txtPROXYIP.Text = prxip;
                         txtPROXYPORT.Text = prxport;
@@ -143,6 +153,9 @@ namespace VELBEVIK
                 }
                 catch
                 {
+                    txtPROXYIP.Text = "";
+                    txtPROXYPORT.Text = "";
+                    MessageBoxHelper.Show("Không thể đọc được thông tin Proxy!", eAlertType.CanhBao);
                 }
             }
         }
@@ -209,6 +222,10 @@ namespace VELBEVIK
                 }
                 catch
                 {
+                    xIPVELBEVIK = "";
+                    txtHQIP.Text = "";
+                    txtHQUSER.Text = "";
+                    txtHQPASS.Text = "";
                 }
             }
         }
