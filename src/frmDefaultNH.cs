@@ -390,9 +390,15 @@ namespace VELBEVIK {
                 string ProxyServer = Registry.GetValue("HKEY_CURRENT_USER\\Software\\Microsoft\\Windows\\CurrentVersion\\Internet Settings", "ProxyServer", "").ToString();
                 if (!string.IsNullOrEmpty(ProxyServer))
                 {
-                    int iPos = ProxyServer.IndexOf(':');
-                    string ip = ProxyServer.Substring(0, iPos);
-                    string port = ProxyServer.Substring(iPos + 1);
+                    string entry = ProxyServer.Split(';')[0];
+                    int iEq = entry.IndexOf('=');
+                    if (iEq >= 0)
+                    {
+                        entry = entry.Substring(iEq + 1);
+                    }
+                    int iPos = entry.IndexOf(':');
+                    string ip = iPos >= 0 ? entry.Substring(0, iPos) : entry;
+                    string port = iPos >= 0 ? entry.Substring(iPos + 1) : "";
                     txtPROXYIP.Text = ip;
                     txtPROXYPORT.Text = port;
                 }
@@ -472,6 +478,7 @@ namespace VELBEVIK {
             frmSysDONVI objN = new frmSysDONVI();
             frmMDIMain objMain = Settings.myMDIMain as frmMDIMain;
             objN.ShowDialog();
+            objN.Dispose();
             Application.DoEvents();
             cbxTENDV.DataSource = clsDalOLE.GetBindBox("SELECT MA_DV,TEN_DV FROM SDONVI ORDER BY TEN_DV");
             cbxTENDV.DisplayMember = "TEN_DV";
