@@ -66,12 +66,17 @@ namespace VELBEVIK
         // Doc du lieu
         private void bwBindData_DoWork(object sender, DoWorkEventArgs e)
         {
-            EnableControls(false);
+            this.Invoke((MethodInvoker)(() => EnableControls(false)));
             this.GetData();
         }
         // doc du lieu xong
         private void bwBindData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu. Nội dung lỗi: " + e.Error.Message, this.Name, e.Error.StackTrace);
+                return;
+            }
             // The filter is applied only after the loaded table becomes the data source, so it
             // acts on the fetched rows.
             bsData.DataSource = data;
