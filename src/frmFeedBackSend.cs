@@ -66,7 +66,8 @@ namespace VELBEVIK
                 strP.AppendFormat("<TRONGSO>{0}</TRONGSO>", nGroupBox2.Tag);
 
                 string ret = ws.Send<string>(strP.ToString(), "028") as string;
-                if (!Convert.ToBoolean(ret)) 
+                bool ok;
+                if (!bool.TryParse(ret, out ok) || !ok) 
                 {
                     MessageBox.Show(ret);
                 }
