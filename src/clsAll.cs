@@ -130,6 +130,24 @@ namespace VELBEVIK
         }
 
         /// <summary>
+        /// Giá trị đặt trong '...' của một LIKE ở Filter của DataView/BindingSource: ký tự đại diện * % [ ] trong [ ], nháy đơn nhân đôi.
+        /// </summary>
+        public static string EscapeLikeValue(string xChuoi)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in xChuoi)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else if (c == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>
         /// Như MakeMeSecure, cho giá trị viết trần (mã số) trong câu SQL.
         /// </summary>
         public static string AnTiError(string xChuoi)

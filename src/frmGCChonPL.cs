@@ -33,7 +33,7 @@ namespace VELBEVIK
         }
         private void txtSOPK_TextChanged(object sender, System.EventArgs e)
         {
-            myBind.Filter = " SO_PK like '%" + txtSOPK.Text + "%'";
+            myBind.Filter = " SO_PK like '%" + clsAll.EscapeLikeValue(txtSOPK.Text) + "%'";
         }
         private void txtPKID_TextChanged(object sender, System.EventArgs e)
         {
@@ -86,7 +86,7 @@ namespace VELBEVIK
             {
                 grdNOIDUNG.DataSource = clsDalOLE.GetBindView("SELECT TEN_LPK FROM V1_GC_DPHULUC_NOIDUNG WHERE HD_ID=" + long.Parse(HD_ID) + " AND PK_ID=" + long.Parse(grdListData.CurrentRow.Cells["PK_ID"].Value.ToString()) + " ORDER BY MA_LPK");
             }
-            catch { }
+            catch { grdNOIDUNG.DataSource = null; }
         }
         private void btnTHOAT_Click(object sender, System.EventArgs e)
         {
