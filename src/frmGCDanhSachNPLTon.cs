@@ -96,12 +96,17 @@ namespace VELBEVIK
         private void grdListHD_SelectionChanged(object sender, EventArgs e)
         {
             if (!bgwLoadNPL.IsBusy)
+            {
+                grdListHD.Enabled = false;
+                label3.BringToFront();
+                grdListData.DataSource = null;
                 bgwLoadNPL.RunWorkerAsync();
+            }
         }
 
         private void txtMANPL_TextChanged(object sender, EventArgs e)
         {
-            bsNPLTon.Filter = string.Format("MA_NPL LIKE '%{0}%' AND TEN_NPL LIKE '%{1}%'", txtMANPL.Text.Trim(), txtTENNPL.Text.Trim());
+            bsNPLTon.Filter = string.Format("MA_NPL LIKE '%{0}%' AND TEN_NPL LIKE '%{1}%'", clsAll.EscapeLikeValue(txtMANPL.Text.Trim()), clsAll.EscapeLikeValue(txtTENNPL.Text.Trim()));
         }
 
         private void grdListData_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
@@ -124,8 +129,6 @@ namespace VELBEVIK
 
         private void bgwLoadNPL_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            grdListHD.Enabled = false;
-            label3.BringToFront();
             LoadNPL();
         }
 
