@@ -27,8 +27,9 @@ namespace VELBEVIK
                 myBind1 = clsDalOLE.GetBindView("SELECT MA_SP,TEN_SP FROM GC_SSP WHERE HD_ID=" + ouSP.HD_ID + " AND MA_SP NOT IN " + "(SELECT MA_SP FROM V1_GC_DDINHMUC_DISTINCT WHERE HD_ID=" + ouSP.HD_ID + ") " + " ORDER BY MA_SP");
                 grdRIENG.DataSource = myBind1;
             }
-            catch
+            catch (Exception ex)
             {
+                clsAll.ShowGlobalError(Name, ex);
             }
         }
 
@@ -70,7 +71,7 @@ namespace VELBEVIK
         {
             try
             {
-                myBind1.Filter = " MA_SP LIKE '%" + txtHSLOC.Text + "%'";
+                myBind1.Filter = " MA_SP LIKE '%" + clsAll.EscapeLikeValue(txtHSLOC.Text) + "%'";
             }
             catch
             {
