@@ -73,7 +73,7 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
-                    trans.Rollback();
+                    if (trans.Connection != null) trans.Rollback();
                     if (ex.Message.Contains("conflicted"))
                     {
                         clsAll.ShowGlobalConflict("Gói khai báo", ex, true);
@@ -273,6 +273,7 @@ namespace VELBEVIK
             catch (Exception ex)
             {
                 trans.Rollback();
+                btnCHONHANG.LastError = true;
                 clsAll.ShowGlobalError(this.Name, ex);
             }
             conn.Close();
@@ -409,7 +410,7 @@ namespace VELBEVIK
             grdListGoiKB.DataSource = clsDalOLE.GetBindView("SELECT " +
                 "KB_ID,Format$(NGAY_NHAP,'dd/MM/yyyy') AS NGAY_NHAP,SO_TNDT,Format$(NGAY_TNDT,'dd/MM/yyyy') AS NGAY_TNDT,"+
                 "SWITCH (TRANG_THAI IS NULL,'Chưa khai báo',TRANG_THAI=0,'Chưa khai báo',TRANG_THAI=1,'Khai chưa có phản hồi'," +
-                "TRANG_THAI=2,'Đã khai báo thành công',TRANG_THAI=3,'Hải quan đã duyệt') AS TRANG_THAI,TRANG_THAI AS MA_TT " +
+                "TRANG_THAI=2,'Đã khai báo thành công',TRANG_THAI=3,'Hải quan đã duyệt',TRANG_THAI=4,'Hải quan từ chối') AS TRANG_THAI,TRANG_THAI AS MA_TT " +
                 "FROM GC_DKHAIBAO WHERE HD_ID=" + ouHDGC.HD_ID + " AND LOAI_HANG='D' ORDER BY KB_ID DESC");
             try
             {
