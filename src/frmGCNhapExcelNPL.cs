@@ -73,6 +73,8 @@ namespace VELBEVIK
             }
             if (!string.IsNullOrEmpty(this.txtFileName.Text))
             {
+                Excel.Application xls = null;
+                Excel.Workbook theWorkbook = null;
                 try
                 {
                     cbxSheetName.Items.Clear();
@@ -84,11 +86,11 @@ namespace VELBEVIK
                     catch
                     {
                     }
-                    string strFile = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, VELBEVIK.clsSecurity.MakeID() + ".XLS");
+                    string strFile = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, VELBEVIK.clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                     System.IO.File.Copy(txtFileName.Text, strFile, true);
                     object m = System.Reflection.Missing.Value;
-                    Excel.Application xls = new Excel.ApplicationClass();
-                    Excel.Workbook theWorkbook = xls.Workbooks.Open(strFile, m, m, m, m, m, m, m, m, m, m, m, m);
+                    xls = new Excel.ApplicationClass();
+                    theWorkbook = xls.Workbooks.Open(strFile, m, m, m, m, m, m, m, m, m, m, m, m);
                     foreach (Excel.Worksheet sheet in xls.Worksheets)
                     {
                         cbxSheetName.Items.Add(sheet.Name);
@@ -100,6 +102,8 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
+                    try { if (theWorkbook != null) theWorkbook.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value); } catch { }
+                    try { if (xls != null) xls.Quit(); } catch { }
                     this.txtFileName.Text = "";
                     MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
                 }
@@ -107,7 +111,7 @@ namespace VELBEVIK
             else
             {
                 int i = 0;
-                for (i = 0; i <= cbxSheetName.Items.Count - 1; i++)
+                for (i = cbxSheetName.Items.Count - 1; i >= 0; i--)
                     cbxSheetName.Items.RemoveAt(0);
             }
             this.prgRefresh.Value = 0;
@@ -118,14 +122,16 @@ namespace VELBEVIK
 
             OleDbConnection conn = clsConn.getConnOLE();
             OleDbTransaction transaction = conn.BeginTransaction();
+            Excel.Application xls = null;
+            Excel.Workbook theWorkbook = null;
             try
             {
-                Excel.Application xls = new Excel.ApplicationClass();
+                xls = new Excel.ApplicationClass();
                 this.ProgressMe();
-                string strFile = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                string strFile = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                 System.IO.File.Copy(txtFileName.Text, strFile, true);
                 object m = System.Reflection.Missing.Value;
-                Excel.Workbook theWorkbook = xls.Workbooks.Open(strFile, m, m, m, m, m, m, m, m, m, m, m, m);
+                theWorkbook = xls.Workbooks.Open(strFile, m, m, m, m, m, m, m, m, m, m, m, m);
                 Excel.Worksheet theWorksheet = theWorkbook.Worksheets[cbxSheetName.SelectedIndex + 1] as Excel.Worksheet;
                 string maNPL, tenNPL, maHS, DVT;
                 string strA = txtMANPL.Text;
@@ -211,6 +217,8 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
+                try { if (theWorkbook != null) theWorkbook.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value); } catch { }
+                try { if (xls != null) xls.Quit(); } catch { }
                 transaction.Rollback();
                 conn.Close();
                 MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
