@@ -49,6 +49,7 @@ namespace VELBEVIK
             {
                 if (String.IsNullOrEmpty(grdListData.Rows[i].Cells["TEN_LOAISP"].Value.ToString())||
                     String.IsNullOrEmpty(grdListData.Rows[i].Cells["SL_DK"].Value.ToString()) ||
+                    Convert.ToDecimal(grdListData.Rows[i].Cells["SL_DK"].Value) == 0 ||
                     String.IsNullOrEmpty(grdListData.Rows[i].Cells["GIA_GC"].Value.ToString()))
                 {
                     isEmp = true;
@@ -128,6 +129,7 @@ namespace VELBEVIK
             catch (Exception ex)
             {
                 tran.Rollback();
+                cnn.Close();
                 if (ex.Message.Contains("conflicted"))
                 {
                     clsAll.ShowGlobalConflict("một trong các mã mặt hàng gia công trong danh sách", ex, false);
