@@ -70,7 +70,8 @@ namespace VELBEVIK
 				if (string.IsNullOrEmpty(this.grdListData.Rows[i].Cells["MA_NPL"].Value.ToString()) || 
                     string.IsNullOrEmpty(this.grdListData.Rows[i].Cells["TEN_NPL"].Value.ToString()) ||
                     string.IsNullOrEmpty(this.grdListData.Rows[i].Cells["TEN_DVT"].Value.ToString()) ||
-                    string.IsNullOrEmpty(this.grdListData.Rows[i].Cells["SL_DK"].Value.ToString()))
+                    string.IsNullOrEmpty(this.grdListData.Rows[i].Cells["SL_DK"].Value.ToString()) ||
+                    Convert.ToDecimal(this.grdListData.Rows[i].Cells["SL_DK"].Value) == 0)
 				{
 					bNotRight = true;
 					this.grdListData.Rows[i].DefaultCellStyle.BackColor = Color.MistyRose;
@@ -283,12 +284,18 @@ namespace VELBEVIK
 		{
 			//HSTQ
 			System.Data.OleDb.OleDbConnection conn=clsConn.getConnOLE();
+			try
+			{
 			this.TEN_DVT.DataSource=clsDalOLE.GetBindBox("SELECT MA_DVT,TEN_DVT FROM SDVT ORDER BY TEN_DVT",conn);
 			this.TEN_DVT.ValueMember="MA_DVT";
 			this.TEN_DVT.DisplayMember="TEN_DVT";
 			
             this.grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_NPL AS MA_NPLCU,MA_NPL,TEN_NPL,MA_HS,MA_DVT AS TEN_DVT,SL_DK,DON_GIA FROM GC_SNPL WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_IDBS=" + ouPKHD.PK_ID + " AND MA_LPKBS='N01'", conn);
-			conn.Close();
+			}
+			finally
+			{
+				conn.Close();
+			}
 		}
 
 		
