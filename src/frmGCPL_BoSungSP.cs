@@ -45,7 +45,8 @@ namespace VELBEVIK
                     || string.IsNullOrEmpty(grdListData.Rows[i].Cells["MA_SP"].Value.ToString())
                     || string.IsNullOrEmpty(grdListData.Rows[i].Cells["TEN_SP"].Value.ToString())
                     || string.IsNullOrEmpty(grdListData.Rows[i].Cells["TEN_DVT"].Value.ToString())
-                    || string.IsNullOrEmpty(grdListData.Rows[i].Cells["SL_DK"].Value.ToString())) {
+                    || string.IsNullOrEmpty(grdListData.Rows[i].Cells["SL_DK"].Value.ToString())
+                    || Convert.ToDecimal(grdListData.Rows[i].Cells["SL_DK"].Value) == 0) {
                     xCoTrong = true;
                     grdListData.Rows[i].DefaultCellStyle.BackColor = System.Drawing.Color.MistyRose;
                 } else {
@@ -152,7 +153,7 @@ namespace VELBEVIK
             for (int i = 0; i < xRowCount; i++) {
                 if (grdListData.Rows[i].Cells["TEN_LOAISP"].Value.ToString() == xMLG) {
                     index++;
-                    worksheet.get_Range("A" + index, (object)("A" + index)).Value2 = i + 1;
+                    worksheet.get_Range("A" + index, (object)("A" + index)).Value2 = index - 11;
                     worksheet.get_Range("B" + index, (object)("B" + index)).Value2 = grdListData.Rows[i].Cells["TEN_SP"].Value.ToString();
                     worksheet.get_Range("C" + index, (object)("C" + index)).Value2 = grdListData.Rows[i].Cells["MA_SP"].Value.ToString();
                     worksheet.get_Range("D" + index, (object)("D" + index)).Value2 = grdListData.Rows[i].Cells["TEN_DVT"].Value.ToString();
@@ -230,6 +231,7 @@ namespace VELBEVIK
 
         public void RefreshForm() {
             OleDbConnection connOLE = clsConn.getConnOLE();
+            try {
             TEN_LOAISP.DataSource = clsDalOLE.GetBindBox("SELECT MA_LOAISP,TEN_LOAISP FROM V1_GC_DLOAISPGC WHERE HD_ID=" + ouPKHD.HD_ID + " ORDER BY TEN_LOAISP", connOLE);
             TEN_LOAISP.ValueMember = "MA_LOAISP";
             TEN_LOAISP.DisplayMember = "TEN_LOAISP";
@@ -237,7 +239,9 @@ namespace VELBEVIK
             TEN_DVT.ValueMember = "MA_DVT";
             TEN_DVT.DisplayMember = "TEN_DVT";
             grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_LOAISP AS TEN_LOAISP,MA_SP AS MA_SPCU,MA_SP,TEN_SP,MA_HS,MA_DVT AS TEN_DVT,SL_DK,DON_GIA FROM GC_SSP WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_IDBS=" + ouPKHD.PK_ID + " AND MA_LPKBS='S13'", connOLE);
-            connOLE.Close();
+            } finally {
+                connOLE.Close();
+            }
         }
 
         private void grdListData_CellEndEdit(object sender, DataGridViewCellEventArgs e) {
