@@ -30,7 +30,7 @@ namespace VELBEVIK
 			// Kiểm tra xem có dòng nào không có ĐVT và Số lượng ---------------------------
 			bool isErr = false;
 			for (int i = 0; i <= grdListData.RowCount - 2; i++) {
-				if (string.IsNullOrEmpty(grdListData.Rows[i].Cells["MA_TB"].Value.ToString()) || string.IsNullOrEmpty(grdListData.Rows[i].Cells["TEN_TB"].Value.ToString()) || string.IsNullOrEmpty(grdListData.Rows[i].Cells["TEN_NUOC"].Value.ToString()) || string.IsNullOrEmpty(grdListData.Rows[i].Cells["TEN_NT"].Value.ToString()) || string.IsNullOrEmpty(grdListData.Rows[i].Cells["TEN_DVT"].Value.ToString()) || string.IsNullOrEmpty(grdListData.Rows[i].Cells["SL_DK"].Value.ToString())) {
+				if (string.IsNullOrEmpty(grdListData.Rows[i].Cells["MA_TB"].Value.ToString()) || string.IsNullOrEmpty(grdListData.Rows[i].Cells["TEN_TB"].Value.ToString()) || string.IsNullOrEmpty(grdListData.Rows[i].Cells["TEN_NUOC"].Value.ToString()) || string.IsNullOrEmpty(grdListData.Rows[i].Cells["TEN_NT"].Value.ToString()) || string.IsNullOrEmpty(grdListData.Rows[i].Cells["TEN_DVT"].Value.ToString()) || string.IsNullOrEmpty(grdListData.Rows[i].Cells["SL_DK"].Value.ToString()) || System.Convert.ToDecimal(grdListData.Rows[i].Cells["SL_DK"].Value) == 0) {
 					isErr = true;
 					grdListData.Rows[i].DefaultCellStyle.BackColor = System.Drawing.Color.MistyRose;
 				} else if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DTHIETBI WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_TB='" + SqlText(grdListData.Rows[i].Cells["MA_TB"].Value.ToString()) + "' AND PK_IDBS<>" + ouPKHD.PK_ID)) {
@@ -240,6 +240,7 @@ namespace VELBEVIK
 		public void RefreshForm()
 		{
 			System.Data.OleDb.OleDbConnection connOLE = clsConn.getConnOLE();
+			try {
 			TEN_NUOC.DataSource = clsDalOLE.GetBindBox("SELECT MA_NUOC,TEN_NUOC FROM SNUOC ORDER BY TEN_NUOC", connOLE);
 			TEN_NUOC.ValueMember = "MA_NUOC";
 			TEN_NUOC.DisplayMember = "TEN_NUOC";
@@ -251,7 +252,9 @@ namespace VELBEVIK
 			TEN_DVT.DisplayMember = "TEN_DVT";
 			// -----------
 			grdListData.DataSource = clsDalOLE.GetBindView("SELECT MA_TB AS MA_TBCU,MA_TB,TEN_TB,MA_HS,MA_NUOC AS TEN_NUOC,MA_NT AS TEN_NT,MA_DVT AS TEN_DVT,SL_DK,DON_GIA,TINH_TRANG FROM GC_DTHIETBI WHERE" + " HD_ID=" + ouPKHD.HD_ID + " AND PK_IDBS=" + ouPKHD.PK_ID + " AND MA_LPKBS='T07'", connOLE);
+			} finally {
 			connOLE.Close();
+			}
 		}
 	}
 }
