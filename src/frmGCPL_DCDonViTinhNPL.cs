@@ -134,7 +134,7 @@ namespace VELBEVIK
             {
                 for (int i = 0; i < grdListData.RowCount; i++)
                 {
-                    if (grdListData.Rows[i].Cells["CO_DC"].Value.ToString() == "X")
+                    if (grdListData.Rows[i].Cells["CO_DC"].Value.ToString() == "1")
                     {
                         grdListData.Rows[i].DefaultCellStyle.ForeColor = Color.Blue;
                         grdListData.Rows[i].DefaultCellStyle.SelectionForeColor = Color.Blue;
@@ -181,14 +181,19 @@ namespace VELBEVIK
         public void RefreshForm()
         {
             OleDbConnection myCN = clsConn.getConnOLE();
-
+            try
+            {
             MA_DVTMOI.DataSource = clsDalOLE.GetBindBox("SELECT MA_DVT,TEN_DVT FROM SDVT ORDER BY TEN_DVT", myCN);
             MA_DVTMOI.ValueMember = "MA_DVT";
             MA_DVTMOI.DisplayMember = "TEN_DVT";
 
-            grdListData.DataSource = clsDalOLE.GetBindView("SELECT A.MA_NPL, B.TEN_NPL, C.TEN_DVT AS TEN_DVTCU,C.MA_DVT AS MA_DVTCU, A.MADVT_SAUDC AS MA_DVTMOICU, A.MADVT_SAUDC AS MA_DVTMOI,'1' AS CO_DC FROM GC_DPHULUC_NOIDUNG_NLDC A INNER JOIN (SDVT AS C INNER JOIN GC_SNPL AS B ON C.MA_DVT = B.MA_DVT) ON (A.MA_NPL = B.MA_NPL) AND (A.HD_ID = B.HD_ID) WHERE A.HD_ID=" + ouPKHD.HD_ID + " AND A.PK_ID=" + ouPKHD.PK_ID + " AND A.MA_LPK='N06' UNION ALL SELECT MA_NPL,TEN_NPL,TEN_DVT,MA_DVT,'','','0' AS CO_DC FROM V1_GC_SNPL WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_NPL NOT IN (SELECT MA_NPL FROM GC_DPHULUC_NOIDUNG_NLDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID>=" + ouPKHD.PK_ID + " AND MA_LPK='N06') AND MA_NPL NOT IN (SELECT MA_NPL FROM GC_SNPL WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_IDBS=" + ouPKHD.PK_ID + ")", myCN);
+            grdListData.DataSource = clsDalOLE.GetBindView("SELECT A.MA_NPL, B.TEN_NPL, C.TEN_DVT AS TEN_DVTCU,A.MADVT_TRUOCDC AS MA_DVTCU, A.MADVT_SAUDC AS MA_DVTMOICU, A.MADVT_SAUDC AS MA_DVTMOI,'1' AS CO_DC FROM GC_DPHULUC_NOIDUNG_NLDC A INNER JOIN (SDVT AS C INNER JOIN GC_SNPL AS B ON C.MA_DVT = B.MA_DVT) ON (A.MA_NPL = B.MA_NPL) AND (A.HD_ID = B.HD_ID) WHERE A.HD_ID=" + ouPKHD.HD_ID + " AND A.PK_ID=" + ouPKHD.PK_ID + " AND A.MA_LPK='N06' UNION ALL SELECT MA_NPL,TEN_NPL,TEN_DVT,MA_DVT,'','','0' AS CO_DC FROM V1_GC_SNPL WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_NPL NOT IN (SELECT MA_NPL FROM GC_DPHULUC_NOIDUNG_NLDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID>=" + ouPKHD.PK_ID + " AND MA_LPK='N06') AND MA_NPL NOT IN (SELECT MA_NPL FROM GC_SNPL WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_IDBS=" + ouPKHD.PK_ID + ")", myCN);
 
-            myCN.Close();
+            }
+            finally
+            {
+                myCN.Close();
+            }
         }
     }
 }
