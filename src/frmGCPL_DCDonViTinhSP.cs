@@ -126,7 +126,7 @@ namespace VELBEVIK
             {
                 for (int i = 0; i < grdListData.RowCount; i++)
                 {
-                    if (grdListData.Rows[i].Cells["CO_DC"].Value.ToString() == "X")
+                    if (grdListData.Rows[i].Cells["CO_DC"].Value.ToString() == "1")
                     {
                         grdListData.Rows[i].DefaultCellStyle.ForeColor = Color.Blue;
                         grdListData.Rows[i].DefaultCellStyle.SelectionForeColor = Color.Blue;
@@ -171,6 +171,8 @@ namespace VELBEVIK
         public void RefreshForm()
         {
             OleDbConnection connTMP = clsConn.getConnOLE();
+            try
+            {
             //Bind Data ComboBox Cot DVT
             this.MA_DVTMOI.DataSource = clsDalOLE.GetBindBox("SELECT MA_DVT,TEN_DVT FROM SDVT ORDER BY TEN_DVT", connTMP);
             this.MA_DVTMOI.ValueMember = "MA_DVT";
@@ -182,7 +184,7 @@ namespace VELBEVIK
                            " A.MA_SP," +
                            " B.TEN_SP," +
                            " C.TEN_DVT AS TEN_DVTCU" +
-                           ",C.MA_DVT AS MA_DVTCU," +
+                           ",A.MADVT_TRUOCDC AS MA_DVTCU," +
                            " A.MADVT_SAUDC AS MA_DVTMOICU," +
                            " A.MADVT_SAUDC AS MA_DVTMOI" +
                            ",'1' AS CO_DC" +
@@ -191,7 +193,11 @@ namespace VELBEVIK
                         " UNION ALL " +
                         "SELECT MA_SP,TEN_SP,TEN_DVT,MA_DVT,'','','0' AS CO_DC FROM V1_GC_SSP WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_SP NOT IN (SELECT MA_SP FROM GC_DPHULUC_NOIDUNG_SPDC WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID>=" + ouPKHD.PK_ID + " AND MA_LPK='S06') AND MA_SP NOT IN (SELECT MA_SP FROM GC_SSP WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_IDBS=" + ouPKHD.PK_ID + ")"
                         , connTMP);
-            connTMP.Close();
+            }
+            finally
+            {
+                connTMP.Close();
+            }
         }
     }
 }
