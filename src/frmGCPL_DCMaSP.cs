@@ -68,7 +68,7 @@ namespace VELBEVIK
                         {
                             clsDalOLE.AffectData("UPDATE GC_SSP SET MA_SP='" + MA_SPCU + "' WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_SP='" + MA_SP + "'", dbLocalTransaction, dbTransaction);
                             clsDalOLE.AffectData("UPDATE GC_DPHULUC_NOIDUNG_SPDC_MA SET MASP_HIENTAI='" + MA_SPCU + "' WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_LPK='S10' AND MASP_HIENTAI='" + MA_SP + "'", dbLocalTransaction, dbTransaction);
-                            clsDalOLE.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG_SPDC_MA WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='S10' AND MA_SP='" + MA_SP + "'", dbLocalTransaction, dbTransaction);
+                            clsDalOLE.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG_SPDC_MA WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='S10' AND MA_SP='" + MA_SPCU + "'", dbLocalTransaction, dbTransaction);
                         }
                         else
                         {
@@ -125,6 +125,7 @@ namespace VELBEVIK
                 {
                     MessageBoxHelper.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + obj.Message, Name, obj.StackTrace);
                 }
+                dbLocalTransaction.Close();
                 return;
             }
             dbLocalTransaction.Close();
@@ -142,7 +143,7 @@ namespace VELBEVIK
             if (this.LockBinding >= 2) { return; };
             for (int i = 0; i < this.grdListData.RowCount; i++)
             {
-                if (grdListData.Rows[i].Cells["CO_DC"].Value.ToString() == "X")
+                if (grdListData.Rows[i].Cells["CO_DC"].Value.ToString() == "1")
                 {
                     grdListData.Rows[i].DefaultCellStyle.ForeColor = System.Drawing.Color.Blue;
                     grdListData.Rows[i].DefaultCellStyle.SelectionForeColor = System.Drawing.Color.Blue;
