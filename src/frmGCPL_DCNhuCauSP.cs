@@ -111,6 +111,7 @@ namespace VELBEVIK
                 {
                     MessageBoxHelper.Show("Không ghi được nội dung phụ lục này. Nội dung lỗi: " + exception.Message, this.Name, exception.StackTrace);
                 }
+                connOLE.Close();
                 return;
             }
             connOLE.Close();
