@@ -282,7 +282,7 @@ namespace VELBEVIK
                                 if (dgrSPDC == DialogResult.Yes)
                                 {
                                     LoadPKHD(ouPKHD.HD_ID, ouPKHD.PK_ID); //Sau khi thêm phụ lục
-                                    Settings.GlobalEditNL = true;
+                                    Settings.GlobalEditSP = true;
                                 }
                             }
                         }
@@ -300,7 +300,7 @@ namespace VELBEVIK
                             if (btnGHI.Enabled && dgrSPDC == DialogResult.Yes)
                             {
                                 LoadPKHD(ouPKHD.HD_ID, ouPKHD.PK_ID); //Sau khi lưu thông tin nội dung thay đổi tổng nhu cầu
-                                Settings.GlobalEditNL = true;
+                                Settings.GlobalEditSP = true;
                             }
                         }
                         break;
