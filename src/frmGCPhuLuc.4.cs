@@ -411,7 +411,7 @@ namespace VELBEVIK
                             }
                             clsDalOLE.AffectData("DELETE * FROM GC_DPHULUC_NOIDUNG WHERE HD_ID=" + ouPKHD.HD_ID + " AND PK_ID=" + ouPKHD.PK_ID + " AND MA_LPK='S09'", connSP, transSP); transSP.Commit();
                             LoadPKHD(ouPKHD.HD_ID, ouPKHD.PK_ID);
-                            Qk.Settings.GlobalEditNL = true;
+                            Qk.Settings.GlobalEditSP = true;
                         }
                         catch (Exception ex)
                         {
