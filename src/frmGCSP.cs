@@ -1134,7 +1134,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                oTran.Rollback();
+                if (oTran.Connection != null) oTran.Rollback();
                 if (ex.Message.Contains("conflicted"))
                     clsAll.ShowGlobalConflict("Mã sản phẩm", ex, false);
                 else if (ex.Message.Contains("Violation"))
@@ -1271,6 +1271,8 @@ namespace VELBEVIK
 
         private void grdListData_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             SuaDuLieu();
         }
 
@@ -1374,6 +1376,8 @@ namespace VELBEVIK
         public void RefreshForm(bool ReloadCBX, bool ReloadGRD, bool ReloadLOAISP)
         {
             var cnnOle = clsConn.getConnOLE();
+            try
+            {
             nGroupBox2.Enabled = true;
             if (ReloadCBX)
             {
@@ -1391,7 +1395,11 @@ namespace VELBEVIK
                 cbxLOAISP.DisplayMember = "TEN_LOAISP";
                 cbxLOAISP.ValueMember = "MA_LOAISP";
             }
-            cnnOle.Close();
+            }
+            finally
+            {
+                cnnOle.Close();
+            }
 
             // Reset
             txtMASP.Text = "";
@@ -1510,6 +1518,8 @@ namespace VELBEVIK
         {
             if (xTYPE == 0) // Chương trình
             {
+                mF7.Enabled = true;
+                ContextXuLy_mCapNhatMaHS.Enabled = true;
                 btnSave.Enabled = true;
                 btnHUY.Enabled = true;
                 btnSUAHANG.Enabled = true;
@@ -1523,6 +1533,8 @@ namespace VELBEVIK
             }
             else if (xTYPE == 1) // Hải quan tiếp nhận
             {
+                mF7.Enabled = true;
+                ContextXuLy_mCapNhatMaHS.Enabled = true;
                 btnSave.Enabled = true;
                 btnHUY.Enabled = true;
                 btnSUAHANG.Enabled = true;
@@ -1536,6 +1548,8 @@ namespace VELBEVIK
             }
             else // 2,3,4
             {
+                mF7.Enabled = false;
+                ContextXuLy_mCapNhatMaHS.Enabled = false;
                 btnSave.Enabled = false;
                 btnHUY.Enabled = false;
                 btnSUAHANG.Enabled = false;
