@@ -129,7 +129,7 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
-                myTran.Rollback();
+                if (myTran.Connection != null) myTran.Rollback();
                 if (ex.Message.Contains("conflicted")) //Thông báo xung đột dữ liệu, yêu cầu F5
                 {
                     clsAll.ShowGlobalConflict("Mã thiết bị", ex, false);
@@ -286,6 +286,7 @@ namespace VELBEVIK
 
         private void grdListData_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (grdListData.CurrentRow == null) return;
             SuaDuLieu();
         }
 
@@ -531,6 +532,8 @@ namespace VELBEVIK
         {
             if (xTYPE == 0) //Hop dong moi chua sinh so TK --> Cho phep xoa vĩnh viễn 
             {
+                mF7.Enabled = true;
+                ContextXuLy_mCapNhatMaHS.Enabled = true;
                 btnSave.Enabled = true;
                 btnHUY.Enabled = true;
                 btnSUAHANG.Enabled = true;
@@ -544,6 +547,8 @@ namespace VELBEVIK
             }
             else if (xTYPE == 1) //Hop dong trong thai binh thuong --> Cho phep sua tat ca
             {
+                mF7.Enabled = true;
+                ContextXuLy_mCapNhatMaHS.Enabled = true;
                 btnSave.Enabled = true;
                 btnHUY.Enabled = true;
                 btnSUAHANG.Enabled = true;
@@ -557,6 +562,8 @@ namespace VELBEVIK
             }
             else //Hop dong gia cong xoa bo --> Chi doc, nghiem cam moi tac dong
             {
+                mF7.Enabled = false;
+                ContextXuLy_mCapNhatMaHS.Enabled = false;
                 btnSave.Enabled = false;
                 btnHUY.Enabled = false;
                 btnSUAHANG.Enabled = false;
