@@ -54,6 +54,8 @@ namespace VELBEVIK
             }
             if (!string.IsNullOrEmpty(txtFileName.Text))
             {
+                Excel.Application excelApp = null;
+                Excel.Workbook excelWorkbook = null;
                 try
                 {
                     cbxSheetName.Items.Clear();
@@ -63,12 +65,12 @@ namespace VELBEVIK
                         Directory.CreateDirectory(Settings.TEMP_DIR); //chua tao
                     }
                     catch { }
-                    var tempFile = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                    var tempFile = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
                     File.Copy(txtFileName.Text, tempFile, true);
 
                     Object oMissing = System.Reflection.Missing.Value;
-                    Excel.Application excelApp = new Excel.ApplicationClass();
-                    Excel.Workbook excelWorkbook = excelApp.Workbooks.Open(tempFile, oMissing, oMissing, oMissing, oMissing, oMissing,
+                    excelApp = new Excel.ApplicationClass();
+                    excelWorkbook = excelApp.Workbooks.Open(tempFile, oMissing, oMissing, oMissing, oMissing, oMissing,
                       oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
 
                     foreach (Excel.Worksheet sheet in excelApp.Worksheets)
@@ -83,6 +85,16 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
+                    try
+                    {
+                        if (excelWorkbook != null) excelWorkbook.Close(false, Missing.Value, Missing.Value);
+                    }
+                    catch { }
+                    try
+                    {
+                        if (excelApp != null) excelApp.Quit();
+                    }
+                    catch { }
                     txtFileName.Text = "";
                     MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
                 }
@@ -99,14 +111,16 @@ namespace VELBEVIK
             if (btnGHI.StopError) { btnGHI.StopError = false; return; }
             OleDbConnection dconn = clsConn.getConnOLE();
             OleDbTransaction dtran = dconn.BeginTransaction();
+            Excel.Application excelApp = null;
+            Excel.Workbook excelWorkbook = null;
             try
             {
-                Excel.Application excelApp = new Excel.ApplicationClass();
+                excelApp = new Excel.ApplicationClass();
                 ProgressMe();
-                var tempFile = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                var tempFile = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
                 File.Copy(txtFileName.Text, tempFile, true);
                 Object oMissing = System.Reflection.Missing.Value;
-                Excel.Workbook excelWorkbook = excelApp.Workbooks.Open(tempFile, oMissing, oMissing, oMissing, oMissing, oMissing,
+                excelWorkbook = excelApp.Workbooks.Open(tempFile, oMissing, oMissing, oMissing, oMissing, oMissing,
                   oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
                 Excel.Worksheet excelSheet = excelWorkbook.Worksheets[cbxSheetName.SelectedIndex + 1] as Excel.Worksheet;
                 string S1, S2, S3, S41, S4, S5, S6, S7, S8;
@@ -239,6 +253,16 @@ namespace VELBEVIK
             {
                 dtran.Rollback();
                 dconn.Close();
+                try
+                {
+                    if (excelWorkbook != null) excelWorkbook.Close(false, Missing.Value, Missing.Value);
+                }
+                catch { }
+                try
+                {
+                    if (excelApp != null) excelApp.Quit();
+                }
+                catch { }
                 MessageBoxHelper.Show("Có lỗi khi đọc dữ liệu từ file Excel. Vui lòng kiểm tra lại thứ tự các cột, dòng xem đã phù hợp chưa. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
         }
