@@ -142,7 +142,7 @@ namespace VELBEVIK
                             clsExelHelper.SetValue(currentSheet, "TEN_LH", this.cbxTENLH.Text);
                             clsExelHelper.SetValue(currentSheet, "TK_SOPHULUC", appendixCount);
                             clsExelHelper.SetValue(currentSheet, "TK_NGAYHIENTAI", string.Format("Ngày {0} tháng {1} năm {2}", today.Day, today.Month, today.Year));
-                            if (i < (this.grdListData.Rows.Count - 2))
+                            if (i < (this.grdListData.Rows.Count - 1))
                             {
                                 appendixCount++;
                                 templateSheet.Copy(missing, currentSheet);
@@ -254,7 +254,7 @@ namespace VELBEVIK
                 worksheet.get_Range("AD11", "AD11").Value2 = this.txtSOVTDON.Text;
                 worksheet.get_Range("AD13", "AD13").Value2 = this.txtNGAYVTDON.Text;
                 worksheet.get_Range("S15", "S15").Value2 = this.cbxTENNUOC.Text;
-                worksheet.get_Range("U17", "U17").Value2 = this.txtMANUOC.Text.Substring(0, 1) + "     " + this.txtMANUOC.Text.Substring(1, 1);
+                worksheet.get_Range("U17", "U17").Value2 = this.txtMANUOC.Text.PadRight(2).Substring(0, 1) + "     " + this.txtMANUOC.Text.PadRight(2).Substring(1, 1);
                 worksheet.get_Range("X15", "X15").Value2 = this.txtCANGXEP.Text;
                 worksheet.get_Range("AD15", "AD15").Value2 = this.cbxTENCK.Text;
                 string str2 = "    ";
