@@ -48,7 +48,7 @@ namespace VELBEVIK
         {
             try
             {
-                if (string.IsNullOrEmpty(txtHSLOC.Text) || txtHSLOC.Text.Length >= 4) myBind1.Filter = " MA_HS LIKE '" + txtHSLOC.Text + "%'";
+                if (string.IsNullOrEmpty(txtHSLOC.Text) || txtHSLOC.Text.Length >= 4) myBind1.Filter = " MA_HS LIKE '" + clsAll.EscapeLikeValue(txtHSLOC.Text) + "%'";
             }
             catch
             {
@@ -59,7 +59,7 @@ namespace VELBEVIK
         {
             try
             {
-                if (string.IsNullOrEmpty(txtTENLOC.Text) || txtTENLOC.Text.Length >= 2) myBind1.Filter = " TEN_HANG LIKE '%"+ txtTENLOC.Text + "%'";
+                if (string.IsNullOrEmpty(txtTENLOC.Text) || txtTENLOC.Text.Length >= 2) myBind1.Filter = " TEN_HANG LIKE '%"+ clsAll.EscapeLikeValue(txtTENLOC.Text) + "%'";
             }
             catch
             {
@@ -185,6 +185,7 @@ namespace VELBEVIK
             catch (Exception myExceptions)
             {
                 clsAll.ShowGlobalError(Name, myExceptions);
+                return;
             }
             if (isChecked)
             {
