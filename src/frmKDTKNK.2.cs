@@ -370,12 +370,14 @@ namespace VELBEVIK {
 					try {
 						Convert.ToDecimal(txtTYGIA.Text);
 					} catch {
+						MessageBoxHelper.Show("Tỷ giá không hợp lệ, không thể tính lại trị giá và thuế!", eAlertType.CanhBao);
+						return;
 					}
 					decimal luong, dgia, trigia;
 					if(e.ColumnIndex == grdListData.Columns[TRIGIA_KB.Name].Index) {
 						luong = Convert.ToDecimal(grdListData.Rows[e.RowIndex].Cells[LUONG.Name].Value);
 						trigia = Convert.ToDecimal(grdListData.Rows[e.RowIndex].Cells[TRIGIA_KB.Name].Value);
-						dgia = Math.Round(trigia/luong, Settings.fLE_GIA);
+						dgia = luong == 0 ? 0 : Math.Round(trigia/luong, Settings.fLE_GIA);
 					} else {
 						luong = Convert.ToDecimal(grdListData.Rows[e.RowIndex].Cells[LUONG.Name].Value);
 						dgia = Convert.ToDecimal(grdListData.Rows[e.RowIndex].Cells[DGIA_KB.Name].Value);
@@ -425,7 +427,10 @@ namespace VELBEVIK {
         }
 
         private void mF2_Click(object sender, EventArgs e) {
-			new VELBEVIK.frmKDChonDoiTac { xSTT = 1, xFind = this.txtTENDT.Text, myParent1 = this }.ShowDialog();
+			using (VELBEVIK.frmKDChonDoiTac frm = new VELBEVIK.frmKDChonDoiTac { xSTT = 1, xFind = this.txtTENDT.Text, myParent1 = this })
+			{
+				frm.ShowDialog();
+			}
         }
 
         private void chkKD_Click(object sender, EventArgs e) {
