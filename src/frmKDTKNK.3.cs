@@ -17,6 +17,8 @@ namespace VELBEVIK
 				if (ReloadCBX)
 				{
 					OleDbConnection oneDB = clsConn.getConnOLE();
+					try
+					{
 					Application.DoEvents();
 					this.txtTENCUC.Text = clsDalOLE.GetFValue("SELECT TEN_CUC FROM V1_SHAIQUAN WHERE MA_HQ='" + (Settings.fMAHQ ?? "").Replace("'", "''") + "'", oneDB);
 					this.txtTENHQ.Text = Settings.fTENHQ;
@@ -49,7 +51,11 @@ namespace VELBEVIK
 					this.MA_DVT.DataSource = clsDalOLE.GetBindBox("SELECT MA_DVT,TEN_DVT FROM SDVT ORDER BY TEN_DVT", oneDB);
 					this.MA_DVT.ValueMember = "MA_DVT";
 					this.MA_DVT.DisplayMember = "TEN_DVT";
-					oneDB.Close();
+					}
+					finally
+					{
+						oneDB.Close();
+					}
 				}
 				this.txtTENDT.Text = Settings.fTKN_DOITAC;
 				this.txtMAUT.Text = "";
@@ -222,8 +228,12 @@ namespace VELBEVIK
 		private void TinhTongThue()
 		{
 			decimal num = 0;
-			for (int i = 0; i < this.grdListData.Rows.Count - 1; i++)
+			for (int i = 0; i < this.grdListData.Rows.Count; i++)
 			{
+				if (this.grdListData.Rows[i].IsNewRow)
+				{
+					continue;
+				}
 				num += Convert.ToDecimal(this.grdListData.Rows[i].Cells["THUE_TONG"].Value);
 			}
 			this.txtTONGTHUE.Text = num.ToString("#,##0") + " VND";
