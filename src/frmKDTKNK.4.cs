@@ -144,8 +144,8 @@ namespace VELBEVIK {
                 sheetDN.get_Range("AG19", "AG19").Value2 = txtSOVTDON.Text;
                 sheetDN.get_Range("AK20", "AK20").Value2 = txtNGAYVTDON.Text;
                 sheetDN.get_Range("T25", "T25").Value2 = cbxTENNUOC.Text;
-                sheetDN.get_Range("W27", "W27").Value2 = txtMANUOC.Text.Substring(0, 1);
-                sheetDN.get_Range("Y27", "Y27").Value2 = txtMANUOC.Text.Substring(1, 1);
+                sheetDN.get_Range("W27", "W27").Value2 = txtMANUOC.Text.PadRight(2).Substring(0, 1);
+                sheetDN.get_Range("Y27", "Y27").Value2 = txtMANUOC.Text.PadRight(2).Substring(1, 1);
                 sheetDN.get_Range("Z25", "Z25").Value2 = txtCANGXEP.Text;
                 sheetDN.get_Range("AG25", "AG25").Value2 = cbxTENCK.Text;
                 sheetDN.get_Range("AI27", "AI27").Value2 = txtMACK.Text.Substring(0, 1);
@@ -371,15 +371,15 @@ namespace VELBEVIK {
                 sheetTem.get_Range("M3", "M3").Value2 = "Bản lưu Hải quan";
                 
                 int soluong = wb.Worksheets.Count - 1;
-                for (int s = 2, k = 0; s < soluong; s++)
+                for (int s = 2, k = 0; s <= 2 * (soluong - 2); s++)
                 {
                     k++;
-                    Excel.Worksheet then = new Microsoft.Office.Interop.Excel.Worksheet() as Excel.Worksheet;
-                    then = wb.Worksheets[k + s] as Excel.Worksheet;
-                    Excel.Worksheet then2 = new Microsoft.Office.Interop.Excel.Worksheet() as Excel.Worksheet;
+                    Excel.Worksheet then = null;
+                    then = wb.Worksheets[s + 1] as Excel.Worksheet;
+                    Excel.Worksheet then2 = null;
                     then.Copy(om, then);
                     s++; 
-                    then2 = wb.Worksheets[k + s] as Excel.Worksheet;
+                    then2 = wb.Worksheets[s + 1] as Excel.Worksheet;
                     then2.Name = then.Name + "_HQ";
                     then2.get_Range("O3", "O3").Value2 = "(Bản lưu Hải quan)";
                 }
