@@ -491,7 +491,7 @@ namespace VELBEVIK
 
                     decimal trigiakb = Convert.ToDecimal(grdListData.Rows[i].Cells["TRIGIA_KB"].Value);
                     decimal trigiatt = (trigiakb + trigiakb * CPHI1USD) * Convert.ToDecimal(txtTYGIA.Text);
-                    decimal dongia_tt = trigiatt / Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value);
+                    decimal dongia_tt = Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value) == 0 ? 0 : trigiatt / Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value);
                     decimal thuexnk = trigiatt * Convert.ToDecimal(grdListData.Rows[i].Cells["TS_XNK"].Value) / 100;
                     decimal thuettdb = (trigiatt + (bMienThueXNK ? 0 : thuexnk)) * Convert.ToDecimal(grdListData.Rows[i].Cells["TS_TTDB"].Value) / 100;
                    
