@@ -1925,6 +1925,7 @@ namespace VELBEVIK
                 xSTT = txtSTT.Text;
                 txtSTT.SelectAll();
                 LoadChiTietHang();
+                xLastDGKB = txt23.Text;
             }
         }
 
