@@ -285,7 +285,7 @@ namespace VELBEVIK
                         if (e.ColumnIndex == this.grdListData.Columns["TRIGIA_KB"].Index)
                         {
                             TRIGIA_KB = Convert.ToDecimal(this.grdListData.Rows[e.RowIndex].Cells["TRIGIA_KB"].Value);
-                            DGIA_KB = Math.Round(TRIGIA_KB / LUONG, Qk.Settings.fLE_GIA);
+                            DGIA_KB = LUONG == 0 ? 0 : Math.Round(TRIGIA_KB / LUONG, Qk.Settings.fLE_GIA);
                             TRIGIA_TT = Math.Round(TRIGIA_KB * TYGIA, 0);
                         }
                         else
