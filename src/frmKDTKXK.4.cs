@@ -341,7 +341,7 @@ namespace VELBEVIK
 				myExcelWorksheetTK.get_Range("U13","U13").Value2 = txtNGAYHHHD.Text;
 				myExcelWorksheetTK.get_Range("AE11","AE11").Value2 = cbxTENNUOC.Text;
 				//TN XK
-				myExcelWorksheetTK.get_Range("AG13","AG13").Value2 = txtMANUOC.Text.Substring(0,1) + "     " + txtMANUOC.Text.Substring(1,1);
+				myExcelWorksheetTK.get_Range("AG13","AG13").Value2 = txtMANUOC.Text.PadRight(2).Substring(0,1) + "     " + txtMANUOC.Text.PadRight(2).Substring(1,1);
 				myExcelWorksheetTK.get_Range("U15","U15").Value2 = cbxTENCK.Text;
 				
 				//Ma cang xep hang
