@@ -79,9 +79,10 @@ namespace VELBEVIK
                 rTRUYEN.Enabled = false;
 
                 if (rNHAN.Checked) {
-                    xIDNHAN = Convert.ToString(DateTime.Now.Millisecond * DateTime.Now.Second);
                     using (var rng = new System.Security.Cryptography.RNGCryptoServiceProvider()) {
                         byte[] bytes = new byte[4];
+                        rng.GetBytes(bytes);
+                        xIDNHAN = Convert.ToString(BitConverter.ToUInt32(bytes, 0));
                         rng.GetBytes(bytes);
                         xPASSNHAN = (BitConverter.ToUInt32(bytes, 0) % 1000).ToString();
                     }
