@@ -59,8 +59,9 @@ namespace VELBEVIK
 				return;
 			}
 			
+			System.Data.OleDb.OleDbConnection myConnectionOLE = null;
 			try {
-				System.Data.OleDb.OleDbConnection myConnectionOLE = clsConn.getConnOLE();
+				myConnectionOLE = clsConn.getConnOLE();
 				if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM SUSERINFO WHERE LOGIN_NAME='" + clsAll.MakeMeSecure(txtUser.Text) + "'", myConnectionOLE)) {
 					MessageBoxHelper.Show("Mã doanh nghiệp này chưa được nhập vào Danh Mục Doanh Nghiệp trong phần mềm. Chương trình tự động chuyển về chế độ đăng nhập mặc định với mã doanh nghiệp = 'KTX', mật khẩu để trống!", eAlertType.CanhBao);
 					txtUser.Text = "KTX";
@@ -94,9 +95,12 @@ namespace VELBEVIK
 						txtPass.SelectAll();
 					}
 				}
-				myConnectionOLE.Close();
 			} catch (Exception ex) {
 				MessageBoxHelper.Show("Có lỗi trong quá trình đăng nhập. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+			} finally {
+				if (myConnectionOLE != null) {
+					myConnectionOLE.Close();
+				}
 			}
 		}
 
