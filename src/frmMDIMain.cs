@@ -2620,8 +2620,10 @@ namespace VELBEVIK
                 {
                     clsAll.RonRac();
                 }
-                catch { }
-                clsAll.ShowFlashMess("Đã thực hiện xong!");
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.Show("Có lỗi khi dọn dẹp dữ liệu. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                }
             }
         }
         private void ClickHere()
@@ -2924,7 +2926,7 @@ namespace VELBEVIK
             {
                 bool kq = false;
                 string s = e.Result;
-                if (bool.TryParse(s, out kq))
+                if (bool.TryParse(s, out kq) && kq)
                 {
                     clsAll.ShowFlashMess("Gửi thành công!", 4, true);
                     return;
@@ -3037,9 +3039,11 @@ namespace VELBEVIK
                     m = ds.Tables[0].Rows[0]["MESSAGE"].ToString();
                 }
                 string language = ds.Tables[0].Rows[0]["UPDATE_ERROR_LIB"].ToString();
-                txtMAQEE.Text = m;
+                this.Invoke(new MethodInvoker(() => txtMAQEE.Text = m));
                 OleDbConnection myCon;
                 myCon = clsConn.getConnOLE();
+                try
+                {
                 if (language == "2")
                     clsDalOLE.AffectData("DELETE * FROM SAIERROR", myCon);
                 #region Học lỗi
@@ -3047,7 +3051,7 @@ namespace VELBEVIK
                 {
                     foreach (DataRow dr in ds.Tables[1].Rows)
                     {
-                        txtSyncNo.Text = Convert.ToString(Convert.ToInt32(txtSyncNo.Text) + 1);
+                        this.Invoke(new MethodInvoker(() => txtSyncNo.Text = Convert.ToString(Convert.ToInt32(txtSyncNo.Text) + 1)));
                         clsDalOLE.AffectData("INSERT INTO SAIERROR(STT,DB_TYPE,FORM_NAME,CLICK_NAME,DEF_BEFOR,DEF_APTER,REASON,TODO) VALUES('" + SqlText(dr["STT"]) + "','" + SqlText(dr["DB_TYPE"]) + "','" + SqlText(dr["FORM_NAME"]) + "','" + SqlText(dr["CLICK_NAME"]) + "','" + SqlText(dr["DEF_BEFOR"]) + "','" + SqlText(dr["DEF_APTER"]) + "','" + SqlText(dr["REASON"]) + "','" + SqlText(dr["TODO"]) + "')", myCon);
                     }
                 }
@@ -3058,11 +3062,10 @@ namespace VELBEVIK
                     clsDalOLE.AffectData("DELETE * FROM SAIQUESTION", myCon);
                 if (ds.Tables.Count == 2 && ds.Tables[1].Rows.Count > 0)
                 {
-                    this.txtAiSync.Visible = true;
-                    this.txtSyncNo.Visible = true;
+                    this.Invoke(new MethodInvoker(() => { this.txtAiSync.Visible = true; this.txtSyncNo.Visible = true; }));
                     foreach (DataRow dr in ds.Tables[1].Rows)
                     {
-                        this.txtSyncNo.Text = Convert.ToString(Convert.ToInt32(this.txtSyncNo.Text) + 1);
+                        this.Invoke(new MethodInvoker(() => this.txtSyncNo.Text = Convert.ToString(Convert.ToInt32(this.txtSyncNo.Text) + 1)));
                         string cmd = string.Format("INSERT INTO SAIQUESTION(STT,MA_DV,LINH_VUC,QUESTION,ANSWER) VALUES('{0}','{1}','{2}','{3}','{4}')",
                             SqlText(dr["STT"]), SqlText(dr["MA_DV"]), SqlText(dr["LINH_VUC"]), SqlText(dr["QUESTION"]), SqlText(dr["ANSWER"]));
                         clsDalOLE.AffectData(cmd, myCon);
@@ -3076,16 +3079,19 @@ namespace VELBEVIK
                     clsDalOLE.AffectData("DELETE * FROM SAIHISTORY", myCon);
                 if (ds.Tables.Count == 2 && ds.Tables[1].Rows.Count > 0)
                 {
-                    txtAiSync.Visible = true;
-                    txtSyncNo.Visible = true;
+                    this.Invoke(new MethodInvoker(() => { txtAiSync.Visible = true; txtSyncNo.Visible = true; }));
                     foreach (System.Data.DataRow dr in ds.Tables[1].Rows)
                     {
-                        txtSyncNo.Text = Convert.ToString(Convert.ToInt32(txtSyncNo.Text) + 1);
+                        this.Invoke(new MethodInvoker(() => txtSyncNo.Text = Convert.ToString(Convert.ToInt32(txtSyncNo.Text) + 1)));
                         clsDalOLE.AffectData("INSERT INTO SAIHISTORY(STT,VER_NO,VER_DATE,VER_DESC) VALUES('" + SqlText(dr["STT"]) + "','" + SqlText(dr["VER_NO"]) + "','" + SqlText(dr["VER_DATE"]) + "','" + SqlText(dr["VER_DESC"]) + "')", myCon);
                     }
                 }
-                txtSyncNo.ForeColor = System.Drawing.Color.Red;
-                myCon.Close();
+                this.Invoke(new MethodInvoker(() => txtSyncNo.ForeColor = System.Drawing.Color.Red));
+                }
+                finally
+                {
+                    myCon.Close();
+                }
             }
             catch
             {
