@@ -162,11 +162,12 @@ namespace VELBEVIK
                 return;
             }
 			
+			OleDbConnection myConn = null;
 			try
 			{
 				// This single connection is shared by the delete, every insert and the re-read,
 				// and is closed after the re-read.
-				OleDbConnection myConn = clsConn.getConnOLE();
+				myConn = clsConn.getConnOLE();
 				KeyValueBag myBE = new KeyValueBag();
                 myBE.Value[1] = txtGroupList.SelectedValue.ToString();
               // Save replaces rather than merges. All rights of the group are removed first, then
@@ -184,6 +185,10 @@ namespace VELBEVIK
 			catch (Exception ex)
 			{
 				MessageBoxHelper.Show("Có lỗi khi ghi thông tin vào bảng sUSERRIGHTS. Nội dung lỗi " + ex.Message, Name, ex.StackTrace);
+			}
+			finally
+			{
+				if (myConn != null) myConn.Close();
 			}
 			
 		}
@@ -268,7 +273,7 @@ namespace VELBEVIK
 		private void treeView1_KeyUp(object sender, KeyEventArgs e)
 		{
 			// Cascades only when a key press actually toggled the selected node's checkbox.
-			if (treeView1.SelectedNode != null && treeView1.SelectedNode.Checked != myCurrentCheckStatus)
+			if (e.KeyCode == Keys.Space && treeView1.SelectedNode != null && treeView1.SelectedNode.Checked != myCurrentCheckStatus)
 			{
 				CheckAllBelow(treeView1.SelectedNode);
 				CheckAllAbove(treeView1.SelectedNode);
@@ -284,8 +289,8 @@ namespace VELBEVIK
 				CheckAllBelow(e.Node);
 				CheckAllAbove(e.Node);
 			}
-			// After every click the recorded state is true, so a later KeyUp with no check change
-			// in between cascades only if the selected node is unchecked.
+			// After every click the recorded state is true; KeyUp acts only on Space, whose toggle
+			// records the state again through BeforeCheck.
 			myCurrentCheckStatus = true;
 		}
 
