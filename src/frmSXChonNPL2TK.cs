@@ -32,7 +32,7 @@ namespace VELBEVIK
 		{ 
 			if (e.RowIndex >= 0)
 			{
-				grdRIENG.CurrentRow.Cells["xCheck"].Value = (!Convert.ToBoolean(grdRIENG.CurrentRow.Cells["xCheck"].Value)) ;
+				grdRIENG.CurrentRow.Cells["xCheck"].Value = true;
 				btnGHI.PerformClick();
 			}
 		}
@@ -43,7 +43,7 @@ namespace VELBEVIK
 			{
 				if (string.IsNullOrEmpty(txtHSLOC.Text)==true || txtHSLOC.Text.Length >= 1)
 				{
-					myBind1.Filter = " MA_NPL LIKE " + "'" + txtHSLOC.Text + "%'";
+					myBind1.Filter = " MA_NPL LIKE " + "'" + clsAll.EscapeLikeValue(txtHSLOC.Text) + "%'";
 				}
 			}
 			catch{}
@@ -55,7 +55,7 @@ namespace VELBEVIK
 			{
 				if (string.IsNullOrEmpty(txtTENLOC.Text)==true || txtTENLOC.Text.Length >= 1)
 				{
-					myBind1.Filter = " TEN_NPL LIKE " + "'%" + txtTENLOC.Text + "%'";
+					myBind1.Filter = " TEN_NPL LIKE " + "'%" + clsAll.EscapeLikeValue(txtTENLOC.Text) + "%'";
 				}
 			}
 			catch{}
