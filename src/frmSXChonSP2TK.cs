@@ -60,7 +60,7 @@ namespace VELBEVIK
         {
             if (e.RowIndex >= 0)
             {
-                grdRIENG.CurrentRow.Cells["xCheck"].Value = !Convert.ToBoolean(grdRIENG.CurrentRow.Cells["xCheck"].Value);
+                grdRIENG.CurrentRow.Cells["xCheck"].Value = true;
                 btnGHI.PerformClick();
             }
         }
@@ -70,7 +70,7 @@ namespace VELBEVIK
             {
                 if (string.IsNullOrEmpty(txtHSLOC.Text) || txtHSLOC.Text.Length >= 1)
                 {
-                    myBind1.Filter = " MA_SP LIKE '" + txtHSLOC.Text + "%'";
+                    myBind1.Filter = " MA_SP LIKE '" + clsAll.EscapeLikeValue(txtHSLOC.Text) + "%' AND TEN_SP LIKE '%" + clsAll.EscapeLikeValue(txtTENLOC.Text) + "%'";
                 }
             }
             catch { }
@@ -81,7 +81,7 @@ namespace VELBEVIK
             {
                 if (string.IsNullOrEmpty(txtTENLOC.Text) || txtTENLOC.Text.Length >= 1)
                 {
-                    myBind1.Filter = " TEN_SP LIKE '%" + txtTENLOC.Text + "%'";
+                    myBind1.Filter = " MA_SP LIKE '" + clsAll.EscapeLikeValue(txtHSLOC.Text) + "%' AND TEN_SP LIKE '%" + clsAll.EscapeLikeValue(txtTENLOC.Text) + "%'";
                 }
             }
             catch { }
