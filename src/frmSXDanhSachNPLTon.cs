@@ -42,8 +42,11 @@ namespace VELBEVIK
 
         private void bgwLoadNPL_DoWork(object sender, DoWorkEventArgs e)
         {
-            this.label4.BringToFront();
-            this.LoadNPL();
+            this.Invoke(new MethodInvoker(delegate
+            {
+                this.label4.BringToFront();
+                this.LoadNPL();
+            }));
         }
 
         private void bgwLoadNPL_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -461,7 +464,7 @@ namespace VELBEVIK
 
         private void txtMANPL_TextChanged(object sender, EventArgs e)
         {
-            this.bsNPLTon.Filter = string.Format("MA_NPL LIKE '%{0}%' AND TEN_NPL LIKE '%{1}%'", this.txtMANPL.Text.Trim(), this.txtTENNPL.Text.Trim());
+            this.bsNPLTon.Filter = string.Format("MA_NPL LIKE '%{0}%' AND TEN_NPL LIKE '%{1}%'", clsAll.EscapeLikeValue(this.txtMANPL.Text.Trim()), clsAll.EscapeLikeValue(this.txtTENNPL.Text.Trim()));
         }
     }
 }
