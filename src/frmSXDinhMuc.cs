@@ -186,6 +186,8 @@ namespace VELBEVIK
             }
             //Ghi dữ liệu mới
             System.Data.OleDb.OleDbConnection conn  = clsConn.getConnOLE();
+            try
+            {
             System.Data.OleDb.OleDbTransaction trans = conn.BeginTransaction();
             try
             {
@@ -211,7 +213,11 @@ namespace VELBEVIK
                 trans.Rollback();
                 clsAll.ShowGlobalError(this.Name, ex);
             }
-            conn.Close();
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         private void btnTHOAT_Click(object sender, System.EventArgs e)
         {
@@ -518,6 +524,14 @@ namespace VELBEVIK
             }
             if (ReloadGRD)
             {
+                if (ReloadCBX && grdSP.RowCount > 0)
+                {
+                    ouSP.MA_SP = grdSP.CurrentRow.Cells["MA_SP"].Value.ToString();
+                    ouSP.TEN_SP = grdSP.CurrentRow.Cells["TEN_SP"].Value.ToString();
+                    ouSP.KB_ID = grdSP.CurrentRow.Cells["KB_ID"].Value.ToString();
+                    spINDEX = grdSP.CurrentRow.Index;
+                    CurRowIndex = 99999;
+                }
                 if ((grdSP.RowCount > 0) && (grdSP.CurrentRow.Index != CurRowIndex))
                 {
                     BindingSource bs = new BindingSource();
@@ -688,6 +702,8 @@ namespace VELBEVIK
                 RefreshForm(true,true);
                 BindingSource bs = (BindingSource)grdSP.DataSource;
                 bs.Position = bs.Find("MA_SP", f.xMASP);
+                CurRowIndex = 99999;
+                ShowDinhMuc();
                 //Mở sửa
                 CheDoSua(true);
             }
