@@ -31,7 +31,7 @@ namespace VELBEVIK
                 myBind1.DataSource = clsDalOLE.GetBindView("SELECT MA_SP,TEN_SP FROM SXXK_SSP WHERE MA_HQ='" + EscapeSql(VELBEVIK.Qk.Settings.fMAHQ) + "' AND MA_DV='" + EscapeSql(VELBEVIK.Qk.Settings.fMADV) + "' AND MA_SP NOT IN (SELECT MA_SP FROM V1_SXXK_DDINHMUC_DISTINCT WHERE MA_HQ='" + EscapeSql(VELBEVIK.Qk.Settings.fMAHQ) + "' AND MA_DV='" + EscapeSql(VELBEVIK.Qk.Settings.fMADV) + "')  ORDER BY MA_SP");                
                 grdRIENG.DataSource = myBind1;                
             }
-            catch {}
+            catch (Exception E) { clsAll.ShowGlobalError(this.Name, E); }
         }
 
         private void grdRIENG_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -68,7 +68,7 @@ namespace VELBEVIK
         {
             try
             {
-                myBind1.Filter = " MA_SP LIKE '%" + txtHSLOC.Text + "%'";                
+                myBind1.Filter = " MA_SP LIKE '%" + clsAll.EscapeLikeValue(txtHSLOC.Text) + "%'";                
             }
             catch { }
         }
