@@ -56,6 +56,8 @@ namespace VELBEVIK
             }
             if (!string.IsNullOrEmpty(txtFileName.Text))
             {
+                Excel.Application xlsTemp = null;
+                Excel.Workbook wbTemp = null;
                 try
                 {
                     cbxSheetName.Items.Clear();
@@ -65,15 +67,15 @@ namespace VELBEVIK
                         Directory.CreateDirectory(VELBEVIK.Qk.Settings.TEMP_DIR);
                     }
                     catch { }
-                    string strFileName = Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                    string strFileName = Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
                     File.Copy(txtFileName.Text, strFileName, true);
                     Object objMiss = Type.Missing;
 
                     //instance Excel
-                    Excel.Application xlsTemp = new Excel.Application();
+                    xlsTemp = new Excel.Application();
                     //referece excel workbook
 
-                    Excel.Workbook wbTemp = xlsTemp.Workbooks.Open(strFileName, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss);
+                    wbTemp = xlsTemp.Workbooks.Open(strFileName, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss);
 
                     foreach (Excel.Worksheet wst in xlsTemp.Worksheets)
                     {
@@ -87,6 +89,8 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
+                    if (wbTemp != null) { try { wbTemp.Close(false, Type.Missing, Type.Missing); } catch { } }
+                    if (xlsTemp != null) { try { xlsTemp.Quit(); } catch { } }
                     txtFileName.Text = "";
                     MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, Name, ex.StackTrace);
                 }
@@ -113,15 +117,17 @@ namespace VELBEVIK
             }
             OleDbConnection oleConn_User = clsConn.getConnOLE();
             OleDbTransaction oleTran = oleConn_User.BeginTransaction();
+            Excel.Application xlsTemp = null;
+            Excel.Workbook wbTemp = null;
             try
             {
-                Excel.Application xlsTemp = new Excel.Application();
+                xlsTemp = new Excel.Application();
                 ProgressMe();
-                string strFileName = Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                string strFileName = Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
                 File.Copy(txtFileName.Text, strFileName, true);
                 Object objMiss = Type.Missing;
 
-                Excel.Workbook wbTemp = xlsTemp.Workbooks.Open(strFileName, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss);
+                wbTemp = xlsTemp.Workbooks.Open(strFileName, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss, objMiss);
                 Excel.Worksheet wstTemp = wbTemp.Worksheets[cbxSheetName.SelectedIndex + 1] as Excel.Worksheet;
                 string strMASP, strMANPL, strDMSD, strDVT;
                 string strAsp = txtMASP.Text;
@@ -195,6 +201,8 @@ namespace VELBEVIK
             }
             catch (Exception ex)
             {
+                if (wbTemp != null) { try { wbTemp.Close(false, Type.Missing, Type.Missing); } catch { } }
+                if (xlsTemp != null) { try { xlsTemp.Quit(); } catch { } }
                 oleTran.Rollback();
                 oleConn_User.Close();
                 MessageBoxHelper.Show("Có lỗi khi nhập đinh mức từ file Excel. Nội dung lỗi: " + ex.Message, Name, ex.StackTrace);
