@@ -945,6 +945,7 @@ namespace VELBEVIK
                     }
                 }
                 isolationLevel.Commit();
+                btnCHONHANG.LastError = false;
                 CurRowIndex = 99999;
                 LoadNoiDungKB();
                 clsAll.ShowFlashMess("Ghi thành công!");
@@ -952,6 +953,7 @@ namespace VELBEVIK
             catch (Exception ex)
             {
                 isolationLevel.Rollback();
+                btnCHONHANG.LastError = true;
                 clsAll.ShowGlobalError(this.Name, ex);
             }
             cn.Close();
