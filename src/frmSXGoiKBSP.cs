@@ -876,12 +876,14 @@ namespace VELBEVIK
 					}
 				}
 				xTran.Commit();
+				btnCHONHANG.LastError = false;
 				CurRowIndex = 99999;
 				LoadNoiDungKB();
 				clsAll.ShowFlashMess("Ghi thành công!");
 			}
 			catch (System.Exception exc){
 				xTran.Rollback();
+				btnCHONHANG.LastError = true;
 				clsAll.ShowGlobalError(this.Name, exc);
 			}
 			xConn.Close();
