@@ -321,7 +321,7 @@ namespace VELBEVIK
                             //NGUOC: TRIGIA_KB->DGIA_KB,THUEVAT
                             nSOLUONG = Convert.ToDecimal(grdListData.Rows[e.RowIndex].Cells[this.LUONG.Name].Value);
                             nTRIGIA_KB = Convert.ToDecimal(grdListData.Rows[e.RowIndex].Cells[this.TRIGIA_KB.Name].Value);
-                            nDGIA_KB = Math.Round(nTRIGIA_KB / nSOLUONG, Qk.Settings.fLE_GIA);
+                            nDGIA_KB = nSOLUONG == 0 ? 0 : Math.Round(nTRIGIA_KB / nSOLUONG, Qk.Settings.fLE_GIA);
                             nTRIGIA_TT = Math.Round(nTRIGIA_KB * tgt, 0);
                         }
                         else
@@ -356,9 +356,9 @@ namespace VELBEVIK
                         grdListData.Rows[e.RowIndex].Cells[this.THUE_TONG.Name].Value = nTHUE_TONG;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBoxHelper.Show("Tính toán dữ liệu phát sinh lỗi. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
                 }
             }
         }
