@@ -262,12 +262,15 @@ namespace VELBEVIK
 
         private void mF2_Click(object sender, EventArgs e)
         {
-            new frmKDChonDoiTac()
+            using (frmKDChonDoiTac frm = new frmKDChonDoiTac()
             {
                 xSTT = 3,
                 xFind = txtTENDT.Text,
                 myParent3 = this
-            }.ShowDialog();
+            })
+            {
+                frm.ShowDialog();
+            }
         }
     }
 }
