@@ -270,14 +270,14 @@ namespace VELBEVIK
 			fromTO.TEN_HQ = Qk.Settings.fTENHQ;
 			fromTO.MA_DV = Qk.Settings.fMADV;
 			fromTO.TEN_DV = Qk.Settings.fTENDV;
-			clsKB.FromTo = fromTO;
-			clsKB.SoTNDT = this.txtSOTNDT.Text;
-			clsKB.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(this.txtNGAYTNDT.Text)).Year.ToString();
-			clsKB.MessageID = Guid.NewGuid().ToString();
-			clsKB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
-			string text = clsKB.XNKB_GET_SENDXML();
 			try
 			{
+				clsKB.FromTo = fromTO;
+				clsKB.SoTNDT = this.txtSOTNDT.Text;
+				clsKB.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(this.txtNGAYTNDT.Text)).Year.ToString();
+				clsKB.MessageID = Guid.NewGuid().ToString();
+				clsKB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
+				string text = clsKB.XNKB_GET_SENDXML();
 				this.lblSTATUSDG.Text = "Đang gửi yêu cầu xác nhận khai báo...";
 				clsPrivate.ProgressMe(this.prgPrssDG, 100, true);
 				string text2 = clsKDTService.Send(text);
@@ -369,7 +369,7 @@ namespace VELBEVIK
 											"',NAMDK='",
 											value6.Replace("'", "''"),
 											"',NGAY_DK='",
-											Convert.ToDateTime(value7).ToString(),
+											clsAll.DateVN2US(Convert.ToDateTime(value7).ToString("dd/MM/yyyy")),
 											"',TRANG_THAI=3 WHERE TK_ID=",
 											this.ouTKMD.TK_ID.ToString()
 										}));
