@@ -73,9 +73,10 @@ namespace VELBEVIK
                     clsDalOLE.AffectData("UPDATE SXXK_DKHAIBAO SET TRANG_THAI='" + TRANGTHAI + "' WHERE KB_ID=" + kbId.ToString(CultureInfo.InvariantCulture));
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBoxHelper.Show(ex.Message, eAlertType.BaoLoiMsg);
+                return;
             }
             this.DialogResult = DialogResult.Yes;
         }
