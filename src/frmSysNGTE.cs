@@ -709,11 +709,12 @@ namespace VELBEVIK
             // Clicks on the header row arrive with RowIndex -1 and are ignored.
             if ((e.RowIndex >= 0))
             {
+                System.Data.OleDb.OleDbConnection con = null;
                 try
                 {
                     if ((e.ColumnIndex == grdListData.Columns["HIEN_THI"].Index))
                     {
-                        System.Data.OleDb.OleDbConnection con = clsConn.getConnOLE();
+                        con = clsConn.getConnOLE();
                         // The grid column is read-only, so the tick is flipped in code first and
                         // the database value is derived from the new state. Example: an unticked
                         // USD row becomes ticked and sends SET HIEN_THI=1 WHERE MA_NT='USD'.
@@ -727,10 +728,24 @@ namespace VELBEVIK
                         ArrayBE.Value[1] = SqlText(grdListData.CurrentRow.Cells["MA_NT"].Value.ToString());
                         ArrayBE.Value[2] = HIEN_THI.ToString();
                         clsDalOLE.AffectData("UPDATE SNGTE SET HIEN_THI=" + ArrayBE.Value[2] + " WHERE MA_NT='" + ArrayBE.Value[1] + "'");
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    try
+                    {
+                        RefreshForm(true);
+                    }
+                    catch { }
+                }
+                finally
+                {
+                    if (con != null)
+                    {
                         con.Close();
                     }
                 }
-                catch { }
             }
         }
         #endregion
@@ -783,6 +798,10 @@ namespace VELBEVIK
         {
             // Expects a current row in the grid. Values are trimmed before they fill the boxes, so
             // EditID matches what the user sees.
+            if (grdListData.CurrentRow == null)
+            {
+                return;
+            }
             EditID = grdListData.CurrentRow.Cells["MA_NT"].Value.ToString().Trim();
             String TENQUYEN = grdListData.CurrentRow.Cells["TEN_NT"].Value.ToString().Trim();
             txtMANT.Text = EditID;
@@ -828,6 +847,10 @@ namespace VELBEVIK
             {
                 // Deletes by the trimmed code of the current row and names the row in the prompt
                 // so the user can confirm the right one.
+                if (grdListData.CurrentRow == null)
+                {
+                    return;
+                }
                 String MA_NT = grdListData.CurrentRow.Cells["MA_NT"].Value.ToString().Trim();
                 String TEN_NT = grdListData.CurrentRow.Cells["TEN_NT"].Value.ToString().Trim();
                 DialogResult KQ = MessageBoxHelper.Show("Bạn có chắc chắn xoá dữ liệu '" + TEN_NT + "'?", VELBEVIK.Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.HoiDap);
