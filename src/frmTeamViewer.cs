@@ -24,14 +24,21 @@ namespace VELBEVIK
             WebClient tvDownLoader = new WebClient();
             tvDownLoader.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(Completed);
             tvDownLoader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged);
+            this.FormClosed += (s, args) => tvDownLoader.CancelAsync();
             tvDownLoader.DownloadFileAsync(new Uri(linkTeamViewer), strTVFilePath);
         }
 
         //[Thực hiện khi load Team Viewer hoàn thành] 
         private void Completed(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                File.Delete(strTVFilePath);
+            if (IsDisposed)
+                return;
             if (e.Error == null && !e.Cancelled)
                 Interaction.Shell(strTVFilePath, AppWinStyle.NormalFocus, false, 100000);
+            else if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
             Close();
             this.Dispose();
         }
@@ -41,6 +48,8 @@ namespace VELBEVIK
         //[Thực hiện load Progress Bar]
         private void ProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
+            if (IsDisposed)
+                return;
             progressBar.Value = e.ProgressPercentage;
         }
     }
