@@ -272,7 +272,10 @@ namespace VELBEVIK
                 myBind1 = clsDalOLE.GetBindView("SELECT MA_HQ,TEN_HQ FROM SHAIQUAN ORDER BY MID(MA_HQ,2,2)");
                 grdRIENG.DataSource = myBind1;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBoxHelper.Show(ex.Message, eAlertType.BaoLoiMsg);
+            }
         }
 
         private void grdRIENG_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -303,7 +306,7 @@ namespace VELBEVIK
         {
             try
             {
-                myBind1.Filter = " TEN_HQ LIKE '%" + txtHSLOC.Text + "%'";
+                myBind1.Filter = " TEN_HQ LIKE '%" + clsAll.EscapeLikeValue(txtHSLOC.Text) + "%'";
             }
             catch { }
         }
