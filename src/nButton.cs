@@ -242,6 +242,7 @@ namespace VELBEVIK
 				//chống double click vào nút trong một khoảng thời gian ngắn
 				this.Enabled = false;
 				tmAnTiDoubleClick.Interval = 100;
+				tmAnTiDoubleClick.Tick -= new EventHandler(tmAnTiDoubleClick_Tick);
 				tmAnTiDoubleClick.Tick += new EventHandler(tmAnTiDoubleClick_Tick);
 				tmAnTiDoubleClick.Start();
 			}
@@ -318,6 +319,7 @@ namespace VELBEVIK
 		{
 			if (disposing)
 			{
+				tmAnTiDoubleClick.Dispose();
 				if (components != null)
 				{
 					try
