@@ -81,7 +81,7 @@ namespace VELBEVIK
             // nButtonPicture
             // 
             this.MouseDown += new MouseEventHandler(nButtonPicture_MouseDown);
-            this.MouseMove += new MouseEventHandler(nButtonPicture_MouseMove);
+            this.MouseUp += new MouseEventHandler(nButtonPicture_MouseMove);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);
         }
