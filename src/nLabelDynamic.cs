@@ -157,6 +157,10 @@ namespace VELBEVIK
             e.Graphics.RotateTransform(ĐộNghiêng);
 
             e.Graphics.DrawString(this.labelText, this.Font, labelTextBrush, 0, 0);
+
+            control.Dispose();
+            controlText.Dispose();
+            labelTextBrush.Dispose();
         }
         protected override void Dispose(bool disposing)
         {
