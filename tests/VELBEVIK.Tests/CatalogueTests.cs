@@ -646,5 +646,23 @@ namespace VELBEVIK.Tests
             Assert.Equal(new[] { "NPL01=70" }, Rows(data, "TONGDAXUAT"));
             form.Dispose();
         }
+
+        // J57: a material name with an apostrophe is searched as typed (the filter broke on it).
+        [Fact]
+        public void GcStockReportSearchesANameWithAnApostrophe()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            clsDalOLE.AffectData("INSERT INTO GC_DHDGC(HD_ID,SO_HD,MA_HQ,MA_DV,NGAY_KY) VALUES(1,'HD01','C02C','0101234567','2012-01-10')");
+            clsDalOLE.AffectData("INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_DVT,TONBD) VALUES(1,'NPL01','Vải','PCE',5)");
+            clsDalOLE.AffectData("INSERT INTO GC_SNPL(HD_ID,MA_NPL,TEN_NPL,MA_DVT,TONBD) VALUES(1,'NPL02','Cúc D''Or','PCE',7)");
+            frmGCDanhSachNPLTon form = new frmGCDanhSachNPLTon();
+            nDataGridView data = Get<nDataGridView>(form, "grdListData");
+            LoadStock(form);
+
+            Get<TextBox>(form, "txtTENNPL").Text = "D'Or";
+            Assert.Equal(new[] { "NPL02=7" }, Rows(data, "TON"));
+            form.Dispose();
+        }
     }
 }
