@@ -364,6 +364,29 @@ namespace VELBEVIK.Tests
             f.Dispose();
         }
 
+        // An approved contract's products and equipment are read-only: the Excel import (F7) and the HS-code cut are
+        // locked with the other changes (they stayed open).
+        [Fact]
+        public void ProductsAndEquipment_OfAnApprovedContract_CannotBeImportedOrCut()
+        {
+            HopDong();
+            clsDalOLE.AffectData("UPDATE GC_DHDGC SET TRANG_THAI=3 WHERE HD_ID=1");
+            Settings.GlobalHDGC = clsObject.GETobjHDGC("C34C", "0101234567", "1");
+            frmGCSP sp = new frmGCSP();
+            sp.Show();
+            frmGCTB tb = new frmGCTB();
+            tb.Show();
+            foreach (Form f in new Form[] { sp, tb })
+            {
+                Assert.Equal("1", f is frmGCSP ? sp.ouHDGC.HD_ID : tb.ouHDGC.HD_ID);
+                Assert.False(Muc(f, "mSuaDuLieu").Enabled);
+                Assert.False(Muc(f, "mF7").Enabled);
+                Assert.False(Muc(f, "ContextXuLy_mCapNhatMaHS").Enabled);
+            }
+            sp.Dispose();
+            tb.Dispose();
+        }
+
         [Fact]
         public void Norms_ImportedFromExcelAndCopiedToAnotherProduct()
         {
