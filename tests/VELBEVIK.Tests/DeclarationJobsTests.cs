@@ -320,6 +320,17 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // Four GC import lines on TT15: three fill the first annex, the fourth starts a second one (it overwrote the
+        // first annex's first line).
+        [Fact]
+        public void GcImportPrintsTheLineAfterAFullAnnexOnTheNextAnnex()
+        {
+            Settings.fInTheoTT15 = true;
+            IWorkbook wb = Print(ToKhai("frmGCTKNK", 4), true);
+            Assert.StartsWith("Hàng 1", Cell(wb, "PL1!HAG_TEN1"));
+            Assert.StartsWith("Hàng 4", Cell(wb, "PL2!HAG_TEN1"));
+        }
+
         // A reopened SXXK import declaration prints the total value of its lines on the TT15 main sheet (it printed the
         // form's total, summed only while saving: 0).
         [Fact]
