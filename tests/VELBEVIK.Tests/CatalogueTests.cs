@@ -423,6 +423,37 @@ namespace VELBEVIK.Tests
             Assert.False(mnu.Items["toolStripMenuItem2"].Enabled);
             Assert.True(mnu.Items["OHethong"].Enabled);
         }
+
+        // J03: after a click on a node's label, moving with the arrow keys onto other nodes ticks
+        // or unticks nothing, so saving keeps the group's rights as they were.
+        [Fact]
+        public void MovingWithArrowKeysInTheRightsTreeChangesNoRight()
+        {
+            TestDb.Fresh();
+            clsPrivate.ClearDefault();
+            LogIn("KTX", "");
+            frmManageRights rights = new frmManageRights();
+            rights.Show();
+            Application.DoEvents();
+            Pick(Get<ListBox>(rights, "txtGroupList"), "Quản trị hệ thống");
+            TreeView tree = Get<TreeView>(rights, "treeView1");
+            TreeNode toolbar = tree.Nodes["toolStrip1"];
+            Assert.True(toolbar.Nodes["toolStripButton1"].Checked);
+
+            tree.SelectedNode = toolbar;
+            rights.GetType().GetMethod("treeView1_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(rights, new object[] { tree, new TreeNodeMouseClickEventArgs(toolbar, MouseButtons.Left, 1, 0, 0) });
+            foreach (KeyValuePair<TreeNode, Keys> move in new[] { new KeyValuePair<TreeNode, Keys>(toolbar.Nodes[0], Keys.Down), new KeyValuePair<TreeNode, Keys>(toolbar, Keys.Up) })
+            {
+                tree.SelectedNode = move.Key;
+                rights.GetType().GetMethod("treeView1_KeyUp", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(rights, new object[] { tree, new KeyEventArgs(move.Value) });
+            }
+            Click(rights, "btnSaveSetting");
+            rights.Dispose();
+
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SUSERRIGHTS WHERE GID=1 AND MID='toolStripButton1'"));
+        }
     
         // J05: the error log the program writes is shown, and clearing it leaves an empty file.
         [Fact]
