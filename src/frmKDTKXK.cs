@@ -357,7 +357,7 @@ namespace VELBEVIK
                     _MA_HS = grdListData.Rows[i].Cells["MA_HS"].Value.ToString();
                     _TRIGIA_KB = Convert.ToDecimal(grdListData.Rows[i].Cells["TRIGIA_KB"].Value);
                     _TRIGIA_TT = (_TRIGIA_KB + _TRIGIA_KB * CPHI1USD) * Convert.ToDecimal(txtTYGIA.Text);
-                    _DGIA_TT = _TRIGIA_TT / Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value);
+                    _DGIA_TT = Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value) == 0 ? 0 : _TRIGIA_TT / Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value);
                     _THUE_XNK = _TRIGIA_TT * Convert.ToInt32(grdListData.Rows[i].Cells["TS_XNK"].Value) / 100;
                     _THUE_TTDB = (_TRIGIA_TT + _THUE_XNK) * Convert.ToInt32(grdListData.Rows[i].Cells["TS_TTDB"].Value) / 100;
                     _THUE_VAT = (_TRIGIA_TT + _THUE_XNK + _THUE_TTDB) * Convert.ToInt32(grdListData.Rows[i].Cells["TS_VAT"].Value) / 100;
