@@ -412,7 +412,7 @@ namespace VELBEVIK
 
                     decimal TGKB = Convert.ToDecimal(grdListData.Rows[i].Cells["TRIGIA_KB"].Value);
                     decimal TGTT = (TGKB + TGKB * CPHI1USD) * Convert.ToDecimal(txtTYGIA.Text);
-                    decimal DGTT = TGTT / Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value);
+                    decimal DGTT = Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value) == 0 ? 0 : TGTT / Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value);
                     decimal THUE_XNK = TGTT * Convert.ToDecimal(grdListData.Rows[i].Cells["TS_XNK"].Value) / 100;
                     decimal THUE_TTDB = (TGTT + THUE_XNK) * Convert.ToDecimal(grdListData.Rows[i].Cells["TS_TTDB"].Value) / 100;
                     decimal PHU_THU = 0;
