@@ -359,7 +359,7 @@ namespace VELBEVIK
 					xTGKB = Convert.ToDecimal(grdListData.Rows[i].Cells["TRIGIA_KB"].Value);
 					Decimal xDGTT = (xTGKB + (xTGKB * CPHI1USD)) * Convert.ToDecimal(txtTYGIA.Text);
 					
-					Decimal xDGTTFX = xDGTT / Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value);
+					Decimal xDGTTFX = Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value) == 0 ? 0 : xDGTT / Convert.ToDecimal(grdListData.Rows[i].Cells["LUONG"].Value);
 
                     Decimal xTT_XNK = xDGTT * Convert.ToInt32(grdListData.Rows[i].Cells["TS_XNK"].Value) / 100;
                     Decimal xTT_TTDB = (xDGTT + xTT_XNK) * Convert.ToInt32(grdListData.Rows[i].Cells["TS_TTDB"].Value) / 100;
