@@ -3095,7 +3095,7 @@ namespace VELBEVIK
                 xlSheet.get_Range("AD11", "AD11").Value2 = txtSOVTDON.Text;
                 xlSheet.get_Range("AD13", "AD13").Value2 = txtNGAYVTDON.Text;
                 xlSheet.get_Range("S15", "S15").Value2 = cbxTENNUOC.Text;
-                xlSheet.get_Range("U17", "U17").Value2 = string.Concat(txtMANUOC.Text.Substring(0, 1), "     ", txtMANUOC.Text.Substring(1, 1));
+                xlSheet.get_Range("U17", "U17").Value2 = string.Concat(txtMANUOC.Text.PadRight(2).Substring(0, 1), "     ", txtMANUOC.Text.PadRight(2).Substring(1, 1));
                 xlSheet.get_Range("X15", "X15").Value2 = txtCANGXEP.Text;
                 xlSheet.get_Range("AD15", "AD15").Value2 = cbxTENCK.Text;
                 string sMACK = "    ";
