@@ -72,7 +72,7 @@ namespace VELBEVIK
                 newSheet.get_Range("AD11", "AD11").Value2 = txtSOVTDON.Text;
                 newSheet.get_Range("AD13", "AD13").Value2 = txtNGAYVTDON.Text;
                 newSheet.get_Range("S15", "S15").Value2 = cbxTENNUOC.Text;
-                newSheet.get_Range("U17", "U17").Value2 = txtMANUOC.Text.Substring(0, 1) + "     " + txtMANUOC.Text.Substring(1, 1);
+                newSheet.get_Range("U17", "U17").Value2 = txtMANUOC.Text.PadRight(2).Substring(0, 1) + "     " + txtMANUOC.Text.PadRight(2).Substring(1, 1);
                 newSheet.get_Range("X15", "X15").Value2 = txtCANGXEP.Text;
                 newSheet.get_Range("AD15", "AD15").Value2 = cbxTENCK.Text;
                 string tt = "    ";
