@@ -150,8 +150,8 @@ namespace VELBEVIK
                 (_with3.get_Range("T21", "T21")).Value2 = txtNGAYKYHD.Text;
                 (_with3.get_Range("T22", "T22")).Value2 = txtNGAYHHHD.Text;
                 ((Excel.Range)_with3.get_Range("Z20", "Z20")).Value2 = cbxTENNUOC.Text;
-                ((Excel.Range)_with3.get_Range("AD23", "AD23")).Value2 = (txtMANUOC.Text).Substring(0, 1);
-                ((Excel.Range)_with3.get_Range("AE23", "AE23")).Value2 = (txtMANUOC.Text).Substring(1, 1);
+                ((Excel.Range)_with3.get_Range("AD23", "AD23")).Value2 = (txtMANUOC.Text).PadRight(2).Substring(0, 1);
+                ((Excel.Range)_with3.get_Range("AE23", "AE23")).Value2 = (txtMANUOC.Text).PadRight(2).Substring(1, 1);
 
                 ((Excel.Range)_with3.get_Range("R26", "R26")).Value2 = (cbxTENCK.Text);
                 ((Excel.Range)_with3.get_Range("S27", "S27")).Value2 = (txtMACK.Text).Substring(0, 1);
