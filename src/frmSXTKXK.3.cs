@@ -318,7 +318,7 @@ namespace VELBEVIK
 				worksheet.get_Range("U12", "U12").Value2 = this.txtNGAYKYHD.Text;
 				worksheet.get_Range("U13", "U13").Value2 = this.txtNGAYHHHD.Text;
 				worksheet.get_Range("AE11", "AE11").Value2 = this.cbxTENNUOC.Text;
-				worksheet.get_Range("AG13", "AG13").Value2 = this.txtMANUOC.Text.Substring(0, 1) + "     " + this.txtMANUOC.Text.Substring(1, 1);
+				worksheet.get_Range("AG13", "AG13").Value2 = this.txtMANUOC.Text.PadRight(2).Substring(0, 1) + "     " + this.txtMANUOC.Text.PadRight(2).Substring(1, 1);
 				worksheet.get_Range("U15", "U15").Value2 = this.cbxTENCK.Text;
 				string maCk = "    ";
 				for (int i = 0; i < this.txtMACK.Text.Length; i++)
