@@ -90,6 +90,7 @@ namespace VELBEVIK
         {
             try
             {
+                if (grdListTK.CurrentRow == null) return;
                 if (grdListTK.CurrentRow.Index != CurRowIndex)
                 {
                     decimal tg = Convert.ToDecimal(grdListTK.CurrentRow.Cells["TONG_TGKB"].Value);
@@ -103,8 +104,13 @@ namespace VELBEVIK
                     CurRowIndex = grdListTK.CurrentRow.Index;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                grdListData.DataSource = null;
+                txtTONGTGNT.Text = "0 NT";
+                txtTONGTHUE.Text = "0 VND";
+                CurRowIndex = grdListTK.CurrentRow.Index;
+                MessageBoxHelper.Show("Có lỗi khi đọc chi tiết tờ khai. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
             }
 
         }
