@@ -291,6 +291,8 @@ namespace VELBEVIK.Tests
         // (cell=start of its text; the TOKHAIXK tax annexes hold the taxable values, 20 x 20 USD x 23500 on line 20; the
         // TKMDNK totals stay on the main sheet's total row, other charges none)
         [InlineData("frmKDTKNK", "plain", "TK_DN!D34=(Chi tiết hàng theo phụ lục|PL2!D15=Hàng 20")]
+        // (each trading import annex on plain paper has its customs copy, the second one too)
+        [InlineData("frmKDTKNK", "plain", "PL1_HQ!D25=Hàng 15|PL2_HQ!D15=Hàng 20")]
         [InlineData("frmSXTKNK", "plain", "TK_DN!D34=(Chi tiết hàng theo phụ lục|PL2!D15=Hàng 20")]
         [InlineData("frmKDTKXK", "plain", "TK_DN!C24=(Chi tiết hàng theo phụ lục|PL1!C28=Hàng 20|PLThue3!B12=9400000")]
         [InlineData("frmSXTKXK", "plain", "TK_DN!C24=(Chi tiết hàng theo phụ lục|PL1!C28=Hàng 20|PLThue3!B12=9400000")]
