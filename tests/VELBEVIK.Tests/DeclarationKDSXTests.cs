@@ -23,10 +23,11 @@ namespace VELBEVIK.Tests
         }
 
         /// <summary>
-        /// Runs an action; every message box it opens is read and answered (Yes when it asks,
-        /// OK otherwise). Returns the messages shown.
+        /// Runs an action; every message box it opens is read and answered (Yes when it asks, or
+        /// No if <paramref name="yes"/> is false; OK otherwise) and an error report closed. Returns
+        /// the messages shown.
         /// </summary>
-        private static string Answering(Action action)
+        private static string Answering(Action action, bool yes = true)
         {
             List<string> shown = new List<string>();
             Timer t = new Timer { Interval = 50 };
@@ -38,7 +39,14 @@ namespace VELBEVIK.Tests
                     if (d != null && d.Visible)
                     {
                         shown.Add(d.label1.Text);
-                        (d.PanelYesNo.Visible ? d.btnYes : d.btnOKOnly).PerformClick();
+                        (d.PanelYesNo.Visible ? (yes ? d.btnYes : d.btnNo) : d.btnOKOnly).PerformClick();
+                        return;
+                    }
+                    frmXuLyLoi loi = f as frmXuLyLoi;
+                    if (loi != null && loi.Visible)
+                    {
+                        shown.Add(loi.xErrorMessage);
+                        loi.DialogResult = DialogResult.Cancel;
                         return;
                     }
                 }
@@ -55,9 +63,9 @@ namespace VELBEVIK.Tests
             return string.Join("\n", shown);
         }
 
-        private static string Run(Form form, string handler)
+        private static string Run(Form form, string handler, bool yes = true)
         {
-            return Answering(() => form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+            return Answering(() => form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }), yes);
         }
 
         /// <summary>A fresh database, the enterprise and customs office set, the form opened as the menu does.</summary>
@@ -162,6 +170,26 @@ namespace VELBEVIK.Tests
                 Assert.Equal(head.Rows[0]["TK_ID"].ToString(), Get<TextBox>(form, "txtTKID").Text);
                 Assert.Equal(2, Get<DataGridView>(form, "grdListData").Rows.Count - 1);
                 Assert.Equal((4730981.4453125 + 73253.90625).ToString("#,##0") + " VND", Get<Label>(form, "txtTONGTHUE").Text);
+            }
+        }
+
+        // A line of zero quantity and value, kept at the zero-value question ("Không"), is saved with the declaration
+        // (its unit price divided by the quantity: the save failed and nothing was kept).
+        [Fact]
+        public void TradingImportLineOfZeroQuantityKeptAtTheZeroValueQuestionIsSaved()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                FillHeader(form, "NKD01", true);
+                Lines(form,
+                    new object[] { "TEN_HANG", "Hàng mẫu", "MA_HS", "85423100", "NUOC_XX", "CN", "LUONG", 0, "MA_DVT", "PCE",
+                        "DGIA_KB", 0, "TRIGIA_KB", 0, "TS_XNK", 5, "TS_VAT", 10 });
+
+                Run(form, "btnGHI_Click", false);
+
+                DataTable lines = Table("SELECT TEN_HANG,DGIA_TT FROM DHANGMDDK");
+                Assert.Equal(1, lines.Rows.Count);
+                Assert.Equal("Hàng mẫu|0", lines.Rows[0]["TEN_HANG"] + "|" + Num(lines.Rows[0]["DGIA_TT"]));
             }
         }
 
@@ -300,6 +328,27 @@ namespace VELBEVIK.Tests
 
                 form.GetType().GetMethod("grdListData_CellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["DGIA_KB"].Index, 0) });
+
+                DataGridViewRow row = grid.Rows[0];
+                Assert.Equal("20|400000|40000|44000|84000", string.Join("|", Num(row.Cells["TRIGIA_KB"].Value), Num(row.Cells["TRIGIA_TT"].Value),
+                    Num(row.Cells["THUE_XNK"].Value), Num(row.Cells["THUE_VAT"].Value), Num(row.Cells["THUE_TONG"].Value)));
+            }
+        }
+
+        // The value typed on a line of no quantity recomputes its taxes (its unit price, value / quantity, stopped them).
+        [Fact]
+        public void EditingTheValueOfALineOfNoQuantityRecomputesItsTaxes()
+        {
+            using (frmKDTKNK form = Open<frmKDTKNK>())
+            {
+                Get<TextBox>(form, "txtTYGIA").Text = "20000";
+                Lines(form,
+                    new object[] { "TEN_HANG", "Linh kiện", "LUONG", 0, "DGIA_KB", 0, "TRIGIA_KB", 20, "TS_XNK", 10, "TS_TTDB", 0, "TS_VAT", 10,
+                        "TL_PHU_THU", 0, "MIENTHUEXNK", false, "MIENTHUEVAT", false });
+                DataGridView grid = Get<DataGridView>(form, "grdListData");
+
+                form.GetType().GetMethod("grdListData_CellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["TRIGIA_KB"].Index, 0) });
 
                 DataGridViewRow row = grid.Rows[0];
                 Assert.Equal("20|400000|40000|44000|84000", string.Join("|", Num(row.Cells["TRIGIA_KB"].Value), Num(row.Cells["TRIGIA_TT"].Value),
