@@ -523,6 +523,59 @@ namespace VELBEVIK.Tests
             xem.Dispose();
         }
 
+        // N06 content: a material's unit changed in an appendix, then its new unit cleared and the content saved
+        // again, takes back the unit it had before the appendix.
+        [Fact]
+        public void MaterialUnitChange_ClearedAgain_RestoresTheUnitBeforeTheAppendix()
+        {
+            HopDong();
+            clsDalOLE.AffectData("INSERT INTO GC_DPHULUC(HD_ID,PK_ID,SO_PK,TRANG_THAI) VALUES(1,1,'PL01',0)");
+            foreach (string moi in new[] { "KGM", "" })
+            {
+                frmGCPL_DCDonViTinhNPL f = new frmGCPL_DCDonViTinhNPL { ouPKHD = new clsObject.objPKHD { HD_ID = "1", PK_ID = "1" }, isSaveND = moi == "" };
+                DialogResult kq = DialogResult.None;
+                Chay(() => kq = f.ShowDialog(),
+                    Buoc(() => f.Visible, () =>
+                    {
+                        DataGridView g = O<DataGridView>(f, "grdListData");
+                        g.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["MA_NPL"].Value.ToString() == "VAI01").Cells["MA_DVTMOI"].Value = moi == "" ? (object)DBNull.Value : moi;
+                        Bam(f, "btnCHOSE");
+                    }));
+                Assert.Equal(DialogResult.Yes, kq);
+                Assert.Equal(moi == "" ? "MTR" : "KGM", GiaTri("SELECT MA_DVT FROM GC_SNPL WHERE HD_ID=1 AND MA_NPL='VAI01'"));
+                f.Dispose();
+            }
+            Assert.Equal("0", GiaTri("SELECT COUNT(*) FROM GC_DPHULUC_NOIDUNG_NLDC WHERE HD_ID=1"));
+        }
+
+        // S10 content: two products given new codes in an appendix, then one new code cleared and the content saved
+        // again: that product takes back its code and loses its adjustment, the other keeps its own.
+        [Fact]
+        public void ProductCodeChange_OneClearedAgain_RestoresItsCodeAndDropsItsAdjustment()
+        {
+            HopDong();
+            clsDalOLE.AffectData("INSERT INTO GC_DPHULUC(HD_ID,PK_ID,SO_PK,TRANG_THAI) VALUES(1,1,'PL01',0)");
+            foreach (string[] moi in new[] { new[] { "AO01", "AO09", "QU01", "QU09" }, new[] { "AO09", "" } })
+            {
+                frmGCPL_DCMaSP f = new frmGCPL_DCMaSP { ouPKHD = new clsObject.objPKHD { HD_ID = "1", PK_ID = "1" }, isSaveND = moi.Length == 2 };
+                DialogResult kq = DialogResult.None;
+                Chay(() => kq = f.ShowDialog(),
+                    Buoc(() => f.Visible, () =>
+                    {
+                        DataGridView g = O<DataGridView>(f, "grdListData");
+                        for (int i = 0; i < moi.Length; i += 2)
+                        {
+                            g.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["MA_SP"].Value.ToString() == moi[i]).Cells["MA_SPMOI"].Value = moi[i + 1];
+                        }
+                        Bam(f, "btnCHOSE");
+                    }));
+                Assert.Equal(DialogResult.Yes, kq);
+                f.Dispose();
+            }
+            Assert.Equal("AO01|QU09", string.Join("|", clsDalOLE.GetDataSet("SELECT MA_SP FROM GC_SSP WHERE HD_ID=1 ORDER BY MA_SP").Tables[0].Rows.Cast<DataRow>().Select(r => r[0])));
+            Assert.Equal("QU01|QU09", string.Join("|", clsDalOLE.GetDataSet("SELECT MA_SP,MASP_HIENTAI FROM GC_DPHULUC_NOIDUNG_SPDC_MA WHERE HD_ID=1").Tables[0].Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1])));
+        }
+
         [Fact]
         public void StatusDialog_CalledAsTheAppendixFormCallsIt_SetsTheAppendixStatus()
         {
