@@ -272,6 +272,27 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // The appendix finder (frmGCChonPL, opened from the appendix form): an apostrophe typed in its number box
+        // filters the list to nothing, and the content list of the appendix shown before is emptied with it.
+        [Fact]
+        public void AppendixFinderTakesAnApostropheInTheNumberBox()
+        {
+            Contract();
+            clsDalOLE.AffectData("INSERT INTO GC_DPHULUC(HD_ID,PK_ID,SO_PK,TRANG_THAI) VALUES(1,1,'PL01',0)");
+            clsDalOLE.AffectData("INSERT INTO GC_DPHULUC_NOIDUNG(HD_ID,PK_ID,MA_LPK,DOI_TUONG,KIEU_DC) VALUES(1,1,'H10','HD','DC')");
+            using (frmGCChonPL form = new frmGCChonPL { HD_ID = "1", PKID = "1", SO_HD = "HD01/2024" })
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridView content = Get<DataGridView>(form, "grdNOIDUNG");
+                Assert.Equal(1, content.Rows.Count);
+                Get<TextBox>(form, "txtSOPK").Text = "PL'01";
+                Application.DoEvents();
+                Assert.Equal(0, Get<DataGridView>(form, "grdListData").Rows.Count);
+                Assert.Equal(0, content.Rows.Count);
+            }
+        }
+
         [Fact]
         public void RequiredHeaderFieldLeftEmptyIsRefusedWithTheFormsMessage()
         {
