@@ -97,11 +97,11 @@ namespace VELBEVIK
             strXML += "<VAN>VAN</VAN>";
             strXML += "</Reference>";
             strXML += "<From>";
-            strXML += "<name>" + clsAll.U2T(FromTo.TEN_DV) + "</name>";
+            strXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
             strXML += "<identity>" + FromTo.MA_DV + "</identity>";
             strXML += "</From>";
             strXML += "<To>";
-            strXML += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+            strXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
             strXML += "<identity>" + FromTo.MA_HQ + "</identity>";
             strXML += "</To>";
             strXML += "<Subject>";
@@ -132,13 +132,13 @@ namespace VELBEVIK
                 // The product code gets a literal S prefix and the material code below gets an N
                 // prefix, both outside the U2T call: MA_SP 'AB1' becomes S followed by the result
                 // of U2T('AB1').
-                strXML += "<SPP_Code>S" + clsAll.U2T(R["MA_SP"].ToString()) + "</SPP_Code>";
+                strXML += "<SPP_Code>S" + clsKB_KD_TKNK.Esc(clsAll.U2T(R["MA_SP"].ToString())) + "</SPP_Code>";
                 // DBNull cells become empty strings through ToString, so a null column yields an
                 // empty element rather than an exception.
                 strXML += "<SPHS_Code>" + R["MA_HSSP"].ToString() + "</SPHS_Code>";
-                strXML += "<NPLP_Code>N" + clsAll.U2T(R["MA_NPL"].ToString()) + "</NPLP_Code>";
+                strXML += "<NPLP_Code>N" + clsKB_KD_TKNK.Esc(clsAll.U2T(R["MA_NPL"].ToString())) + "</NPLP_Code>";
                 strXML += "<NPLHS_Code>" + R["MA_HSNL"].ToString() + "</NPLHS_Code>";
-                strXML += "<Ten_NPL>" + clsAll.U2T(R["TEN_NPL"].ToString()) + "</Ten_NPL>";
+                strXML += "<Ten_NPL>" + clsKB_KD_TKNK.Esc(clsAll.U2T(R["TEN_NPL"].ToString())) + "</Ten_NPL>";
                 // Column names differ from element names: TL_HH feeds Tieu_Hao, DM_SD feeds DMGC,
                 // TU_CU feeds Mua_VN and NGUON_CC feeds Ghi_Chu.
                 strXML += "<Tieu_Hao>" + R["TL_HH"].ToString() + "</Tieu_Hao>";
@@ -179,11 +179,11 @@ namespace VELBEVIK
             strXML += "<VAN>VAN</VAN>";
             strXML += "</Reference>";
             strXML += "<From>";
-            strXML += "<name>" + clsAll.U2T(FromTo.TEN_DV) + "</name>";
+            strXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
             strXML += "<identity>" + FromTo.MA_DV + "</identity>";
             strXML += "</From>";
             strXML += "<To>";
-            strXML += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+            strXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
             strXML += "<identity>" + FromTo.MA_HQ + "</identity>";
             strXML += "</To>";
             strXML += "<Subject>";
@@ -219,11 +219,11 @@ namespace VELBEVIK
             strXML += "<VAN>VAN</VAN>";
             strXML += "</Reference>";
             strXML += "<From>";
-            strXML += "<name>" + clsAll.U2T(FromTo.TEN_DV) + "</name>";
+            strXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
             strXML += "<identity>" + FromTo.MA_DV + "</identity>";
             strXML += "</From>";
             strXML += "<To>";
-            strXML += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+            strXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
             strXML += "<identity>" + FromTo.MA_HQ + "</identity>";
             strXML += "</To>";
             strXML += "<Subject>";
@@ -260,11 +260,11 @@ namespace VELBEVIK
             strXML += "<VAN>VAN</VAN>";
             strXML += "</Reference>";
             strXML += "<From>";
-            strXML += "<name>" + clsAll.U2T(FromTo.TEN_DV) + "</name>";
+            strXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "</name>";
             strXML += "<identity>" + FromTo.MA_DV + "</identity>";
             strXML += "</From>";
             strXML += "<To>";
-            strXML += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+            strXML += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
             strXML += "<identity>" + FromTo.MA_HQ + "</identity>";
             strXML += "</To>";
             strXML += "<Subject>";
@@ -281,8 +281,8 @@ namespace VELBEVIK
             strXML += "<THONG_TIN>";
             // As in the header, names pass through clsAll.U2T and codes are written unchanged, so
             // these attributes match the From and To elements.
-            strXML += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsAll.U2T(FromTo.TEN_DV) + "' />";
-            strXML += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsAll.U2T(FromTo.TEN_HQ) + "' />";
+            strXML += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
+            strXML += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "' />";
             strXML += "</THONG_TIN>";
             strXML += "<DU_LIEU REFERENSE='" + ReferenceID + "' />";
             strXML += "</Root>";
