@@ -147,7 +147,7 @@ namespace VELBEVIK
 			RE += "<identity>" + FromTo.MA_DV + "</identity>";
 			RE += "</From>";
 			RE += "<To>";
-			RE += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+			RE += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
 			RE += "<identity>" + FromTo.MA_HQ + "</identity>";
 			RE += "</To>";
 			RE += "<Subject>";
@@ -163,7 +163,7 @@ namespace VELBEVIK
 			RE += "<Root type='TKKDX_DK'>";
 			RE += "<THONG_TIN>";
 			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
-			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsAll.U2T(FromTo.TEN_HQ) + "' />";
+			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "' />";
 			RE += "</THONG_TIN>";
 			RE += "<DU_LIEU>";
 			RE += "<TO_KHAI_NK>";
@@ -228,7 +228,7 @@ namespace VELBEVIK
 			RE += "<identity>" + FromTo.MA_DV + "</identity>";
 			RE += "</From>";
 			RE += "<To>";
-			RE += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+			RE += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
 			RE += "<identity>" + FromTo.MA_HQ + "</identity>";
 			RE += "</To>";
 			RE += "<Subject>";
@@ -244,7 +244,7 @@ namespace VELBEVIK
 			RE += "<Root xmlns:sql='urn:schemas-microsoft-com:mapping-schema' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xsi:noNamespaceSchemaLocation='SXXK_TKN_HUY.xsd' type='TKKDX_HUY'>";
 			RE += "<THONG_TIN>";
 			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
-			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsAll.U2T(FromTo.TEN_HQ) + "' />";
+			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "' />";
 			RE += "</THONG_TIN>";
 			RE += "<DU_LIEU SO_TN='" + SoTNDT + "' NAM_TN='" + NamTNDT + "' />";
 			RE += "</Root>";
@@ -271,7 +271,7 @@ namespace VELBEVIK
 			RE += "<identity>" + FromTo.MA_DV + "</identity>";
 			RE += "</From>";
 			RE += "<To>";
-			RE += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+			RE += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
 			RE += "<identity>" + FromTo.MA_HQ + "</identity>";
 			RE += "</To>";
 			RE += "<Subject>";
@@ -287,7 +287,7 @@ namespace VELBEVIK
 			RE += "<Root xmlns:sql='urn:schemas-microsoft-com:mapping-schema' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xsi:noNamespaceSchemaLocation='SXXK_TKN_XNKB.xsd' type='TKKDX_XNKB'>";
 			RE += "<THONG_TIN>";
 			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
-			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsAll.U2T(FromTo.TEN_HQ) + "' />";
+			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "' />";
 			RE += "</THONG_TIN>";
 			RE += "<DU_LIEU SO_TN='" + SoTNDT + "' NAM_TN='" + NamTNDT + "' />";
 			RE += "</Root>";
@@ -314,7 +314,7 @@ namespace VELBEVIK
 			RE += "<identity>" + FromTo.MA_DV + "</identity>";
 			RE += "</From>";
 			RE += "<To>";
-			RE += "<name>" + clsAll.U2T(FromTo.TEN_HQ) + "</name>";
+			RE += "<name>" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "</name>";
 			RE += "<identity>" + FromTo.MA_HQ + "</identity>";
 			RE += "</To>";
 			RE += "<Subject>";
@@ -330,7 +330,7 @@ namespace VELBEVIK
 			RE += "<Root type='LAYPH'>";
 			RE += "<THONG_TIN>";
 			RE += "<DON_VI_GUI MA_DV='" + FromTo.MA_DV + "' TEN_DV='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_DV)) + "' />";
-			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsAll.U2T(FromTo.TEN_HQ) + "' />";
+			RE += "<HQ_NHAN MA_HQ='" + FromTo.MA_HQ + "' TEN_HQ='" + clsKB_KD_TKNK.Esc(clsAll.U2T(FromTo.TEN_HQ)) + "' />";
 			RE += "</THONG_TIN>";
 			RE += "<DU_LIEU REFERENSE='" + ReferenceID + "' />";
 			RE += "</Root>";
