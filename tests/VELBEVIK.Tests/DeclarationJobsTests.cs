@@ -454,6 +454,31 @@ namespace VELBEVIK.Tests
         }
 
         [Fact]
+        public void ProcessingImport_WithAnAmpersandInTheCompanysName_IsDeclared()
+        {
+            Form form = ToKhai("frmGCTKNK");
+            Settings.fTENDV = "Công ty May & Thêu";
+            try
+            {
+                KhaiBao(form);
+            }
+            finally
+            {
+                Settings.fTENDV = "Công ty Thử";
+            }
+        }
+
+        [Fact]
+        public void ProcessingTransitImport_WithAnAmpersandInThePartnersName_IsDeclared()
+        {
+            Form form = ToKhai("frmGCTKCTN");
+            Get<TextBox>(form, "txtTENGIAO").Text = "ABC TRADING & SONS";
+            Run(form, "btnGHI_Click");
+
+            KhaiBao(form);
+        }
+
+        [Fact]
         public void WrongCustomsPassword_IsRefusedAndTheSettingsFormOpens()
         {
             Form form = ToKhai("frmKDTKNK");
@@ -538,6 +563,19 @@ namespace VELBEVIK.Tests
             Assert.Equal("Hủy khai báo thành công!", shown.Last());
             Assert.Equal("0|", clsDalOLE.GetFValue("SELECT TRANG_THAI FROM GC_DHDGC WHERE HD_ID=1") + "|" + clsDalOLE.GetFValue("SELECT SO_TNDT FROM GC_DHDGC WHERE HD_ID=1"));
             Assert.Equal("", Get<TextBox>(form, "txtSOTNDT").Text);
+        }
+
+        [Fact]
+        public void Contract_WithAnAmpersandInTheHirersName_IsDeclared()
+        {
+            ToKhai("frmGCTKNK").Dispose();
+            clsDalOLE.AffectData("UPDATE GC_DHDGC SET TRANG_THAI=0,BEN_THUE='Tanaka & Sons' WHERE HD_ID=1");
+            frmGCHDGC form = new frmGCHDGC();
+            form.LoadHDGC("1");
+
+            List<string> shown = Run(form, "btnKHAIBAO_Click");
+
+            Assert.False(string.IsNullOrEmpty(clsDalOLE.GetFValue("SELECT SO_TNDT FROM GC_DHDGC WHERE HD_ID=1")), string.Join("\n", shown));
         }
     }
 }
