@@ -149,14 +149,14 @@ namespace VELBEVIK
             mFT.TEN_HQ = Qk.Settings.fTENHQ;
             mFT.MA_DV = Qk.Settings.fMADV;
             mFT.TEN_DV = Qk.Settings.fTENDV;
-            mKB.FromTo = mFT;
-            mKB.SoTNDT = txtSOTNDT.Text;
-            mKB.NamTNDT = System.Convert.ToDateTime(clsAll.DateVN2US(txtNGAYTNDT.Text)).Year.ToString();
-            mKB.MessageID = System.Guid.NewGuid().ToString();
-            mKB.ReferenceID = System.Guid.NewGuid().ToString().ToUpper();
-            string sendXML = mKB.XNKB_GET_SENDXML();
             try
             {
+                mKB.FromTo = mFT;
+                mKB.SoTNDT = txtSOTNDT.Text;
+                mKB.NamTNDT = System.Convert.ToDateTime(clsAll.DateVN2US(txtNGAYTNDT.Text)).Year.ToString();
+                mKB.MessageID = System.Guid.NewGuid().ToString();
+                mKB.ReferenceID = System.Guid.NewGuid().ToString().ToUpper();
+                string sendXML = mKB.XNKB_GET_SENDXML();
                 lblSTATUSDG.Text = "Đang gửi yêu cầu xác nhận khai báo...";
                 clsPrivate.ProgressMe(prgPrssDG, 100, true);
                 string returnXML = clsKDTService.Send(sendXML);
@@ -242,7 +242,7 @@ namespace VELBEVIK
                                     string MaLH = envelope.Attributes["MA_LH"].Value;
                                     string NAM_DK = envelope.Attributes["NAM_DK"].Value;
                                     string NGAY_DK = envelope.Attributes["NGAY_DK"].Value;
-                                    clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET SOTK='" + SoTK.Replace("'", "''") + "',NAMDK='" + NAM_DK.Replace("'", "''") + "',NGAY_DK='" + System.Convert.ToDateTime(NGAY_DK) + "',TRANG_THAI=3 WHERE TK_ID=" + ouTKMD.TK_ID);
+                                    clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET SOTK='" + SoTK.Replace("'", "''") + "',NAMDK='" + NAM_DK.Replace("'", "''") + "',NGAY_DK='" + clsAll.DateVN2US(System.Convert.ToDateTime(NGAY_DK).ToString("dd/MM/yyyy")) + "',TRANG_THAI=3 WHERE TK_ID=" + ouTKMD.TK_ID);
                                     LoadTKMD(ouTKMD.TK_ID);
                                     MessageBoxHelper.Show("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + SoTK + "/" + MaLH + "/" + NAM_DK + "], ngày đăng ký [" + System.Convert.ToDateTime(NGAY_DK).ToString("dd/MM/yyyy") + "]", eAlertType.ThongTin);
                                     break;
