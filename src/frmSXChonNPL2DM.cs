@@ -55,7 +55,7 @@ namespace VELBEVIK
 		{
 			try
 			{
-				myBind1.Filter = " MA_NPL LIKE " + "'" + txtHSLOC.Text.Replace("'", "''") + "%'";
+				myBind1.Filter = " MA_NPL LIKE " + "'" + clsAll.EscapeLikeValue(txtHSLOC.Text) + "%'";
 			}
 			catch { }
 		}
@@ -64,7 +64,7 @@ namespace VELBEVIK
 		{
 			try
 			{
-				myBind1.Filter = " TEN_NPL LIKE " + "'%" + txtTENLOC.Text.Replace("'", "''") + "%'";
+				myBind1.Filter = " TEN_NPL LIKE " + "'%" + clsAll.EscapeLikeValue(txtTENLOC.Text) + "%'";
 			}
 			catch { }
 		}
