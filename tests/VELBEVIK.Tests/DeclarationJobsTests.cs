@@ -422,6 +422,31 @@ namespace VELBEVIK.Tests
             Assert.Equal("3", Luu(form, "TRANG_THAI"));
         }
 
+        // Under a day-first culture the registration date of the confirmation is stored as the day it is.
+        [Fact]
+        public void SxxkExportConfirmedUnderADayFirstCulture_KeepsItsRegistrationDate()
+        {
+            Form form = ToKhai("frmSXTKXK");
+            KhaiBao(form);
+            clsDalOLE.AffectData("UPDATE " + Khoa(form).Replace(" WHERE ", " SET NGAY_TNDT=#03/05/" + DateTime.Today.Year + "# WHERE "));
+            Nap(form);
+
+            System.Globalization.CultureInfo cu = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+            List<string> shown;
+            try
+            {
+                shown = Run(form, "btnPHANHOI_Click");
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cu;
+            }
+
+            string ngayDK = Luu(form, "Format$(NGAY_DK,'yyyy-MM-dd')");
+            Assert.True(ngayDK == DateTime.Today.ToString("yyyy-MM-dd"), ngayDK + "\n" + string.Join("\n", shown));
+        }
+
         [Theory]
         [InlineData("frmKDTKNK")]
         [InlineData("frmKDTKXK")]
