@@ -326,6 +326,28 @@ namespace VELBEVIK.Tests
         }
 
         [Fact]
+        public void NormsImport_WithAnotherProductPicked_ShowsTheNormsOfTheProductCurrentAfterward()
+        {
+            SanPhamNPL();
+            clsDalOLE.AffectData("INSERT INTO SXXK_SSP(MA_DV,MA_HQ,MA_SP,TEN_SP,MA_HS,MA_DVT) VALUES('" + Settings.fMADV + "','" + Settings.fMAHQ + "','SP02','Quần','62034200','PCE')");
+            clsDalOLE.AffectData("INSERT INTO SXXK_DDINHMUC(MA_DV,MA_HQ,MA_SP,MA_NPL,DM_SD,TL_HH) VALUES('" + Settings.fMADV + "','" + Settings.fMAHQ + "','SP02','NPL01',3,0)");
+            string xls = TaoExcel(false, "Mã SP|Mã NPL|Định mức|Hao hụt", "SP01|NPL01|1.25|2", "SP01|NPL02|6|0");
+            frmSXDinhMuc dm = DinhMuc();
+            DataGridView sp = O<DataGridView>(dm, "grdSP");
+            sp.CurrentCell = sp.Rows[1].Cells["MA_SP"];
+            dm.GetType().GetMethod("grdSP_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dm, new object[] { sp, new DataGridViewCellEventArgs(0, 1) });
+            Assert.Equal(1, O<DataGridView>(dm, "grdListData").RowCount);
+
+            Chay(() => Bam(dm, "mF7"), Buoc(() => DangMo<frmSXDinhMucExcel>() != null,
+                () => NhapExcel(DangMo<frmSXDinhMucExcel>(), xls, "txtMASP=A", "txtMANPL=B", "txtDMSD=C", "txtTLHH=D")));
+
+            Assert.True(thongBao.Count == 0, string.Join(" | ", thongBao));
+            Assert.Equal("SP01", Convert.ToString(sp.CurrentRow.Cells["MA_SP"].Value));
+            Assert.Equal(2, O<DataGridView>(dm, "grdListData").RowCount);
+            dm.Dispose();
+        }
+
+        [Fact]
         public void NormsPrint_WritesTheProductAndItsNormsIntoSX_DINHMUC()
         {
             SanPhamNPL();
