@@ -583,6 +583,30 @@ namespace VELBEVIK.Tests
             form.Dispose();
         }
     
+        // J54: a declaration stored without a total value still shows its own goods and their tax.
+        [Fact]
+        public void SxxkImportListShowsTheGoodsOfADeclarationStoredWithoutATotalValue()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            Declaration("SXXK_DTOKHAIMD", 1, 101, "NSX01", "0101234567");
+            clsDalOLE.AffectData("INSERT INTO SXXK_DTOKHAIMD(TK_ID,SOTK,MA_LH,MA_HQ,NAMDK,NGAY_DK,MA_DV,MA_NT) VALUES(2,102,'NSX01','C02C',2012,'2012-03-16','0101234567','USD')");
+            clsDalOLE.AffectData("INSERT INTO SXXK_DHANGMDDK(TK_ID,HANG_ID,STT,TEN_HANG,NUOC_XX,LUONG,MA_DVT,THUE_TONG) VALUES(1,1,1,'Vải','CN',100,'PCE',1000)");
+            clsDalOLE.AffectData("INSERT INTO SXXK_DHANGMDDK(TK_ID,HANG_ID,STT,TEN_HANG,NUOC_XX,LUONG,MA_DVT,THUE_TONG) VALUES(2,1,1,'Chỉ','JP',20,'SET',2500)");
+            frmDanhSachTKNSXXK form = new frmDanhSachTKNSXXK();
+            form.Show();
+            Application.DoEvents();
+
+            nDataGridView list = Get<nDataGridView>(form, "grdListTK");
+            list.CurrentCell = list.Rows[0].Cells["SOTK"];
+            list.CurrentCell = list.Rows[1].Cells["SOTK"];
+            nDataGridView data = Get<nDataGridView>(form, "grdListData");
+            Assert.Equal(new[] { "Chỉ" }, data.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["TEN_HANG"].Value)).ToArray());
+            Assert.Equal("0 USD", Get<Label>(form, "txtTONGTGNT").Text);
+            Assert.Equal(2500m.ToString("#,##0") + " VND", Get<Label>(form, "txtTONGTHUE").Text);
+            form.Dispose();
+        }
+    
         /// <summary>The grid's rows as "MA_NPL=value of the column".</summary>
         private static string[] Rows(nDataGridView grid, string column)
         {
