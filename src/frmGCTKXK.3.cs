@@ -493,7 +493,10 @@ namespace VELBEVIK
 		#region ====== MENU EVENTS ======
 		private void mF2_Click(object sender, EventArgs e)
 		{
-			new frmKDChonDoiTac { xSTT = 6, xFind = this.txtTENDT.Text, myParent6 = this, myHDGC = this.ouHDGC }.ShowDialog();
+			using (frmKDChonDoiTac frm = new frmKDChonDoiTac { xSTT = 6, xFind = this.txtTENDT.Text, myParent6 = this, myHDGC = this.ouHDGC })
+			{
+				frm.ShowDialog();
+			}
 		}
 
 		private void mF4_Click(object sender, EventArgs e)
