@@ -568,7 +568,7 @@ namespace VELBEVIK
                         System.IO.Directory.CreateDirectory(Settings.TEMP_DIR);
                     }
                     catch { }
-                    string filePath = System.IO.Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                    string filePath = System.IO.Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                     System.IO.File.Copy(txtFileName.Text, filePath, true);
                     object _missing_value = System.Reflection.Missing.Value;
                     Excel.Application myApp1 = new Excel.ApplicationClass();
@@ -610,7 +610,7 @@ namespace VELBEVIK
             {
                 Excel.Application myApp1 = new Excel.ApplicationClass();
                 ProgressMe();
-                string filePath = System.IO.Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                string filePath = System.IO.Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                 System.IO.File.Copy(txtFileName.Text, filePath, true);
                 object _missing_value = System.Reflection.Missing.Value;
                 Excel.Workbook myWork = myApp1.Workbooks.Open(filePath, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value);
