@@ -54,7 +54,7 @@ namespace VELBEVIK
                         Directory.CreateDirectory(Settings.TEMP_DIR);
                     }
                     catch { }
-                    string text = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                    string text = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
                     File.Copy(this.txtFileName.Text, text, true);
                     object missing = Type.Missing;
                     Excel.Application application = new Excel.ApplicationClass();
@@ -100,7 +100,7 @@ namespace VELBEVIK
             {
                 Excel.Application application = new Excel.ApplicationClass();
                 this.ProgressMe();
-                string text = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                string text = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
                 File.Copy(this.txtFileName.Text, text, true);
                 object missing = Type.Missing;
                 Excel.Workbook workbook = application.Workbooks.Open(text, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
