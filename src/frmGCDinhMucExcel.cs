@@ -60,7 +60,7 @@ namespace VELBEVIK
                     }
                     catch { }
                     // copy file import ra một nơi khác để mở an toàn hơn
-                    string fileNamePath = System.IO.Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                    string fileNamePath = System.IO.Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                     System.IO.File.Copy(this.txtFileName.Text, fileNamePath, true);
 
                     // mo file và duyệt các sheet name
@@ -124,7 +124,7 @@ namespace VELBEVIK
                  ProgressMe();
 
                 // tao file xls tam để xử lý import
-                string fileNamePath = System.IO.Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                string fileNamePath = System.IO.Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                 System.IO.File.Copy(txtFileName.Text, fileNamePath, true);
 
                 // mở file tam
