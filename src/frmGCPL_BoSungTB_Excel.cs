@@ -89,7 +89,7 @@ namespace VELBEVIK
                     catch
                     {
                     }
-                    string fileang = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                    string fileang = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                     System.IO.File.Copy(txtFileName.Text, fileang, true);
                     System.Reflection.Missing mis = System.Reflection.Missing.Value;
                     Excel.Application appExcel = new Excel.ApplicationClass();
@@ -136,7 +136,7 @@ namespace VELBEVIK
 
                 Excel.Application appExcel = new Excel.ApplicationClass();
                 this.ProgressMe();
-                string fileang = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                string fileang = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                 System.IO.File.Copy(txtFileName.Text, fileang, true);
                 System.Reflection.Missing mis = System.Reflection.Missing.Value;
                 Excel.Workbook mySheet = appExcel.Workbooks.Open(fileang, mis, mis, mis, mis, mis, mis, mis, mis, mis, mis, mis, mis);
