@@ -732,7 +732,7 @@ namespace VELBEVIK
                         System.IO.Directory.CreateDirectory(Qk.Settings.TEMP_DIR);
                     }
                     catch { }
-                    var xFile = System.IO.Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                    var xFile = System.IO.Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                     System.IO.File.Copy(txtFileName.Text, xFile, true);
                     System.Reflection.Missing missing = System.Reflection.Missing.Value;
 
@@ -775,7 +775,7 @@ namespace VELBEVIK
             {
                 Excel.Application app = new Excel.Application();
                 ProgressMe();
-                var xFile = System.IO.Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                var xFile = System.IO.Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                 System.IO.File.Copy(txtFileName.Text, xFile, true);
                 System.Reflection.Missing missing = System.Reflection.Missing.Value;
                 Excel.Workbook workbook = app.Workbooks.Open(xFile, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
