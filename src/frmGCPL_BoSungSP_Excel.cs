@@ -741,7 +741,7 @@ namespace VELBEVIK
                     ProgressMe();
                     try { Directory.CreateDirectory(Qk.Settings.TEMP_DIR); }
                     catch { }
-                    string m_tempFile = Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                    string m_tempFile = Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
                     File.Copy(txtFileName.Text, m_tempFile, true);
                     Object oMissing = System.Reflection.Missing.Value;
                     Excel.ApplicationClass obj = new Excel.ApplicationClass();
@@ -783,7 +783,7 @@ namespace VELBEVIK
             {
                 Excel.ApplicationClass obj = new Excel.ApplicationClass();
                 ProgressMe();
-                string m_tempFile = Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                string m_tempFile = Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
                 File.Copy(txtFileName.Text, m_tempFile, true);
                 Object oMissing = System.Reflection.Missing.Value;
                 Excel.Workbook obook = obj.Workbooks.Open(m_tempFile, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
