@@ -115,7 +115,10 @@ using Excel = Microsoft.Office.Interop.Excel;
 
         private void mF2_Click(object sender, EventArgs e)
         {
-            new frmKDChonDoiTac { xSTT = 2, xFind = this.txtTENDT.Text, myParent2 = this }.ShowDialog();
+            using (frmKDChonDoiTac frm = new frmKDChonDoiTac { xSTT = 2, xFind = this.txtTENDT.Text, myParent2 = this })
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void InGiayTron()
