@@ -116,6 +116,21 @@ namespace VELBEVIK.Tests
             Assert.Equal(DialogResult.Yes, LogIn("KTX", "MOI", out shown).DialogResult);
         }
 
+        [Fact]
+        public void NewPasswordsThatDifferByATrailingSpaceAreRefused()
+        {
+            TestDb.Fresh();
+            Settings.myUserName = "KTX";
+            frmPassChange change = new frmPassChange();
+            Box(change, "txtOldPass").Text = "";
+            Box(change, "txtPass1").Text = "MOI ";
+            Box(change, "txtPass2").Text = "MOI";
+            Assert.Contains("không giống nhau", Run(change, "btnAdd_Click"));
+
+            string shown;
+            Assert.Equal(DialogResult.Yes, LogIn("KTX", "", out shown).DialogResult);
+        }
+
         // J08: clsAll.RonRac compacts the file with VACUUM through clsDalOLE on a connection of its own.
         [Fact]
         public void CleanUpCompactsTheDatabaseFile()

@@ -597,6 +597,42 @@ namespace VELBEVIK.Tests
             d.Dispose();
         }
 
+        [Fact]
+        public void StatusDialog_WhenTheDatabaseIsLocked_SaysSoAndDoesNotAnswerYes()
+        {
+            HopDong();
+            clsDalOLE.AffectData("INSERT INTO GC_DPHULUC(HD_ID,PK_ID,SO_PK,TRANG_THAI) VALUES(1,1,'PL01',0)");
+            frmGCTuDuyetHD d = new frmGCTuDuyetHD();
+            d.ouPKHD = new clsObject.objPKHD { HD_ID = "1", PK_ID = "1", SO_PK = "PL01", NGAY_PK = "05/05/2025", TRANG_THAI = "0" };
+            // Another user holds a write on the file while the status is saved.
+            var conn = clsConn.getConnOLE();
+            var trans = conn.BeginTransaction();
+            clsDalOLE.AffectData("UPDATE GC_DHDGC SET TRANG_THAI=0 WHERE HD_ID=1", conn, trans);
+            DialogResult kq = DialogResult.None;
+            bool daGhi = false;
+            List<string> thongBao;
+            try
+            {
+                thongBao = Chay(() => kq = d.ShowDialog(),
+                    Buoc(() => d.Visible, () =>
+                    {
+                        O<RadioButton>(d, "chk4").Checked = true;
+                        Bam(d, "btnCHOSE");
+                        daGhi = true;
+                    }),
+                    Buoc(() => daGhi && d.Visible, () => Bam(d, "btnCLOSE")));
+            }
+            finally
+            {
+                trans.Rollback();
+                conn.Close();
+            }
+            Assert.Equal(DialogResult.No, kq);
+            Assert.Single(thongBao);
+            Assert.Equal("0", GiaTri("SELECT TRANG_THAI FROM GC_DPHULUC WHERE HD_ID=1 AND PK_ID=1"));
+            d.Dispose();
+        }
+
         // Enters a transit declaration's header and one goods line on the contract, and saves it.
         static void NhapToKhaiChuyenTiep(nForm f, string maHang, string luong)
         {
