@@ -178,11 +178,12 @@ namespace VELBEVIK
             // A row index of -1 is the header row, so clicks on the header change nothing.
             if (e.RowIndex >= 0)
             {
+                OleDbConnection conn = null;
                 try
                 {
                     if (e.ColumnIndex == grdListData.Columns["HIEN_THI"].Index)
                     {
-                        OleDbConnection conn = clsConn.getConnOLE();
+                        conn = clsConn.getConnOLE();
 
                         // The cell is flipped first and the new value is then written back, so the
                         // stored value follows the grid: an unchecked cell becomes true and the
@@ -198,10 +199,24 @@ namespace VELBEVIK
                         A.Value[1] = grdListData.CurrentRow.Cells["MA_HQ"].Value.ToString().Replace("'", "''");
                         A.Value[2] = Hiển_thị.ToString();
                         clsDalOLE.AffectData("UPDATE SHAIQUAN SET HIEN_THI=" + A.Value[2] + " WHERE MA_HQ='" + A.Value[1] + "'");
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    try
+                    {
+                        RefreshForm(true);
+                    }
+                    catch { }
+                }
+                finally
+                {
+                    if (conn != null)
+                    {
                         conn.Close();
                     }
                 }
-                catch { }
             }
         }
      
@@ -249,6 +264,10 @@ namespace VELBEVIK
         }
         private void SuaDuLieu()
         {
+            if (grdListData.CurrentRow == null)
+            {
+                return;
+            }
             // Reads the selected row, so a current row must exist; the values are trimmed before
             // they are shown, and the code is kept as the update key.
             EditID = grdListData.CurrentRow.Cells["MA_HQ"].Value.ToString().Trim();
@@ -297,6 +316,10 @@ namespace VELBEVIK
             }
             else
             { 
+                if (grdListData.CurrentRow == null)
+                {
+                    return;
+                }
                 // Code and name are read before the prompt so the prompt can name the row; the
                 // code is trimmed before it is quote-doubled into the WHERE clause.
                 string MaDV= grdListData.CurrentRow.Cells["MA_HQ"].Value.ToString().Trim();
