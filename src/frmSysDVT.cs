@@ -605,13 +605,14 @@ namespace VELBEVIK
         {
             if (e.RowIndex >= 0)
             {
+                OleDbConnection conn = null;
                 try
                 {
                     // The column is read-only, so the tick is flipped here in code and written at
                     // once; clicks on other columns write nothing.
                     if (e.ColumnIndex == grdListData.Columns["HIEN_THI"].Index)
                     {
-                        OleDbConnection conn = clsConn.getConnOLE();
+                        conn = clsConn.getConnOLE();
                         // An empty cell converts to false, so its first click turns it on.
                         grdListData.CurrentRow.Cells["HIEN_THI"].Value = !Convert.ToBoolean(grdListData.CurrentRow.Cells["HIEN_THI"].Value);
                         int _val = 0;
@@ -624,12 +625,23 @@ namespace VELBEVIK
                         _be.Value[2] = _val.ToString();
 
                         clsDalOLE.AffectData("UPDATE SDVT SET HIEN_THI=" + _be.Value[2] + " WHERE MA_DVT='" + SqlText(_be.Value[1]) + "'");
-                       
-                        conn.Close();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    try
+                    {
+                        RefreshForm(true);
+                    }
+                    catch { }
+                }
+                finally
+                {
+                    if (conn != null)
+                    {
+                        conn.Close();
+                    }
                 }
             }
         }
@@ -672,6 +684,10 @@ namespace VELBEVIK
         /// </summary>
         private void SuaDuLieu()
         {
+            if (grdListData.CurrentRow == null)
+            {
+                return;
+            }
             EditID = grdListData.CurrentRow.Cells["MA_DVT"].Value.ToString().Trim();
             string NamePage = grdListData.CurrentRow.Cells["TEN_DVT"].Value.ToString().Trim();
             txtMADVT.Text = EditID;
@@ -711,6 +727,10 @@ namespace VELBEVIK
             }
             else
             {
+                if (grdListData.CurrentRow == null)
+                {
+                    return;
+                }
                 // The row is read before the prompt so the question can show the unit's name.
                 string _MADVT = grdListData.CurrentRow.Cells["MA_DVT"].Value.ToString().Trim();
                 string Ten = grdListData.CurrentRow.Cells["TEN_DVT"].Value.ToString().Trim();
