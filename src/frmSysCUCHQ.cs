@@ -639,13 +639,14 @@ namespace VELBEVIK
             // RowIndex is -1 for the column header, so header clicks do nothing here.
             if (e.RowIndex >= 0)
             {
+                OleDbConnection oleConn = null;
                 try
                 {
                     // Only clicks in the HIEN_THI column toggle the flag; clicks in other cells
                     // just select the row.
                     if (e.ColumnIndex == grdListData.Columns["HIEN_THI"].Index)
                     {
-                        OleDbConnection oleConn = clsConn.getConnOLE();
+                        oleConn = clsConn.getConnOLE();
                         // The cell is flipped in the grid first, and its new value decides what is
                         // written: checked becomes 1, unchecked becomes 0. For example, clearing a
                         // checked box writes HIEN_THI=0.
@@ -657,11 +658,23 @@ namespace VELBEVIK
                         myBE.Value[1] = grdListData.CurrentRow.Cells["MA_CUC"].Value.ToString().Replace("'", "''");
                         myBE.Value[2] = _check.ToString();
                         clsDalOLE.AffectData(string.Concat("UPDATE SCUCHQ SET HIEN_THI=", myBE.Value[2], " WHERE MA_CUC='", myBE.Value[1], "'"));
-                        oleConn.Close();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    try
+                    {
+                        RefreshForm(true);
+                    }
+                    catch { }
+                }
+                finally
+                {
+                    if (oleConn != null)
+                    {
+                        oleConn.Close();
+                    }
                 }
             }
         }
@@ -702,6 +715,10 @@ namespace VELBEVIK
 
         private void SuaDuLieu()
         {
+            if (grdListData.CurrentRow == null)
+            {
+                return;
+            }
             // Values are trimmed before they are shown and stored, so the WHERE in btnAdd_Click
             // uses the trimmed code.
             EditID = grdListData.CurrentRow.Cells["MA_CUC"].Value.ToString().Trim();
@@ -741,6 +758,10 @@ namespace VELBEVIK
             }
             else
             {
+                if (grdListData.CurrentRow == null)
+                {
+                    return;
+                }
                 // The current row supplies the name for the confirmation text and the code for the
                 // WHERE clause, whose quotes are doubled before use.
                 string sMA_CUC = grdListData.CurrentRow.Cells["MA_CUC"].Value.ToString().Trim();
