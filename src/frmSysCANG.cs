@@ -690,13 +690,14 @@ namespace VELBEVIK
             // Header clicks have RowIndex -1 and are ignored.
             if (e.RowIndex >= 0)
             {
+                OleDbConnection oCONN = null;
                 try
                 {
                     // The grid is read-only, so the check box cell is flipped in code here and not
                     // by the grid.
                     if (e.ColumnIndex == grdListData.Columns["HIEN_THI"].Index)
                     {
-                        OleDbConnection oCONN = clsConn.getConnOLE();
+                        oCONN = clsConn.getConnOLE();
                         // The cell is flipped first and the number comes from the new value, e.g.
                         // an unchecked row becomes true, so 1 is written.
                         grdListData.CurrentRow.Cells["HIEN_THI"].Value = !Convert.ToBoolean(grdListData.CurrentRow.Cells["HIEN_THI"].Value);
@@ -706,14 +707,27 @@ namespace VELBEVIK
                         oBE.Value[1] = EscapeSql(grdListData.CurrentRow.Cells["MA_CK"].Value.ToString());
                         oBE.Value[2] = nHIENTHI.ToString();
                         // This write uses its own connection from clsConn.getConnOLE, which is
-                        // closed straight after; any error in this block is dropped and the grid
-                        // keeps the flipped value.
+                        // closed afterwards; an error in this block is shown and the grid is read
+                        // again.
                         clsDalOLE.AffectData("UPDATE SCUAKHAU SET HIEN_THI=" + oBE.Value[2] + " WHERE MA_CK='" + oBE.Value[1] + "'", oCONN);
-
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    try
+                    {
+                        RefreshForm(true);
+                    }
+                    catch { }
+                }
+                finally
+                {
+                    if (oCONN != null)
+                    {
                         oCONN.Close();
                     }
                 }
-                catch { }
             }
         }       
 
@@ -764,6 +778,10 @@ namespace VELBEVIK
 
         private void SuaDuLieu()
         {
+            if (grdListData.CurrentRow == null)
+            {
+                return;
+            }
             // The trimmed code is kept in EditID, which becomes the WHERE key of the next update.
             EditID = grdListData.CurrentRow.Cells["MA_CK"].Value.ToString().Trim();
             string TENCANG = grdListData.CurrentRow.Cells["TEN_CK"].Value.ToString().Trim();
@@ -804,6 +822,10 @@ namespace VELBEVIK
             }
             else
             {
+                if (grdListData.CurrentRow == null)
+                {
+                    return;
+                }
                 // The current row's code picks the row to delete, and its name is shown in the
                 // prompt.
                 string MACK = grdListData.CurrentRow.Cells["MA_CK"].Value.ToString().Trim();
