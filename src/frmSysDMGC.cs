@@ -201,11 +201,12 @@ namespace VELBEVIK
         {
             // Header clicks arrive with RowIndex -1 and have no row to act on.
             if (e.RowIndex < 0) { return; }
+            OleDbConnection cnn = null;
             try
             {
                 if (e.ColumnIndex == grdListData.Columns["HIEN_THI"].Index)
                 {
-                    OleDbConnection cnn = clsConn.getConnOLE();
+                    cnn = clsConn.getConnOLE();
                     // The column is read-only, so the flag is toggled in code. The cell is flipped
                     // and then mapped to 1 or 0, so a ticked row becomes false and writes
                     // HIEN_THI=0.
@@ -223,10 +224,24 @@ namespace VELBEVIK
                     // are.
                     string SQL = "UPDATE SDANHMUCGC SET HIEN_THI=" + be.Value[3] + " WHERE MA_HQ='" + SqlText(be.Value[1]) + "' AND MA_LOAISP='" + SqlText(be.Value[2]) + "'";
                     clsDalOLE.AffectData(SQL);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                try
+                {
+                    RefreshForm(true);
+                }
+                catch { }
+            }
+            finally
+            {
+                if (cnn != null)
+                {
                     cnn.Close();
                 }
             }
-            catch { }
         }
 
         // Xử lý sự kiện nút bấm chọn tất.
@@ -268,6 +283,10 @@ namespace VELBEVIK
         // Lấy dữ liệu đã chọn trên Grid để chuẩn bị sửa đổi
         private void SuaDuLieu()
         {
+            if (grdListData.CurrentRow == null)
+            {
+                return;
+            }
             // Values are trimmed, so any padding stored in the database does not reach the text
             // boxes or EditID.
             this.EditID = grdListData.CurrentRow.Cells["MA_LOAISP"].Value.ToString().Trim();
@@ -319,6 +338,10 @@ namespace VELBEVIK
             }
             else
             {
+                if (grdListData.CurrentRow == null)
+                {
+                    return;
+                }
                 // Key and name come from the current grid row; the name is used only in the
                 // confirmation text.
                 string MAtinh = grdListData.CurrentRow.Cells["MA_LOAISP"].Value.ToString().Trim();
