@@ -616,6 +616,7 @@ namespace VELBEVIK
 			// Header clicks arrive with RowIndex -1 and are ignored.
 			if (e.RowIndex >= 0)
 			{
+				OleDbConnection Conn = null;
 				try
 				{
 					// Only clicks on the HIEN_THI column write to the database; other cells just
@@ -623,7 +624,7 @@ namespace VELBEVIK
 					if (e.ColumnIndex == grdListData.Columns["HIEN_THI"].Index)
 					{
 						// Đổi trạng thái hiển thị
-						OleDbConnection Conn = clsConn.getConnOLE();
+						Conn = clsConn.getConnOLE();
 						// The grid cell is flipped first and its new value is then written as 1 or
 						// 0, e.g. an unchecked row becomes true and the UPDATE sets HIEN_THI=1.
 						grdListData.CurrentRow.Cells["HIEN_THI"].Value = !Convert.ToBoolean(grdListData.CurrentRow.Cells["HIEN_THI"].Value);
@@ -633,10 +634,24 @@ namespace VELBEVIK
 						BO.Value[1] = grdListData.CurrentRow.Cells["MA_NUOC"].Value.ToString().Replace("'", "''");
 						BO.Value[2] = iHT.ToString();
 						clsDalOLE.AffectData("UPDATE SNUOC SET HIEN_THI=" +  BO.Value[2] + " WHERE MA_NUOC='" + BO.Value[1] + "'");
-						Conn.Close();
 					};
 				}
-				catch{}
+				catch (Exception ex)
+				{
+					MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+					try
+					{
+						RefreshForm(true);
+					}
+					catch { }
+				}
+				finally
+				{
+					if (Conn != null)
+					{
+						Conn.Close();
+					}
+				}
 			}
 		}
 
@@ -672,6 +687,10 @@ namespace VELBEVIK
 
 		private void SuaDuLieu()
 		{
+			if (grdListData.CurrentRow == null)
+			{
+				return;
+			}
 			// Requires a current row; both cells are trimmed before filling the boxes and
 			// switching the save button to update mode.
 			EditID = grdListData.CurrentRow.Cells["MA_NUOC"].Value.ToString().Trim();
@@ -715,6 +734,10 @@ namespace VELBEVIK
 			}
 			else
 			{
+				if (grdListData.CurrentRow == null)
+				{
+					return;
+				}
 				string MA_NUOC = grdListData.CurrentRow.Cells["MA_NUOC"].Value.ToString().Trim();
 				string TEN_NUOC = grdListData.CurrentRow.Cells["TEN_NUOC"].Value.ToString().Trim();
 				// The prompt shows the name, while the DELETE matches on the trimmed code with its
