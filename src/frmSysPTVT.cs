@@ -143,11 +143,12 @@ namespace VELBEVIK
             // A RowIndex of -1 is a header click, which must not toggle anything.
             if (e.RowIndex >= 0)
             {
+                OleDbConnection DBtmp = null;
                 try
                 {
                     if (e.ColumnIndex == grdListData.Columns["HIEN_THI"].Index)
                     {
-                        OleDbConnection DBtmp =VELBEVIK.clsConn.getConnOLE();
+                        DBtmp = VELBEVIK.clsConn.getConnOLE();
                         // The grid is read-only, so the handler flips the cell itself and then
                         // writes the new state. For example, an unchecked cell becomes true,
                         // TrạngThái becomes 1, and HIEN_THI=1 is written for that code.
@@ -156,10 +157,25 @@ namespace VELBEVIK
                         KeyValueBag be = new KeyValueBag();
                         be.Value[1] = grdListData.CurrentRow.Cells["MA_PTVT"].Value.ToString();
                         be.Value[2] = TrạngThái.ToString();
-                        clsDalOLE.AffectData("UPDATE SPTVT SET HIEN_THI=" + be.Value[2] + " WHERE MA_PTVT='" + SqlText(be.Value[1]) + "'"); DBtmp.Close();
+                        clsDalOLE.AffectData("UPDATE SPTVT SET HIEN_THI=" + be.Value[2] + " WHERE MA_PTVT='" + SqlText(be.Value[1]) + "'");
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    try
+                    {
+                        RefreshForm(true);
+                    }
+                    catch { }
+                }
+                finally
+                {
+                    if (DBtmp != null)
+                    {
+                        DBtmp.Close();
+                    }
+                }
             }
         }
 
@@ -201,6 +217,10 @@ namespace VELBEVIK
 
         private void SuaDuLieu()
         {
+            if (grdListData.CurrentRow == null)
+            {
+                return;
+            }
             // Values are trimmed so that padding stored in the table does not end up in the boxes
             // or in EditID.
             EditID = grdListData.CurrentRow.Cells["MA_PTVT"].Value.ToString().Trim(); string sName = grdListData.CurrentRow.Cells["TEN_PTVT"].Value.ToString().Trim();
@@ -231,6 +251,10 @@ namespace VELBEVIK
             }
             else
             {
+                if (grdListData.CurrentRow == null)
+                {
+                    return;
+                }
                 // The code and name come from the grid's current row; the name is shown in the
                 // prompt and the code selects the row to delete.
                 string Ma = grdListData.CurrentRow.Cells["MA_PTVT"].Value.ToString().Trim(); string Ten = grdListData.CurrentRow.Cells["TEN_PTVT"].Value.ToString().Trim();
