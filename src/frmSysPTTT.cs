@@ -175,6 +175,10 @@ namespace VELBEVIK
 
         private void SuaDuLieu()
         {
+            if (grdListData.CurrentRow == null)
+            {
+                return;
+            }
             // Trim keeps surrounding spaces in the cell value out of the text box and out of the
             // later WHERE key.
             this.EditID = grdListData.CurrentRow.Cells["MA_PTTT"].Value.ToString().Trim();
@@ -214,6 +218,10 @@ namespace VELBEVIK
             }
             else
             {
+                if (grdListData.CurrentRow == null)
+                {
+                    return;
+                }
                 // The current row's code is read for the confirmation prompt and again for the
                 // WHERE key.
                 string ten1 = grdListData.CurrentRow.Cells["MA_PTTT"].Value.ToString().Trim();
@@ -280,14 +288,15 @@ namespace VELBEVIK
             // RowIndex is -1 for header clicks, which are skipped.
             if (e.RowIndex >= 0)
             {
-                // Any failure in the toggle or the write is swallowed without a message.
+                OleDbConnection conn = null;
+                // Any failure in the toggle or the write is shown, and the grid is read again.
                 try
                 {
                     // Only clicks in the HIEN_THI column act. The grid is read-only, so the tick
                     // is flipped here in code and then stored.
                     if (e.ColumnIndex == grdListData.Columns["HIEN_THI"].Index)
                     {
-                        OleDbConnection conn = clsConn.getConnOLE();
+                        conn = clsConn.getConnOLE();
                         grdListData.CurrentRow.Cells["HIEN_THI"].Value =
                             !Convert.ToBoolean(grdListData.CurrentRow.Cells["HIEN_THI"].Value);
                         // The stored flag is 1 or 0. A cell that was false becomes true, val
@@ -301,10 +310,24 @@ namespace VELBEVIK
                         be.Value[2] = val.ToString();
                         clsDalOLE.AffectData("UPDATE SPTTT SET HIEN_THI=" + be.Value[2] + " WHERE MA_PTTT='"
                             + be.Value[1] + "'");
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.Show("Có lỗi khi ghi thông tin. Nội dung lỗi: " + ex.Message, this.Name, ex.StackTrace);
+                    try
+                    {
+                        RefreshForm(true);
+                    }
+                    catch { }
+                }
+                finally
+                {
+                    if (conn != null)
+                    {
                         conn.Close();
                     }
                 }
-                catch { }
             }
         }
         #endregion
