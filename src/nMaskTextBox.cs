@@ -217,6 +217,7 @@ namespace VELBEVIK
 					}
 					catch { }
 				}
+				ErPro.Dispose();
 			}
 			base.Dispose(disposing);
 		}
