@@ -90,6 +90,7 @@ namespace VELBEVIK
 					}
 					catch { }
 				}
+				ErPro.Dispose();
 			}
 			base.Dispose(disposing);
 		}
