@@ -397,7 +397,7 @@ namespace VELBEVIK
 
         private void txtHSLOC_TextChanged(object sender, EventArgs e) {
             try {
-                myBind1.Filter = " DV_DT LIKE '" + txtHSLOC.Text.Replace("'", "''") + "%'";
+                myBind1.Filter = " DV_DT LIKE '" + clsAll.EscapeLikeValue(txtHSLOC.Text) + "%'";
             } catch {
 
             }
