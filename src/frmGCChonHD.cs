@@ -32,22 +32,7 @@ namespace VELBEVIK
 
         private void txtSOHD_TextChanged(object sender, EventArgs e)
         {
-            myBind.Filter = " SO_HD like '%" + EscapeLikeValue(txtSOHD.Text) + "%'";
-        }
-
-        private static string EscapeLikeValue(string value)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in value)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    sb.Append('[').Append(c).Append(']');
-                else if (c == '\'')
-                    sb.Append("''");
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
+            myBind.Filter = " SO_HD like '%" + clsAll.EscapeLikeValue(txtSOHD.Text) + "%'";
         }
 
         private void grdListData_KeyDown(object sender, KeyEventArgs e)

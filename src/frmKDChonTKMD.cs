@@ -92,23 +92,8 @@ namespace VELBEVIK
 
         private void txtSOTK_TextChanged(object sender, EventArgs e)
         {
-            string x = EscapeLikeValue(txtSOTK.Text);
+            string x = clsAll.EscapeLikeValue(txtSOTK.Text);
             myBind.Filter = string.IsNullOrEmpty(x) ? "" : "CONVERT(SOTK,'System.String') LIKE '%" + x + "%' OR MA_LH LIKE '%" + x + "%'";
-        }
-
-        private static string EscapeLikeValue(string value)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in value)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    sb.Append('[').Append(c).Append(']');
-                else if (c == '\'')
-                    sb.Append("''");
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
         }
 
         private void grdListData_KeyDown(object sender, KeyEventArgs e)
