@@ -170,8 +170,8 @@ namespace VELBEVIK
                 workSheet.get_Range("AG19", "AG19").Value2 = txtSOVTDON.Text;
                 workSheet.get_Range("AK20", "AK20").Value2 = txtNGAYVTDON.Text;
 				workSheet.get_Range("T25", "T25").Value2 = cbxTENNUOC.Text;
-				workSheet.get_Range("W27", "W27").Value2 = txtMANUOC.Text.Substring(0, 1);
-				workSheet.get_Range("Y27", "Y27").Value2 = txtMANUOC.Text.Substring(1, 1);
+				workSheet.get_Range("W27", "W27").Value2 = txtMANUOC.Text.PadRight(2).Substring(0, 1);
+				workSheet.get_Range("Y27", "Y27").Value2 = txtMANUOC.Text.PadRight(2).Substring(1, 1);
                 workSheet.get_Range("Z25", "Z25").Value2 = txtCANGXEP.Text;
 				workSheet.get_Range("AG25", "AG25").Value2 = cbxTENCK.Text;
 				workSheet.get_Range("AI27", "AI27").Value2 = txtMACK.Text.Substring(0, 1);
