@@ -264,7 +264,7 @@ namespace VELBEVIK
 				theWorksheet.get_Range("U12", "U12").Value2 = txtNGAYKYHD.Text;
 				theWorksheet.get_Range("U13", "U13").Value2 = txtNGAYHHHD.Text;
 				theWorksheet.get_Range("AE11", "AE11").Value2 = cbxTENNUOC.Text;
-				theWorksheet.get_Range("AG13", "AG13").Value2 = txtMANUOC.Text.Substring(0, 1) + "     " + txtMANUOC.Text.Substring(1, 1);
+				theWorksheet.get_Range("AG13", "AG13").Value2 = txtMANUOC.Text.PadRight(2).Substring(0, 1) + "     " + txtMANUOC.Text.PadRight(2).Substring(1, 1);
 
 				theWorksheet.get_Range("U15", "U15").Value2 = cbxTENCK.Text;
 				sMA = "    ";
