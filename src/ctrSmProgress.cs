@@ -1,5 +1,5 @@
 /*
- * The program's small progress bar: a ProgressBar (KTX.Accounting.cs hands it to a ProgressBar
+ * The program's small progress bar: a ProgressBar (frmSXTKXK.EventsAndDisplay.cs hands it to a ProgressBar
  * variable) that paints itself, filling the part Value takes of Minimum..Maximum with
  * ProgressBarColor over its background, which may be transparent as the Designer parts set it.
  * clsPrivate.ProgressMe sets Maximum and the colour and then steps Value.
