@@ -59,7 +59,7 @@ namespace VELBEVIK
                     strXML.AppendFormat("<IP_PASS>{0}</IP_PASS>", System.Security.SecurityElement.Escape(txtHQPASS.Text));
                     strXML.AppendFormat("<AUTHENKEY>{0}</AUTHENKEY>", AUTHENKEY);
 
-                    client.Send<String>(strXML.ToString(), "010");
+                    client.Send<String>(strXML.ToString(), clsNORLELIOService.WRITECONFIG);
                     clsAll.ShowFlashMess("Đã sao lưu thành công!", 3);
                 }
                 catch
@@ -95,7 +95,7 @@ namespace VELBEVIK
                     //Ket noi service cap nhat
                     clsNORLELIOService client = new clsNORLELIOService();
 
-                    DataSet dt = client.Send<DataSet>(String.Format("<AUTHENKEY>{0}</AUTHENKEY>", AUTHENKEY), "011") as DataSet;
+                    DataSet dt = client.Send<DataSet>(String.Format("<AUTHENKEY>{0}</AUTHENKEY>", AUTHENKEY), clsNORLELIOService.GETCONFIG) as DataSet;
                     if (dt != null && dt.Tables.Count > 0 && dt.Tables[0].Rows.Count > 0)
                     {
                         txtHQUSER.Text = dt.Tables[0].Rows[0]["IP_USER"].ToString();

@@ -336,7 +336,7 @@ namespace VELBEVIK {
                     clsNORLELIOService svc = new clsNORLELIOService();
                     svc.Ma_DV = "INIT" + DateTime.Now.Millisecond;
                     svc.Content = string.Format("<MA_HQ>{0}</MA_HQ>", txtMAHQ.Text.Trim());
-                    DataSet ds = svc.Send<DataSet>("013") as DataSet;
+                    DataSet ds = svc.Send<DataSet>(clsNORLELIOService.GETHQIP) as DataSet;
                     string xIPHQ = ds.Tables[0].Rows[0]["IP_KDT"].ToString();
                     string userName = ds.Tables[0].Rows[0]["IP_USER"].ToString();
                     string passWord = ds.Tables[0].Rows[0]["IP_PASS"].ToString();

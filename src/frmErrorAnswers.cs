@@ -294,7 +294,7 @@ namespace VELBEVIK
             try
             {
                 clsNORLELIOService sv = new clsNORLELIOService();
-                DataSet ds = sv.Send<DataSet>("040") as DataSet;
+                DataSet ds = sv.Send<DataSet>(clsNORLELIOService.GETBDATAFILELIST) as DataSet;
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     this.bsData.DataSource = ds.Tables[0];

@@ -65,7 +65,7 @@ namespace VELBEVIK
                 strP.AppendFormat("<ANSWER></ANSWER>"); 
                 strP.AppendFormat("<TRONGSO>{0}</TRONGSO>", nGroupBox2.Tag);
 
-                string ret = ws.Send<string>(strP.ToString(), "028") as string;
+                string ret = ws.Send<string>(strP.ToString(), clsNORLELIOService.WRITEQUESTION) as string;
                 bool ok;
                 if (!bool.TryParse(ret, out ok) || !ok) 
                 {

@@ -2677,7 +2677,7 @@ namespace VELBEVIK
             {
                 System.Threading.Thread.CurrentThread.CurrentCulture = System.Windows.Forms.Application.CurrentCulture;
                 clsNORLELIOService objService = new clsNORLELIOService();
-                string s = (string)objService.Send<string>("014");
+                string s = (string)objService.Send<string>(clsNORLELIOService.GETTHONGBAO);
                 if (!string.IsNullOrEmpty(s))
                 {
                     frmThongBao fr = new frmThongBao();
@@ -2847,7 +2847,7 @@ namespace VELBEVIK
                 xmlLog.AppendFormat("<ERR_MESS>{0}</ERR_MESS>", clsAll.XMLAnTiError(VELBEVIK.Qk.Settings.CurrentErrorMessage));
                 xmlLog.AppendFormat("<ERR_LEARN>{0}</ERR_LEARN>", VELBEVIK.Qk.Settings.CurrentErrorLearned);
                 xmlLog.AppendFormat("<COMP_NAME>{0}</COMP_NAME>", clsAll.XMLAnTiError(System.Windows.Forms.SystemInformation.ComputerName));
-                objService.Send<string>(xmlLog.ToString(), "006");
+                objService.Send<string>(xmlLog.ToString(), clsNORLELIOService.WRITELOG);
             }
             catch { }
         }
@@ -2911,7 +2911,7 @@ namespace VELBEVIK
                 File.Delete(fileDat2);
                 File.Delete(fileEx);
                 objService.Sent += new VELBEVIK.clsNORLELIOService.SendEventHandler(objService_Sent);
-                objService.Send<string>("039", true);
+                objService.Send<string>(clsNORLELIOService.UPLOADDATAFILE, true);
             }
             catch (Exception ex)
             {
@@ -2942,7 +2942,7 @@ namespace VELBEVIK
                 if (clsService.IsNORLELIOAvailable())
                 {
                     clsNORLELIOService objService = new clsNORLELIOService();
-                    int v = Convert.ToInt32(objService.Send<string>("008"));
+                    int v = Convert.ToInt32(objService.Send<string>(clsNORLELIOService.GETVERSION));
                     if (v > VELBEVIK.Qk.Settings.VersionNumber)
                         return v;
                     else return 0;
@@ -2960,7 +2960,7 @@ namespace VELBEVIK
                 {
                     clsNORLELIOService objService = new clsNORLELIOService();
                     objService.Sent += new VELBEVIK.clsNORLELIOService.SendEventHandler(objService_SentDown);
-                    objService.Send<string>("009", true);
+                    objService.Send<string>(clsNORLELIOService.DOWNLOAD, true);
                 }
             }
             catch { }
@@ -3032,7 +3032,7 @@ namespace VELBEVIK
                 if (string.IsNullOrEmpty(j))
                     j = "0";
                 objService.Content = string.Format("<FROMINDEX>{0}</FROMINDEX>", i);
-                DataSet ds = objService.Send<DataSet>("015") as DataSet;
+                DataSet ds = objService.Send<DataSet>(clsNORLELIOService.GETERRORLIB) as DataSet;
                 string m = string.Empty;
                 if (ds.Tables[0].Columns.Contains("MESSAGE"))
                 {
@@ -3056,7 +3056,7 @@ namespace VELBEVIK
                     }
                 }
                 objService.Content = string.Format("<FROMINDEX>{0}</FROMINDEX>", k);
-                ds = objService.Send<DataSet>("016") as DataSet;
+                ds = objService.Send<DataSet>(clsNORLELIOService.GETQUESTIONLIB) as DataSet;
                 string update_ques = ds.Tables[0].Rows[0]["UPDATE_QUESTION_LIB"].ToString();
                 if (update_ques == "2")
                     clsDalOLE.AffectData("DELETE * FROM SAIQUESTION", myCon);
@@ -3073,7 +3073,7 @@ namespace VELBEVIK
                 }
                 #endregion
                 objService.Content = string.Format("<FROMINDEX>{0}</FROMINDEX>", j);
-                ds = objService.Send<DataSet>("017") as DataSet;
+                ds = objService.Send<DataSet>(clsNORLELIOService.GETHISTORYLIB) as DataSet;
                 string language3 = ds.Tables[0].Rows[0]["UPDATE_HISTORY"].ToString();
                 if (language3 == "2")
                     clsDalOLE.AffectData("DELETE * FROM SAIHISTORY", myCon);
