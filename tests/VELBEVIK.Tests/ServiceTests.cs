@@ -244,18 +244,18 @@ namespace VELBEVIK.Tests
         [Fact]
         public void VendorNotice_IsTheOneTheServerHolds()
         {
-            Assert.Equal("Nghỉ Tết từ 25/01", new clsNORLELIOService().Send<string>("014"));
+            Assert.Equal("Nghỉ Tết từ 25/01", new clsNORLELIOService().Send<string>(clsNORLELIOService.GETTHONGBAO));
         }
 
         [Fact]
         public void QuestionSentFromFeedback_ComesBackInTheQuestionLibrary()
         {
-            string ketQua = (string)new clsNORLELIOService().Send<string>("<LINH_VUC>Khai báo</LINH_VUC><QUESTION>Sửa tờ khai đã duyệt thế nào?</QUESTION><ANSWER></ANSWER><TRONGSO>1</TRONGSO>", "028");
+            string ketQua = (string)new clsNORLELIOService().Send<string>("<LINH_VUC>Khai báo</LINH_VUC><QUESTION>Sửa tờ khai đã duyệt thế nào?</QUESTION><ANSWER></ANSWER><TRONGSO>1</TRONGSO>", clsNORLELIOService.WRITEQUESTION);
             Assert.Equal("True", ketQua);
 
             clsNORLELIOService sv = new clsNORLELIOService();
             sv.Content = "<FROMINDEX>0</FROMINDEX>";
-            DataSet ds = (DataSet)sv.Send<DataSet>("016");
+            DataSet ds = (DataSet)sv.Send<DataSet>(clsNORLELIOService.GETQUESTIONLIB);
             Assert.Equal("1", ds.Tables[0].Rows[0]["UPDATE_QUESTION_LIB"].ToString());
             Assert.Contains(ds.Tables[1].Select(), r => r["QUESTION"].ToString() == "Sửa tờ khai đã duyệt thế nào?" && r["MA_DV"].ToString() == Settings.fMADV);
         }
@@ -263,7 +263,7 @@ namespace VELBEVIK.Tests
         [Fact]
         public void VersionCheck_ReportsTheNewestVersionOfTheServerHistory()
         {
-            int v = Convert.ToInt32(new clsNORLELIOService().Send<string>("008"));
+            int v = Convert.ToInt32(new clsNORLELIOService().Send<string>(clsNORLELIOService.GETVERSION));
             Assert.Equal(138, v);
             Assert.True(v > Settings.VersionNumber);
         }
@@ -276,11 +276,11 @@ namespace VELBEVIK.Tests
             ManualResetEvent xong = new ManualResetEvent(false);
             string ketQua = null;
             sv.Sent += (o, e) => { ketQua = e.Error == null ? e.Result : e.Error.Message; xong.Set(); };
-            sv.Send<string>("039", true);
+            sv.Send<string>(clsNORLELIOService.UPLOADDATAFILE, true);
             Assert.True(xong.WaitOne(30000));
             Assert.Equal("True", ketQua);
 
-            DataSet ds = (DataSet)new clsNORLELIOService().Send<DataSet>("040");
+            DataSet ds = (DataSet)new clsNORLELIOService().Send<DataSet>(clsNORLELIOService.GETBDATAFILELIST);
             Assert.Contains(ds.Tables[0].Select(), r => r["ERROR_DESC"].ToString() == "Không in được tờ khai" && r["VER_NO"].ToString() == Settings.VersionNumber.ToString());
         }
 
