@@ -75,9 +75,7 @@ namespace VELBEVIK
 			}
 			set
 			{
-				double? sL_DK = this.m_SL_DK;
-				double? num = value;
-				if (sL_DK.GetValueOrDefault() != num.GetValueOrDefault() || sL_DK.HasValue != num.HasValue)
+				if (this.m_SL_DK.GetValueOrDefault() != value.GetValueOrDefault() || this.m_SL_DK.HasValue != value.HasValue)
 				{
 					this.SendPropertyChanging("SL_DK");
 					this.m_SL_DK = value;
@@ -93,9 +91,7 @@ namespace VELBEVIK
 			}
 			set
 			{
-				double? gIA_GC = this.m_GIA_GC;
-				double? num = value;
-				if (gIA_GC.GetValueOrDefault() != num.GetValueOrDefault() || gIA_GC.HasValue != num.HasValue)
+				if (this.m_GIA_GC.GetValueOrDefault() != value.GetValueOrDefault() || this.m_GIA_GC.HasValue != value.HasValue)
 				{
 					this.SendPropertyChanging("GIA_GC");
 					this.m_GIA_GC = value;

@@ -523,9 +523,7 @@ namespace VELBEVIK
 			}
 			set
 			{
-				decimal? pHI_VC = this.m_PHI_VC;
-				decimal? num = value;
-				if (pHI_VC.GetValueOrDefault() != num.GetValueOrDefault() || pHI_VC.HasValue != num.HasValue)
+				if (this.m_PHI_VC.GetValueOrDefault() != value.GetValueOrDefault() || this.m_PHI_VC.HasValue != value.HasValue)
 				{
 					this.SendPropertyChanging("PHI_VC");
 					this.m_PHI_VC = value;
@@ -541,9 +539,7 @@ namespace VELBEVIK
 			}
 			set
 			{
-				decimal? pHI_BH = this.m_PHI_BH;
-				decimal? num = value;
-				if (pHI_BH.GetValueOrDefault() != num.GetValueOrDefault() || pHI_BH.HasValue != num.HasValue)
+				if (this.m_PHI_BH.GetValueOrDefault() != value.GetValueOrDefault() || this.m_PHI_BH.HasValue != value.HasValue)
 				{
 					this.SendPropertyChanging("PHI_BH");
 					this.m_PHI_BH = value;
@@ -559,9 +555,7 @@ namespace VELBEVIK
 			}
 			set
 			{
-				double? tONG_TGKB = this.m_TONG_TGKB;
-				double? num = value;
-				if (tONG_TGKB.GetValueOrDefault() != num.GetValueOrDefault() || tONG_TGKB.HasValue != num.HasValue)
+				if (this.m_TONG_TGKB.GetValueOrDefault() != value.GetValueOrDefault() || this.m_TONG_TGKB.HasValue != value.HasValue)
 				{
 					this.SendPropertyChanging("TONG_TGKB");
 					this.m_TONG_TGKB = value;
@@ -577,9 +571,7 @@ namespace VELBEVIK
 			}
 			set
 			{
-				double? tONG_TGTT = this.m_TONG_TGTT;
-				double? num = value;
-				if (tONG_TGTT.GetValueOrDefault() != num.GetValueOrDefault() || tONG_TGTT.HasValue != num.HasValue)
+				if (this.m_TONG_TGTT.GetValueOrDefault() != value.GetValueOrDefault() || this.m_TONG_TGTT.HasValue != value.HasValue)
 				{
 					this.SendPropertyChanging("TONG_TGTT");
 					this.m_TONG_TGTT = value;
@@ -611,9 +603,7 @@ namespace VELBEVIK
 			}
 			set
 			{
-				decimal? sO_KIEN = this.m_SO_KIEN;
-				decimal? num = value;
-				if (sO_KIEN.GetValueOrDefault() != num.GetValueOrDefault() || sO_KIEN.HasValue != num.HasValue)
+				if (this.m_SO_KIEN.GetValueOrDefault() != value.GetValueOrDefault() || this.m_SO_KIEN.HasValue != value.HasValue)
 				{
 					this.SendPropertyChanging("SO_KIEN");
 					this.m_SO_KIEN = value;
@@ -629,9 +619,7 @@ namespace VELBEVIK
 			}
 			set
 			{
-				decimal? tR_LUONG = this.m_TR_LUONG;
-				decimal? num = value;
-				if (tR_LUONG.GetValueOrDefault() != num.GetValueOrDefault() || tR_LUONG.HasValue != num.HasValue)
+				if (this.m_TR_LUONG.GetValueOrDefault() != value.GetValueOrDefault() || this.m_TR_LUONG.HasValue != value.HasValue)
 				{
 					this.SendPropertyChanging("TR_LUONG");
 					this.m_TR_LUONG = value;

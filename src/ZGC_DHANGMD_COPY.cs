@@ -165,9 +165,7 @@ namespace VELBEVIK
             }
             set
             {
-                decimal? nullable = m_LUONG;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || !(nullable.HasValue == nullable2.HasValue))
+                if (m_LUONG.GetValueOrDefault() != value.GetValueOrDefault() || m_LUONG.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("LUONG");
                     m_LUONG = value;
@@ -184,9 +182,7 @@ namespace VELBEVIK
             }
             set
             {
-                double? nullable = m_DGIA_KB;
-                double? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || !(nullable.HasValue == nullable2.HasValue))
+                if (m_DGIA_KB.GetValueOrDefault() != value.GetValueOrDefault() || m_DGIA_KB.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("DGIA_KB");
                     m_DGIA_KB = value;
@@ -203,9 +199,7 @@ namespace VELBEVIK
             }
             set
             {
-                double? nullable = m_DGIA_TT;
-                double? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || !(nullable.HasValue == nullable2.HasValue))
+                if (m_DGIA_TT.GetValueOrDefault() != value.GetValueOrDefault() || m_DGIA_TT.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("DGIA_TT");
                     m_DGIA_TT = value;
@@ -222,9 +216,7 @@ namespace VELBEVIK
             }
             set
             {
-                double? nullable = m_TRIGIA_KB;
-                double? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || !(nullable.HasValue == nullable2.HasValue))
+                if (m_TRIGIA_KB.GetValueOrDefault() != value.GetValueOrDefault() || m_TRIGIA_KB.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("TRIGIA_KB");
                     m_TRIGIA_KB = value;
@@ -241,9 +233,7 @@ namespace VELBEVIK
             }
             set
             {
-                double? nullable = m_TRIGIA_TT;
-                double? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || !(nullable.HasValue == nullable2.HasValue))
+                if (m_TRIGIA_TT.GetValueOrDefault() != value.GetValueOrDefault() || m_TRIGIA_TT.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("TRIGIA_TT");
                     m_TRIGIA_TT = value;
@@ -260,9 +250,7 @@ namespace VELBEVIK
             }
             set
             {
-                double? nullable = m_TGKB_VND;
-                double? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || !(nullable.HasValue == nullable2.HasValue))
+                if (m_TGKB_VND.GetValueOrDefault() != value.GetValueOrDefault() || m_TGKB_VND.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("TGKB_VND");
                     m_TGKB_VND = value;
@@ -279,9 +267,7 @@ namespace VELBEVIK
             }
             set
             {
-                decimal? nullable = m_TS_XNK;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || !(nullable.HasValue == nullable2.HasValue))
+                if (m_TS_XNK.GetValueOrDefault() != value.GetValueOrDefault() || m_TS_XNK.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("TS_XNK");
                     m_TS_XNK = value;
@@ -298,9 +284,7 @@ namespace VELBEVIK
             }
             set
             {
-                decimal? nullable = m_TS_TTDB;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || !(nullable.HasValue == nullable2.HasValue))
+                if (m_TS_TTDB.GetValueOrDefault() != value.GetValueOrDefault() || m_TS_TTDB.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("TS_TTDB");
                     m_TS_TTDB = value;
@@ -317,9 +301,7 @@ namespace VELBEVIK
             }
             set
             {
-                decimal? nullable = m_TS_VAT;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || !(nullable.HasValue == nullable2.HasValue))
+                if (m_TS_VAT.GetValueOrDefault() != value.GetValueOrDefault() || m_TS_VAT.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("TS_VAT");
                     m_TS_VAT = value;
@@ -336,9 +318,7 @@ namespace VELBEVIK
             }
             set
             {
-                double? nullable = m_THUE_XNK;
-                double? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || !(nullable.HasValue == nullable2.HasValue))
+                if (m_THUE_XNK.GetValueOrDefault() != value.GetValueOrDefault() || m_THUE_XNK.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("THUE_XNK");
                     m_THUE_XNK = value;
@@ -355,9 +335,7 @@ namespace VELBEVIK
             }
             set
             {
-                double? nullable = m_THUE_TTDB;
-                double? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || !(nullable.HasValue == nullable2.HasValue))
+                if (m_THUE_TTDB.GetValueOrDefault() != value.GetValueOrDefault() || m_THUE_TTDB.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("THUE_TTDB");
                     m_THUE_TTDB = value;
@@ -374,9 +352,7 @@ namespace VELBEVIK
             }
             set
             {
-                double? nullable = m_THUE_VAT;
-                double? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || !(nullable.HasValue == nullable2.HasValue))
+                if (m_THUE_VAT.GetValueOrDefault() != value.GetValueOrDefault() || m_THUE_VAT.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("THUE_VAT");
                     m_THUE_VAT = value;
@@ -393,9 +369,7 @@ namespace VELBEVIK
             }
             set
             {
-                double? nullable = m_PHU_THU;
-                double? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || !(nullable.HasValue == nullable2.HasValue))
+                if (m_PHU_THU.GetValueOrDefault() != value.GetValueOrDefault() || m_PHU_THU.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("PHU_THU");
                     m_PHU_THU = value;
@@ -412,9 +386,7 @@ namespace VELBEVIK
             }
             set
             {
-                decimal? nullable = m_TYLE_THUKHAC;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || !(nullable.HasValue == nullable2.HasValue))
+                if (m_TYLE_THUKHAC.GetValueOrDefault() != value.GetValueOrDefault() || m_TYLE_THUKHAC.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("TYLE_THUKHAC");
                     m_TYLE_THUKHAC = value;
@@ -431,9 +403,7 @@ namespace VELBEVIK
             }
             set
             {
-                double? nullable = m_TRIGIA_THUKHAC;
-                double? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || !(nullable.HasValue == nullable2.HasValue))
+                if (m_TRIGIA_THUKHAC.GetValueOrDefault() != value.GetValueOrDefault() || m_TRIGIA_THUKHAC.HasValue != value.HasValue)
                 {
                     SendPropertyChanging("TRIGIA_THUKHAC");
                     m_TRIGIA_THUKHAC = value;

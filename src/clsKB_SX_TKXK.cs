@@ -424,13 +424,11 @@ namespace VELBEVIK
         {
             set
             {
-                Nullable<double> value1 = this.m_LUONG_LOAISP;
-                Nullable<double> value2 = value;
                 // A change is detected when either the value or HasValue differs. For example,
                 // replacing null with 0 counts as a change: GetValueOrDefault gives 0 for both,
                 // but HasValue differs. Assigning NaN over NaN always counts as a change, because
                 // NaN != NaN is true.
-                if ((value1.GetValueOrDefault() != value2.GetValueOrDefault()) || (value1.HasValue != value2.HasValue))
+                if (this.m_LUONG_LOAISP.GetValueOrDefault() != value.GetValueOrDefault() || this.m_LUONG_LOAISP.HasValue != value.HasValue)
                 {
                     this.SendPropertyChanging("LUONG_LOAISP");
                     this.m_LUONG_LOAISP = value;
@@ -517,9 +515,7 @@ namespace VELBEVIK
         {
             set
             {
-                Nullable<double> value1 = this.m_SL_DK;
-                Nullable<double> value2 = value;
-                if ((value1.GetValueOrDefault() != value2.GetValueOrDefault()) || (value1.HasValue != value2.HasValue))
+                if (this.m_SL_DK.GetValueOrDefault() != value.GetValueOrDefault() || this.m_SL_DK.HasValue != value.HasValue)
                 {
                     this.SendPropertyChanging("DeclaredQuantity");
                     this.m_SL_DK = value;
@@ -537,9 +533,7 @@ namespace VELBEVIK
         {
             set
             {
-                Nullable<double> value1 = this.m_DON_GIA;
-                Nullable<double> value2 = value;
-                if ((value1.GetValueOrDefault() != value2.GetValueOrDefault()) || (value1.HasValue != value2.HasValue))
+                if (this.m_DON_GIA.GetValueOrDefault() != value.GetValueOrDefault() || this.m_DON_GIA.HasValue != value.HasValue)
                 {
                     this.SendPropertyChanging("UnitPrice");
                     this.m_DON_GIA = value;
