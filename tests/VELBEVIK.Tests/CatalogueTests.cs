@@ -130,7 +130,7 @@ namespace VELBEVIK.Tests
             return Convert.ToInt32(clsDalOLE.GetFValue(sql));
         }
 
-        // J60–J71: every catalogue adds, finds, edits and deletes a row; an empty required box and
+        // Every catalogue adds, finds, edits and deletes a row; an empty required box and
         // a repeated code each give the program's message and write nothing. frmSysDMGC looks for
         // SQL Server's wording of a repeated key, so Jet's reaches its general error box.
         [Theory]
@@ -210,7 +210,7 @@ namespace VELBEVIK.Tests
             form.Dispose();
         }
     
-        // J60–J71 rules: a row other rows still use is kept with the program's message, on its own
+        // A row other rows still use is kept with the program's message, on its own
         // or with the whole list; a click on HIEN_THI flips the row's flag, the box above flips all.
         [Fact]
         public void CatalogueKeepsRowsInUseAndFlipsTheShownFlag()
@@ -240,7 +240,7 @@ namespace VELBEVIK.Tests
             form.Dispose();
         }
 
-        // J62 first run: with no enterprise yet the main page's "Bấm vào đây!" opens the
+        // First run: with no enterprise yet the main page's "Bấm vào đây!" opens the
         // enterprise catalogue; the first enterprise gets its own login and becomes the one in
         // use, then the declaration settings open on it.
         [Fact]
@@ -279,7 +279,7 @@ namespace VELBEVIK.Tests
             behind.Dispose();
         }
     
-        // J07: the declaration settings (the office found with F2) are saved for the user and come
+        // The declaration settings (the office found with F2) are saved for the user and come
         // back in a new form; "Hủy toàn bộ" empties them again.
         [Fact]
         public void SettingsAreSavedAndReadBackAndReset()
@@ -352,7 +352,7 @@ namespace VELBEVIK.Tests
             throw new InvalidOperationException(text + " is not in the list");
         }
 
-        // J03, J04: a new group is given the trading menu and one toolbar button, a user is put in
+        // A new group is given the trading menu and one toolbar button, a user is put in
         // it, and after logging in that user finds only those open; groups are renamed and
         // deleted, users edited.
         [Fact]
@@ -424,7 +424,7 @@ namespace VELBEVIK.Tests
             Assert.True(mnu.Items["OHethong"].Enabled);
         }
 
-        // J03: after a click on a node's label, moving with the arrow keys onto other nodes ticks
+        // After a click on a node's label, moving with the arrow keys onto other nodes ticks
         // or unticks nothing, so saving keeps the group's rights as they were.
         [Fact]
         public void MovingWithArrowKeysInTheRightsTreeChangesNoRight()
@@ -455,7 +455,7 @@ namespace VELBEVIK.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SUSERRIGHTS WHERE GID=1 AND MID='toolStripButton1'"));
         }
     
-        // J05: the error log the program writes is shown, and clearing it leaves an empty file.
+        // The error log the program writes is shown, and clearing it leaves an empty file.
         [Fact]
         public void ErrorLogShowsWhatWasLoggedAndIsCleared()
         {
@@ -470,7 +470,7 @@ namespace VELBEVIK.Tests
             Assert.True(form.IsDisposed);
         }
 
-        // J06: the SQL console shows a query's rows, runs any other statement with the count it
+        // The SQL console shows a query's rows, runs any other statement with the count it
         // touched, and UNLOCK empties SRECOVERY.
         [Fact]
         public void SqlConsoleRunsQueriesStatementsAndUnlock()
@@ -500,7 +500,7 @@ namespace VELBEVIK.Tests
             form.Dispose();
         }
 
-        // J10: each window opened in the main window gets its tab; the window menu moves to the
+        // Each window opened in the main window gets its tab; the window menu moves to the
         // next one, "close current" closes the active one and "close all" the rest.
         [Fact]
         public void WindowTabsFollowTheOpenWindows()
@@ -547,7 +547,7 @@ namespace VELBEVIK.Tests
                 + id + "," + number + ",'" + kind + "','C02C',2012,'2012-03-15','" + enterprise + "','USD',1500)");
         }
 
-        // J52–J55: each list shows the enterprise's registered declarations of its kind, and the
+        // Each list shows the enterprise's registered declarations of its kind, and the
         // picked one's goods with their total tax.
         [Theory]
         [InlineData(typeof(frmDanhSachTKNK), "DTOKHAIMD", "DHANGMDDK", "NKD01", "XKD01")]
@@ -583,7 +583,7 @@ namespace VELBEVIK.Tests
             form.Dispose();
         }
     
-        // J54: a declaration stored without a total value still shows its own goods and their tax.
+        // A declaration stored without a total value still shows its own goods and their tax.
         [Fact]
         public void SxxkImportListShowsTheGoodsOfADeclarationStoredWithoutATotalValue()
         {
@@ -631,7 +631,7 @@ namespace VELBEVIK.Tests
                 .Invoke(form, new object[] { null, new System.ComponentModel.RunWorkerCompletedEventArgs(null, null, false) });
         }
 
-        // J56: the SXXK material stock is the opening stock, plus what the import declarations
+        // The SXXK material stock is the opening stock, plus what the import declarations
         // brought in, less what the exported products used by their norms (waste included).
         [Fact]
         public void SxxkStockReportShowsWhatTheDeclarationsLeft()
@@ -666,7 +666,7 @@ namespace VELBEVIK.Tests
             form.Dispose();
         }
 
-        // J57: the processing contract's material stock: imported material, less what the exported
+        // The processing contract's material stock: imported material, less what the exported
         // products used by their norms and the material sent back.
         [Fact]
         public void GcStockReportShowsWhatTheContractsDeclarationsLeft()
@@ -702,7 +702,7 @@ namespace VELBEVIK.Tests
             form.Dispose();
         }
 
-        // J57: a material name with an apostrophe is searched as typed (the filter broke on it).
+        // A material name with an apostrophe is searched as typed (the filter broke on it).
         [Fact]
         public void GcStockReportSearchesANameWithAnApostrophe()
         {

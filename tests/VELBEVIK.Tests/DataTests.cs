@@ -131,7 +131,7 @@ namespace VELBEVIK.Tests
             Assert.Equal(DialogResult.Yes, LogIn("KTX", "", out shown).DialogResult);
         }
 
-        // J08: clsAll.RonRac compacts the file with VACUUM through clsDalOLE on a connection of its own.
+        // clsAll.RonRac compacts the file with VACUUM through clsDalOLE on a connection of its own.
         [Fact]
         public void CleanUpCompactsTheDatabaseFile()
         {

@@ -137,7 +137,7 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 17: the country picked in the "Xuất xứ" combo of a line added by F5 is saved as its code.
+        // The country picked in the "Xuất xứ" combo of a line added by F5 is saved as its code.
         [Fact]
         public void ImportLineStoresThePickedCountryAsItsCode()
         {
@@ -153,7 +153,7 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 17: F5 pressed while a number of line 1 is being typed, after line 1 took the second material, gave line 2 a goods-code
+        // F5 pressed while a number of line 1 is being typed, after line 1 took the second material, gave line 2 a goods-code
         // editor showing the first material (setting no item bounced back to item 0 through the combo's list position): Tab stored a code never picked.
         [Fact]
         public void F5AfterAPickedMaterialGivesTheNewLineNoMaterial()
@@ -173,7 +173,7 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 17: F8 (delete line) and F5 (last line) on a declaration that has no goods line yet leave the form working
+        // F8 (delete line) and F5 (last line) on a declaration that has no goods line yet leave the form working
         // (under Mono the grid has no current line there, and the SXXK forms none to go to: the program ended).
         [Fact]
         public void F8AndF5WithNoGoodsLineKeepTheFormWorking()

@@ -366,7 +366,7 @@ namespace VELBEVIK.Tests
             return grid;
         }
 
-        // Issue 17: lines typed after F5 into an empty grid are saved, and the declaration shown again keeps both
+        // Lines typed after F5 into an empty grid are saved, and the declaration shown again keeps both
         // lines and their totals; saving it again keeps its total value.
         [Fact]
         public void TradingImportLinesTypedAfterF5AreShownAgainWithTheirTotals()
@@ -393,7 +393,7 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 22: F6 on line 1 of two typed lines, then Ghi, saves the copy as the third line (Mono began an edit of the
+        // F6 on line 1 of two typed lines, then Ghi, saves the copy as the third line (Mono began an edit of the
         // copy's name cell as F6 moved onto the new line, and wrote its untouched empty editor back over the copied name).
         [Fact]
         public void F6OnTheFirstOfTwoTypedLines_SavesItsCopyAsTheThirdLine()
@@ -426,7 +426,7 @@ namespace VELBEVIK.Tests
                 new object[] { "TEN_HANG", "Dây cáp", "MA_HS", "85444900", "NUOC_XX", "CN", "LUONG", 10, "MA_DVT", "PCE", "DGIA_KB", 3, "TRIGIA_KB", 30 });
         }
 
-        // Issue 17: F8 on the first of two lines removes that line from the grid and, once saved, from the declaration.
+        // F8 on the first of two lines removes that line from the grid and, once saved, from the declaration.
         [Fact]
         public void F8RemovesTheCurrentLine()
         {
@@ -444,7 +444,7 @@ namespace VELBEVIK.Tests
             }
         }
     
-        // Issue 17: Tab leaves an emptied number cell of a line added by F5 for the next cell, the grid keeping the focus
+        // Tab leaves an emptied number cell of a line added by F5 for the next cell, the grid keeping the focus
         // (Mono parsed the empty text as a number and kept the cursor there); the form's own end of edit then puts 0 there.
         [Fact]
         public void TabLeavesAnEmptyNumberCellOfANewLine()
@@ -460,7 +460,7 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 17: a declaration saved with two lines and shown again numbers both lines in the cells the prints read,
+        // A declaration saved with two lines and shown again numbers both lines in the cells the prints read,
         // also once its goods page is shown (Mono numbered only the first).
         [Fact]
         public void AReopenedDeclarationNumbersEachOfItsLines()
@@ -478,7 +478,7 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 17: Alt+Down in the country cell of a line opens the country list, Down then moves through the list and
+        // Alt+Down in the country cell of a line opens the country list, Down then moves through the list and
         // Down in the closed combo changes its choice; the grid keeps its one line and its current line (Mono moved the
         // current cell as well, onto the new-row line adding a blank line).
         [Fact]
@@ -501,7 +501,7 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 17: a click on the new-row line then F5 leaves no blank line: the line added on entering the new-row
+        // A click on the new-row line then F5 leaves no blank line: the line added on entering the new-row
         // line and left untouched is dropped when the current cell leaves it, as .NET cancels an untouched new row.
         [Fact]
         public void F5AfterAClickOnTheNewRowLineLeavesNoBlankLine()

@@ -230,7 +230,7 @@ namespace VELBEVIK.Tests
             tk.Dispose();
         }
 
-        // Issue 22: the lines of an F7 import into an empty declaration, and one typed after F5, are all shown and saved
+        // The lines of an F7 import into an empty declaration, and one typed after F5, are all shown and saved
         // (Mono's grid, left adding a line by the dialog, typed into no line and showed one row less after Ghi).
         [Fact]
         public void TradingGoodsImport_ThenF5AndGhi_ShowsEveryLineAndItsTaxes()
@@ -250,7 +250,7 @@ namespace VELBEVIK.Tests
             tk.Dispose();
         }
 
-        // Issue 22: F7 closed with Thoát leaves the grid with no line, and F5 adds one (Mono left two blank lines, and after
+        // F7 closed with Thoát leaves the grid with no line, and F5 adds one (Mono left two blank lines, and after
         // Mới no new-row line: F5 ended the program).
         [Fact]
         public void TradingGoodsImport_ClosedWithThoat_LeavesNoLineAndF5AddsOne()
@@ -263,7 +263,7 @@ namespace VELBEVIK.Tests
             tk.Dispose();
         }
 
-        // Issue 25: the products an F7 import puts into the empty SXXK list, the last one still pending when the dialog
+        // The products an F7 import puts into the empty SXXK list, the last one still pending when the dialog
         // closes, are shown and saved (the grid took them for Mono's blank lines and removed them); no blank row is left
         // behind, after F7 closed with Thoát either (Mono's leftover rows showed as blank lines, after Ghi too).
         [Fact]

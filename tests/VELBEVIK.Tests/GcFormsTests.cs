@@ -12,7 +12,7 @@ using Xunit;
 
 namespace VELBEVIK.Tests
 {
-    // The processing-contract forms (issue 8), each through its own code: the contract with its product groups,
+    // The processing-contract forms, each through its own code: the contract with its product groups,
     // products, equipment and materials (by hand and from Excel), norms (import, copy), the contract declaration
     // against the customs stand-in, the H06 appendix content (contract extension), the status dialog called from an
     // appendix, and the transit import/export declarations.

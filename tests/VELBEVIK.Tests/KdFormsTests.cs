@@ -229,7 +229,7 @@ namespace VELBEVIK.Tests
             frm.Dispose();
         }
 
-        // Issue 17 walk: a trading import of two lines (8,550 + 2,450), reopened through "Tìm TK" and printed on plain
+        // A trading import of two lines (8,550 + 2,450), reopened through "Tìm TK" and printed on plain
         // paper by circular 15, carries its total value on the main sheet (it printed 0: the form's total is only
         // summed while editing or saving).
         [Fact]

@@ -56,7 +56,7 @@ namespace VELBEVIK.Tests
             return (DataTable)((BindingSource)((DataGridView)Truong(form, "grdListData")).DataSource).DataSource;
         }
 
-        // J28: F9 on the SXXK import declaration's goods; the material found by its name is ticked and
+        // F9 on the SXXK import declaration's goods; the material found by its name is ticked and
         // written as a new goods line.
         [Fact]
         public void SxImportF9PicksTheMaterialFoundByNameIntoTheGoods()
@@ -81,7 +81,7 @@ namespace VELBEVIK.Tests
             form.Close();
         }
 
-        // J11: F9 on the trading import declaration's goods; goods declared before, found by name, become the new
+        // F9 on the trading import declaration's goods; goods declared before, found by name, become the new
         // declaration's only line.
         [Fact]
         public void KdImportF9PicksTheGoodsFoundByNameIntoTheGoods()
@@ -121,7 +121,7 @@ namespace VELBEVIK.Tests
             Settings.GlobalHDGC = clsObject.GETobjHDGC("C34C", "0101234567", "1");
         }
 
-        // Issue 18: F5 on the transit import/export declarations adds a goods line; under Mono the hidden F-key
+        // F5 on the transit import/export declarations adds a goods line; under Mono the hidden F-key
         // menu, left layout-suspended, fired no shortcut, and the grid offers no other way to add one.
         [Fact]
         public void GcTransitDeclarationsF5AddsAGoodsLine()
@@ -140,7 +140,7 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 17: after the message box of Ghi is closed, F5 adds a goods line; under Mono the focus was left on no
+        // After the message box of Ghi is closed, F5 adds a goods line; under Mono the focus was left on no
         // control of the form, so the F-keys of its context menu did nothing.
         [Fact]
         public void GcTransitF5AfterGhiAddsAGoodsLine()
@@ -180,7 +180,7 @@ namespace VELBEVIK.Tests
             return null;
         }
 
-        // Issue 17: a letter typed after F5 into the goods code drop-down of the transit declarations goes to the drop-down;
+        // A letter typed after F5 into the goods code drop-down of the transit declarations goes to the drop-down;
         // under Mono the focus stayed on the tab control, whose "o" fired the mnemonic of Th&oát and closed the form.
         [Fact]
         public void GcTransitDeclarationsF5TypesIntoTheGoodsCode()
@@ -227,7 +227,7 @@ namespace VELBEVIK.Tests
             form.Close();
         }
 
-        // Issue 17: a reopened transit declaration keeps the country code of a goods line whose drop-down the user passes
+        // A reopened transit declaration keeps the country code of a goods line whose drop-down the user passes
         // through; under Mono the drop-down opened on its first (blank) item, which leaving it stored (and line 1 copied on).
         [Fact]
         public void GcTransitDeclarationsReopenedKeepTheCountryOfALinePassedThrough()
@@ -256,7 +256,7 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Issue 18: the feedback library's "Câu hỏi" column shows each row's question; under Mono the rows bound
+        // The feedback library's "Câu hỏi" column shows each row's question; under Mono the rows bound
         // after the grid was shown came up with the column blank.
         [Fact]
         public void FeedBackLibraryListShowsTheQuestions()
@@ -277,7 +277,7 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // J12: the sending panel's progress bar is swept 150000 times while the form waits for the customs' answer;
+        // The sending panel's progress bar is swept 150000 times while the form waits for the customs' answer;
         // a repaint each step (about 10 ms under Mono) made one wait last half an hour on a shown form.
         [Fact]
         public void ProgressBarOfTheSendingPanel_RepaintsOnlyWhenItGrows()
