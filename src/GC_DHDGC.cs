@@ -20,7 +20,7 @@ namespace VELBEVIK
         private string m_DIA_CHI;
         private string m_THANH_KHOAN;
         private string m_NGAY_KB;
-        private string m_TRANG_THAI = (string) "0";
+        private string m_TRANG_THAI = "0";
         private string m_HQ_REFERENCE;
         private string m_SO_TNDT;
         private string m_NAM_TNDT;

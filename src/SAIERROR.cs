@@ -2,8 +2,8 @@ namespace VELBEVIK
 {
     public class SAIERROR : TableBase
     {
-        private string m_STT = (string) "0";
-        private string m_DB_TYPE = (string) "ACS";
+        private string m_STT = "0";
+        private string m_DB_TYPE = "ACS";
         private string m_FORM_NAME;
         private string m_CLICK_NAME;
         private string m_DEF_BEFOR;
