@@ -565,7 +565,7 @@ namespace VELBEVIK
 							// not a number, which lands in the catch. With SốMin 0 and SốMax 10,
 							// "12" fails the range, "7" passes and "abc" throws.
 							decimal iNumber = decimal.Parse(this.Text);
-							decimal n = (decimal) System.Convert.ToDecimal(this.Text);
+							decimal n = System.Convert.ToDecimal(this.Text);
 							if (n < this.SốMin || n > this.SốMax)
 							{
 								ErPro.SetError(this, "Gia tri so trong o nay phai nam trong khoang tu " + this.SốMin + " den " + this.SốMax + "!");
