@@ -250,7 +250,7 @@ namespace VELBEVIK
             SqlConnection myConn = clsConn.getConnADO(strSQLString);
             string tmpFile = "";
             SqlCommand Command = new SqlCommand("SELECT " + xFieldGet + "," + xExt + " from " + xTable + " WHERE " + xKey + "=@KeyValue", myConn);
-            Command.Parameters.AddWithValue("@KeyValue", (object)xKeyValue ?? "");
+            Command.Parameters.AddWithValue("@KeyValue", xKeyValue ?? "");
             Command.CommandTimeout = 180000;
             SqlDataReader DR = Command.ExecuteReader();
             if (DR.Read())
@@ -324,7 +324,7 @@ namespace VELBEVIK
             SqlConnection myConn = clsConn.getConnADO(strSQLString);
             string tmpFile = "";
             SqlCommand Command = new SqlCommand("SELECT " + xFieldGet + ", BXMLName from " + xTable + " WHERE " + xKey + "=@KeyValue", myConn);
-            Command.Parameters.AddWithValue("@KeyValue", (object)xKeyValue ?? "");
+            Command.Parameters.AddWithValue("@KeyValue", xKeyValue ?? "");
             Command.CommandTimeout = 180000;
             SqlDataReader DR = Command.ExecuteReader();
             if (DR.Read())
