@@ -121,7 +121,7 @@ namespace VELBEVIK
                     string maNPL;
                     try
                     {
-                        maNPL = ((object)worksheet.get_Range(text2 + num.ToString(), text2 + num.ToString()).Value).ToString();
+                        maNPL = worksheet.get_Range(text2 + num.ToString(), text2 + num.ToString()).Value.ToString();
                         if (chkTCVN3.Checked)
                         {
                             maNPL = clsAll.T2U(maNPL);
@@ -137,7 +137,7 @@ namespace VELBEVIK
                     string tenNPL;
                     try
                     {
-                        tenNPL = ((object)worksheet.get_Range(text3 + num.ToString(), text3 + num.ToString()).Value).ToString();
+                        tenNPL = worksheet.get_Range(text3 + num.ToString(), text3 + num.ToString()).Value.ToString();
                         if (chkTCVN3.Checked)
                         {
                             tenNPL = clsAll.T2U(tenNPL);
@@ -154,7 +154,7 @@ namespace VELBEVIK
                     string maHS;
                     try
                     {
-                        maHS = ((object)worksheet.get_Range(text4 + num.ToString(), text4 + num.ToString()).Value).ToString();
+                        maHS = worksheet.get_Range(text4 + num.ToString(), text4 + num.ToString()).Value.ToString();
                     }
                     catch
                     {
@@ -163,7 +163,7 @@ namespace VELBEVIK
                     string dVT;
                     try
                     {
-                        dVT = ((object)worksheet.get_Range(text5 + num.ToString(), text5 + num.ToString()).Value).ToString();
+                        dVT = worksheet.get_Range(text5 + num.ToString(), text5 + num.ToString()).Value.ToString();
                     }
                     catch
                     {
