@@ -113,8 +113,7 @@ namespace VELBEVIK
                 int num = checked(Convert.ToInt32(this.txtDongSo.Text));
                 while (true)
                 {
-                    int num2 = 65000;
-                    if (num > num2)
+                    if (num > 65000)
                     {
                         break;
                     }
@@ -245,8 +244,7 @@ namespace VELBEVIK
                 int num = 1;
                 while (true)
                 {
-                    int num2 = 100;
-                    if (num > num2)
+                    if (num > 100)
                     {
                         break;
                     }
