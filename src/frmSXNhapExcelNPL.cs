@@ -54,17 +54,17 @@ namespace VELBEVIK
                         Directory.CreateDirectory(Settings.TEMP_DIR);
                     }
                     catch { }
-                    string text = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
-                    File.Copy(this.txtFileName.Text, text, true);
+                    string tempXls = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
+                    File.Copy(this.txtFileName.Text, tempXls, true);
                     object missing = Type.Missing;
                     Excel.Application application = new Excel.ApplicationClass();
-                    Excel.Workbook workbook = application.Workbooks.Open(text, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
+                    Excel.Workbook workbook = application.Workbooks.Open(tempXls, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
                     foreach (Excel.Worksheet worksheet in application.Worksheets)
                     {
                         this.cbxSheetName.Items.Add(worksheet.Name);
                     }
                     this.cbxSheetName.SelectedIndex = 0;
-                    workbook.Close(false, text, missing);
+                    workbook.Close(false, tempXls, missing);
                     application.Quit();
                     workbook = null;
                     application = null;
@@ -100,27 +100,27 @@ namespace VELBEVIK
             {
                 Excel.Application application = new Excel.ApplicationClass();
                 this.ProgressMe();
-                string text = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
-                File.Copy(this.txtFileName.Text, text, true);
+                string tempXls = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
+                File.Copy(this.txtFileName.Text, tempXls, true);
                 object missing = Type.Missing;
-                Excel.Workbook workbook = application.Workbooks.Open(text, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
+                Excel.Workbook workbook = application.Workbooks.Open(tempXls, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
                 Excel.Worksheet worksheet = workbook.Worksheets[checked(this.cbxSheetName.SelectedIndex + 1)] as Excel.Worksheet;
-                string text2 = this.txtMANPL.Text;
-                string text3 = this.txtTENNPL.Text;
-                string text4 = this.txtMAHS.Text;
-                string text5 = this.txtDVT.Text;
+                string colMANPL = this.txtMANPL.Text;
+                string colTENNPL = this.txtTENNPL.Text;
+                string colMAHS = this.txtMAHS.Text;
+                string colDVT = this.txtDVT.Text;
                 BindingSource myBindingSource = (BindingSource)myParentN.grdListData.DataSource;
-                int num = checked(Convert.ToInt32(this.txtDongSo.Text));
+                int i = checked(Convert.ToInt32(this.txtDongSo.Text));
                 while (true)
                 {
-                    if (num > 65000)
+                    if (i > 65000)
                     {
                         break;
                     }
                     string maNPL;
                     try
                     {
-                        maNPL = worksheet.get_Range(text2 + num.ToString(), text2 + num.ToString()).Value.ToString();
+                        maNPL = worksheet.get_Range(colMANPL + i.ToString(), colMANPL + i.ToString()).Value.ToString();
                         if (chkTCVN3.Checked)
                         {
                             maNPL = clsAll.T2U(maNPL);
@@ -136,7 +136,7 @@ namespace VELBEVIK
                     string tenNPL;
                     try
                     {
-                        tenNPL = worksheet.get_Range(text3 + num.ToString(), text3 + num.ToString()).Value.ToString();
+                        tenNPL = worksheet.get_Range(colTENNPL + i.ToString(), colTENNPL + i.ToString()).Value.ToString();
                         if (chkTCVN3.Checked)
                         {
                             tenNPL = clsAll.T2U(tenNPL);
@@ -153,7 +153,7 @@ namespace VELBEVIK
                     string maHS;
                     try
                     {
-                        maHS = worksheet.get_Range(text4 + num.ToString(), text4 + num.ToString()).Value.ToString();
+                        maHS = worksheet.get_Range(colMAHS + i.ToString(), colMAHS + i.ToString()).Value.ToString();
                     }
                     catch
                     {
@@ -162,7 +162,7 @@ namespace VELBEVIK
                     string dVT;
                     try
                     {
-                        dVT = worksheet.get_Range(text5 + num.ToString(), text5 + num.ToString()).Value.ToString();
+                        dVT = worksheet.get_Range(colDVT + i.ToString(), colDVT + i.ToString()).Value.ToString();
                     }
                     catch
                     {
@@ -185,7 +185,7 @@ namespace VELBEVIK
                             dVT = fValue;
                         }
                     }
-                    txtTrangThai.Text = "đang ghi dữ liệu:" + checked(num - Convert.ToInt32(this.txtDongSo.Text)).ToString();
+                    txtTrangThai.Text = "đang ghi dữ liệu:" + checked(i - Convert.ToInt32(this.txtDongSo.Text)).ToString();
                     if (!isNeedAddNew)
                     {
                         myBindingSource.RemoveAt(0);
@@ -205,10 +205,10 @@ namespace VELBEVIK
                     Application.DoEvents();
                     checked
                     {
-                        num++;
+                        i++;
                     }
                 }
-                workbook.Close(false, text, missing);
+                workbook.Close(false, tempXls, missing);
                 application.Quit();
                 worksheet = null;
                 workbook = null;
@@ -241,16 +241,16 @@ namespace VELBEVIK
             checked
             {
                 this.prgRefresh.Value = 0;
-                int num = 1;
+                int i = 1;
                 while (true)
                 {
-                    if (num > 100)
+                    if (i > 100)
                     {
                         break;
                     }
-                    this.prgRefresh.Value = num;
+                    this.prgRefresh.Value = i;
                     Application.DoEvents();
-                    num++;
+                    i++;
                 }
                 this.prgRefresh.Value = 0;
             }
