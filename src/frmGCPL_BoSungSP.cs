@@ -139,44 +139,44 @@ namespace VELBEVIK
             string xMLG = grdListData.CurrentRow.Cells["TEN_LOAISP"].Value.ToString();
             string xMLG_TenMat = grdListData.CurrentRow.Cells["TEN_LOAISP"].FormattedValue.ToString();
             string xSLSPGC = clsDalOLE.GetFValue("SELECT SL_DK FROM GC_DLOAISPGC WHERE HD_ID=" + ouPKHD.HD_ID + " AND MA_LOAISP='" + clsAll.MakeMeSecure(xMLG) + "'");
-            worksheet.get_Range("B3", (object)"B3").Value2 = "Hợp đồng gia công số: " + ouHDGC.SO_HD;
-            worksheet.get_Range("E3", (object)"E3").Value2 = "Ngày: " + ouHDGC.NGAY_KY;
-            worksheet.get_Range("F3", (object)"F3").Value2 = "Thời hạn: " + ouHDGC.NGAY_HH;
-            worksheet.get_Range("B5", (object)"B5").Value2 = "Bên thuê gia công: " + ouHDGC.BEN_THUE;
-            worksheet.get_Range("E5", (object)"E5").Value2 = "Địa chỉ: " + ouHDGC.DIA_CHI;
-            worksheet.get_Range("B6", (object)"B6").Value2 = "Bên nhận gia công: " + Settings.fTENDV;
-            worksheet.get_Range("E6", (object)"E6").Value2 = "Địa chỉ: " + Settings.fDIACHI;
-            worksheet.get_Range("B7", (object)"B7").Value2 = "Mặt hàng gia công : " + xMLG_TenMat;
-            worksheet.get_Range("E7", (object)"E7").Value2 = "Số lượng: " + xSLSPGC;
-            worksheet.get_Range("B8", (object)"B8").Value2 = "Đơn vị Hải quan làm thủ tục: " + Settings.fTENHQ;
+            worksheet.get_Range("B3", "B3").Value2 = "Hợp đồng gia công số: " + ouHDGC.SO_HD;
+            worksheet.get_Range("E3", "E3").Value2 = "Ngày: " + ouHDGC.NGAY_KY;
+            worksheet.get_Range("F3", "F3").Value2 = "Thời hạn: " + ouHDGC.NGAY_HH;
+            worksheet.get_Range("B5", "B5").Value2 = "Bên thuê gia công: " + ouHDGC.BEN_THUE;
+            worksheet.get_Range("E5", "E5").Value2 = "Địa chỉ: " + ouHDGC.DIA_CHI;
+            worksheet.get_Range("B6", "B6").Value2 = "Bên nhận gia công: " + Settings.fTENDV;
+            worksheet.get_Range("E6", "E6").Value2 = "Địa chỉ: " + Settings.fDIACHI;
+            worksheet.get_Range("B7", "B7").Value2 = "Mặt hàng gia công : " + xMLG_TenMat;
+            worksheet.get_Range("E7", "E7").Value2 = "Số lượng: " + xSLSPGC;
+            worksheet.get_Range("B8", "B8").Value2 = "Đơn vị Hải quan làm thủ tục: " + Settings.fTENHQ;
             int index = 11;
             for (int i = 0; i < xRowCount; i++) {
                 if (grdListData.Rows[i].Cells["TEN_LOAISP"].Value.ToString() == xMLG) {
                     index++;
-                    worksheet.get_Range("A" + index, (object)("A" + index)).Value2 = index - 11;
-                    worksheet.get_Range("B" + index, (object)("B" + index)).Value2 = grdListData.Rows[i].Cells["TEN_SP"].Value.ToString();
-                    worksheet.get_Range("C" + index, (object)("C" + index)).Value2 = grdListData.Rows[i].Cells["MA_SP"].Value.ToString();
-                    worksheet.get_Range("D" + index, (object)("D" + index)).Value2 = grdListData.Rows[i].Cells["TEN_DVT"].Value.ToString();
-                    worksheet.get_Range("E" + index, (object)("E" + index)).Value2 = grdListData.Rows[i].Cells["SL_DK"].Value.ToString();
+                    worksheet.get_Range("A" + index, "A" + index).Value2 = index - 11;
+                    worksheet.get_Range("B" + index, "B" + index).Value2 = grdListData.Rows[i].Cells["TEN_SP"].Value.ToString();
+                    worksheet.get_Range("C" + index, "C" + index).Value2 = grdListData.Rows[i].Cells["MA_SP"].Value.ToString();
+                    worksheet.get_Range("D" + index, "D" + index).Value2 = grdListData.Rows[i].Cells["TEN_DVT"].Value.ToString();
+                    worksheet.get_Range("E" + index, "E" + index).Value2 = grdListData.Rows[i].Cells["SL_DK"].Value.ToString();
                 }
             }
             if (index > 12) {
-                worksheet.get_Range("A12", (object)("F" + index)).Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlDash;
+                worksheet.get_Range("A12", "F" + index).Borders[XlBordersIndex.xlInsideHorizontal].LineStyle = XlLineStyle.xlDash;
             }
-            worksheet.get_Range("A12", (object)("F" + index)).Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
-            worksheet.get_Range("A12", (object)("F" + index)).Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
-            worksheet.get_Range("A12", (object)("F" + index)).Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
-            worksheet.get_Range("A12", (object)("F" + index)).Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
-            worksheet.get_Range("D" + (index + 3), (object)("D" + (index + 3))).Value2 = "Ngày " + DateTime.Today.Day.ToString() + " tháng " + DateTime.Today.Month.ToString() + " năm " + DateTime.Today.Year.ToString();
-            worksheet.get_Range("D" + (index + 4), (object)("D" + (index + 4))).Value2 = "Giám đốc doanh nghiệp";
-            worksheet.get_Range("D" + (index + 5), (object)("D" + (index + 5))).Value2 = "(Ký tên, đóng dấu)";
-            worksheet.get_Range("D" + (index + 3), (object)("F" + (index + 3))).MergeCells = true;
-            worksheet.get_Range("D" + (index + 4), (object)("F" + (index + 4))).MergeCells = true;
-            worksheet.get_Range("D" + (index + 5), (object)("F" + (index + 5))).MergeCells = true;
-            worksheet.get_Range("D" + (index + 3), (object)("F" + (index + 3))).HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-            worksheet.get_Range("D" + (index + 4), (object)("F" + (index + 4))).HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-            worksheet.get_Range("D" + (index + 5), (object)("F" + (index + 5))).HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-            worksheet.get_Range("D" + (index + 4), (object)("F" + (index + 4))).Font.Bold = true;
+            worksheet.get_Range("A12", "F" + index).Borders[XlBordersIndex.xlInsideVertical].LineStyle = XlLineStyle.xlContinuous;
+            worksheet.get_Range("A12", "F" + index).Borders[XlBordersIndex.xlEdgeRight].LineStyle = XlLineStyle.xlContinuous;
+            worksheet.get_Range("A12", "F" + index).Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
+            worksheet.get_Range("A12", "F" + index).Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+            worksheet.get_Range("D" + (index + 3), "D" + (index + 3)).Value2 = "Ngày " + DateTime.Today.Day.ToString() + " tháng " + DateTime.Today.Month.ToString() + " năm " + DateTime.Today.Year.ToString();
+            worksheet.get_Range("D" + (index + 4), "D" + (index + 4)).Value2 = "Giám đốc doanh nghiệp";
+            worksheet.get_Range("D" + (index + 5), "D" + (index + 5)).Value2 = "(Ký tên, đóng dấu)";
+            worksheet.get_Range("D" + (index + 3), "F" + (index + 3)).MergeCells = true;
+            worksheet.get_Range("D" + (index + 4), "F" + (index + 4)).MergeCells = true;
+            worksheet.get_Range("D" + (index + 5), "F" + (index + 5)).MergeCells = true;
+            worksheet.get_Range("D" + (index + 3), "F" + (index + 3)).HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+            worksheet.get_Range("D" + (index + 4), "F" + (index + 4)).HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+            worksheet.get_Range("D" + (index + 5), "F" + (index + 5)).HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+            worksheet.get_Range("D" + (index + 4), "F" + (index + 4)).Font.Bold = true;
             worksheet.Select(missing);
             fTRA_CONGTAC_BCO.Visible = true;
             fTRA_CONGTAC_BCO.Save(str + "x");
