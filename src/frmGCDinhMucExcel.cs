@@ -158,7 +158,7 @@ namespace VELBEVIK
                     // cacs biến sẽ được cập nhật ma trận tương ứng
                     try
                     {
-                        MASP = ((Excel.Range)ws.get_Range(MASPF + i, MASPF + i)).Value.ToString();
+                        MASP = ws.get_Range(MASPF + i, MASPF + i).Value.ToString();
                     }
                     // gặp dòng trống thì đừng lại vì excel ko đếm đu
                     catch
@@ -169,7 +169,7 @@ namespace VELBEVIK
 
                     try
                     {
-                        MANPL = ((Excel.Range)ws.get_Range(MANPLF + i, MANPLF + i)).Value.ToString();
+                        MANPL = ws.get_Range(MANPLF + i, MANPLF + i).Value.ToString();
                     }
                     catch
                     {
@@ -178,7 +178,7 @@ namespace VELBEVIK
 
                     try
                     {
-                        DMSD = string.Format("{0:N" + Qk.Settings.fLE_DM + "}", ((Excel.Range)ws.get_Range(DMSDF + i, DMSDF + i)).Value);
+                        DMSD = string.Format("{0:N" + Qk.Settings.fLE_DM + "}", ws.get_Range(DMSDF + i, DMSDF + i).Value);
                     }
                     catch
                     {
@@ -188,7 +188,7 @@ namespace VELBEVIK
 
                     try
                     {
-                        TLHH = ((Excel.Range)ws.get_Range(DVTF + i, DVTF + i)).Value.ToString();
+                        TLHH = ws.get_Range(DVTF + i, DVTF + i).Value.ToString();
                     }
                     catch
                     {

@@ -672,7 +672,7 @@ namespace VELBEVIK
                 {
                     try
                     {
-                        drMANPL = ((Excel.Range)ws.get_Range(rgMANPL + dong.ToString(), rgMANPL + dong.ToString())).Value.ToString();
+                        drMANPL = ws.get_Range(rgMANPL + dong.ToString(), rgMANPL + dong.ToString()).Value.ToString();
                         if (chkTCVN3.Checked)
                             drMANPL = clsAll.T2U(drMANPL);
                         if (chkVNI.Checked)
@@ -681,7 +681,7 @@ namespace VELBEVIK
                     catch { drMANPL = ""; break; }
                     try
                     {
-                        drTENNPL = ((Excel.Range)ws.get_Range(rgTENNPL + dong.ToString(), rgTENNPL + dong.ToString())).Value.ToString();
+                        drTENNPL = ws.get_Range(rgTENNPL + dong.ToString(), rgTENNPL + dong.ToString()).Value.ToString();
                         if (chkTCVN3.Checked)
                             drTENNPL = clsAll.T2U(drTENNPL);
                         if (chkVNI.Checked)
@@ -689,12 +689,12 @@ namespace VELBEVIK
                     }
                     catch { drTENNPL = ""; break; }
 
-                    try { drMAHS = ((Excel.Range)ws.get_Range(rgMAHS + dong.ToString(), rgMAHS + dong.ToString())).Value.ToString(); }
+                    try { drMAHS = ws.get_Range(rgMAHS + dong.ToString(), rgMAHS + dong.ToString()).Value.ToString(); }
                     catch { drMAHS = ""; }
 
                     try
                     {
-                        drDVT = ((Excel.Range)ws.get_Range(rgDVT + dong.ToString(), rgDVT + dong.ToString())).Value.ToString();
+                        drDVT = ws.get_Range(rgDVT + dong.ToString(), rgDVT + dong.ToString()).Value.ToString();
                     }
                     catch { drDVT = ""; }
                     if (!string.IsNullOrEmpty(drDVT))
@@ -709,14 +709,14 @@ namespace VELBEVIK
                     }
                     try
                     {
-                        drLUONG = ((Excel.Range)ws.get_Range(rgLUONG + dong.ToString(), rgLUONG + dong.ToString())).Value.ToString();
+                        drLUONG = ws.get_Range(rgLUONG + dong.ToString(), rgLUONG + dong.ToString()).Value.ToString();
                     }
                     catch { drLUONG = ""; }
                     if (string.IsNullOrEmpty(drLUONG))
                         drLUONG = "0";
                     try
                     {
-                        drDONGIA = ((Excel.Range)ws.get_Range(rgDONGIA + dong.ToString(), rgDONGIA + dong.ToString())).Value.ToString();
+                        drDONGIA = ws.get_Range(rgDONGIA + dong.ToString(), rgDONGIA + dong.ToString()).Value.ToString();
                     }
                     catch { drDONGIA = ""; }
                     if (string.IsNullOrEmpty(drDONGIA))

@@ -813,7 +813,7 @@ namespace VELBEVIK {
 				{
 					try
 					{
-						MANHOM_NL = ((Excel.Range)objSheet.get_Range(colMANHOM_NL + i.ToString(), colMANHOM_NL + i.ToString())).Value.ToString();
+						MANHOM_NL = objSheet.get_Range(colMANHOM_NL + i.ToString(), colMANHOM_NL + i.ToString()).Value.ToString();
 					}
 					catch
 					{
@@ -831,7 +831,7 @@ namespace VELBEVIK {
 					}
 					try
 					{
-						MASP = ((Excel.Range)objSheet.get_Range(colMASP + i.ToString(), colMASP + i.ToString())).Value.ToString();
+						MASP = objSheet.get_Range(colMASP + i.ToString(), colMASP + i.ToString()).Value.ToString();
 						if (chkTCVN3.Checked)
 							MASP = clsAll.T2U(MASP);
 						if (chkVNI.Checked)
@@ -844,7 +844,7 @@ namespace VELBEVIK {
 					}
 					try
 					{
-						TENSP = ((Excel.Range)objSheet.get_Range(colTENSP + i.ToString(), colTENSP + i.ToString())).Value.ToString();
+						TENSP = objSheet.get_Range(colTENSP + i.ToString(), colTENSP + i.ToString()).Value.ToString();
 						if (chkTCVN3.Checked)
 							TENSP = clsAll.T2U(TENSP);
 						if (chkVNI.Checked)
@@ -856,7 +856,7 @@ namespace VELBEVIK {
 					}
 					try
 					{
-						DVT = ((Excel.Range)objSheet.get_Range(colDVT + i.ToString(), colDVT + i.ToString())).Value.ToString();
+						DVT = objSheet.get_Range(colDVT + i.ToString(), colDVT + i.ToString()).Value.ToString();
 					}
 					catch
 					{
@@ -876,7 +876,7 @@ namespace VELBEVIK {
 					}
 					try
 					{
-						MAHS = ((Excel.Range)objSheet.get_Range(colMAHS + i.ToString(), colMAHS + i.ToString())).Value.ToString();
+						MAHS = objSheet.get_Range(colMAHS + i.ToString(), colMAHS + i.ToString()).Value.ToString();
 					}
 					catch
 					{
@@ -887,7 +887,7 @@ namespace VELBEVIK {
 
 					try
 					{
-						LUONGDK = ((Excel.Range)objSheet.get_Range(colLUONGDK + i.ToString(), colLUONGDK + i.ToString())).Value.ToString();
+						LUONGDK = objSheet.get_Range(colLUONGDK + i.ToString(), colLUONGDK + i.ToString()).Value.ToString();
 					}
 					catch
 					{
@@ -898,7 +898,7 @@ namespace VELBEVIK {
 
 					try
 					{
-						DONGIA = ((Excel.Range)objSheet.get_Range(colDONGIA + i.ToString(), colDONGIA + i.ToString())).Value.ToString();
+						DONGIA = objSheet.get_Range(colDONGIA + i.ToString(), colDONGIA + i.ToString()).Value.ToString();
 					}
 					catch
 					{

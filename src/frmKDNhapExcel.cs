@@ -822,7 +822,7 @@ namespace VELBEVIK
                 {
                     try
                     {
-                        ten_hang = ((Excel.Range)myWorkSheet.get_Range(sTENHANG + i.ToString(), sTENHANG + i.ToString())).Value.ToString();
+                        ten_hang = myWorkSheet.get_Range(sTENHANG + i.ToString(), sTENHANG + i.ToString()).Value.ToString();
                         if (this.chkTCVN3.Checked)
                         {
                             ten_hang = clsAll.T2U(ten_hang);
@@ -835,12 +835,12 @@ namespace VELBEVIK
                     catch { ten_hang = ""; break; }
                     try
                     {
-                        ma_hs = ((Excel.Range)myWorkSheet.get_Range(sMAHS + i.ToString(), sMAHS + i.ToString())).Value.ToString();
+                        ma_hs = myWorkSheet.get_Range(sMAHS + i.ToString(), sMAHS + i.ToString()).Value.ToString();
                     }
                     catch { ma_hs = ""; }
                     try
                     {
-                        nuoc_xx = ((Excel.Range)myWorkSheet.get_Range(sNUOCXX + i.ToString(), sNUOCXX + i.ToString())).Value.ToString();
+                        nuoc_xx = myWorkSheet.get_Range(sNUOCXX + i.ToString(), sNUOCXX + i.ToString()).Value.ToString();
                     }
                     catch { nuoc_xx = ""; }
                     if (!string.IsNullOrEmpty(nuoc_xx) && !clsDalOLE.CheckExist("SELECT COUNT(*) FROM SNUOC WHERE MA_NUOC='" + nuoc_xx.Replace("'", "''") + "'"))
@@ -850,7 +850,7 @@ namespace VELBEVIK
 
                     try
                     {
-                        dvt = ((Excel.Range)myWorkSheet.get_Range(sDVT + i.ToString(), sDVT + i.ToString())).Value.ToString();
+                        dvt = myWorkSheet.get_Range(sDVT + i.ToString(), sDVT + i.ToString()).Value.ToString();
                     }
                     catch { dvt = ""; }
                     if (!string.IsNullOrEmpty(dvt))
@@ -859,13 +859,13 @@ namespace VELBEVIK
                     }
                     try
                     {
-                        luong = ((Excel.Range)myWorkSheet.get_Range(sLUONG + i.ToString(), sLUONG + i.ToString())).Value.ToString();
+                        luong = myWorkSheet.get_Range(sLUONG + i.ToString(), sLUONG + i.ToString()).Value.ToString();
                     }
                     catch { luong = ""; }
                     if (string.IsNullOrEmpty(luong)) luong = "0";
                     try
                     {
-                        dgia = ((Excel.Range)myWorkSheet.get_Range(sDGIA + i.ToString(), sDGIA + i.ToString())).Value.ToString();
+                        dgia = myWorkSheet.get_Range(sDGIA + i.ToString(), sDGIA + i.ToString()).Value.ToString();
                     }
                     catch { dgia = "0"; }
                     if (string.IsNullOrEmpty(dgia)) dgia = "0";
@@ -873,20 +873,20 @@ namespace VELBEVIK
 
                     try
                     {
-                        ts_xnk = ((Excel.Range)myWorkSheet.get_Range(sTSXNK + i.ToString(), sTSXNK + i.ToString())).Value.ToString();
+                        ts_xnk = myWorkSheet.get_Range(sTSXNK + i.ToString(), sTSXNK + i.ToString()).Value.ToString();
                     }
                     catch { ts_xnk = "0"; }
                     if (string.IsNullOrEmpty(ts_xnk)) ts_xnk = "0";
                     try
                     {
-                        ts_ttdb = ((Excel.Range)myWorkSheet.get_Range(sTSTTDB + i.ToString(), sTSTTDB + i.ToString())).Value.ToString();
+                        ts_ttdb = myWorkSheet.get_Range(sTSTTDB + i.ToString(), sTSTTDB + i.ToString()).Value.ToString();
                     }
                     catch { ts_ttdb = "0"; }
                     if (string.IsNullOrEmpty(ts_ttdb)) ts_ttdb = "0";
 
                     try
                     {
-                        ts_vat = ((Excel.Range)myWorkSheet.get_Range(sTSVAT + i.ToString(), sTSVAT + i.ToString())).Value.ToString();
+                        ts_vat = myWorkSheet.get_Range(sTSVAT + i.ToString(), sTSVAT + i.ToString()).Value.ToString();
                     }
                     catch { ts_vat = "0"; }
                     if (string.IsNullOrEmpty(ts_vat)) ts_vat = "0";

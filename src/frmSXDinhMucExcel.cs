@@ -149,7 +149,7 @@ namespace VELBEVIK
                 {
                     try
                     {
-                        strMASP = ((Excel.Range)wstTemp.get_Range(strAsp + row.ToString(), strAsp + row.ToString())).Value.ToString();
+                        strMASP = wstTemp.get_Range(strAsp + row.ToString(), strAsp + row.ToString()).Value.ToString();
                     }
                     catch
                     {
@@ -158,7 +158,7 @@ namespace VELBEVIK
                     }
                     try
                     {
-                        strMANPL = ((Excel.Range)wstTemp.get_Range(strBnpl + row, strBnpl + row)).Value.ToString();
+                        strMANPL = wstTemp.get_Range(strBnpl + row, strBnpl + row).Value.ToString();
                     }
                     catch
                     {
@@ -166,7 +166,7 @@ namespace VELBEVIK
                     }
                     try
                     {
-                        strDMSD = String.Format("{0:N" + VELBEVIK.Qk.Settings.fLE_DM + "}", ((Excel.Range)wstTemp.get_Range(strCDm + row, strCDm + row)).Value);
+                        strDMSD = String.Format("{0:N" + VELBEVIK.Qk.Settings.fLE_DM + "}", wstTemp.get_Range(strCDm + row, strCDm + row).Value);
                     }
                     catch
                     {
@@ -175,7 +175,7 @@ namespace VELBEVIK
                     if (String.IsNullOrEmpty(strDMSD)) strDMSD = "0";
                     try
                     {
-                        strDVT = ((Excel.Range)wstTemp.get_Range(strDDvt + row, strDDvt + row)).Value.ToString();
+                        strDVT = wstTemp.get_Range(strDDvt + row, strDDvt + row).Value.ToString();
                     }
                     catch
                     {

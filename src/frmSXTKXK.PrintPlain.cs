@@ -37,16 +37,16 @@ namespace VELBEVIK
                 try
                 {
                     var _with2 = wsheet;
-                    ((Excel.Range)_with2.get_Range("A1", "A1")).ColumnWidth = Settings.fLE_LEFT;
-                    ((Excel.Range)_with2.get_Range("A1", "A1")).RowHeight = Settings.fLE_TOP;
+                    _with2.get_Range("A1", "A1").ColumnWidth = Settings.fLE_LEFT;
+                    _with2.get_Range("A1", "A1").RowHeight = Settings.fLE_TOP;
                 }
                 catch { }
                 // 1.1.1 Rang buoc hien thi
                 var _with3 = wsheet;
-                ((Excel.Range)_with3.get_Range("E7", "E7")).Value2 = txtTENCUC.Text.Replace("Cục Hải quan ", "").Replace("Tỉnh ", "");
-                ((Excel.Range)_with3.get_Range("E8", "E8")).Value2 = txtTENHQ.Text.Replace("Chi cục HQ ", "").Replace("HQ ", "").Replace("Chi cục ", "").Replace("CK ", "");
-                ((Excel.Range)_with3.get_Range("Q7", "Q7")).Value2 = "'" + ((txtNGAYDK.Text.Trim() == "/  /") ? "……/……/…………" : txtNGAYDK.Text);
-                ((Excel.Range)_with3.get_Range("S8", "S8")).Value2 = txtSOPL.Text;
+                _with3.get_Range("E7", "E7").Value2 = txtTENCUC.Text.Replace("Cục Hải quan ", "").Replace("Tỉnh ", "");
+                _with3.get_Range("E8", "E8").Value2 = txtTENHQ.Text.Replace("Chi cục HQ ", "").Replace("HQ ", "").Replace("Chi cục ", "").Replace("CK ", "");
+                _with3.get_Range("Q7", "Q7").Value2 = "'" + ((txtNGAYDK.Text.Trim() == "/  /") ? "……/……/…………" : txtNGAYDK.Text);
+                _with3.get_Range("S8", "S8").Value2 = txtSOPL.Text;
                 // 1.1.2 Doanh nghiep
                 int n;
                 for (n = 0; n < Settings.fMADV.Length; n++)
@@ -94,35 +94,35 @@ namespace VELBEVIK
                             break;
                     }
                 }
-                ((Excel.Range)_with3.get_Range("C12", "C12")).Value2 = Settings.fTENDV + "\n" + Settings.fDIACHI;
-                ((Excel.Range)_with3.get_Range("C20", "C20")).Value2 = txtTENDT.Text;
+                _with3.get_Range("C12", "C12").Value2 = Settings.fTENDV + "\n" + Settings.fDIACHI;
+                _with3.get_Range("C20", "C20").Value2 = txtTENDT.Text;
                 for (n = 0; n < txtMAUT.Text.Length; n++)
                 {
                     switch (n)
                     {
                         case 0:
-                            ((Excel.Range)_with3.get_Range("E25", "E25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            _with3.get_Range("E25", "E25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 1:
-                            ((Excel.Range)_with3.get_Range("F25", "F25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            _with3.get_Range("F25", "F25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 2:
-                            ((Excel.Range)_with3.get_Range("G25", "G25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            _with3.get_Range("G25", "G25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 3:
-                            ((Excel.Range)_with3.get_Range("H25", "H25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            _with3.get_Range("H25", "H25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 4:
-                            ((Excel.Range)_with3.get_Range("I25", "I25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            _with3.get_Range("I25", "I25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 5:
-                            ((Excel.Range)_with3.get_Range("J25", "J25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            _with3.get_Range("J25", "J25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 6:
-                            ((Excel.Range)_with3.get_Range("K25", "K25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            _with3.get_Range("K25", "K25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 7:
-                            ((Excel.Range)_with3.get_Range("L25", "L25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            _with3.get_Range("L25", "L25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 8:
                             (_with3.get_Range("M25", "M25")).Value2 = txtMAUT.Text.Substring(n, 1);
@@ -141,29 +141,29 @@ namespace VELBEVIK
                             break;
                     }
                 }
-                ((Excel.Range)_with3.get_Range("C26", "C26")).Value2 = txtTENUT.Text;
+                _with3.get_Range("C26", "C26").Value2 = txtTENUT.Text;
                 // 1.2.2 Giay phep, hop dong
-                ((Excel.Range)_with3.get_Range("AA12", "AA12")).Value2 = txtSOGP.Text;
-                ((Excel.Range)_with3.get_Range("AB14", "AB14")).Value2 = txtNGAYGP.Text;
-                ((Excel.Range)_with3.get_Range("AC16", "AC16")).Value2 = txtNGAYHHGP.Text;
+                _with3.get_Range("AA12", "AA12").Value2 = txtSOGP.Text;
+                _with3.get_Range("AB14", "AB14").Value2 = txtNGAYGP.Text;
+                _with3.get_Range("AC16", "AC16").Value2 = txtNGAYHHGP.Text;
                 (_with3.get_Range("S20", "S20")).Value2 = txtSOHD.Text;
                 (_with3.get_Range("T21", "T21")).Value2 = txtNGAYKYHD.Text;
                 (_with3.get_Range("T22", "T22")).Value2 = txtNGAYHHHD.Text;
-                ((Excel.Range)_with3.get_Range("Z20", "Z20")).Value2 = cbxTENNUOC.Text;
-                ((Excel.Range)_with3.get_Range("AD23", "AD23")).Value2 = (txtMANUOC.Text).PadRight(2).Substring(0, 1);
-                ((Excel.Range)_with3.get_Range("AE23", "AE23")).Value2 = (txtMANUOC.Text).PadRight(2).Substring(1, 1);
+                _with3.get_Range("Z20", "Z20").Value2 = cbxTENNUOC.Text;
+                _with3.get_Range("AD23", "AD23").Value2 = (txtMANUOC.Text).PadRight(2).Substring(0, 1);
+                _with3.get_Range("AE23", "AE23").Value2 = (txtMANUOC.Text).PadRight(2).Substring(1, 1);
 
-                ((Excel.Range)_with3.get_Range("R26", "R26")).Value2 = (cbxTENCK.Text);
-                ((Excel.Range)_with3.get_Range("S27", "S27")).Value2 = (txtMACK.Text).Substring(0, 1);
-                ((Excel.Range)_with3.get_Range("T27", "T27")).Value2 = (txtMACK.Text).Substring(1, 1);
-                ((Excel.Range)_with3.get_Range("V27", "V27")).Value2 = (txtMACK.Text).Substring(2, 1);
-                ((Excel.Range)_with3.get_Range("X27", "X27")).Value2 = (txtMACK.Text).Substring(3, 1);
-                ((Excel.Range)_with3.get_Range("T28", "T28")).Value2 = (txtMANT.Text).Substring(0, 1);
-                ((Excel.Range)_with3.get_Range("V28", "V28")).Value2 = (txtMANT.Text).Substring(1, 1);
-                ((Excel.Range)_with3.get_Range("X28", "X28")).Value2 = (txtMANT.Text).Substring(2, 1);
-                ((Excel.Range)_with3.get_Range("Z26", "Z26")).Value2 = (cbxDKGH.Text);
-                ((Excel.Range)_with3.get_Range("T31", "T31")).Value2 = (txtTYGIA.Text);
-                ((Excel.Range)_with3.get_Range("Z29", "Z29")).Value2 = (cbxTENPTTT.Text);
+                _with3.get_Range("R26", "R26").Value2 = (cbxTENCK.Text);
+                _with3.get_Range("S27", "S27").Value2 = (txtMACK.Text).Substring(0, 1);
+                _with3.get_Range("T27", "T27").Value2 = (txtMACK.Text).Substring(1, 1);
+                _with3.get_Range("V27", "V27").Value2 = (txtMACK.Text).Substring(2, 1);
+                _with3.get_Range("X27", "X27").Value2 = (txtMACK.Text).Substring(3, 1);
+                _with3.get_Range("T28", "T28").Value2 = (txtMANT.Text).Substring(0, 1);
+                _with3.get_Range("V28", "V28").Value2 = (txtMANT.Text).Substring(1, 1);
+                _with3.get_Range("X28", "X28").Value2 = (txtMANT.Text).Substring(2, 1);
+                _with3.get_Range("Z26", "Z26").Value2 = (cbxDKGH.Text);
+                _with3.get_Range("T31", "T31").Value2 = (txtTYGIA.Text);
+                _with3.get_Range("Z29", "Z29").Value2 = (cbxTENPTTT.Text);
 
                 // 1.2.3 Hang hoa 
                 decimal ii, iiThue, iiThueXNK, iiThueVAT;
@@ -293,17 +293,17 @@ namespace VELBEVIK
                 TMText = TMText.Replace(", 0 Cont20", "");
                 TMText = TMText.Replace(",  0 Cont40", "");
                 TMText = TMText.Replace(": 0 kiện,", ":");
-                ((Excel.Range)_with3.get_Range("C42", "C42")).Value2 = TMText;
-                ((Excel.Range)_with3.get_Range("Y46", "Y46")).Value2 = DateTime.Today.Day;
-                ((Excel.Range)_with3.get_Range("AB46", "AB46")).Value2 = DateTime.Today.Month;
-                ((Excel.Range)_with3.get_Range("AE46", "AE46")).Value2 = DateTime.Today.Year;
+                _with3.get_Range("C42", "C42").Value2 = TMText;
+                _with3.get_Range("Y46", "Y46").Value2 = DateTime.Today.Day;
+                _with3.get_Range("AB46", "AB46").Value2 = DateTime.Today.Month;
+                _with3.get_Range("AE46", "AE46").Value2 = DateTime.Today.Year;
 
                 //Sep to khai HQ
                 var wsheetHQ = new Excel.Worksheet();
                 wsheet.Copy(Nothing, wsheet);
                 wsheetHQ = wb.Worksheets[2] as Excel.Worksheet;
                 wsheetHQ.Name = "TK_HQ";
-                ((Excel.Range)wsheetHQ.get_Range("K3", "K3")).Value2 = "Bản lưu Hải quan";
+                wsheetHQ.get_Range("K3", "K3").Value2 = "Bản lưu Hải quan";
                 // Sep from PLs
                 int iii = wb.Worksheets.Count - 2;
                 int j_ = 2;
@@ -318,7 +318,7 @@ namespace VELBEVIK
                     j_++;
                     HQwshtem = wb.Worksheets[ijj + j_] as Excel.Worksheet;
                     HQwshtem.Name = HQwsheet.Name + "_HQ";
-                    ((Excel.Range)HQwshtem.get_Range("F2", "F2")).Value2 = "(Bản lưu Hải quan)";
+                    HQwshtem.get_Range("F2", "F2").Value2 = "(Bản lưu Hải quan)";
                 }
 
                 //' Xoa cac tam
