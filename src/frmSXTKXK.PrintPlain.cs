@@ -23,8 +23,7 @@ namespace VELBEVIK
                 clsPrivate.ExtractXLS("TOKHAIXK.XLS", sPath);
                 //Open the Workbook:  
                 System.Reflection.Missing Nothing = System.Reflection.Missing.Value;
-                var _with1 = excel;
-                Excel.Workbook wb = _with1.Workbooks.Open(sPath, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing);
+                Excel.Workbook wb = excel.Workbooks.Open(sPath, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing);
                 Excel.Worksheet wsheet = null;
                 Excel.Worksheet wsheetpl = null;
                 Excel.Worksheet wsheetplThue = null;
@@ -36,17 +35,15 @@ namespace VELBEVIK
                 // Xac dinh % chinh lien(1) can phu lien(2) tren to 
                 try
                 {
-                    var _with2 = wsheet;
-                    _with2.get_Range("A1", "A1").ColumnWidth = Settings.fLE_LEFT;
-                    _with2.get_Range("A1", "A1").RowHeight = Settings.fLE_TOP;
+                    wsheet.get_Range("A1", "A1").ColumnWidth = Settings.fLE_LEFT;
+                    wsheet.get_Range("A1", "A1").RowHeight = Settings.fLE_TOP;
                 }
                 catch { }
                 // 1.1.1 Rang buoc hien thi
-                var _with3 = wsheet;
-                _with3.get_Range("E7", "E7").Value2 = txtTENCUC.Text.Replace("Cục Hải quan ", "").Replace("Tỉnh ", "");
-                _with3.get_Range("E8", "E8").Value2 = txtTENHQ.Text.Replace("Chi cục HQ ", "").Replace("HQ ", "").Replace("Chi cục ", "").Replace("CK ", "");
-                _with3.get_Range("Q7", "Q7").Value2 = "'" + ((txtNGAYDK.Text.Trim() == "/  /") ? "……/……/…………" : txtNGAYDK.Text);
-                _with3.get_Range("S8", "S8").Value2 = txtSOPL.Text;
+                wsheet.get_Range("E7", "E7").Value2 = txtTENCUC.Text.Replace("Cục Hải quan ", "").Replace("Tỉnh ", "");
+                wsheet.get_Range("E8", "E8").Value2 = txtTENHQ.Text.Replace("Chi cục HQ ", "").Replace("HQ ", "").Replace("Chi cục ", "").Replace("CK ", "");
+                wsheet.get_Range("Q7", "Q7").Value2 = "'" + ((txtNGAYDK.Text.Trim() == "/  /") ? "……/……/…………" : txtNGAYDK.Text);
+                wsheet.get_Range("S8", "S8").Value2 = txtSOPL.Text;
                 // 1.1.2 Doanh nghiep
                 int n;
                 for (n = 0; n < Settings.fMADV.Length; n++)
@@ -54,116 +51,116 @@ namespace VELBEVIK
                     switch (n)
                     {
                         case 0:
-                            (_with3.get_Range("E11", "E11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("E11", "E11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 1:
-                            (_with3.get_Range("F11", "F11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("F11", "F11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 2:
-                            (_with3.get_Range("G11", "G11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("G11", "G11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 3:
-                            (_with3.get_Range("H11", "H11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("H11", "H11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 4:
-                            (_with3.get_Range("I11", "I11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("I11", "I11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 5:
-                            (_with3.get_Range("J11", "J11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("J11", "J11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 6:
-                            (_with3.get_Range("K11", "K11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("K11", "K11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 7:
-                            (_with3.get_Range("L11", "L11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("L11", "L11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 8:
-                            (_with3.get_Range("M11", "M11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("M11", "M11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 9:
-                            (_with3.get_Range("N11", "N11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("N11", "N11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 10:
-                            (_with3.get_Range("O11", "O11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("O11", "O11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 11:
-                            (_with3.get_Range("P11", "P11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("P11", "P11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 12:
-                            (_with3.get_Range("Q11", "Q11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            (wsheet.get_Range("Q11", "Q11")).Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                     }
                 }
-                _with3.get_Range("C12", "C12").Value2 = Settings.fTENDV + "\n" + Settings.fDIACHI;
-                _with3.get_Range("C20", "C20").Value2 = txtTENDT.Text;
+                wsheet.get_Range("C12", "C12").Value2 = Settings.fTENDV + "\n" + Settings.fDIACHI;
+                wsheet.get_Range("C20", "C20").Value2 = txtTENDT.Text;
                 for (n = 0; n < txtMAUT.Text.Length; n++)
                 {
                     switch (n)
                     {
                         case 0:
-                            _with3.get_Range("E25", "E25").Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("E25", "E25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 1:
-                            _with3.get_Range("F25", "F25").Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("F25", "F25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 2:
-                            _with3.get_Range("G25", "G25").Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("G25", "G25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 3:
-                            _with3.get_Range("H25", "H25").Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("H25", "H25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 4:
-                            _with3.get_Range("I25", "I25").Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("I25", "I25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 5:
-                            _with3.get_Range("J25", "J25").Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("J25", "J25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 6:
-                            _with3.get_Range("K25", "K25").Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("K25", "K25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 7:
-                            _with3.get_Range("L25", "L25").Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("L25", "L25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 8:
-                            (_with3.get_Range("M25", "M25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            (wsheet.get_Range("M25", "M25")).Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 9:
-                            (_with3.get_Range("N25", "N25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            (wsheet.get_Range("N25", "N25")).Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 10:
-                            (_with3.get_Range("O25", "O25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            (wsheet.get_Range("O25", "O25")).Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 11:
-                            (_with3.get_Range("P25", "P25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            (wsheet.get_Range("P25", "P25")).Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 12:
-                            (_with3.get_Range("Q25", "Q25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            (wsheet.get_Range("Q25", "Q25")).Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                     }
                 }
-                _with3.get_Range("C26", "C26").Value2 = txtTENUT.Text;
+                wsheet.get_Range("C26", "C26").Value2 = txtTENUT.Text;
                 // 1.2.2 Giay phep, hop dong
-                _with3.get_Range("AA12", "AA12").Value2 = txtSOGP.Text;
-                _with3.get_Range("AB14", "AB14").Value2 = txtNGAYGP.Text;
-                _with3.get_Range("AC16", "AC16").Value2 = txtNGAYHHGP.Text;
-                (_with3.get_Range("S20", "S20")).Value2 = txtSOHD.Text;
-                (_with3.get_Range("T21", "T21")).Value2 = txtNGAYKYHD.Text;
-                (_with3.get_Range("T22", "T22")).Value2 = txtNGAYHHHD.Text;
-                _with3.get_Range("Z20", "Z20").Value2 = cbxTENNUOC.Text;
-                _with3.get_Range("AD23", "AD23").Value2 = (txtMANUOC.Text).PadRight(2).Substring(0, 1);
-                _with3.get_Range("AE23", "AE23").Value2 = (txtMANUOC.Text).PadRight(2).Substring(1, 1);
+                wsheet.get_Range("AA12", "AA12").Value2 = txtSOGP.Text;
+                wsheet.get_Range("AB14", "AB14").Value2 = txtNGAYGP.Text;
+                wsheet.get_Range("AC16", "AC16").Value2 = txtNGAYHHGP.Text;
+                (wsheet.get_Range("S20", "S20")).Value2 = txtSOHD.Text;
+                (wsheet.get_Range("T21", "T21")).Value2 = txtNGAYKYHD.Text;
+                (wsheet.get_Range("T22", "T22")).Value2 = txtNGAYHHHD.Text;
+                wsheet.get_Range("Z20", "Z20").Value2 = cbxTENNUOC.Text;
+                wsheet.get_Range("AD23", "AD23").Value2 = (txtMANUOC.Text).PadRight(2).Substring(0, 1);
+                wsheet.get_Range("AE23", "AE23").Value2 = (txtMANUOC.Text).PadRight(2).Substring(1, 1);
 
-                _with3.get_Range("R26", "R26").Value2 = (cbxTENCK.Text);
-                _with3.get_Range("S27", "S27").Value2 = (txtMACK.Text).Substring(0, 1);
-                _with3.get_Range("T27", "T27").Value2 = (txtMACK.Text).Substring(1, 1);
-                _with3.get_Range("V27", "V27").Value2 = (txtMACK.Text).Substring(2, 1);
-                _with3.get_Range("X27", "X27").Value2 = (txtMACK.Text).Substring(3, 1);
-                _with3.get_Range("T28", "T28").Value2 = (txtMANT.Text).Substring(0, 1);
-                _with3.get_Range("V28", "V28").Value2 = (txtMANT.Text).Substring(1, 1);
-                _with3.get_Range("X28", "X28").Value2 = (txtMANT.Text).Substring(2, 1);
-                _with3.get_Range("Z26", "Z26").Value2 = (cbxDKGH.Text);
-                _with3.get_Range("T31", "T31").Value2 = (txtTYGIA.Text);
-                _with3.get_Range("Z29", "Z29").Value2 = (cbxTENPTTT.Text);
+                wsheet.get_Range("R26", "R26").Value2 = (cbxTENCK.Text);
+                wsheet.get_Range("S27", "S27").Value2 = (txtMACK.Text).Substring(0, 1);
+                wsheet.get_Range("T27", "T27").Value2 = (txtMACK.Text).Substring(1, 1);
+                wsheet.get_Range("V27", "V27").Value2 = (txtMACK.Text).Substring(2, 1);
+                wsheet.get_Range("X27", "X27").Value2 = (txtMACK.Text).Substring(3, 1);
+                wsheet.get_Range("T28", "T28").Value2 = (txtMANT.Text).Substring(0, 1);
+                wsheet.get_Range("V28", "V28").Value2 = (txtMANT.Text).Substring(1, 1);
+                wsheet.get_Range("X28", "X28").Value2 = (txtMANT.Text).Substring(2, 1);
+                wsheet.get_Range("Z26", "Z26").Value2 = (cbxDKGH.Text);
+                wsheet.get_Range("T31", "T31").Value2 = (txtTYGIA.Text);
+                wsheet.get_Range("Z29", "Z29").Value2 = (cbxTENPTTT.Text);
 
                 // 1.2.3 Hang hoa 
                 decimal ii, iiThue, iiThueXNK, iiThueVAT;
@@ -189,20 +186,20 @@ namespace VELBEVIK
                     for (k = 0; k < grdListData.Rows.Count; k++)
                     {
                         kk = kk + 1;
-                        (_with3.get_Range("D" + kk, "D" + kk)).Value2 = grdListData.Rows[k].Cells["TEN_HANG"].Value.ToString();
-                        (_with3.get_Range("M" + kk, "M" + kk)).Value2 = grdListData.Rows[k].Cells["MA_HS"].Value.ToString();
-                        (_with3.get_Range("R" + kk, "R" + kk)).Value2 = grdListData.Rows[k].Cells["LUONG"].Value.ToString();
-                        (_with3.get_Range("U" + kk, "U" + kk)).Value2 = grdListData.Rows[k].Cells["MA_DVT"].FormattedValue.ToString();
-                        (_with3.get_Range("Y" + kk, "Y" + kk)).Value2 = grdListData.Rows[k].Cells["DGIA_KB"].Value.ToString();
-                        (_with3.get_Range("AB" + kk, "AB" + kk)).Value2 = grdListData.Rows[k].Cells["TRIGIA_KB"].Value.ToString();
+                        (wsheet.get_Range("D" + kk, "D" + kk)).Value2 = grdListData.Rows[k].Cells["TEN_HANG"].Value.ToString();
+                        (wsheet.get_Range("M" + kk, "M" + kk)).Value2 = grdListData.Rows[k].Cells["MA_HS"].Value.ToString();
+                        (wsheet.get_Range("R" + kk, "R" + kk)).Value2 = grdListData.Rows[k].Cells["LUONG"].Value.ToString();
+                        (wsheet.get_Range("U" + kk, "U" + kk)).Value2 = grdListData.Rows[k].Cells["MA_DVT"].FormattedValue.ToString();
+                        (wsheet.get_Range("Y" + kk, "Y" + kk)).Value2 = grdListData.Rows[k].Cells["DGIA_KB"].Value.ToString();
+                        (wsheet.get_Range("AB" + kk, "AB" + kk)).Value2 = grdListData.Rows[k].Cells["TRIGIA_KB"].Value.ToString();
                     }
 
-                    (_with3.get_Range("AB42", "AB42")).Value2 = ii;
+                    (wsheet.get_Range("AB42", "AB42")).Value2 = ii;
                 }
                 else
                 {
-                    (_with3.get_Range("C24", "C24")).Value2 = "(Chi tiết hàng theo phụ lục đính kèm)";
-                    (_with3.get_Range("AB42", "AB42")).Value2 = ii;
+                    (wsheet.get_Range("C24", "C24")).Value2 = "(Chi tiết hàng theo phụ lục đính kèm)";
+                    (wsheet.get_Range("AB42", "AB42")).Value2 = ii;
                     nn = 0;
                     nnTime = 0;
                     wsheetTemp = new Excel.Worksheet();
@@ -293,10 +290,10 @@ namespace VELBEVIK
                 TMText = TMText.Replace(", 0 Cont20", "");
                 TMText = TMText.Replace(",  0 Cont40", "");
                 TMText = TMText.Replace(": 0 kiện,", ":");
-                _with3.get_Range("C42", "C42").Value2 = TMText;
-                _with3.get_Range("Y46", "Y46").Value2 = DateTime.Today.Day;
-                _with3.get_Range("AB46", "AB46").Value2 = DateTime.Today.Month;
-                _with3.get_Range("AE46", "AE46").Value2 = DateTime.Today.Year;
+                wsheet.get_Range("C42", "C42").Value2 = TMText;
+                wsheet.get_Range("Y46", "Y46").Value2 = DateTime.Today.Day;
+                wsheet.get_Range("AB46", "AB46").Value2 = DateTime.Today.Month;
+                wsheet.get_Range("AE46", "AE46").Value2 = DateTime.Today.Year;
 
                 //Sep to khai HQ
                 var wsheetHQ = new Excel.Worksheet();
