@@ -51,43 +51,43 @@ namespace VELBEVIK
                     switch (n)
                     {
                         case 0:
-                            (wsheet.get_Range("E11", "E11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("E11", "E11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 1:
-                            (wsheet.get_Range("F11", "F11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("F11", "F11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 2:
-                            (wsheet.get_Range("G11", "G11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("G11", "G11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 3:
-                            (wsheet.get_Range("H11", "H11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("H11", "H11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 4:
-                            (wsheet.get_Range("I11", "I11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("I11", "I11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 5:
-                            (wsheet.get_Range("J11", "J11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("J11", "J11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 6:
-                            (wsheet.get_Range("K11", "K11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("K11", "K11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 7:
-                            (wsheet.get_Range("L11", "L11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("L11", "L11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 8:
-                            (wsheet.get_Range("M11", "M11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("M11", "M11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 9:
-                            (wsheet.get_Range("N11", "N11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("N11", "N11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 10:
-                            (wsheet.get_Range("O11", "O11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("O11", "O11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 11:
-                            (wsheet.get_Range("P11", "P11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("P11", "P11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                         case 12:
-                            (wsheet.get_Range("Q11", "Q11")).Value2 = Settings.fMADV.Substring(n, 1);
+                            wsheet.get_Range("Q11", "Q11").Value2 = Settings.fMADV.Substring(n, 1);
                             break;
                     }
                 }
@@ -122,19 +122,19 @@ namespace VELBEVIK
                             wsheet.get_Range("L25", "L25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 8:
-                            (wsheet.get_Range("M25", "M25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("M25", "M25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 9:
-                            (wsheet.get_Range("N25", "N25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("N25", "N25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 10:
-                            (wsheet.get_Range("O25", "O25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("O25", "O25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 11:
-                            (wsheet.get_Range("P25", "P25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("P25", "P25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                         case 12:
-                            (wsheet.get_Range("Q25", "Q25")).Value2 = txtMAUT.Text.Substring(n, 1);
+                            wsheet.get_Range("Q25", "Q25").Value2 = txtMAUT.Text.Substring(n, 1);
                             break;
                     }
                 }
@@ -143,9 +143,9 @@ namespace VELBEVIK
                 wsheet.get_Range("AA12", "AA12").Value2 = txtSOGP.Text;
                 wsheet.get_Range("AB14", "AB14").Value2 = txtNGAYGP.Text;
                 wsheet.get_Range("AC16", "AC16").Value2 = txtNGAYHHGP.Text;
-                (wsheet.get_Range("S20", "S20")).Value2 = txtSOHD.Text;
-                (wsheet.get_Range("T21", "T21")).Value2 = txtNGAYKYHD.Text;
-                (wsheet.get_Range("T22", "T22")).Value2 = txtNGAYHHHD.Text;
+                wsheet.get_Range("S20", "S20").Value2 = txtSOHD.Text;
+                wsheet.get_Range("T21", "T21").Value2 = txtNGAYKYHD.Text;
+                wsheet.get_Range("T22", "T22").Value2 = txtNGAYHHHD.Text;
                 wsheet.get_Range("Z20", "Z20").Value2 = cbxTENNUOC.Text;
                 wsheet.get_Range("AD23", "AD23").Value2 = (txtMANUOC.Text).PadRight(2).Substring(0, 1);
                 wsheet.get_Range("AE23", "AE23").Value2 = (txtMANUOC.Text).PadRight(2).Substring(1, 1);
@@ -186,20 +186,20 @@ namespace VELBEVIK
                     for (k = 0; k < grdListData.Rows.Count; k++)
                     {
                         kk = kk + 1;
-                        (wsheet.get_Range("D" + kk, "D" + kk)).Value2 = grdListData.Rows[k].Cells["TEN_HANG"].Value.ToString();
-                        (wsheet.get_Range("M" + kk, "M" + kk)).Value2 = grdListData.Rows[k].Cells["MA_HS"].Value.ToString();
-                        (wsheet.get_Range("R" + kk, "R" + kk)).Value2 = grdListData.Rows[k].Cells["LUONG"].Value.ToString();
-                        (wsheet.get_Range("U" + kk, "U" + kk)).Value2 = grdListData.Rows[k].Cells["MA_DVT"].FormattedValue.ToString();
-                        (wsheet.get_Range("Y" + kk, "Y" + kk)).Value2 = grdListData.Rows[k].Cells["DGIA_KB"].Value.ToString();
-                        (wsheet.get_Range("AB" + kk, "AB" + kk)).Value2 = grdListData.Rows[k].Cells["TRIGIA_KB"].Value.ToString();
+                        wsheet.get_Range("D" + kk, "D" + kk).Value2 = grdListData.Rows[k].Cells["TEN_HANG"].Value.ToString();
+                        wsheet.get_Range("M" + kk, "M" + kk).Value2 = grdListData.Rows[k].Cells["MA_HS"].Value.ToString();
+                        wsheet.get_Range("R" + kk, "R" + kk).Value2 = grdListData.Rows[k].Cells["LUONG"].Value.ToString();
+                        wsheet.get_Range("U" + kk, "U" + kk).Value2 = grdListData.Rows[k].Cells["MA_DVT"].FormattedValue.ToString();
+                        wsheet.get_Range("Y" + kk, "Y" + kk).Value2 = grdListData.Rows[k].Cells["DGIA_KB"].Value.ToString();
+                        wsheet.get_Range("AB" + kk, "AB" + kk).Value2 = grdListData.Rows[k].Cells["TRIGIA_KB"].Value.ToString();
                     }
 
-                    (wsheet.get_Range("AB42", "AB42")).Value2 = ii;
+                    wsheet.get_Range("AB42", "AB42").Value2 = ii;
                 }
                 else
                 {
-                    (wsheet.get_Range("C24", "C24")).Value2 = "(Chi tiết hàng theo phụ lục đính kèm)";
-                    (wsheet.get_Range("AB42", "AB42")).Value2 = ii;
+                    wsheet.get_Range("C24", "C24").Value2 = "(Chi tiết hàng theo phụ lục đính kèm)";
+                    wsheet.get_Range("AB42", "AB42").Value2 = ii;
                     nn = 0;
                     nnTime = 0;
                     wsheetTemp = new Excel.Worksheet();
