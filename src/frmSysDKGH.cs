@@ -374,7 +374,7 @@ namespace VELBEVIK
             TênĐạiDiện = "DMC.ĐKiện Giao Hàng";
             Text = " DANHMUC";
             Viền = true;
-            Load += new System.EventHandler(DeliveryConditionForm_Load);
+            Load += new System.EventHandler(frmSysDKGH_Load);
             Controls.SetChildIndex(nGroupBox1, 0);
             Controls.SetChildIndex(nGroupBox2, 0);
             Controls.SetChildIndex(nLabelTitle1, 0);
@@ -406,7 +406,7 @@ namespace VELBEVIK
         /// FistLoad true only binds the grid and leaves the entry box and mode as they are; a read
         /// error is shown with its stack trace rather than thrown.
         /// </summary>
-        private void DeliveryConditionForm_Load(object sender, System.EventArgs e)
+        private void frmSysDKGH_Load(object sender, System.EventArgs e)
         {
             try
             {

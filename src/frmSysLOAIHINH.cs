@@ -64,7 +64,7 @@ namespace VELBEVIK
 
             InitializeComponent();
         }
-        private void TransactionTypeForm_Load(object sender, System.EventArgs e)
+        private void frmSysLOAIHINH_Load(object sender, System.EventArgs e)
         {
             try
             {
@@ -867,7 +867,7 @@ namespace VELBEVIK
             this.TênĐạiDiện = "DMC.Loại Hình XNK";
             this.Text = " DANHMUC";
             this.Viền = true;
-            this.Load += new System.EventHandler(this.TransactionTypeForm_Load);
+            this.Load += new System.EventHandler(this.frmSysLOAIHINH_Load);
             this.Controls.SetChildIndex(this.nGroupBox1, 0);
             this.Controls.SetChildIndex(this.nGroupBox2, 0);
             this.Controls.SetChildIndex(this.nLabelTitle1, 0);
