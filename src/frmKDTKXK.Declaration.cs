@@ -104,7 +104,7 @@ namespace VELBEVIK
                         KB_SendClass.MessageID = Guid.NewGuid().ToString();
                         str = KB_SendClass.PH_GET_SENDXML();
                         bool issent = false;
-                        for (int longchung = 1; longchung <= 16; longchung++)
+                        for (int i = 1; i <= 16; i++)
                         {
                             clsPrivate.ProgressMe(prgPrssDG, 150000, true);
                             strResult = clsKDTService.Send(str);
@@ -161,7 +161,7 @@ namespace VELBEVIK
                                     break; // Thoat khoi vong lap
                                 }
                             }
-                        } // for (int longchung = 1; longchung <= 16; longchung++)
+                        } // for (int i = 1; i <= 16; i++)
 
                         // Ket thuc khai bao
                         if (issent == false)
@@ -252,7 +252,7 @@ namespace VELBEVIK
                     KB_SendClass.MessageID = Guid.NewGuid().ToString();
                     str = KB_SendClass.PH_GET_SENDXML();
                     bool issent = false;
-                    for (int longchung = 1; longchung <= 16; longchung++)
+                    for (int i = 1; i <= 16; i++)
                     {
                         clsPrivate.ProgressMe(prgPrssDG, 150000, true);
                         strResult = clsKDTService.Send(str);
@@ -296,7 +296,7 @@ namespace VELBEVIK
                                 break; // Thoat khoi vong lap
                             }
                         }
-                    } // for (int longchung = 1; longchung <= 16; longchung++)
+                    } // for (int i = 1; i <= 16; i++)
 
                     // Ket thuc huy khai bao
                     if (!issent)
@@ -389,7 +389,7 @@ namespace VELBEVIK
                     KB_SendClass.MessageID = Guid.NewGuid().ToString();
                     str = KB_SendClass.PH_GET_SENDXML();
                     bool issent = false;
-                    for (int longchung = 1; longchung <= 16; longchung++)
+                    for (int i = 1; i <= 16; i++)
                     {
                         clsPrivate.ProgressMe(prgPrssDG, 150000, true);
 
@@ -457,7 +457,7 @@ namespace VELBEVIK
                             break; // Thoat khoi vong lap
                         }
 
-                    } // for (int longchung = 1; longchung <= 16; longchung++)
+                    } // for (int i = 1; i <= 16; i++)
 
                     // Ket thuc xac nhan khai bao
                     if (!issent)
