@@ -159,21 +159,21 @@ namespace VELBEVIK
 				clsKB.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(this.txtNGAYTNDT.Text)).Year.ToString();
 				clsKB.MessageID = Guid.NewGuid().ToString();
 				clsKB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
-				string text = clsKB.HUY_GET_SENDXML();
+				string strContentKB = clsKB.HUY_GET_SENDXML();
 				this.lblSTATUSDG.Text = "Đang gửi yêu cầu hủy...";
 				clsPrivate.ProgressMe(this.prgPrssDG, 100, true);
-				string text2 = clsKDTService.Send(text);
+				string strResult = clsKDTService.Send(strContentKB);
 				XmlDocument xmlDocument = new XmlDocument();
-				xmlDocument.LoadXml(text2);
-				XmlNode xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
-				string value = xmlNode.Attributes["Err"].Value;
-				string value2 = xmlNode.Attributes["TrangThai"].Value;
-				string text3 = clsAll.T2U(xmlNode.InnerText);
-				if (value == "yes")
+				xmlDocument.LoadXml(strResult);
+				XmlNode root = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+				string err = root.Attributes["Err"].Value;
+				string stt = root.Attributes["TrangThai"].Value;
+				string msg = clsAll.T2U(root.InnerText);
+				if (err == "yes")
 				{
 					this.EnableControl(true);
-					MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
-					if (text3.IndexOf("Sai mật khẩu hoặc") != -1)
+					MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + msg + "'", base.Name, "Khai Bao");
+					if (msg.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						frmDefault frmDefault = new frmDefault();
 						frmMDIMain myMDIMain = Qk.Settings.myMDIMain;
@@ -187,35 +187,35 @@ namespace VELBEVIK
 					clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE='" + clsKB.ReferenceID + "' WHERE TK_ID=" + this.ouTKMD.TK_ID);
 					this.lblSTATUSDG.Text = "Đã gửi yêu cầu hủy, đang chờ kết quả...";
 					clsKB.MessageID = Guid.NewGuid().ToString();
-					text = clsKB.PH_GET_SENDXML();
-					bool flag = false;
+					strContentKB = clsKB.PH_GET_SENDXML();
+					bool coPhanHoi = false;
 					for (int i = 1; i <= 16; i++)
 					{
 						clsPrivate.ProgressMe(this.prgPrssDG, 150000, true);
-						text2 = clsKDTService.Send(text);
-						xmlDocument.LoadXml(text2);
-						xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
-						value = xmlNode.Attributes["Err"].Value;
-						value2 = xmlNode.Attributes["TrangThai"].Value;
-						text3 = clsAll.T2U(xmlNode.InnerText);
-						if (value == "yes")
+						strResult = clsKDTService.Send(strContentKB);
+						xmlDocument.LoadXml(strResult);
+						root = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+						err = root.Attributes["Err"].Value;
+						stt = root.Attributes["TrangThai"].Value;
+						msg = clsAll.T2U(root.InnerText);
+						if (err == "yes")
 						{
-							flag = true;
+							coPhanHoi = true;
 							this.EnableControl(true);
-							MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
+							MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + msg + "'", base.Name, "Khai Bao");
 							break;
 						}
-						if (value == "no" && value2 == "yes")
+						if (err == "no" && stt == "yes")
 						{
-							flag = true;
-							xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK");
-							value2 = xmlNode.Attributes["TRANG_THAI"].Value;
-							if (value2.ToUpper() == "LOI")
+							coPhanHoi = true;
+							root = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK");
+							stt = root.Attributes["TRANG_THAI"].Value;
+							if (stt.ToUpper() == "LOI")
 							{
-								XmlNode xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU/TT_LOI");
-								text3 = xmlNode2.InnerText;
+								XmlNode node = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU/TT_LOI");
+								msg = node.InnerText;
 								this.EnableControl(true);
-								if (text3.IndexOf("đã được xử lý") != -1)
+								if (msg.IndexOf("đã được xử lý") != -1)
 								{
 									DialogResult dialogResult = MessageBoxHelper.Show("Tờ khai đã được Hải quan duyệt, không thể hủy! Bạn có muốn lấy số tờ khai về không?", Qk.Settings.lLuaChon, eButtonType.CoKhong, eAlertType.BaoLoiMsg);
 									if (dialogResult == DialogResult.Yes)
@@ -225,7 +225,7 @@ namespace VELBEVIK
 								}
 								else
 								{
-									MessageBoxHelper.Show("Hủy khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "HuyKB");
+									MessageBoxHelper.Show("Hủy khai báo không thành công do lỗi sau: '" + msg + "'", base.Name, "HuyKB");
 								}
 							}
 							else
@@ -237,15 +237,15 @@ namespace VELBEVIK
 							}
 							break;
 						}
-						if (value == "yes:system" && value2 == "no")
+						if (err == "yes:system" && stt == "no")
 						{
-							flag = true;
+							coPhanHoi = true;
 							this.EnableControl(true);
-							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + text3, base.Name, "Khai Bao");
+							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + msg, base.Name, "Khai Bao");
 							break;
 						}
 					}
-					if (!flag)
+					if (!coPhanHoi)
 					{
 						this.EnableControl(true);
 						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
