@@ -277,22 +277,22 @@ namespace VELBEVIK
 				clsKB.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(this.txtNGAYTNDT.Text)).Year.ToString();
 				clsKB.MessageID = Guid.NewGuid().ToString();
 				clsKB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
-				string text = clsKB.XNKB_GET_SENDXML();
+				string strContentKB = clsKB.XNKB_GET_SENDXML();
 				this.lblSTATUSDG.Text = "Đang gửi yêu cầu xác nhận khai báo...";
 				clsPrivate.ProgressMe(this.prgPrssDG, 100, true);
-				string text2 = clsKDTService.Send(text);
+				string strResult = clsKDTService.Send(strContentKB);
 				XmlDocument xmlDocument = new XmlDocument();
-				xmlDocument.LoadXml(text2);
-				XmlNode xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
-				XmlNode xmlNode2;
-				string value = xmlNode.Attributes["Err"].Value;
-				string value2 = xmlNode.Attributes["TrangThai"].Value;
-				string text3 = clsAll.T2U(xmlNode.InnerText);
-				if (value == "yes")
+				xmlDocument.LoadXml(strResult);
+				XmlNode root = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+				XmlNode node;
+				string err = root.Attributes["Err"].Value;
+				string stt = root.Attributes["TrangThai"].Value;
+				string msg = clsAll.T2U(root.InnerText);
+				if (err == "yes")
 				{
 					this.EnableControl(true);
-					MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "XacNhanKB");
-					if (text3.IndexOf("Sai mật khẩu hoặc") != -1)
+					MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + msg + "'", base.Name, "XacNhanKB");
+					if (msg.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						frmDefault frmDefault = new frmDefault();
 						frmMDIMain myMDIMain = Qk.Settings.myMDIMain;
@@ -306,48 +306,48 @@ namespace VELBEVIK
 					clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE='" + clsKB.ReferenceID + "' WHERE TK_ID=" + this.ouTKMD.TK_ID);
 					this.lblSTATUSDG.Text = "Đang chờ kết quả xác nhận khai báo...";
 					clsKB.MessageID = Guid.NewGuid().ToString();
-					text = clsKB.PH_GET_SENDXML();
-					bool flag = false;
+					strContentKB = clsKB.PH_GET_SENDXML();
+					bool coPhanHoi = false;
 					for (int i = 1; i <= 16; i++)
 					{
 						clsPrivate.ProgressMe(this.prgPrssDG, 150000, true);
-						text2 = clsKDTService.Send(text);
-						xmlDocument.LoadXml(text2);
-						xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
-						value = xmlNode.Attributes["Err"].Value;
-						value2 = xmlNode.Attributes["TrangThai"].Value;
-						text3 = clsAll.T2U(xmlNode.InnerText);
-						if (value == "yes")
+						strResult = clsKDTService.Send(strContentKB);
+						xmlDocument.LoadXml(strResult);
+						root = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+						err = root.Attributes["Err"].Value;
+						stt = root.Attributes["TrangThai"].Value;
+						msg = clsAll.T2U(root.InnerText);
+						if (err == "yes")
 						{
-							flag = true;
+							coPhanHoi = true;
 							this.EnableControl(true);
-							MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "XacNhanKB");
+							MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + msg + "'", base.Name, "XacNhanKB");
 							break;
 						}
-						if (value == "no" && value2 == "yes")
+						if (err == "no" && stt == "yes")
 						{
-							flag = true;
-							xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK");
-							value2 = xmlNode.Attributes["TRANG_THAI"].Value;
-							if (value2.ToUpper() == "LOI")
+							coPhanHoi = true;
+							root = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK");
+							stt = root.Attributes["TRANG_THAI"].Value;
+							if (stt.ToUpper() == "LOI")
 							{
-								xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU/TT_LOI");
-								text3 = xmlNode2.InnerText;
+								node = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU/TT_LOI");
+								msg = node.InnerText;
 								this.EnableControl(true);
 								clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
 								this.KhoaTrangThai(1);
-								MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "Khai Bao");
+								MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + msg + "'", base.Name, "Khai Bao");
 							}
 							else
 							{
 								this.EnableControl(true);
-								xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
-								string value3 = xmlNode2.Attributes["TRANG_THAI"].Value;
-								if (value3 == "CHUA_XU_LY")
+								node = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
+								string TRANG_THAI = node.Attributes["TRANG_THAI"].Value;
+								if (TRANG_THAI == "CHUA_XU_LY")
 								{
 									MessageBoxHelper.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
 								}
-								else if (value3 == "TU_CHOI")
+								else if (TRANG_THAI == "TU_CHOI")
 								{
 									clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL, TRANG_THAI=4 WHERE TK_ID=" + this.ouTKMD.TK_ID);
 									this.LoadTKMD(this.ouTKMD.TK_ID);
@@ -356,27 +356,27 @@ namespace VELBEVIK
 								else
 								{
 									this.EnableControl(true);
-									if (xmlNode2.Attributes["SO_TK"] != null)
+									if (node.Attributes["SO_TK"] != null)
 									{
-										string value4 = xmlNode2.Attributes["SO_TK"].Value;
-										string value5 = xmlNode2.Attributes["MA_LH"].Value;
-										string value6 = xmlNode2.Attributes["NAM_DK"].Value;
-										string value7 = xmlNode2.Attributes["NGAY_DK"].Value;
+										string SO_TK = node.Attributes["SO_TK"].Value;
+										string MA_LH = node.Attributes["MA_LH"].Value;
+										string NAM_DK = node.Attributes["NAM_DK"].Value;
+										string NGAY_DK = node.Attributes["NGAY_DK"].Value;
 										clsDalOLE.AffectData(string.Concat(new string[]
 										{
 											"UPDATE SXXK_DTOKHAIMD SET SOTK='",
-											value4.Replace("'", "''"),
+											SO_TK.Replace("'", "''"),
 											"',NAMDK='",
-											value6.Replace("'", "''"),
+											NAM_DK.Replace("'", "''"),
 											"',NGAY_DK='",
-											clsAll.DateVN2US(Convert.ToDateTime(value7).ToString("dd/MM/yyyy")),
+											clsAll.DateVN2US(Convert.ToDateTime(NGAY_DK).ToString("dd/MM/yyyy")),
 											"',TRANG_THAI=3 WHERE TK_ID=",
 											this.ouTKMD.TK_ID.ToString()
 										}));
 										this.LoadTKMD(this.ouTKMD.TK_ID);
-										MessageBoxHelper.Show("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + value4 + "/" + value5 + "/" + value6 + "], ngày đăng ký [" + Convert.ToDateTime(value7).ToString("dd/MM/yyyy") + "]", eAlertType.ThongTin);
+										MessageBoxHelper.Show("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + SO_TK + "/" + MA_LH + "/" + NAM_DK + "], ngày đăng ký [" + Convert.ToDateTime(NGAY_DK).ToString("dd/MM/yyyy") + "]", eAlertType.ThongTin);
 									}
-									else if (xmlNode2.Attributes["SO_TN"] != null)
+									else if (node.Attributes["SO_TN"] != null)
 									{
 										MessageBoxHelper.Show("Tờ khai chưa được Hải quan duyệt!", eAlertType.CanhBao);
 									}
@@ -384,15 +384,15 @@ namespace VELBEVIK
 							}
 							break;
 						}
-						if (value == "yes:system" && value2 == "no")
+						if (err == "yes:system" && stt == "no")
 						{
-							flag = true;
+							coPhanHoi = true;
 							this.EnableControl(true);
-							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + text3, base.Name, "Khai Bao");
+							MessageBoxHelper.Show("Thực hiện không thành công do lỗi hệ thống của Hải quan như sau: '" + msg, base.Name, "Khai Bao");
 							break;
 						}
 					}
-					if (!flag)
+					if (!coPhanHoi)
 					{
 						this.EnableControl(true);
 						MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
