@@ -424,20 +424,20 @@ namespace VELBEVIK
 			{
 				this.lblSTATUSDG.Text = "Đang lấy thông tin phản hồi...";
 				clsPrivate.ProgressMe(this.prgPrssDG, 10000, true);
-				string text = clsKB.PH_GET_SENDXML();
-				string text2 = clsKDTService.Send(text);
+				string strContentKB = clsKB.PH_GET_SENDXML();
+				string strResult = clsKDTService.Send(strContentKB);
 				XmlDocument xmlDocument = new XmlDocument();
-				xmlDocument.LoadXml(text2);
-				XmlNode xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
-				XmlNode xmlNode2;
-				string value = xmlNode.Attributes["Err"].Value;
-				string value2 = xmlNode.Attributes["TrangThai"].Value;
-				string text3 = clsAll.T2U(xmlNode.InnerText);
-				if (value == "yes")
+				xmlDocument.LoadXml(strResult);
+				XmlNode root = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root");
+				XmlNode node;
+				string err = root.Attributes["Err"].Value;
+				string stt = root.Attributes["TrangThai"].Value;
+				string msg = clsAll.T2U(root.InnerText);
+				if (err == "yes")
 				{
 					this.EnableControl(true);
-					MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + text3 + "'", base.Name, "Khai Bao");
-					if (text3.IndexOf("Sai mật khẩu hoặc") != -1)
+					MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + msg + "'", base.Name, "Khai Bao");
+					if (msg.IndexOf("Sai mật khẩu hoặc") != -1)
 					{
 						frmDefault frmDefault = new frmDefault();
 						frmMDIMain myMDIMain = Qk.Settings.myMDIMain;
@@ -448,44 +448,44 @@ namespace VELBEVIK
 					clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
 					this.KhoaTrangThai(1);
 				}
-				else if (value == "no" && value2 == "no")
+				else if (err == "no" && stt == "no")
 				{
 					this.EnableControl(true);
 					MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
 				}
 				else
 				{
-					xmlNode = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK");
-					value2 = xmlNode.Attributes["TRANG_THAI"].Value;
-					if (value2.ToUpper() == "LOI")
+					root = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK");
+					stt = root.Attributes["TRANG_THAI"].Value;
+					if (stt.ToUpper() == "LOI")
 					{
-						xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU/TT_LOI");
-						text3 = xmlNode2.InnerText;
+						node = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU/TT_LOI");
+						msg = node.InnerText;
 						this.EnableControl(true);
 						clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
 						this.KhoaTrangThai(1);
-						MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + text3 + "'", base.Name, "Khai Bao");
+						MessageBoxHelper.Show("Khai báo không thành công do lỗi sau: '" + msg + "'", base.Name, "Khai Bao");
 					}
 					else
 					{
-						xmlNode2 = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
-						string value3 = xmlNode2.Attributes["SO_TN"].Value;
-						string value4 = xmlNode2.Attributes["NAM_TN"].Value;
-						string text4 = Convert.ToDateTime(Qk.Settings.ToDayOnServer).ToString("dd/MM/yyyy");
+						node = xmlDocument.SelectSingleNode("Envelope/Body/Content/Root/SXXK/DU_LIEU");
+						string SO_TN = node.Attributes["SO_TN"].Value;
+						string NAM_TN = node.Attributes["NAM_TN"].Value;
+						string NGAY_TN = Convert.ToDateTime(Qk.Settings.ToDayOnServer).ToString("dd/MM/yyyy");
 						clsDalOLE.AffectData(string.Concat(new string[]
 						{
 							"UPDATE SXXK_DTOKHAIMD SET SOTK=NULL,NAMDK=NULL,NGAY_DK=NULL,SO_TNDT='",
-							value3.Replace("'", "''"),
+							SO_TN.Replace("'", "''"),
 							"',NAM_TNDT='",
-							value4.Replace("'", "''"),
+							NAM_TN.Replace("'", "''"),
 							"',NGAY_TNDT='",
-							clsAll.DateVN2US(text4),
+							clsAll.DateVN2US(NGAY_TN),
 							"',TRANG_THAI=2 WHERE TK_ID=",
 							this.ouTKMD.TK_ID.ToString()
 						}));
 						this.EnableControl(true);
 						this.LoadTKMD(this.ouTKMD.TK_ID);
-						MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + value3 + "', ngày tiếp nhận '" + text4 + "'!", eAlertType.ThongTin);
+						MessageBoxHelper.Show("Khai báo thành công. Số tiếp nhận là '" + SO_TN + "', ngày tiếp nhận '" + NGAY_TN + "'!", eAlertType.ThongTin);
 					}
 				}
 			}
