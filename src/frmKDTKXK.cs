@@ -554,8 +554,7 @@ namespace VELBEVIK
             }
 
 
-            int check_happber = Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM DHANGMDDK WHERE TK_ID=" + ouTKMD.TK_ID));
-            if (check_happber <= 0)
+            if (Convert.ToInt32(clsDalOLE.GetFValue("SELECT COUNT(*) FROM DHANGMDDK WHERE TK_ID=" + ouTKMD.TK_ID)) <= 0)
             {
                 MessageBoxHelper.Show("Tờ khai này chưa nhập hoặc ghi thông tin hàng hóa, không thể khai báo!", eAlertType.CanhBao);
                 tabControl1.SelectTab("T2");
