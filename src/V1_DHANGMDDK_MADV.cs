@@ -1,5 +1,4 @@
 using System.Data.OleDb;
-using VBIDE = Microsoft.VisualBasic;
 
 namespace VELBEVIK
 {

@@ -3,7 +3,6 @@ using System.IO;
 using System.Data;
 using VELBEVIK.Qk;
 using Excel = Microsoft.Office.Interop.Excel;
-using Properties = VELBEVIK.Qk.Settings;
 namespace VELBEVIK
 {
     public partial class frmKDTKNK : nForm

@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using _Excel = Microsoft.Office.Interop.Excel;
 
 namespace VELBEVIK
 {
