@@ -122,9 +122,8 @@ namespace VELBEVIK
 				// Giải Nén vào file
 				clsPrivate.ExtractXLS("GC_THIETBI.XLS", TempFile);
 				// Mở template bằng EXCEL
-				var _with2 = xlApp.Workbooks;
 				object missing = System.Reflection.Missing.Value;
-				Excel.Workbook xlBook = _with2.Open(TempFile, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
+				Excel.Workbook xlBook = xlApp.Workbooks.Open(TempFile, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
 				Excel.Worksheet xlSheet = (Excel.Worksheet)xlBook.Worksheets["GCTB"];
 				// Ghi dữ liệu
 				xlSheet.get_Range("B3", "B3").Value2 = "Hợp đồng gia công số: " + ouHDGC.SO_HD;
