@@ -227,16 +227,16 @@ namespace VELBEVIK
 
 		private void TinhTongThue()
 		{
-			decimal num = 0;
+			decimal Thue = 0;
 			for (int i = 0; i < this.grdListData.Rows.Count; i++)
 			{
 				if (this.grdListData.Rows[i].IsNewRow)
 				{
 					continue;
 				}
-				num += Convert.ToDecimal(this.grdListData.Rows[i].Cells["THUE_TONG"].Value);
+				Thue += Convert.ToDecimal(this.grdListData.Rows[i].Cells["THUE_TONG"].Value);
 			}
-			this.txtTONGTHUE.Text = num.ToString("#,##0") + " VND";
+			this.txtTONGTHUE.Text = Thue.ToString("#,##0") + " VND";
 		}
 
 		private void TinhLaiTriGia()
@@ -246,12 +246,12 @@ namespace VELBEVIK
 			{
 				this.TONGTGKB += Convert.ToDecimal(this.grdListData.Rows[i].Cells["TRIGIA_KB"].Value);
 			}
-			decimal num = Convert.ToDecimal(this.txtPHIVC.Text) + Convert.ToDecimal(this.txtPHIBH.Text);
-			this.TONGTGTT = (this.TONGTGKB + num) * Convert.ToDecimal(this.txtTYGIA.Text);
+			decimal chiPhi = Convert.ToDecimal(this.txtPHIVC.Text) + Convert.ToDecimal(this.txtPHIBH.Text);
+			this.TONGTGTT = (this.TONGTGKB + chiPhi) * Convert.ToDecimal(this.txtTYGIA.Text);
 			this.CPHI1USD = 0;
 			if (this.TONGTGKB > 0)
 			{
-				this.CPHI1USD = num / this.TONGTGKB;
+				this.CPHI1USD = chiPhi / this.TONGTGKB;
 			}
 		}
 
