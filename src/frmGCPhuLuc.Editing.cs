@@ -293,8 +293,8 @@ namespace VELBEVIK
 			{
 				this.ouPKHD.PK_ID = this.txtSOTHEODOI.Text;
 			}
-			int num = Convert.ToInt32(this.ouPKHD.PK_ID) - 1;
-			if (num <= 0)
+			int pkTruoc = Convert.ToInt32(this.ouPKHD.PK_ID) - 1;
+			if (pkTruoc <= 0)
 			{
 				if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC WHERE HD_ID=" + this.ouHDGC.HD_ID))
 				{
@@ -302,7 +302,7 @@ namespace VELBEVIK
 				}
 				return;
 			}
-			string fValue = clsDalOLE.GetFValue("SELECT MAX(PK_ID) FROM GC_DPHULUC WHERE HD_ID=" + this.ouHDGC.HD_ID + " AND PK_ID<=" + num);
+			string fValue = clsDalOLE.GetFValue("SELECT MAX(PK_ID) FROM GC_DPHULUC WHERE HD_ID=" + this.ouHDGC.HD_ID + " AND PK_ID<=" + pkTruoc);
 			if (!string.IsNullOrEmpty(fValue))
 			{
 				this.RefreshForm();
@@ -316,8 +316,8 @@ namespace VELBEVIK
 			{
 				return;
 			}
-			int num = Convert.ToInt32(this.ouPKHD.PK_ID) + 1;
-			if (num >= Convert.ToInt32(clsDalOLE.GetFValue("SELECT SWITCH(ISNULL(MAX(PK_ID))=TRUE,0,ISNULL(MAX(PK_ID))=FALSE,MAX(PK_ID))+1 AS PK_ID FROM GC_DPHULUC WHERE HD_ID=" + this.ouHDGC.HD_ID)))
+			int pkSau = Convert.ToInt32(this.ouPKHD.PK_ID) + 1;
+			if (pkSau >= Convert.ToInt32(clsDalOLE.GetFValue("SELECT SWITCH(ISNULL(MAX(PK_ID))=TRUE,0,ISNULL(MAX(PK_ID))=FALSE,MAX(PK_ID))+1 AS PK_ID FROM GC_DPHULUC WHERE HD_ID=" + this.ouHDGC.HD_ID)))
 			{
 				if (!clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC WHERE HD_ID=" + this.ouHDGC.HD_ID))
 				{
@@ -325,7 +325,7 @@ namespace VELBEVIK
 				}
 				return;
 			}
-			string fValue = clsDalOLE.GetFValue("SELECT MIN(PK_ID) FROM GC_DPHULUC WHERE HD_ID=" + this.ouHDGC.HD_ID + " AND PK_ID>=" + num);
+			string fValue = clsDalOLE.GetFValue("SELECT MIN(PK_ID) FROM GC_DPHULUC WHERE HD_ID=" + this.ouHDGC.HD_ID + " AND PK_ID>=" + pkSau);
 			if (!string.IsNullOrEmpty(fValue))
 			{
 				this.RefreshForm();
@@ -421,7 +421,7 @@ namespace VELBEVIK
 				this.btnGHI.ChếĐộUpdate = true;
 				this.btnXOAPL.Enabled = true;
 				this.btnKHAIBAO.Enabled = true;
-				for (int num = 0; num < this.grdListData.RowCount; num++)
+				for (int i = 0; i < this.grdListData.RowCount; i++)
 				{
 					if (clsDalOLE.CheckExist(string.Concat(new string[]
 					{
@@ -430,15 +430,15 @@ namespace VELBEVIK
 						" AND PK_ID=",
 						this.ouPKHD.PK_ID,
 						" AND MA_LPK='",
-						this.grdListData.Rows[num].Cells["MA_LPK"].Value.ToString(),
+						this.grdListData.Rows[i].Cells["MA_LPK"].Value.ToString(),
 						"'"
 					})))
 					{
-						this.grdListData.Rows[num].DefaultCellStyle = this.myCellYES;
+						this.grdListData.Rows[i].DefaultCellStyle = this.myCellYES;
 					}
 					else
 					{
-						this.grdListData.Rows[num].DefaultCellStyle = this.myCellNOS;
+						this.grdListData.Rows[i].DefaultCellStyle = this.myCellNOS;
 					}
 				}
 				this.txtSOTNDT.Text = this.ouPKHD.SO_TNDT;
