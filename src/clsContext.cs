@@ -13,17 +13,17 @@ namespace VELBEVIK
 				{
 					if (MultiSelect)
 					{
-						int num = 0;
+						int soDongChon = 0;
 						int num2 = Ctr.Rows.Count - 1;
 						for (int i = 0; i <= num2; i++)
 						{
 							if (Ctr.Rows[i].Selected)
 							{
-								num++;
+								soDongChon++;
 							}
 						}
 						DataGridView.HitTestInfo hitTestInfo = Ctr.HitTest(e.X, e.Y);
-						if (num <= 1)
+						if (soDongChon <= 1)
 						{
 							if (hitTestInfo.Type == DataGridViewHitTestType.Cell && hitTestInfo.RowIndex >= 0)
 							{
