@@ -14,8 +14,7 @@ namespace VELBEVIK
 					if (MultiSelect)
 					{
 						int soDongChon = 0;
-						int num2 = Ctr.Rows.Count - 1;
-						for (int i = 0; i <= num2; i++)
+						for (int i = 0; i <= Ctr.Rows.Count - 1; i++)
 						{
 							if (Ctr.Rows[i].Selected)
 							{
