@@ -37,7 +37,7 @@ namespace VELBEVIK
 
         private void btnCHOSE_Click(object sender, EventArgs e)
         {
-            decimal num3;
+            decimal tongMoi;
             clsPrivate.ProgressMe(this.prgPrss, 50);
             this.grdListData.RefreshEdit();
             OleDbConnection connOLE = clsConn.getConnOLE();
@@ -48,39 +48,39 @@ namespace VELBEVIK
                 {
                     clsDalOLE.AffectData("INSERT INTO GC_DPHULUC_NOIDUNG(HD_ID,PK_ID,MA_LPK,DOI_TUONG,KIEU_DC) VALUES(" + this.ouPKHD.HD_ID + "," + this.ouPKHD.PK_ID + ",'S09','SP','DC')", connOLE, transaction);
                 }
-                decimal num = 0M;
-                decimal num2 = 0M;
+                decimal tongCu = 0M;
+                decimal tongMoiCu = 0M;
                 string str = "";
                 bool flag2 = true;
                 for (int i = 0; i < this.grdListData.RowCount; i++)
                 {
                     str = this.grdListData.Rows[i].Cells["MA_SP"].Value.ToString().Replace("'", "''");
-                    num = Convert.ToDecimal(this.grdListData.Rows[i].Cells["TONG_CU"].Value);
-                    num2 = Convert.ToDecimal(this.grdListData.Rows[i].Cells["TONG_MOICU"].Value);
-                    num3 = Convert.ToDecimal(this.grdListData.Rows[i].Cells["TONG_MOI"].Value);
-                    if (num3 != num2)
+                    tongCu = Convert.ToDecimal(this.grdListData.Rows[i].Cells["TONG_CU"].Value);
+                    tongMoiCu = Convert.ToDecimal(this.grdListData.Rows[i].Cells["TONG_MOICU"].Value);
+                    tongMoi = Convert.ToDecimal(this.grdListData.Rows[i].Cells["TONG_MOI"].Value);
+                    if (tongMoi != tongMoiCu)
                     {
-                        if (num3 <= 0M)
+                        if (tongMoi <= 0M)
                         {
-                            clsDalOLE.AffectData(string.Concat(new object[] { "UPDATE GC_SSP SET SL_DK='", num, "' WHERE HD_ID=", this.ouPKHD.HD_ID, " AND MA_SP='", str, "'" }), connOLE, transaction);
+                            clsDalOLE.AffectData(string.Concat(new object[] { "UPDATE GC_SSP SET SL_DK='", tongCu, "' WHERE HD_ID=", this.ouPKHD.HD_ID, " AND MA_SP='", str, "'" }), connOLE, transaction);
                             clsDalOLE.AffectData(string.Concat(new object[] { "DELETE * FROM GC_DPHULUC_NOIDUNG_SPDC WHERE HD_ID=", this.ouPKHD.HD_ID, " AND PK_ID=", this.ouPKHD.PK_ID, " AND MA_LPK='S09' AND MA_SP='", str, "'" }), connOLE, transaction);
                         }
                         else
                         {
-                            if (num2 > 0M)
+                            if (tongMoiCu > 0M)
                             {
-                                clsDalOLE.AffectData(string.Concat(new object[] { "UPDATE GC_DPHULUC_NOIDUNG_SPDC SET SL_SAUDC='", num3, "' WHERE HD_ID=", this.ouPKHD.HD_ID, " AND PK_ID=", this.ouPKHD.PK_ID, " AND MA_LPK='S09' AND MA_SP='", str, "'" }), connOLE, transaction);
+                                clsDalOLE.AffectData(string.Concat(new object[] { "UPDATE GC_DPHULUC_NOIDUNG_SPDC SET SL_SAUDC='", tongMoi, "' WHERE HD_ID=", this.ouPKHD.HD_ID, " AND PK_ID=", this.ouPKHD.PK_ID, " AND MA_LPK='S09' AND MA_SP='", str, "'" }), connOLE, transaction);
                             }
                             else
                             {
                                 clsDalOLE.AffectData(string.Concat(new object[] { "DELETE * FROM GC_DPHULUC_NOIDUNG_SPDC WHERE HD_ID=", this.ouPKHD.HD_ID, " AND PK_ID=", this.ouPKHD.PK_ID, " AND MA_LPK='S09' AND MA_SP='", str, "'" }), connOLE, transaction);
-                                clsDalOLE.AffectData(string.Concat(new object[] { "INSERT INTO GC_DPHULUC_NOIDUNG_SPDC(HD_ID,PK_ID,MA_LPK,MA_SP,SL_TRUOCDC,SL_SAUDC) VALUES(", this.ouPKHD.HD_ID, ",", this.ouPKHD.PK_ID, ",'S09','", str, "','", num, "','", num3, "')" }), connOLE, transaction);
+                                clsDalOLE.AffectData(string.Concat(new object[] { "INSERT INTO GC_DPHULUC_NOIDUNG_SPDC(HD_ID,PK_ID,MA_LPK,MA_SP,SL_TRUOCDC,SL_SAUDC) VALUES(", this.ouPKHD.HD_ID, ",", this.ouPKHD.PK_ID, ",'S09','", str, "','", tongCu, "','", tongMoi, "')" }), connOLE, transaction);
                             }
-                            clsDalOLE.AffectData(string.Concat(new object[] { "UPDATE GC_SSP SET SL_DK='", num3, "' WHERE HD_ID=", this.ouPKHD.HD_ID, " AND MA_SP='", str, "'" }), connOLE, transaction);
+                            clsDalOLE.AffectData(string.Concat(new object[] { "UPDATE GC_SSP SET SL_DK='", tongMoi, "' WHERE HD_ID=", this.ouPKHD.HD_ID, " AND MA_SP='", str, "'" }), connOLE, transaction);
                             flag2 = false;
                         }
                     }
-                    else if (num3 > 0M)
+                    else if (tongMoi > 0M)
                     {
                         flag2 = false;
                     }
