@@ -38,7 +38,7 @@ namespace VELBEVIK
             if (e.Error == null && !e.Cancelled)
                 Interaction.Shell(strTVFilePath, AppWinStyle.NormalFocus, false, 100000);
             else if (e.Error != null)
-                MessageBox.Show(e.Error.Message);
+                MessageBoxHelper.Show(e.Error.Message, eAlertType.BaoLoiMsg);
             Close();
             this.Dispose();
         }
