@@ -8,7 +8,6 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
-using System.Text;
 using System.Windows.Forms;
 using VELBEVIK.Qk;
 
