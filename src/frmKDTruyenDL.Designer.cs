@@ -84,7 +84,7 @@ namespace VELBEVIK
                         rng.GetBytes(bytes);
                         xIDNHAN = Convert.ToString(BitConverter.ToUInt32(bytes, 0));
                         rng.GetBytes(bytes);
-                        xPASSNHAN = (BitConverter.ToUInt32(bytes, 0) % 1000).ToString();
+                        xPASSNHAN = Convert.ToString(BitConverter.ToUInt32(bytes, 0));
                     }
 
                     txtID.Text = xIDNHAN;

@@ -277,6 +277,23 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // Receiving data over the Internet: the password given to the sender is drawn from the whole random
+        // number, as its ID is, not from a thousand values.
+        [Fact]
+        public void DataTransferReceiverGetsAPasswordOfMoreThanAThousandValues()
+        {
+            TestDb.Fresh();
+            Settings.fMADV = "0101234567";
+            Settings.fMAHQ = "C02C";
+            using (frmKDTruyenDL form = new frmKDTruyenDL())
+            {
+                form.Show();
+                ((RadioButton)Truong(form, "rNHAN")).PerformClick();
+                ((Button)Truong(form, "btnKHOIDONG")).PerformClick();
+                Assert.True(uint.Parse(((TextBox)Truong(form, "txtPASS")).Text) >= 1000);
+            }
+        }
+
         // The sending panel's progress bar is swept 150000 times while the form waits for the customs' answer;
         // a repaint each step (about 10 ms under Mono) made one wait last half an hour on a shown form.
         [Fact]
