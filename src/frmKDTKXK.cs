@@ -406,6 +406,7 @@ namespace VELBEVIK
             catch (Exception ex)
             {
                 trans.Rollback();
+                btnGHI.LastError = true;
 
                 //200|Không xóa được bản ghi đang tham chiếu|DTOKHAIMD|ON DELETE RESTRICT|
                 if (ex.Message.Contains("cannot be deleted"))

@@ -218,6 +218,26 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // A tax rate typed past the 1000% the database takes fails the save there: the save reports its failure
+        // (LastError), as "Khai báo" reads it, so nothing unsaved is declared.
+        [Fact]
+        public void TradingExportSaveFailingInTheDatabaseStopsTheDeclaration()
+        {
+            using (frmKDTKXK form = Open<frmKDTKXK>())
+            {
+                FillHeader(form, "XKD01", false);
+                Lines(form,
+                    new object[] { "TEN_HANG", "Cà phê nhân", "MA_HS", "09011110", "NUOC_XX", "VN", "LUONG", 1000, "MA_DVT", "KGM",
+                        "DGIA_KB", 2, "TRIGIA_KB", 2000, "TS_XNK", 10000, "TS_TTDB", 0, "TS_VAT", 0 });
+
+                string shown = Run(form, "btnGHI_Click");
+
+                Assert.Contains("THUẾ SUẤT quá lớn", shown);
+                Assert.True(Get<nButton>(form, "btnGHI").LastError);
+                Assert.Equal("0", clsDalOLE.GetFValue("SELECT COUNT(*) FROM DTOKHAIMD"));
+            }
+        }
+
         [Fact]
         public void SxxkImportDeclarationIsSavedWithItsMaterialLines()
         {
