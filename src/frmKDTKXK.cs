@@ -72,6 +72,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
@@ -87,6 +88,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
@@ -102,6 +104,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa có nước xuất xứ, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
@@ -117,6 +120,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
@@ -136,6 +140,7 @@ namespace VELBEVIK
                             grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                             grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                             tabControl1.SelectTab("T2");
+                            btnGHI.LastError = true;
                             return;
                         }
                         else
@@ -152,6 +157,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
                     return;
                 }

@@ -238,6 +238,26 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // A goods line left without its name is refused, and the save reports its failure (LastError) so that
+        // "Khai báo" stops there.
+        [Fact]
+        public void TradingExportLineWithoutNameIsRefusedAndStopsTheDeclaration()
+        {
+            using (frmKDTKXK form = Open<frmKDTKXK>())
+            {
+                FillHeader(form, "XKD01", false);
+                Lines(form,
+                    new object[] { "TEN_HANG", "", "MA_HS", "09011110", "NUOC_XX", "VN", "LUONG", 1000, "MA_DVT", "KGM",
+                        "DGIA_KB", 2, "TRIGIA_KB", 2000, "TS_XNK", 0, "TS_TTDB", 0, "TS_VAT", 0 });
+
+                string shown = Run(form, "btnGHI_Click");
+
+                Assert.Equal("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", shown);
+                Assert.True(Get<nButton>(form, "btnGHI").LastError);
+                Assert.Equal("0", clsDalOLE.GetFValue("SELECT COUNT(*) FROM DTOKHAIMD"));
+            }
+        }
+
         [Fact]
         public void SxxkImportDeclarationIsSavedWithItsMaterialLines()
         {
