@@ -477,6 +477,7 @@ namespace VELBEVIK
 			catch (Exception ex)
 			{
 				oTrans.Rollback();
+				btnGHI.LastError = true;
 
 				if (ex.Message.Contains("cannot be deleted") == true)
 				{

@@ -306,6 +306,26 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // An export duty rate typed past the 1000% the database takes fails the save there: the save reports its
+        // failure (LastError), as "Khai báo" reads it, so nothing unsaved is declared.
+        [Fact]
+        public void SxxkExportSaveFailingInTheDatabaseStopsTheDeclaration()
+        {
+            using (frmSXTKXK form = Open<frmSXTKXK>())
+            {
+                FillHeader(form, "XSX01", false);
+                Lines(form,
+                    new object[] { "MA_HANG", "SP01", "TEN_HANG", "Áo sơ mi", "MA_HS", "62052000", "LUONG", 1000, "MA_DVT", "PCE",
+                        "DGIA_KB", 5, "TRIGIA_KB", 5000, "TS_XNK", 10000, "TS_TTDB", 0, "TS_VAT", 0 });
+
+                string shown = Run(form, "btnGHI_Click");
+
+                Assert.Contains("THUẾ SUẤT quá lớn", shown);
+                Assert.True(Get<nButton>(form, "btnGHI").LastError);
+                Assert.Equal("0", clsDalOLE.GetFValue("SELECT COUNT(*) FROM SXXK_DTOKHAIMD"));
+            }
+        }
+
         [Fact]
         public void AReopenedDeclarationIsUpdatedInPlaceAndDeletedWithItsLines()
         {
