@@ -64,6 +64,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
 
                     return;
@@ -81,6 +82,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
 
                     return;
@@ -99,6 +101,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa có nước xuất xứ, xin vui lòng bổ sung!", eAlertType.CanhBao);
 
                     return;
@@ -116,6 +119,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
 
                     return;
@@ -138,6 +142,7 @@ namespace VELBEVIK
 
                             tabControl1.SelectTab("T2");
 
+                            btnGHI.LastError = true;
                             return;
                         }
 
@@ -155,6 +160,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
 
                     return;
@@ -527,6 +533,7 @@ namespace VELBEVIK
             catch (Exception ex)
             {
                 objTrans.Rollback();
+                btnGHI.LastError = true;
                 if (ex.Message.Contains("cannot be deleted"))
                 {
                     clsAll.ShowGlobalConflict("Tờ khai nhập khẩu", ex, false);

@@ -283,6 +283,26 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // A VAT rate typed past the 1000% the database takes fails the save there: the save reports its failure
+        // (LastError), as "Khai báo" reads it, so nothing unsaved is declared.
+        [Fact]
+        public void SxxkImportSaveFailingInTheDatabaseStopsTheDeclaration()
+        {
+            using (frmSXTKNK form = Open<frmSXTKNK>())
+            {
+                FillHeader(form, "NSX01", true);
+                Lines(form,
+                    new object[] { "MA_HANG", "NPL01", "TEN_HANG", "Vải cotton", "MA_HS", "52081100", "NUOC_XX", "CN", "LUONG", 200, "MA_DVT", "MTR",
+                        "DGIA_KB", 2, "TRIGIA_KB", 400, "TS_XNK", 0, "TS_TTDB", 0, "TS_VAT", 10000, "TL_PHU_THU", 0, "PHU_THU", 0 });
+
+                string shown = Run(form, "btnGHI_Click");
+
+                Assert.Contains("THUẾ SUẤT quá lớn", shown);
+                Assert.True(Get<nButton>(form, "btnGHI").LastError);
+                Assert.Equal("0", clsDalOLE.GetFValue("SELECT COUNT(*) FROM SXXK_DTOKHAIMD"));
+            }
+        }
+
         [Fact]
         public void SxxkExportDeclarationIsSavedAsAProductDeclaration()
         {
