@@ -68,6 +68,7 @@ namespace VELBEVIK
 					grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
 					grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 					tabControl1.SelectTab("T2");
+					btnGHI.LastError = true;
 					MessageBoxHelper.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;                    
 				}
@@ -84,6 +85,7 @@ namespace VELBEVIK
 					grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
 					grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 					tabControl1.SelectTab("T2");
+					btnGHI.LastError = true;
 					MessageBoxHelper.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;                    
 				}
@@ -100,6 +102,7 @@ namespace VELBEVIK
 					grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
 					grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 					tabControl1.SelectTab("T2");
+					btnGHI.LastError = true;
 					MessageBoxHelper.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;                    
 				}
@@ -120,6 +123,7 @@ namespace VELBEVIK
 							grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
 							grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 							tabControl1.SelectTab("T2");
+							btnGHI.LastError = true;
 							return;
 						}
 						else
@@ -139,6 +143,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.BackColor = Color.Red;
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
                     return;
                 }
