@@ -69,6 +69,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa tên hàng, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
@@ -84,6 +85,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa có mã HS, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
@@ -99,6 +101,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa có nước xuất xứ, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
@@ -114,6 +117,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa có đơn vị tính, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
@@ -134,6 +138,7 @@ namespace VELBEVIK
                             grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                             tabControl1.SelectTab("T2");
+                            btnGHI.LastError = true;
                             return;
                         }
                         else
@@ -153,6 +158,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng có trị giá bằng 0, xin vui lòng bổ sung lượng, đơn giá!", eAlertType.CanhBao);
                     return;
                 }
@@ -188,6 +194,7 @@ namespace VELBEVIK
                     grdListData.Rows[i].Cells["STT"].Style.SelectionBackColor = Color.Red;
 
                     tabControl1.SelectTab("T2");
+                    btnGHI.LastError = true;
                     MessageBoxHelper.Show("Một số dòng hàng chưa nhập lý do miễn thuế, xin vui lòng bổ sung!", eAlertType.CanhBao);
                     return;
                 }
@@ -609,6 +616,7 @@ namespace VELBEVIK
             catch (Exception ex)
             {
                 objTranDB.Rollback();
+                btnGHI.LastError = true;
 
                 if (ex.Message.Contains("cannot be deleted"))
                 {
