@@ -89,6 +89,7 @@ namespace VELBEVIK
 				{
 					if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC WHERE SO_PK='" + objPKHD.SO_PK.Replace("'", "''") + "' AND HD_ID=" + objPKHD.HD_ID, (System.Data.IDbConnection)conn))
 					{
+						this.btnGHI.LastError = true;
 						MessageBoxHelper.Show("Số phụ lục này đã tồn tại, 1 Hợp đồng không được có 2 phụ lục trùng số!", eAlertType.CanhBao);
 						return;
 					}
@@ -99,6 +100,7 @@ namespace VELBEVIK
 					objPKHD.PK_ID = Convert.ToInt32(this.txtSOTHEODOI.Text).ToString();
 					if (clsDalOLE.CheckExist("SELECT COUNT(*) FROM GC_DPHULUC WHERE SO_PK='" + objPKHD.SO_PK.Replace("'", "''") + "' AND HD_ID=" + objPKHD.HD_ID + " AND PK_ID<>" + objPKHD.PK_ID, (System.Data.IDbConnection)conn))
 					{
+						this.btnGHI.LastError = true;
 						MessageBoxHelper.Show("Số phụ lục này đã tồn tại, 1 Hợp đồng không được có 2 phụ lục trùng số!", eAlertType.CanhBao);
 						return;
 					}
@@ -112,6 +114,7 @@ namespace VELBEVIK
 			catch (Exception ex)
 			{
 				conn.Close();
+				this.btnGHI.LastError = true;
 				if (ex.Message.Contains("conflicted"))
 				{
 					clsAll.ShowGlobalConflict("Phụ lục", ex, false);

@@ -272,6 +272,28 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // An appendix given the number of one the contract already has is refused, and the save reports its
+        // failure (LastError) so that "Khai báo" stops there instead of declaring an appendix with no id.
+        [Fact]
+        public void AppendixWithTheNumberOfAnotherIsRefusedAndStopsTheDeclaration()
+        {
+            clsObject.objHDGC hd = Contract();
+            Settings.GlobalHDGC = hd;
+            clsDalOLE.AffectData("INSERT INTO GC_DPHULUC(HD_ID,PK_ID,SO_PK,TRANG_THAI) VALUES(1,1,'PL01',0)");
+            using (frmGCPhuLuc form = new frmGCPhuLuc { ouHDGC = hd })
+            {
+                form.Show();
+                Application.DoEvents();
+                form.RefreshForm();
+                Get<TextBox>(form, "txtSOPK").Text = "PL01";
+                string shown = Run(form, "btnGHI_Click");
+
+                Assert.Equal("Số phụ lục này đã tồn tại, 1 Hợp đồng không được có 2 phụ lục trùng số!", shown);
+                Assert.True(Get<nButton>(form, "btnGHI").LastError);
+                Assert.Equal("1", clsDalOLE.GetFValue("SELECT COUNT(*) FROM GC_DPHULUC WHERE HD_ID=1"));
+            }
+        }
+
         // The appendix finder (frmGCChonPL, opened from the appendix form): an apostrophe typed in its number box
         // filters the list to nothing, and the content list of the appendix shown before is emptied with it.
         [Fact]
