@@ -232,6 +232,7 @@ namespace VELBEVIK
 					}
 				}
 				vTran.Commit();
+				btnCHONHANG.LastError = false;
 				CurRowIndex = 99999;
 				LoadNoiDungKB();
 				clsAll.ShowFlashMess("Ghi thành công!");
@@ -239,6 +240,7 @@ namespace VELBEVIK
 			catch (Exception ex)
 			{
 				vTran.Rollback();
+				btnCHONHANG.LastError = true;
 				clsAll.ShowGlobalError(Name, ex);
 			}
 			vConn.Close();
