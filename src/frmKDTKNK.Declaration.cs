@@ -78,7 +78,7 @@ namespace VELBEVIK
 
                     string REASON = clsAll.T2U(nodeRoot.InnerText);
 
-                    if (ErrMes == "yes")
+                    if (ErrMes == "yes" || ErrMes == "yes:system")
                     {
                         EnableControl(true);
 
@@ -253,7 +253,7 @@ namespace VELBEVIK
 
                 string REASON = clsAll.T2U(nodeRoot.InnerText);
 
-                if (ErrMes == "yes")
+                if (ErrMes == "yes" || ErrMes == "yes:system")
                 {
                     EnableControl(true);
 
@@ -407,7 +407,7 @@ namespace VELBEVIK
 
 
 
-                if (ErrMes == "yes")
+                if (ErrMes == "yes" || ErrMes == "yes:system")
                 {
                     EnableControl(true);
 

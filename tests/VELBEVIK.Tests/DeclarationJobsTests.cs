@@ -31,9 +31,11 @@ namespace VELBEVIK.Tests
         readonly string tempCu = Settings.TEMP_DIR;
         readonly bool tt15Cu = Settings.fInTheoTT15;
         readonly string thuMuc = Path.Combine(Path.GetTempPath(), "decljobs-" + Guid.NewGuid().ToString("N"));
+        readonly HQServerFixture hq;
 
-        public DeclarationJobsTests()
+        public DeclarationJobsTests(HQServerFixture hq)
         {
+            this.hq = hq;
             TestDb.Fresh();
             Settings.fMAHQ = "C34C";
             Settings.fTENHQ = "Chi cục Hải quan Thử";
@@ -420,6 +422,37 @@ namespace VELBEVIK.Tests
             Assert.StartsWith("Tờ khai đã được Hải quan duyệt. Số tờ khai là [" + soTK, shown.Last());
             Assert.Equal(soTK, Get<TextBox>(form, "txtSOTK").Text);
             Assert.Equal("3", Luu(form, "TRANG_THAI"));
+        }
+
+        // The customs server answers the declaration itself with its system error flag (here: it cannot store what it
+        // received): the declaration is reported as not declared, and is neither marked sent nor polled for.
+        [Theory]
+        [InlineData("frmKDTKNK")]
+        [InlineData("frmKDTKXK")]
+        [InlineData("frmSXTKNK")]
+        [InlineData("frmSXTKXK")]
+        [InlineData("frmGCTKNK")]
+        [InlineData("frmGCTKXK")]
+        [InlineData("frmGCTKCTN")]
+        [InlineData("frmGCTKCTX")]
+        public void Declaration_AnsweredWithASystemError_IsNotTakenAsSent(string ten)
+        {
+            Form form = ToKhai(ten);
+            form.Hide();
+            string kho = Path.Combine((string)typeof(HQServerFixture).GetField("xThuMuc", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(hq), "HQServer.xml.tmp");
+            Directory.CreateDirectory(kho);
+            List<string> shown;
+            try
+            {
+                shown = Run(form, "btnKHAIBAO_Click");
+            }
+            finally
+            {
+                Directory.Delete(kho);
+            }
+
+            Assert.StartsWith("Khai báo không thành công vì lý do sau: 'Lỗi hệ thống", shown.Last());
+            Assert.Equal("0|", Luu(form, "TRANG_THAI") + "|" + Luu(form, "HQ_REFERENCE"));
         }
 
         // Under a day-first culture the registration date of the confirmation is stored as the day it is.
