@@ -589,7 +589,7 @@ namespace VELBEVIK
                     string xErr = Data.Attributes["Err"].Value;
                     string xtrangthai = Data.Attributes["TrangThai"].Value;
                     string xMessage = clsAll.T2U(Data.InnerText);
-                    if (xErr == "yes")
+                    if (xErr == "yes" || xErr == "yes:system")
                     {
                         EnableControl(true);
                         MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
@@ -701,7 +701,7 @@ namespace VELBEVIK
                 string xErr = Data.Attributes["Err"].Value;
                 string xtrangthai = Data.Attributes["TrangThai"].Value;
                 string xMessage = clsAll.T2U(Data.InnerText);
-                if (xErr == "yes")
+                if (xErr == "yes" || xErr == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "Khai Bao");
@@ -800,7 +800,7 @@ namespace VELBEVIK
                 string xErr = Data.Attributes["Err"].Value;
                 string xtrangthai = Data.Attributes["TrangThai"].Value;
                 string xMessage = clsAll.T2U(Data.InnerText);
-                if (xErr == "yes")
+                if (xErr == "yes" || xErr == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + xMessage + "'", this.Name, "XacNhanKB");

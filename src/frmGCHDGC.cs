@@ -640,7 +640,7 @@ namespace VELBEVIK
                 string xERR = myNode.Attributes["Err"].Value;
                 string xTRANGTHAI = myNode.Attributes["TrangThai"].Value;
                 string MSG = clsAll.T2U(myNode.InnerText);
-                if (xERR == "yes")
+                if (xERR == "yes" || xERR == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
@@ -738,7 +738,7 @@ namespace VELBEVIK
                 string xERR = myNode.Attributes["Err"].Value;
                 string xTRANGTHAI = myNode.Attributes["TrangThai"].Value;
                 string MSG = clsAll.T2U(myNode.InnerText);
-                if (xERR == "yes")
+                if (xERR == "yes" || xERR == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
@@ -814,7 +814,7 @@ namespace VELBEVIK
                 string xERR = myNode.Attributes["Err"].Value;
                 string xTRANGTHAI = myNode.Attributes["TrangThai"].Value;
                 string MSG = clsAll.T2U(myNode.InnerText);
-                if (xERR == "yes")
+                if (xERR == "yes" || xERR == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "XacNhanKB");

@@ -153,7 +153,7 @@ namespace VELBEVIK
                     string xERR = myNode.Attributes["Err"].Value;
                     string xTRANGTHAI = myNode.Attributes["TrangThai"].Value;
                     string MSG = clsAll.T2U(myNode.InnerText);
-                    if (xERR == "yes")
+                    if (xERR == "yes" || xERR == "yes:system")
                     {
                         EnableControl(true);
                         MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
@@ -261,7 +261,7 @@ namespace VELBEVIK
                 string xERR = myNode.Attributes["Err"].Value;
                 string xTRANGTHAI = myNode.Attributes["TrangThai"].Value;
                 string MSG = clsAll.T2U(myNode.InnerText);
-                if (xERR == "yes")
+                if (xERR == "yes" || xERR == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "Khai Bao");
@@ -359,7 +359,7 @@ namespace VELBEVIK
                 string xERR = myNode.Attributes["Err"].Value;
                 string xTRANGTHAI = myNode.Attributes["TrangThai"].Value;
                 string MSG = clsAll.T2U(myNode.InnerText);
-                if (xERR == "yes")
+                if (xERR == "yes" || xERR == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + MSG + "'", this.Name, "XacNhanKB");

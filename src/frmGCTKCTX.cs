@@ -959,7 +959,7 @@ namespace VELBEVIK
                 String Err = xmlRoot.Attributes["TrangThai"].Value;
                 String Megs = clsAll.T2U(xmlRoot.InnerText);
 
-                if (TrangThai == "yes")
+                if (TrangThai == "yes" || TrangThai == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
@@ -1075,7 +1075,7 @@ namespace VELBEVIK
                 String Err = xmlRoot.Attributes["TrangThai"].Value;
                 String Megs = clsAll.T2U(xmlRoot.InnerText);
 
-                if (TrangThai == "yes")
+                if (TrangThai == "yes" || TrangThai == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
@@ -1159,7 +1159,7 @@ namespace VELBEVIK
                 String Err = xmlRoot.Attributes["TrangThai"].Value;
                 String Megs = clsAll.T2U(xmlRoot.InnerText);
 
-                if (TrangThai == "yes")
+                if (TrangThai == "yes" || TrangThai == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "XacNhanKB");

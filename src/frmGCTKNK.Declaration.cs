@@ -67,7 +67,7 @@ namespace VELBEVIK
                 String Err = xmlRoot.Attributes["TrangThai"].Value;
                 String Megs = clsAll.T2U(xmlRoot.InnerText);
 
-                if (TrangThai == "yes")
+                if (TrangThai == "yes" || TrangThai == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
@@ -186,7 +186,7 @@ namespace VELBEVIK
                 String Err = xmlRoot.Attributes["TrangThai"].Value;
                 String Megs = clsAll.T2U(xmlRoot.InnerText);
 
-                if (TrangThai == "yes")
+                if (TrangThai == "yes" || TrangThai == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "Khai Bao");
@@ -293,7 +293,7 @@ namespace VELBEVIK
                 String Err = xmlRoot.Attributes["TrangThai"].Value;
                 String Megs = clsAll.T2U(xmlRoot.InnerText);
 
-                if (TrangThai == "yes")
+                if (TrangThai == "yes" || TrangThai == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + Megs + "'", this.Name, "XacNhanKB");

@@ -36,7 +36,7 @@ namespace VELBEVIK
 				string err = itemFault.Attributes["Err"].Value;
 				string trangThai = itemFault.Attributes["TrangThai"].Value;
 				string faultString = clsAll.T2U(itemFault.InnerText);
-				if (err == "yes")
+				if (err == "yes" || err == "yes:system")
 				{
 					base.EnableControl(true);
 					MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "Khai Bao");
@@ -138,7 +138,7 @@ namespace VELBEVIK
 				string err = itemFault.Attributes["Err"].Value;
 				string trangThai = itemFault.Attributes["TrangThai"].Value;
 				string faultString = clsAll.T2U(itemFault.InnerText);
-				if (err == "yes")
+				if (err == "yes" || err == "yes:system")
 				{
 					base.EnableControl(true);
 					MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + faultString + "'", base.Name, "XacNhanKB");

@@ -439,7 +439,7 @@ namespace VELBEVIK
 					string strERR = root.Attributes["Err"].Value;
 					string strTT = root.Attributes["TrangThai"].Value;
 					string strNOIDUNG = clsAll.T2U(root.InnerText);
-					if (strERR == "yes")
+					if (strERR == "yes" || strERR == "yes:system")
 					{
 						EnableControl(true);
 						MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + strNOIDUNG + "'", this.Name, "Khai Bao");

@@ -77,7 +77,7 @@ namespace VELBEVIK
                     string trangthai = myNode.Attributes["TrangThai"].Value;
                     string errString = clsAll.T2U(myNode.InnerText);
 
-                    if (Err == "yes") // Co loi xay ra
+                    if (Err == "yes" || Err == "yes:system") // Co loi xay ra
                     {
                         EnableControl(true);
 
@@ -169,7 +169,7 @@ namespace VELBEVIK
                             EnableControl(true);
                             MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được dữ liệu nhưng chưa có phản hồi. Nhấn nút 'Phản hồi' để thử lại!", eAlertType.CanhBao);
                         }
-                    } // if (Err != "yes")
+                    } // if (Err != "yes" && Err != "yes:system")
                 }
                 catch (Exception ex)
                 {
@@ -226,7 +226,7 @@ namespace VELBEVIK
                 string trangthai = myNode.Attributes["TrangThai"].Value;
                 string errString = clsAll.T2U(myNode.InnerText);
 
-                if (err == "yes") // Co loi xay ra
+                if (err == "yes" || err == "yes:system") // Co loi xay ra
                 {
                     EnableControl(true);
 
@@ -304,7 +304,7 @@ namespace VELBEVIK
                         EnableControl(true);
                         MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu cầu hủy nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
-                } // if (err != "yes")
+                } // if (err != "yes" && err != "yes:system")
             }
             catch (Exception ex)
             {
@@ -363,7 +363,7 @@ namespace VELBEVIK
                 string errString = clsAll.T2U(myNode.InnerText);
 
 
-                if (err == "yes") // Co loi xay ra
+                if (err == "yes" || err == "yes:system") // Co loi xay ra
                 {
 
                     EnableControl(true);
@@ -465,7 +465,7 @@ namespace VELBEVIK
                         EnableControl(true);
                         MessageBoxHelper.Show("Hệ thống của Hải quan đã nhận được yêu xác nhận khai báo nhưng không có phản hồi!", eAlertType.CanhBao);
                     }
-                } // if (err != "yes")
+                } // if (err != "yes" && err != "yes:system")
             }
             catch (Exception ex)
             {

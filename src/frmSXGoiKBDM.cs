@@ -1252,7 +1252,7 @@ namespace VELBEVIK
                     Err = Root.Attributes["Err"].Value;
                     TrangThai = Root.Attributes["TrangThai"].Value;
                     TRANG_THAI = clsAll.T2U(Root.InnerText);
-                    if (Err == "yes")
+                    if (Err == "yes" || Err == "yes:system")
                     {
                         EnableControl(true);
                         MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
@@ -1377,7 +1377,7 @@ namespace VELBEVIK
                 string Err = Root.Attributes["Err"].Value;
                 string TrangThai = Root.Attributes["TrangThai"].Value;
                 string TRANG_THAI = clsAll.T2U(Root.InnerText);
-                if (Err == "yes")
+                if (Err == "yes" || Err == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "Khai Bao");
@@ -1505,7 +1505,7 @@ namespace VELBEVIK
                 Err = Root.Attributes["Err"].Value;
                 TrangThai = Root.Attributes["TrangThai"].Value;
                 TRANG_THAI = clsAll.T2U(Root.InnerText);
-                if (Err == "yes")
+                if (Err == "yes" || Err == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + TRANG_THAI + "'", this.Name, "XacNhanKB");

@@ -541,7 +541,7 @@ namespace VELBEVIK
 					string xTT = xn.Attributes["TrangThai"].Value;
 					string xToValue = clsAll.T2U(xn.InnerText);
 					#endregion
-					if (xErr == "yes")
+					if (xErr == "yes" || xErr == "yes:system")
 					{
 						EnableControl(true);
 						MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
@@ -660,7 +660,7 @@ namespace VELBEVIK
 				string xErr = xn.Attributes["Err"].Value;
 				string xTT = xn.Attributes["TrangThai"].Value;
 				string xToValue = clsAll.T2U(xn.InnerText);
-				if (xErr == "yes")
+				if (xErr == "yes" || xErr == "yes:system")
 				{
 					EnableControl(true);
 					MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "Khai Bao");
@@ -781,7 +781,7 @@ namespace VELBEVIK
 				string xErr = xn.Attributes["Err"].Value;
 				string xTT = xn.Attributes["TrangThai"].Value;
 				string xToValue = clsAll.T2U(xn.InnerText);
-				if (xErr == "yes")
+				if (xErr == "yes" || xErr == "yes:system")
 				{
 					EnableControl(true);
 					MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + xToValue + "'", Name, "XacNhanKB");

@@ -1133,7 +1133,7 @@ namespace VELBEVIK
 					Err = xNode.Attributes["Err"].Value;
 					TrangThai = xNode.Attributes["TrangThai"].Value;
 					MoTaLoi = clsAll.T2U(xNode.InnerText);
-					if (Err == "yes") {
+					if (Err == "yes" || Err == "yes:system") {
 						EnableControl(true);
 						MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
 						if (MoTaLoi.IndexOf("Sai mật khẩu hoặc") != -1) {
@@ -1240,7 +1240,7 @@ namespace VELBEVIK
 				string Err = xNode.Attributes["Err"].Value;
 				string TrangThai = xNode.Attributes["TrangThai"].Value;
 				string MoTaLoi = clsAll.T2U(xNode.InnerText);
-				if (Err == "yes") {
+				if (Err == "yes" || Err == "yes:system") {
 					EnableControl(true);
 					MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "Khai Bao");
 					if (MoTaLoi.IndexOf("Sai mật khẩu hoặc") != -1) {
@@ -1348,7 +1348,7 @@ namespace VELBEVIK
 				Err = xNode.Attributes["Err"].Value;
 				TrangThai = xNode.Attributes["TrangThai"].Value;
 				MoTaLoi = clsAll.T2U(xNode.InnerText);
-				if (Err == "yes") {
+				if (Err == "yes" || Err == "yes:system") {
 					EnableControl(true);
 					MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + MoTaLoi + "'", this.Name, "XacNhanKB");
 					if (MoTaLoi.IndexOf("Sai mật khẩu hoặc") != -1) {

@@ -42,7 +42,7 @@ namespace VELBEVIK
                 string Err = envelope.Attributes["Err"].Value;
             	string TrangThai = envelope.Attributes["TrangThai"].Value;
                 string noiDungPhanHoi = clsAll.T2U(envelope.InnerText);
-                if(Err == "yes")
+                if(Err == "yes" || Err == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "Khai Bao");
@@ -166,7 +166,7 @@ namespace VELBEVIK
                 string Err = envelope.Attributes["Err"].Value;
                 string TrangThai = envelope.Attributes["TrangThai"].Value;
                 string noiDungPhanHoi = clsAll.T2U(envelope.InnerText);
-                if (Err == "yes")
+                if (Err == "yes" || Err == "yes:system")
                 {
                     EnableControl(true);
                     MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + noiDungPhanHoi + "'", this.Name, "XacNhanKB");

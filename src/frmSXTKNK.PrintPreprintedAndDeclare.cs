@@ -274,7 +274,7 @@ namespace VELBEVIK
                 string msg = clsAll.T2U(root.InnerText);
                 XmlNode node;
                 //Khai báo có lỗi
-                if (err == "yes")
+                if (err == "yes" || err == "yes:system")
                 {
                     this.EnableControl(true);
                     MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + msg + "'", this.Name, "Khai Bao");

@@ -41,7 +41,7 @@ namespace VELBEVIK
 					string err = root.Attributes["Err"].Value;
 					string stt = root.Attributes["TrangThai"].Value;
 					string msg = clsAll.T2U(root.InnerText);
-					if (err == "yes")
+					if (err == "yes" || err == "yes:system")
 					{
 						this.EnableControl(true);
 						MessageBoxHelper.Show("Khai báo không thành công vì lý do sau: '" + msg + "'", base.Name, "Khai Bao");
@@ -169,7 +169,7 @@ namespace VELBEVIK
 				string err = root.Attributes["Err"].Value;
 				string stt = root.Attributes["TrangThai"].Value;
 				string msg = clsAll.T2U(root.InnerText);
-				if (err == "yes")
+				if (err == "yes" || err == "yes:system")
 				{
 					this.EnableControl(true);
 					MessageBoxHelper.Show("Hủy khai báo không thành công vì lý do sau: '" + msg + "'", base.Name, "Khai Bao");
@@ -288,7 +288,7 @@ namespace VELBEVIK
 				string err = root.Attributes["Err"].Value;
 				string stt = root.Attributes["TrangThai"].Value;
 				string msg = clsAll.T2U(root.InnerText);
-				if (err == "yes")
+				if (err == "yes" || err == "yes:system")
 				{
 					this.EnableControl(true);
 					MessageBoxHelper.Show("Xác nhận khai báo không thành công vì lý do sau: '" + msg + "'", base.Name, "XacNhanKB");
