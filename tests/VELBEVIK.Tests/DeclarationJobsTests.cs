@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using System.Xml;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using VELBEVIK;
@@ -597,6 +598,31 @@ namespace VELBEVIK.Tests
             shown = Run(form, "btnPHANHOI_Click");
             Assert.StartsWith("Phụ lục đã được duyệt.", shown.Last());
             Assert.Equal("3", clsDalOLE.GetFValue("SELECT TRANG_THAI" + khoa));
+        }
+
+        // An extension appendix (H06) tells customs the end date after the extension as the new information, the one
+        // before it as the old.
+        [Fact]
+        public void ExtensionAppendix_IsDeclaredWithTheExtendedEndDateAsTheNewInformation()
+        {
+            ToKhai("frmGCTKNK").Dispose();
+            frmGCPhuLuc form = new frmGCPhuLuc { ouHDGC = Settings.GlobalHDGC };
+            form.Show();
+            Application.DoEvents();
+            form.RefreshForm();
+            Get<TextBox>(form, "txtSOPK").Text = "PL02";
+            Run(form, "btnGHI_Click");
+            clsDalOLE.AffectData("INSERT INTO GC_DPHULUC_NOIDUNG(HD_ID,PK_ID,MA_LPK,DOI_TUONG,KIEU_DC,NGAY_TRUOCGH,NGAY_SAUGH) VALUES(1," + form.ouPKHD.PK_ID + ",'H06','HD','DC',#12/31/2030#,#06/30/2031#)");
+            form.Hide();
+
+            List<string> shown = Run(form, "btnKHAIBAO_Click");
+
+            XmlDocument nhan = new XmlDocument();
+            nhan.Load(Path.Combine((string)typeof(HQServerFixture).GetField("xThuMuc", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(hq), "HQServer.xml"));
+            XmlDocument pk = new XmlDocument();
+            pk.LoadXml(nhan.SelectNodes("HQServer/KHAIBAO/NOI_DUNG").Cast<XmlNode>().Last().InnerText);
+            Assert.True(pk.SelectSingleNode("Root/NoiDungs/NoiDung") != null, string.Join("\n", shown));
+            Assert.Equal("06/30/2031|12/31/2030", pk.SelectSingleNode("Root/NoiDungs/NoiDung/NewInfo").InnerText + "|" + pk.SelectSingleNode("Root/NoiDungs/NoiDung/OldInfo").InnerText);
         }
 
         [Fact]
