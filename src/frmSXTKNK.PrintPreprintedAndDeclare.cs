@@ -138,7 +138,7 @@ namespace VELBEVIK
                     //PL
                     int count = 0;
                     int trang = 0;
-                    Excel.Worksheet PLNew = new Excel.Worksheet();
+                    Excel.Worksheet PLNew = null;
                     int R = 7;
                     int RG = 20;
                     int soTrang = Convert.ToInt32(grdListData.RowCount / 9);
