@@ -3181,7 +3181,7 @@ namespace VELBEVIK
                     xlSheet.get_Range("P36", "P36").Value2 = txtTONGTHUE.Text;
 
                     int iRowCount = 0, iPL = 0;
-                    Excel.Worksheet xlShPL = new Excel.Worksheet();
+                    Excel.Worksheet xlShPL = null;
                     int dtStart = 7, thueStart = 20;
                     int tongPL = Convert.ToInt32((grdListData.RowCount - 1) / 9);
                     if ((grdListData.RowCount - 1) % 9 > 0) tongPL = tongPL + 1;
