@@ -266,7 +266,7 @@ namespace VELBEVIK {
                 
                     //Lap Phu luc
                     int dem = 0, nPL = 0;
-                    Excel.Worksheet sheet = new Microsoft.Office.Interop.Excel.Worksheet() as Excel.Worksheet;
+                    Excel.Worksheet sheet = null;
                     int Hdong = 10, Hthue = 28;
                     int sopl = Convert.ToInt32((grdListData.RowCount - 1) / 15);
                     if ((grdListData.RowCount - 1) % 15 > 0) sopl++;
@@ -364,7 +364,7 @@ namespace VELBEVIK {
                 sheetDN.get_Range("AJ49", "AJ49").Value2 = DateTime.Today.Month;
                 sheetDN.get_Range("AL49", "AL49").Value2 = DateTime.Today.Year;
 
-                Excel.Worksheet sheetTem = new Microsoft.Office.Interop.Excel.Worksheet() as Excel.Worksheet;
+                Excel.Worksheet sheetTem = null;
                 sheetDN.Copy(om, sheetDN);
                 sheetTem = wb.Worksheets[2] as Excel.Worksheet;
                 sheetTem.Name = "TK_HQ";
