@@ -323,7 +323,7 @@ using Excel = Microsoft.Office.Interop.Excel;
                     {
                         oSheet.Range["C24", "C24"].Value2 = "(Chi tiết hàng theo phụ lục đính kèm)";
                         oSheet.Range["AB42", "AB42"].Value2 = gtriHD;
-                        oSheetTemp = new Excel.WorksheetClass();
+                        oSheetTemp = null;
                         int i = 0;
                         int row = 0;
                         int Dong = 8;
@@ -367,7 +367,7 @@ using Excel = Microsoft.Office.Interop.Excel;
                         int row = 0;
                         int Dong = 10;
                         int RowKte = 9;
-                        Excel.Worksheet oSheet_PL = new Excel.WorksheetClass();
+                        Excel.Worksheet oSheet_PL = null;
                         decimal gtriHD_PL = 0M;
                         for (int j = 0; j < (this.grdListData.Rows.Count - 1); j++)
                         {
@@ -415,7 +415,7 @@ using Excel = Microsoft.Office.Interop.Excel;
                     oSheet.Range["Y46", "Y46"].Value2 = DateAndTime.Today.Day;
                     oSheet.Range["AB46", "AB46"].Value2 = DateAndTime.Today.Month;
                     oSheet.Range["AE46", "AE46"].Value2 = DateAndTime.Today.Year;
-                    Excel.Worksheet oSheet_HQ = new Excel.WorksheetClass();
+                    Excel.Worksheet oSheet_HQ = null;
                     oSheet.Copy(missing, oSheet);
                     oSheet_HQ = oBook.Worksheets[2] as Excel.Worksheet;
                     oSheet_HQ.Name = "TK_HQ";
@@ -426,9 +426,9 @@ using Excel = Microsoft.Office.Interop.Excel;
                     while (iSheet < iCountSheet)
                     {
                         iCopy++;
-                        Excel.Worksheet oSheetX = new Excel.WorksheetClass();
+                        Excel.Worksheet oSheetX = null;
                         oSheetX = oBook.Worksheets[iCopy + iSheet] as Excel.Worksheet;
-                        Excel.Worksheet oSheet_New = new Excel.WorksheetClass();
+                        Excel.Worksheet oSheet_New = null;
                         oSheetX.Copy(missing, oSheetX);
                         iSheet++;
                         oSheet_New = oBook.Worksheets[iCopy + iSheet] as Excel.Worksheet;
