@@ -398,7 +398,7 @@ namespace VELBEVIK
 					
 					int ist=0;
 					int pl=0;
-					Excel.Worksheet myExcelWorksheetPL = new Excel.Worksheet();
+					Excel.Worksheet myExcelWorksheetPL = null;
 					int rowst=6;
 					int TongSoPhuLuc =Convert.ToInt32((grdListData.RowCount-1)/18);
 					if((grdListData.RowCount-1)%18 >0)
