@@ -263,7 +263,7 @@ namespace VELBEVIK
                     //Tao tokhai phu luc
                     int lanthu = 0;
                     int tanghangtrang = 0;
-                    Excel.Worksheet PhuLucNext = new Excel.Worksheet();
+                    Excel.Worksheet PhuLucNext = null;
                     int dong = 10;
                     int dong1 = 28;
                     int sotohoapl = (grdListData.RowCount / 9);
@@ -346,7 +346,7 @@ namespace VELBEVIK
                 workSheet.get_Range("AL49", "AL49").Value2 = DateTime.Today.Year;
 
                 //Tao file HQ
-				Excel.Worksheet HQ = new Excel.Worksheet();
+				Excel.Worksheet HQ = null;
                 workSheet.Copy(missing, workSheet);
                 HQ = (Excel.Worksheet)workBook.Worksheets[2];
                 HQ.Name = "TK_HQ";
@@ -357,9 +357,9 @@ namespace VELBEVIK
                 while (demso < sotrang)
                 {
                     tuoi = tuoi + 1;
-                    Excel.Worksheet HQr = new Excel.Worksheet();
+                    Excel.Worksheet HQr = null;
                     HQr = (Excel.Worksheet)workBook.Worksheets[tuoi + demso];
-                    Excel.Worksheet NameSheetHQ = new Excel.Worksheet();
+                    Excel.Worksheet NameSheetHQ = null;
                     HQr.Copy(missing, HQr);
                     demso = demso + 1;
                     NameSheetHQ = (Excel.Worksheet)workBook.Worksheets[tuoi + demso];
