@@ -202,7 +202,7 @@ namespace VELBEVIK
                     wsheet.get_Range("AB42", "AB42").Value2 = ii;
                     nn = 0;
                     nnTime = 0;
-                    wsheetTemp = new Excel.Worksheet();
+                    wsheetTemp = null;
                     int kkPL = 8; // 9 - 1(Bat dau): moi trang chi tinh 25
                     int ii1 = Convert.ToInt32(grdListData.RowCount / 25);
                     if (grdListData.RowCount % 25 > 0) ii1 = ii1 + 1;
@@ -244,7 +244,7 @@ namespace VELBEVIK
                 if (iiThue > 0)
                 {
                     int jj = 0, jjll = 0;
-                    var wsheetTempThue = (Excel.Worksheet)new Excel.Worksheet();
+                    Excel.Worksheet wsheetTempThue = null;
                     int jjt = 10;
                     int jj1 = Convert.ToInt32((grdListData.RowCount - 1) / 9);
                     int i1;
@@ -296,7 +296,7 @@ namespace VELBEVIK
                 wsheet.get_Range("AE46", "AE46").Value2 = DateTime.Today.Year;
 
                 //Sep to khai HQ
-                var wsheetHQ = new Excel.Worksheet();
+                Excel.Worksheet wsheetHQ = null;
                 wsheet.Copy(Nothing, wsheet);
                 wsheetHQ = wb.Worksheets[2] as Excel.Worksheet;
                 wsheetHQ.Name = "TK_HQ";
@@ -308,9 +308,9 @@ namespace VELBEVIK
                 while (j_ < iii)
                 {
                     ijj++;
-                    var HQwsheet = new Excel.Worksheet();
+                    Excel.Worksheet HQwsheet = null;
                     HQwsheet = wb.Worksheets[ijj + j_] as Excel.Worksheet;
-                    var HQwshtem = new Excel.Worksheet();
+                    Excel.Worksheet HQwshtem = null;
                     HQwsheet.Copy(Nothing, HQwsheet);
                     j_++;
                     HQwshtem = wb.Worksheets[ijj + j_] as Excel.Worksheet;
