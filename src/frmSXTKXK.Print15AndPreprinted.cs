@@ -363,7 +363,7 @@ namespace VELBEVIK
 					worksheet.get_Range("AE33", "AE33").Value2 = tongTriGia;
 					int lineNo = 0;
 					int soPhuLuc = 0;
-					Excel.Worksheet currentSheet = new Excel.WorksheetClass();
+					Excel.Worksheet currentSheet = null;
 					int excelRow = 6;
 					int tongSoPhuLuc = Convert.ToInt32(this.grdListData.RowCount / 18);
 					if (this.grdListData.RowCount % 18 > 0)
