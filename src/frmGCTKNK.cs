@@ -301,7 +301,7 @@ namespace VELBEVIK
                     worksheet.get_Range("AB27", "AB27").Value2 = total;
                     int rowOnSheet = 0;
                     int appendixCount = 0;
-                    Excel.Worksheet appendixSheet = new Excel.WorksheetClass();
+                    Excel.Worksheet appendixSheet = null;
                     int row = 7;
                     int appendixTotal = Convert.ToInt32(this.grdListData.RowCount / 9);
                     if ((this.grdListData.RowCount % 9) > 0)
