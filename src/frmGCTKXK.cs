@@ -310,7 +310,7 @@ namespace VELBEVIK
 
 					int nDongPS = 0;
 					int nPL = 0;
-					Excel.Worksheet currentPS = new Excel.WorksheetClass();
+					Excel.Worksheet currentPS = null;
 					int nDongTo = 6;
 					int mPL = Convert.ToInt32(grdListData.RowCount / 18);
 					if (grdListData.RowCount % 18 > 0)
