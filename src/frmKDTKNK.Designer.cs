@@ -3177,7 +3177,7 @@ namespace VELBEVIK
                     xlSheet.get_Range("AB27", "AB27").Value2 = tri_gia;
                     xlSheet.get_Range("I35", "I35").Value2 = thue_nk.ToString("#,##0") + " VND";
                     xlSheet.get_Range("V35", "V35").Value2 = thue_gt.ToString("#,##0") + " VND";
-                    xlSheet.get_Range("AD35", "AD35").Value2 = phu_thu.ToString("#,##0.00") + " VND";
+                    xlSheet.get_Range("AD35", "AD35").Value2 = phu_thu.ToString("#,##0") + " VND";
                     xlSheet.get_Range("P36", "P36").Value2 = txtTONGTHUE.Text;
 
                     int iRowCount = 0, iPL = 0;

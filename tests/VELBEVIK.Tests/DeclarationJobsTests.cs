@@ -306,6 +306,8 @@ namespace VELBEVIK.Tests
         [InlineData("frmSXTKXK", "tt15", "TKDN!HAG_TEN1=Chi tiết hàng theo phụ lục|PL3!HAG_TEN6=Hàng 20")]
         [InlineData("frmGCTKXK", "tt15", "TKDN!HAG_TEN1=Chi tiết hàng theo phụ lục|PL3!HAG_TEN6=Hàng 20")]
         [InlineData("frmKDTKNK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL3!B9=Hàng 20|TOKHAI!AD35=0")]
+        // (the other-charges total written in whole VND, as with three lines or fewer)
+        [InlineData("frmKDTKNK", "anchi", "TOKHAI!AD35=0 VND")]
         [InlineData("frmSXTKNK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL3!B9=Hàng 20|TOKHAI!AD35=0")]
         [InlineData("frmGCTKNK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL3!B9=Hàng 20")]
         [InlineData("frmKDTKXK", "anchi", "TOKHAI!C24=(Chi tiết hàng theo phụ lục|PL2!B8=Hàng 20|PL1!B25=Cộng phụ lục số: 1")]
