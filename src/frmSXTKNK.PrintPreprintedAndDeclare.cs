@@ -133,7 +133,7 @@ namespace VELBEVIK
                     newSheet.get_Range("AB27", "AB27").Value2 = totalTG;
                     newSheet.get_Range("I35", "I35").Value2 = totalT.ToString("#,##0") + " VND";
                     newSheet.get_Range("V35", "V35").Value2 = totalVAT.ToString("#,##0") + " VND";
-                    newSheet.get_Range("AD35", "AD35").Value2 = totalPT.ToString("#,##0.00") + " VND";
+                    newSheet.get_Range("AD35", "AD35").Value2 = totalPT.ToString("#,##0") + " VND";
                     newSheet.get_Range("P36", "P36").Value2 = txtTONGTHUE.Text;
                     //PL
                     int count = 0;
