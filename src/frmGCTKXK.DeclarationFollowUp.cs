@@ -122,13 +122,13 @@ namespace VELBEVIK
 				MA_DV = VELBEVIK.Qk.Settings.fMADV,
 				TEN_DV = VELBEVIK.Qk.Settings.fTENDV
 			};
-			_GC_TKXK.SoTNDT = this.txtSOTNDT.Text;
-			_GC_TKXK.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(this.txtNGAYTNDT.Text)).Year.ToString();
-			_GC_TKXK.MessageID = Guid.NewGuid().ToString();
-			_GC_TKXK.ReferenceID = Guid.NewGuid().ToString().ToUpper();
-			string sndxml = _GC_TKXK.XNKB_GET_SENDXML();
 			try
 			{
+				_GC_TKXK.SoTNDT = this.txtSOTNDT.Text;
+				_GC_TKXK.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(this.txtNGAYTNDT.Text)).Year.ToString();
+				_GC_TKXK.MessageID = Guid.NewGuid().ToString();
+				_GC_TKXK.ReferenceID = Guid.NewGuid().ToString().ToUpper();
+				string sndxml = _GC_TKXK.XNKB_GET_SENDXML();
 				this.lblSTATUSDG.Text = "Đang gửi yêu cầu xác nhận khai báo...";
 				clsPrivate.ProgressMe(this.prgPrssDG, 100, true);
 				string rspxml = clsKDTService.Send(sndxml);

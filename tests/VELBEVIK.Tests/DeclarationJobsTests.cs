@@ -458,6 +458,32 @@ namespace VELBEVIK.Tests
             Assert.Equal("0|", Luu(form, "TRANG_THAI") + "|" + Luu(form, "HQ_REFERENCE"));
         }
 
+        // Under a day-first culture a receipt date after the 12th, turned month-first, does not convert: the processing
+        // export's confirmation reports it and gives the form back (the error escaped with the form's controls disabled).
+        [Fact]
+        public void GcExportConfirmedUnderADayFirstCulture_ReportsAnUnreadableReceiptDateAndFreesTheForm()
+        {
+            Form form = ToKhai("frmGCTKXK");
+            KhaiBao(form);
+            clsDalOLE.AffectData("UPDATE " + Khoa(form).Replace(" WHERE ", " SET NGAY_TNDT=#03/25/" + DateTime.Today.Year + "# WHERE "));
+            Nap(form);
+
+            System.Globalization.CultureInfo cu = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+            List<string> shown;
+            try
+            {
+                shown = Run(form, "btnPHANHOI_Click");
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cu;
+            }
+
+            Assert.StartsWith("Có lỗi", shown.Last());
+            Assert.True(form.Controls.Cast<Control>().All(c => c.Enabled));
+        }
+
         // Under a day-first culture the registration date of the confirmation is stored as the day it is.
         [Fact]
         public void SxxkExportConfirmedUnderADayFirstCulture_KeepsItsRegistrationDate()
