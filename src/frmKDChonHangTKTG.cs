@@ -3,7 +3,7 @@
  * DHANGTKTG_PP1 with its share of freight and insurance and its value in foreign and local
  * currency. LoadData shows only lines not yet written for that declaration, so saved rows drop out
  * after each save, and when none remain the dialog closes with Yes. A tick can be toggled by
- * clicking the check column, inverted for all rows by the picture above it, or toggled and saved
+ * clicking the check column, inverted for all rows by the picture above it, or ticked and saved
  * at once by a double-click.
  */
 using System;
@@ -31,9 +31,10 @@ namespace VELBEVIK
         {
             if (e.RowIndex >= 0)
             {
-                // Toggles the row and then saves at once through btnGHI, so a double-click writes
-                // the row without a separate button press.
-                grdRIENG.CurrentRow.Cells["xCheck"].Value = !Convert.ToBoolean(grdRIENG.CurrentRow.Cells["xCheck"].Value);
+                // Ticks the row (whatever the click before it on the check column did) and then
+                // saves at once through btnGHI, so a double-click writes the row without a separate
+                // button press.
+                grdRIENG.CurrentRow.Cells["xCheck"].Value = true;
                 btnGHI.PerformClick();
             }
         }

@@ -266,5 +266,29 @@ namespace VELBEVIK.Tests
                 Directory.Delete(thuMuc, true);
             }
         }
+
+        // The value declaration's goods chooser: a double-click on the tick column of an unticked line (its first click
+        // ticks the line, its double-click untoggled it again before the save) writes that line.
+        [Fact]
+        public void ValueDeclarationGoodsChooser_DoubleClickOnTheTickColumnWritesThatLine()
+        {
+            ThemToKhai(1, "NKD01", Settings.fMADV, "NULL");
+            clsDalOLE.AffectData("UPDATE DTOKHAIMD SET TONG_TGKB=1000,PHI_VC=50,PHI_BH=10,TYGIA_VND=20 WHERE TK_ID=1");
+            clsDalOLE.AffectData("INSERT INTO DHANGMDDK(TK_ID,HANG_ID,STT,TEN_HANG,MA_HS,NUOC_XX,LUONG,MA_DVT,DGIA_KB,TRIGIA_KB) VALUES(1,1,1,'Linh kiện','85423100','KR',1,'PCE',100,100)");
+            List<string> thongBao = new List<string>();
+            frmKDChonHangTKTG frm = new frmKDChonHangTKTG { xTKID = "1" };
+            frm.Show();
+            DataGridView grd = O<DataGridView>(frm, "grdRIENG");
+            grd.CurrentCell = grd.Rows[0].Cells["xCheck"];
+            DataGridViewCellEventArgs o = new DataGridViewCellEventArgs(grd.Columns["xCheck"].Index, 0);
+            KhiMo(() =>
+            {
+                typeof(frmKDChonHangTKTG).GetMethod("grdRIENG_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { grd, o });
+                typeof(frmKDChonHangTKTG).GetMethod("grdRIENG_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { grd, o });
+            }, Buoc(() => DangMo<dlgMessageBox>() != null, () => DongThongBao(thongBao)));
+            Assert.Equal(new[] { "Đã Ghi Xong" }, thongBao);
+            Assert.Equal("2120", clsDalOLE.GetFValue("SELECT TRIGIA_VND FROM DHANGTKTG_PP1 WHERE TK_ID=1 AND HANG_ID=1"));
+            frm.Dispose();
+        }
     }
 }
