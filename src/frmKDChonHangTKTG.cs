@@ -7,6 +7,7 @@
  * at once by a double-click.
  */
 using System;
+using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace VELBEVIK
@@ -95,9 +96,16 @@ namespace VELBEVIK
                         dTriGiaTuAn = dTriGiaTuAn*xTYGIA_VND;
 
                         // TRIGIA_NGTE is the sum before the exchange rate is applied and
-                        // TRIGIA_VND is that sum multiplied by it; only the two id strings pass
-                        // through SqlText.
-                        clsDalOLE.AffectData("INSERT INTO DHANGTKTG_PP1(TK_ID,HANG_ID,GIA_HOADON,PHI_VC,PHI_BH,TRIGIA_NGTE,TRIGIA_VND) VALUES('" + SqlText(xTKID) + "','" + SqlText(xHANG_ID) + "','" + xDGIA_KB + "','" + dPHI_VC + "','" + dPHI_BH + "','" + (xDGIA_KB + dPHI_VC + dPHI_BH) + "','" + dTriGiaTuAn + "')");
+                        // TRIGIA_VND is that sum multiplied by it; the values go as parameters, so
+                        // the amounts keep their fractions whatever the decimal separator.
+                        clsDalOLE.AffectData("INSERT INTO DHANGTKTG_PP1(TK_ID,HANG_ID,GIA_HOADON,PHI_VC,PHI_BH,TRIGIA_NGTE,TRIGIA_VND) VALUES(?,?,?,?,?,?,?)", null, null,
+                            clsDalOLE.CreateParameter("@TK_ID", OleDbType.VarWChar, xTKID),
+                            clsDalOLE.CreateParameter("@HANG_ID", OleDbType.VarWChar, xHANG_ID),
+                            clsDalOLE.CreateParameter("@GIA_HOADON", OleDbType.Double, xDGIA_KB),
+                            clsDalOLE.CreateParameter("@PHI_VC", OleDbType.Double, dPHI_VC),
+                            clsDalOLE.CreateParameter("@PHI_BH", OleDbType.Double, dPHI_BH),
+                            clsDalOLE.CreateParameter("@TRIGIA_NGTE", OleDbType.Double, xDGIA_KB + dPHI_VC + dPHI_BH),
+                            clsDalOLE.CreateParameter("@TRIGIA_VND", OleDbType.Double, dTriGiaTuAn));
                     }
                 }
             }
@@ -117,13 +125,6 @@ namespace VELBEVIK
             {
                 MessageBoxHelper.Show("Bạn phải click chọn hàng trước khi bấm nút này!", eAlertType.CanhBao);
             }
-        }
-
-        private static string SqlText(object value)
-        {
-            // Doubles each single quote so the value stays inside one quoted SQL literal; a null
-            // value becomes an empty string.
-            return Convert.ToString(value).Replace("'", "''");
         }
 
         private void LoadData()

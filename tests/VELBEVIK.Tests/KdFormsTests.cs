@@ -290,5 +290,41 @@ namespace VELBEVIK.Tests
             Assert.Equal("2120", clsDalOLE.GetFValue("SELECT TRIGIA_VND FROM DHANGTKTG_PP1 WHERE TK_ID=1 AND HANG_ID=1"));
             frm.Dispose();
         }
+
+        // The goods chooser saves amounts with fractions under the Vietnamese culture (comma as the decimal
+        // separator): 100.5 with freight 50 and insurance 10 on a total of 1000 at rate 20 gives 106.53 and 2130.6
+        // (the amounts went into the SQL text as "100,5", which the insert refused).
+        [Fact]
+        public void ValueDeclarationGoodsChooser_WritesAmountsWithFractionsUnderTheVietnameseCulture()
+        {
+            ThemToKhai(1, "NKD01", Settings.fMADV, "NULL");
+            clsDalOLE.AffectData("UPDATE DTOKHAIMD SET TONG_TGKB=1000,PHI_VC=50,PHI_BH=10,TYGIA_VND=20 WHERE TK_ID=1");
+            clsDalOLE.AffectData("INSERT INTO DHANGMDDK(TK_ID,HANG_ID,STT,TEN_HANG,MA_HS,NUOC_XX,LUONG,MA_DVT,DGIA_KB,TRIGIA_KB) VALUES(1,1,1,'Linh kiện','85423100','KR',1,'PCE',100.5,100.5)");
+            List<string> thongBao = new List<string>();
+            System.Globalization.CultureInfo vanHoa = System.Threading.Thread.CurrentThread.CurrentCulture;
+            frmKDChonHangTKTG frm = new frmKDChonHangTKTG { xTKID = "1" };
+            frm.Show();
+            DataGridView grd = O<DataGridView>(frm, "grdRIENG");
+            grd.CurrentCell = grd.Rows[0].Cells["xCheck"];
+            typeof(frmKDChonHangTKTG).GetMethod("grdRIENG_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { grd, new DataGridViewCellEventArgs(grd.Columns["xCheck"].Index, 0) });
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+            try
+            {
+                KhiMo(() => O<Button>(frm, "btnGHI").PerformClick(), Buoc(() => DangMo<frmXuLyLoi>() != null || DangMo<dlgMessageBox>() != null, () =>
+                {
+                    if (DangMo<frmXuLyLoi>() != null) { thongBao.Add("lỗi"); DangMo<frmXuLyLoi>().Close(); } else DongThongBao(thongBao);
+                }));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = vanHoa;
+            }
+            Assert.Equal(new[] { "Đã Ghi Xong" }, thongBao);
+            System.Data.DataRow r = clsDalOLE.GetDataSet("SELECT GIA_HOADON,TRIGIA_NGTE,TRIGIA_VND FROM DHANGTKTG_PP1 WHERE TK_ID=1 AND HANG_ID=1").Tables[0].Rows[0];
+            Assert.Equal(100.5, Convert.ToDouble(r["GIA_HOADON"]), 6);
+            Assert.Equal(106.53, Convert.ToDouble(r["TRIGIA_NGTE"]), 6);
+            Assert.Equal(2130.6, Convert.ToDouble(r["TRIGIA_VND"]), 6);
+            frm.Dispose();
+        }
     }
 }
