@@ -1387,6 +1387,11 @@ namespace VELBEVIK
 
 		private void mF11_Click(object sender, System.EventArgs e)
 		{
+			if (xLock)
+			{
+				MessageBoxHelper.Show("Tờ khai đang ở trạng thái khóa do đã khai báo, không xóa được hàng của tờ khai trị giá!", eAlertType.CanhBao);
+				return ;
+			}
 			if (btnXOAHANG.StopError)
 			{
 				btnXOAHANG.StopError = false;

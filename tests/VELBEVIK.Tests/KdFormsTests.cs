@@ -326,5 +326,31 @@ namespace VELBEVIK.Tests
             Assert.Equal(2130.6, Convert.ToDouble(r["TRIGIA_VND"]), 6);
             frm.Dispose();
         }
+
+        // F11 on a value declaration opened locked (its declaration already declared) deletes no goods: the keys
+        // honour the lock as the disabled delete buttons do.
+        [Fact]
+        public void LockedValueDeclaration_F11DeletesNoGoods()
+        {
+            ThemToKhai(1, "NKD01", Settings.fMADV, "101");
+            clsDalOLE.AffectData("INSERT INTO DHANGMDDK(TK_ID,HANG_ID,STT,TEN_HANG,MA_HS,NUOC_XX,LUONG,MA_DVT,DGIA_KB,TRIGIA_KB) VALUES(1,1,1,'Linh kiện','85423100','KR',1,'PCE',100,100)");
+            clsDalOLE.AffectData("INSERT INTO DTKTG_PP1(TK_ID,NGAY_XK,QUYEN_SD,PHU_THUOC,TRA_THEM,TIEU_THUC,QUAN_HE,ANH_HUONG,NEU_RO,NGAY_KB,NGUOI_KB,CHUC_DANH) VALUES(1,#03/01/2024#,True,False,False,False,False,False,'',#03/15/2024#,'Nguyễn Văn A','Giám đốc')");
+            clsDalOLE.AffectData("INSERT INTO DHANGTKTG_PP1(TK_ID,HANG_ID,GIA_HOADON,PHI_VC,TRIGIA_NGTE,TRIGIA_VND) VALUES(1,1,100,5,105,2100)");
+            List<string> thongBao = new List<string>();
+            frmKDTKTG tg = new frmKDTKTG { xTKID = "1", xTYGIAVND = "20", xLock = true };
+            tg.Show();
+            Assert.False(O<Button>(tg, "btnXOAHANG").Enabled);
+            KhiMo(() => typeof(frmKDTKTG).GetMethod("mF11_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tg, new object[] { null, EventArgs.Empty }),
+                Buoc(() => DangMo<dlgMessageBox>() != null, () =>
+                {
+                    dlgMessageBox d = DangMo<dlgMessageBox>();
+                    thongBao.Add(d.label1.Text);
+                    (d.PanelYesNo.Visible ? d.btnYes : d.btnOKOnly).PerformClick();
+                }));
+            Assert.Single(thongBao);
+            Assert.StartsWith("Tờ khai đang ở trạng thái khóa", thongBao[0]);
+            Assert.Equal("1", clsDalOLE.GetFValue("SELECT COUNT(*) FROM DHANGTKTG_PP1 WHERE TK_ID=1"));
+            tg.Dispose();
+        }
     }
 }
