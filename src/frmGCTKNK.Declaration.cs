@@ -273,13 +273,13 @@ namespace VELBEVIK
             oFT.MA_DV = Qk.Settings.fMADV;
             oFT.TEN_DV = Qk.Settings.fTENDV;
             myKB.FromTo = oFT;
-            myKB.SoTNDT = txtSOTNDT.Text;
-			myKB.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(txtNGAYTNDT.Text)).Year.ToString();
-            myKB.MessageID = Guid.NewGuid().ToString();
-            myKB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
-            String strSend = myKB.XNKB_GET_SENDXML();
             try
             {
+                myKB.SoTNDT = txtSOTNDT.Text;
+                myKB.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(txtNGAYTNDT.Text)).Year.ToString();
+                myKB.MessageID = Guid.NewGuid().ToString();
+                myKB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
+                String strSend = myKB.XNKB_GET_SENDXML();
                 lblSTATUSDG.Text = "Đang gửi yêu cầu xác nhận khai báo...";
                 clsPrivate.ProgressMe(prgPrssDG, 100, true);
 

@@ -366,20 +366,18 @@ namespace VELBEVIK
 
             KB.FromTo = FROMTO;
 
-            KB.SoTNDT = txtSOTNDT.Text;
-
-            KB.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(txtNGAYTNDT.Text)).Year.ToString();
-
-            KB.MessageID = Guid.NewGuid().ToString();
-
-            KB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
-
-            string SEND = KB.XNKB_GET_SENDXML();
-
-
-
             try
             {
+                KB.SoTNDT = txtSOTNDT.Text;
+
+                KB.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(txtNGAYTNDT.Text)).Year.ToString();
+
+                KB.MessageID = Guid.NewGuid().ToString();
+
+                KB.ReferenceID = Guid.NewGuid().ToString().ToUpper();
+
+                string SEND = KB.XNKB_GET_SENDXML();
+
                 lblSTATUSDG.Text = "Đang gửi yêu cầu xác nhận khai báo...";
 
                 clsPrivate.ProgressMe(prgPrssDG, 100, true);

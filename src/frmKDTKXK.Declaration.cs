@@ -334,15 +334,15 @@ namespace VELBEVIK
             myFROMTO.MA_DV = Settings.fMADV;
             myFROMTO.TEN_DV = Settings.fTENDV;
             KB_SendClass.FromTo = myFROMTO;
-            KB_SendClass.SoTNDT = txtSOTNDT.Text;
-            KB_SendClass.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(txtNGAYTNDT.Text)).Year.ToString();
-            KB_SendClass.MessageID = Guid.NewGuid().ToString();
-            KB_SendClass.ReferenceID = Guid.NewGuid().ToString().ToUpper();
-
-            string str = KB_SendClass.XNKB_GET_SENDXML();
-
             try
             {
+                KB_SendClass.SoTNDT = txtSOTNDT.Text;
+                KB_SendClass.NamTNDT = Convert.ToDateTime(clsAll.DateVN2US(txtNGAYTNDT.Text)).Year.ToString();
+                KB_SendClass.MessageID = Guid.NewGuid().ToString();
+                KB_SendClass.ReferenceID = Guid.NewGuid().ToString().ToUpper();
+
+                string str = KB_SendClass.XNKB_GET_SENDXML();
+
                 // Gui yeu cau khai bao
                 lblSTATUSDG.Text = "Đang gửi yêu cầu xác nhận khai báo...";
                 clsPrivate.ProgressMe(prgPrssDG, 100, true);

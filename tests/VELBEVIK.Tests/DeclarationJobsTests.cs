@@ -458,12 +458,16 @@ namespace VELBEVIK.Tests
             Assert.Equal("0|", Luu(form, "TRANG_THAI") + "|" + Luu(form, "HQ_REFERENCE"));
         }
 
-        // Under a day-first culture a receipt date after the 12th, turned month-first, does not convert: the processing
-        // export's confirmation reports it and gives the form back (the error escaped with the form's controls disabled).
-        [Fact]
-        public void GcExportConfirmedUnderADayFirstCulture_ReportsAnUnreadableReceiptDateAndFreesTheForm()
+        // Under a day-first culture a receipt date after the 12th, turned month-first, does not convert: the
+        // confirmation reports it and gives the form back (the error escaped with the form's controls disabled).
+        [Theory]
+        [InlineData("frmKDTKNK")]
+        [InlineData("frmKDTKXK")]
+        [InlineData("frmGCTKNK")]
+        [InlineData("frmGCTKXK")]
+        public void ConfirmedUnderADayFirstCulture_ReportsAnUnreadableReceiptDateAndFreesTheForm(string ten)
         {
-            Form form = ToKhai("frmGCTKXK");
+            Form form = ToKhai(ten);
             KhaiBao(form);
             clsDalOLE.AffectData("UPDATE " + Khoa(form).Replace(" WHERE ", " SET NGAY_TNDT=#03/25/" + DateTime.Today.Year + "# WHERE "));
             Nap(form);
@@ -481,7 +485,9 @@ namespace VELBEVIK.Tests
             }
 
             Assert.StartsWith("Có lỗi", shown.Last());
-            Assert.True(form.Controls.Cast<Control>().All(c => c.Enabled));
+            // Given back: its sending panel hidden or, on a form without one, its controls enabled again.
+            Control panel = form.Controls.Find("pSTATUS", true).FirstOrDefault();
+            Assert.True(panel != null ? !panel.Visible : form.Controls.Cast<Control>().All(c => c.Enabled));
         }
 
         // Under a day-first culture the registration date of the confirmation is stored as the day it is.
