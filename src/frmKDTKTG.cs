@@ -1807,7 +1807,7 @@ namespace VELBEVIK
                         {
                             #region In phu luc
 
-                            Excel.Worksheet newSheet = new Excel.Worksheet();
+                            Excel.Worksheet newSheet = null;
 
                             int PHULUC_MAX = 20;
                             int SoDong = dt.Rows.Count;
