@@ -84,7 +84,7 @@ namespace VELBEVIK
 
         public override string UpdateStatement(string WhereClause)
         {
-            return UpdateStatement("" , WhereClause);
+            return UpdateStatement("HD_ID = " + clsAll.IsDBNULL(HD_ID, 3) + ", TK_ID = " + clsAll.IsDBNULL(TK_ID, 3) + ", MA_HANG = " + clsAll.IsDBNULL(MA_HANG, 1) + ", MA_PHU = " + clsAll.IsDBNULL(MA_PHU, 3), WhereClause);
         }
 
         public override string UpdateStatement()

@@ -104,7 +104,7 @@ namespace VELBEVIK {
         }
         
         public override string UpdateStatement(string WhereClause) {
-            return this.UpdateStatement("", WhereClause);
+            return this.UpdateStatement("HD_ID = " + VELBEVIK.clsAll.IsDBNULL(this.HD_ID, (3)) + ", TK_ID = " + VELBEVIK.clsAll.IsDBNULL(this.TK_ID, (3)) + ", MA_HANG = " + VELBEVIK.clsAll.IsDBNULL(this.MA_HANG, 1) + ", MA_PHU = " + VELBEVIK.clsAll.IsDBNULL(this.MA_PHU, (3)), WhereClause);
         }
         
         public override string UpdateStatement() {

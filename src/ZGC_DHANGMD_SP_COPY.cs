@@ -113,7 +113,7 @@ namespace VELBEVIK
 
         public override string UpdateStatement(string WhereClause)
         {
-            return this.UpdateStatement("", WhereClause);
+            return this.UpdateStatement("HD_ID = " + clsAll.IsDBNULL(NumericText(this.HD_ID), (byte)3) + ", TK_ID = " + clsAll.IsDBNULL(this.TK_ID, (byte)3) + ", MA_HANG = " + clsAll.IsDBNULL(this.MA_HANG, (byte)1) + ", MA_PHU = " + clsAll.IsDBNULL(this.MA_PHU, (byte)3), WhereClause);
         }
 
         public override string UpdateStatement()

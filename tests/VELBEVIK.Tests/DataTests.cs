@@ -262,6 +262,17 @@ namespace VELBEVIK.Tests
             Assert.Equal("0", clsDalOLE.GetFValue("SELECT COUNT(*) FROM GC_SNPL"));
         }
 
+        // An all-key table's where-only update sets the row(s) it finds to the object's values.
+        [Fact]
+        public void WhereOnlyUpdateOfAnAllKeyTableChangesTheRow()
+        {
+            TestDb.Fresh();
+            clsDalOLE.AffectData(new GC_DHANGMD_NL { HD_ID = "1", TK_ID = 1, MA_HANG = "NPL01", MA_PHU = 0 }.InsertStatement());
+            GC_DHANGMD_NL row = new GC_DHANGMD_NL { HD_ID = "1", TK_ID = 1, MA_HANG = "NPL02", MA_PHU = 0 };
+            Assert.Equal(1, clsDalOLE.AffectData(row.UpdateStatement("MA_HANG = 'NPL01'")));
+            Assert.Equal("NPL02", clsDalOLE.GetFValue("SELECT MA_HANG FROM GC_DHANGMD_NL"));
+        }
+
         [Fact]
         public void AnotherConnectionReadsWhileAWriteTransactionIsOpen()
         {
