@@ -83,6 +83,7 @@ namespace VELBEVIK
             {
                 Type typ = TType.GetGenericArguments()[0];
                 IList ListDestination = Destination as IList;
+                if (ListDestination == null && TType.IsInstanceOfType(Source)) return Source;
 #pragma warning disable 0612
 
                 if (stType.IsGenericType || stType.BaseType.IsGenericType)

@@ -273,6 +273,17 @@ namespace VELBEVIK.Tests
             Assert.Equal("NPL02", clsDalOLE.GetFValue("SELECT MA_HANG FROM GC_DHANGMD_NL"));
         }
 
+        public class WithEntries { public Dictionary<string, string> Entries { get; set; } }
+        public class WithEntriesToo { public Dictionary<string, string> Entries { get; set; } }
+
+        [Fact]
+        public void CopyDataCarriesADictionaryProperty()
+        {
+            WithEntriesToo copy = new WithEntriesToo();
+            clsTranslator.CopyData(new WithEntries { Entries = new Dictionary<string, string> { { "USD", "Đô la Mỹ" } } }, copy);
+            Assert.Equal("Đô la Mỹ", copy.Entries["USD"]);
+        }
+
         [Fact]
         public void AnotherConnectionReadsWhileAWriteTransactionIsOpen()
         {
