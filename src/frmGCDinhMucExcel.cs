@@ -49,6 +49,8 @@ namespace VELBEVIK
             // cập nhật danh sách sheet name lên listbox
             if (!string.IsNullOrEmpty(this.txtFileName.Text))
             {
+                Excel.Application excelApp = null;
+                Excel.Workbook workbook = null;
                 try
                 {
                     this.cbxSheetName.Items.Clear();
@@ -65,8 +67,8 @@ namespace VELBEVIK
 
                     // mo file và duyệt các sheet name
                     System.Reflection.Missing miss = System.Reflection.Missing.Value;
-                    Excel.Application excelApp = new Excel.ApplicationClass();
-                    Excel.Workbook workbook = excelApp.Workbooks.Open(fileNamePath,
+                    excelApp = new Excel.ApplicationClass();
+                    workbook = excelApp.Workbooks.Open(fileNamePath,
                         miss, miss, miss, miss, miss, miss, miss, miss, miss, miss, miss, miss);
                     foreach (Excel.Worksheet sheet in excelApp.Worksheets)
                     {
@@ -81,6 +83,8 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
+                    if (workbook != null) { try { workbook.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value); } catch { } }
+                    if (excelApp != null) { try { excelApp.Quit(); } catch { } }
                     this.txtFileName.Text = "";
                     MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, Name, ex.StackTrace);
                 }
