@@ -723,6 +723,8 @@ namespace VELBEVIK
             }
             if (!string.IsNullOrEmpty(txtFileName.Text))
             {
+                Excel.Application app = null;
+                Excel.Workbook workbook = null;
                 try
                 {
                     cbxSheetName.Items.Clear();
@@ -736,8 +738,8 @@ namespace VELBEVIK
                     System.IO.File.Copy(txtFileName.Text, xFile, true);
                     System.Reflection.Missing missing = System.Reflection.Missing.Value;
 
-                    Excel.Application app = new Excel.Application();
-                    Excel.Workbook workbook = app.Workbooks.Open(xFile, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
+                    app = new Excel.Application();
+                    workbook = app.Workbooks.Open(xFile, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
                     foreach (Excel.Worksheet item in app.Worksheets)
                     {
                         cbxSheetName.Items.Add(item.Name);
@@ -750,6 +752,8 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
+                    if (workbook != null) { try { workbook.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value); } catch { } }
+                    if (app != null) { try { app.Quit(); } catch { } }
                     txtFileName.Text = "";
                     MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
                 }
