@@ -45,6 +45,8 @@ namespace VELBEVIK
             }
             if (!string.IsNullOrEmpty(this.txtFileName.Text))
             {
+                Excel.Application application = null;
+                Excel.Workbook workbook = null;
                 try
                 {
                     this.cbxSheetName.Items.Clear();
@@ -57,8 +59,8 @@ namespace VELBEVIK
                     string tempXls = Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
                     File.Copy(this.txtFileName.Text, tempXls, true);
                     object missing = Type.Missing;
-                    Excel.Application application = new Excel.ApplicationClass();
-                    Excel.Workbook workbook = application.Workbooks.Open(tempXls, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
+                    application = new Excel.ApplicationClass();
+                    workbook = application.Workbooks.Open(tempXls, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
                     foreach (Excel.Worksheet worksheet in application.Worksheets)
                     {
                         this.cbxSheetName.Items.Add(worksheet.Name);
@@ -71,6 +73,8 @@ namespace VELBEVIK
                 }
                 catch (Exception exception)
                 {
+                    if (workbook != null) { try { workbook.Close(false, Type.Missing, Type.Missing); } catch { } }
+                    if (application != null) { try { application.Quit(); } catch { } }
                     this.txtFileName.Text = "";
                     MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + exception.Message, this.Name, exception.StackTrace);
                 }
