@@ -557,6 +557,8 @@ namespace VELBEVIK
             // Cho phep hien thi danh sach cac file sheet
             if (!string.IsNullOrEmpty(txtFileName.Text))
             {
+                Excel.Application myApp1 = null;
+                Excel.Workbook myWork = null;
                 try
                 {
                     // Xoa trang thai cua Sheet
@@ -571,8 +573,8 @@ namespace VELBEVIK
                     string filePath = System.IO.Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                     System.IO.File.Copy(txtFileName.Text, filePath, true);
                     object _missing_value = System.Reflection.Missing.Value;
-                    Excel.Application myApp1 = new Excel.ApplicationClass();
-                    Excel.Workbook myWork = myApp1.Workbooks.Open(filePath, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value);
+                    myApp1 = new Excel.ApplicationClass();
+                    myWork = myApp1.Workbooks.Open(filePath, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value, _missing_value);
                     foreach (Excel.Worksheet mySheet in myApp1.Worksheets)
                     {
                         cbxSheetName.Items.Add(mySheet.Name);
@@ -586,6 +588,8 @@ namespace VELBEVIK
                 }
                 catch (System.Exception ex)
                 {
+                    if (myWork != null) { try { myWork.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value); } catch { } }
+                    if (myApp1 != null) { try { myApp1.Quit(); } catch { } }
                     txtFileName.Text = "";
                     MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
                 }
