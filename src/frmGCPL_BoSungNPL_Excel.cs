@@ -584,6 +584,8 @@ namespace VELBEVIK
             }
             if (!string.IsNullOrEmpty(txtFileName.Text))
             {
+                Excel.Application oXL = null;
+                Excel.Workbook oWB = null;
                 try
                 {
                     cbxSheetName.Items.Clear();
@@ -597,8 +599,8 @@ namespace VELBEVIK
                     string file_path = System.IO.Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
                     System.IO.File.Copy(txtFileName.Text, file_path, true);
                     System.Reflection.Missing oMissing = System.Reflection.Missing.Value;
-                    Excel.Application oXL = new Excel.ApplicationClass();
-                    Excel.Workbook oWB = oXL.Workbooks.Open(file_path, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
+                    oXL = new Excel.ApplicationClass();
+                    oWB = oXL.Workbooks.Open(file_path, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
                     foreach (Excel.Worksheet ws in oXL.Worksheets)
                     {
                         cbxSheetName.Items.Add(ws.Name);
@@ -612,6 +614,8 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
+                    if (oWB != null) { try { oWB.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value); } catch { } }
+                    if (oXL != null) { try { oXL.Quit(); } catch { } }
                     txtFileName.Text = "";
                     MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
 
