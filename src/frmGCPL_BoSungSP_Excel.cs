@@ -734,6 +734,8 @@ namespace VELBEVIK
             //Load danh sach sheet & group
             if (!string.IsNullOrEmpty(txtFileName.Text))
             {
+                Excel.ApplicationClass obj = null;
+                Excel.Workbook obook = null;
                 try
                 {
                     cbxSheetName.Items.Clear();
@@ -744,8 +746,8 @@ namespace VELBEVIK
                     string m_tempFile = Path.Combine(Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
                     File.Copy(txtFileName.Text, m_tempFile, true);
                     Object oMissing = System.Reflection.Missing.Value;
-                    Excel.ApplicationClass obj = new Excel.ApplicationClass();
-                    Excel.Workbook obook = obj.Workbooks.Open(m_tempFile, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
+                    obj = new Excel.ApplicationClass();
+                    obook = obj.Workbooks.Open(m_tempFile, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
 
                     foreach (Excel.Worksheet s in obj.Worksheets)
                     {
@@ -760,6 +762,8 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
+                    if (obook != null) { try { obook.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value); } catch { } }
+                    if (obj != null) { try { obj.Quit(); } catch { } }
                     txtFileName.Text = "";
                     MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
                 }
