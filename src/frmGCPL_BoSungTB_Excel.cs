@@ -77,6 +77,8 @@ namespace VELBEVIK
 
             if (!string.IsNullOrEmpty(txtFileName.Text))
             {
+                Excel.Application appExcel = null;
+                Excel.Workbook mySheet = null;
                 try
                 {
                     cbxSheetName.Items.Clear();
@@ -92,8 +94,8 @@ namespace VELBEVIK
                     string fileang = System.IO.Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                     System.IO.File.Copy(txtFileName.Text, fileang, true);
                     System.Reflection.Missing mis = System.Reflection.Missing.Value;
-                    Excel.Application appExcel = new Excel.ApplicationClass();
-                    Excel.Workbook mySheet = appExcel.Workbooks.Open(fileang, mis, mis, mis, mis, mis, mis, mis, mis, mis, mis, mis, mis);
+                    appExcel = new Excel.ApplicationClass();
+                    mySheet = appExcel.Workbooks.Open(fileang, mis, mis, mis, mis, mis, mis, mis, mis, mis, mis, mis, mis);
                     foreach (Excel.Worksheet aSheet in appExcel.Worksheets)
                     {
                         cbxSheetName.Items.Add(aSheet.Name);
@@ -109,6 +111,8 @@ namespace VELBEVIK
                 }
                 catch (Exception ex)
                 {
+                    if (mySheet != null) { try { mySheet.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value); } catch { } }
+                    if (appExcel != null) { try { appExcel.Quit(); } catch { } }
                     txtFileName.Text = "";
                     MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, this.Name, ex.StackTrace);
                 }
