@@ -712,6 +712,8 @@ namespace VELBEVIK {
 			
 			if (!string.IsNullOrEmpty(txtFileName.Text))
 			{
+				Excel.Application oExcel = null;
+				Excel.Workbook objBook = null;
 				try
 				{
 					cbxSheetName.Items.Clear();
@@ -725,8 +727,8 @@ namespace VELBEVIK {
 					File.Copy(txtFileName.Text, file_temp, true);
 
 					object oMissing = System.Reflection.Missing.Value;
-					Excel.Application oExcel = new Excel.ApplicationClass();
-					Excel.Workbook objBook = oExcel.Workbooks.Open(file_temp, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
+					oExcel = new Excel.ApplicationClass();
+					objBook = oExcel.Workbooks.Open(file_temp, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
 					
 					foreach (Excel.Worksheet objSheet in oExcel.Worksheets)
 					{
@@ -742,6 +744,8 @@ namespace VELBEVIK {
 				}
 				catch (Exception ex)
 				{
+					if (objBook != null) { try { objBook.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value); } catch { } }
+					if (oExcel != null) { try { oExcel.Quit(); } catch { } }
 					txtFileName.Text = "";
 					MessageBoxHelper.Show("File bạn chọn không đúng định dạng Excel. Nội dung lỗi:" + ex.Message, Name, ex.StackTrace);
 				}
