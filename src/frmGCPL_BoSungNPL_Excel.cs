@@ -596,7 +596,7 @@ namespace VELBEVIK
                     }
                     catch { }
 
-                    string file_path = System.IO.Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                    string file_path = System.IO.Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                     System.IO.File.Copy(txtFileName.Text, file_path, true);
                     System.Reflection.Missing oMissing = System.Reflection.Missing.Value;
                     oXL = new Excel.ApplicationClass();
@@ -644,7 +644,7 @@ namespace VELBEVIK
                 Excel.Application oXL = new Excel.ApplicationClass();
                 ProgressMe();
 
-                string file_path = System.IO.Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+                string file_path = System.IO.Path.Combine(Settings.TEMP_DIR, clsSecurity.MakeID() + System.IO.Path.GetExtension(txtFileName.Text));
                 System.IO.File.Copy(txtFileName.Text, file_path, true);
                 System.Reflection.Missing oMissing = System.Reflection.Missing.Value;
                 Excel.Workbook oWB = oXL.Workbooks.Open(file_path, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);

@@ -723,7 +723,7 @@ namespace VELBEVIK {
 						Directory.CreateDirectory(VELBEVIK.Qk.Settings.TEMP_DIR);
 					}
 					catch{}
-					string file_temp = Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+					string file_temp = Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
 					File.Copy(txtFileName.Text, file_temp, true);
 
 					object oMissing = System.Reflection.Missing.Value;
@@ -777,7 +777,7 @@ namespace VELBEVIK {
 				ProgressMe();
 
 				//Duong dan toi file Excel
-				string file_temp = Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + ".XLS");
+				string file_temp = Path.Combine(VELBEVIK.Qk.Settings.TEMP_DIR, clsSecurity.MakeID() + Path.GetExtension(txtFileName.Text));
 				System.IO.File.Copy(txtFileName.Text, file_temp, true);
 
 				System.Reflection.Missing oMissing = System.Reflection.Missing.Value;
