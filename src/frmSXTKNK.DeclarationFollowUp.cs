@@ -317,8 +317,11 @@ namespace VELBEVIK
                         mMainF.LoadForm(abc, false);
                         abc.timer1.Start();
                     }
-                    clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + ouTKMD.TK_ID);
-                    KhoaTrangThai(1);
+                    else
+                    {
+                        clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + ouTKMD.TK_ID);
+                        KhoaTrangThai(1);
+                    }
                 }
                 else if(Err == "no" && TrangThai == "no")
                 {

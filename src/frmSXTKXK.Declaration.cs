@@ -445,8 +445,11 @@ namespace VELBEVIK
 						myMDIMain.LoadForm(frmDefault, false);
 						frmDefault.timer1.Start();
 					}
-					clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
-					this.KhoaTrangThai(1);
+					else
+					{
+						clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET HQ_REFERENCE=NULL,NGAY_KB=NULL,TRANG_THAI=0 WHERE TK_ID=" + this.ouTKMD.TK_ID);
+						this.KhoaTrangThai(1);
+					}
 				}
 				else if (err == "no" && stt == "no")
 				{

@@ -346,6 +346,53 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // A declaration sent and awaiting its reply, its reply asked for with a wrong customs password: the settings form
+        // opens and the declaration keeps its reference and state, so the reply can be fetched once the password is set
+        // (both were wiped, as for a refused declaration).
+        [Theory]
+        [InlineData("frmSXTKNK")]
+        [InlineData("frmSXTKXK")]
+        public void SxxkReplyAskedWithAWrongPassword_KeepsTheDeclarationsReference(string ten)
+        {
+            using (new HQServerFixture())
+            using (Form form = ten == "frmSXTKNK" ? (Form)Open<frmSXTKNK>() : Open<frmSXTKXK>())
+            {
+                FillHeader(form, ten == "frmSXTKNK" ? "NSX01" : "XSX01", ten == "frmSXTKNK");
+                Get<TextBox>(form, "txtSOHD").Text = "HD-2024/01";
+                Get<MaskedTextBox>(form, "txtNGAYKYHD").Text = "15/01/2024";
+                Lines(form,
+                    new object[] { "MA_HANG", "M1", "TEN_HANG", "Hàng 1", "MA_HS", "85420001", "NUOC_XX", "CN", "LUONG", 10, "MA_DVT", "PCE",
+                        "DGIA_KB", 2, "TRIGIA_KB", 20, "TS_XNK", 0, "TS_TTDB", 0, "TS_VAT", 0 });
+                Run(form, "btnGHI_Click");
+                form.Hide();
+                Run(form, "btnKHAIBAO_Click");
+                // Sent, its reply not yet come (as when it had not come while declaring).
+                string id = Get<TextBox>(form, "txtTKID").Text;
+                clsDalOLE.AffectData("UPDATE SXXK_DTOKHAIMD SET SO_TNDT=NULL,TRANG_THAI=1 WHERE TK_ID=" + id);
+                form.GetType().GetMethod("LoadTKMD").Invoke(form, new object[] { id });
+                string truoc = clsDalOLE.GetFValue("SELECT HQ_REFERENCE FROM SXXK_DTOKHAIMD WHERE TK_ID=" + id);
+
+                Settings.ktxHQPass = "sai";
+                string shown;
+                try
+                {
+                    shown = Run(form, "btnPHANHOI_Click");
+                }
+                finally
+                {
+                    Settings.ktxHQPass = "matkhau";
+                }
+
+                foreach (frmDefault caiDat in Settings.myMDIMain.MdiChildren.OfType<frmDefault>())
+                {
+                    caiDat.Close();
+                }
+                Assert.Contains("Sai mật khẩu hoặc", shown);
+                Assert.False(string.IsNullOrEmpty(truoc));
+                Assert.Equal(truoc + "|1", clsDalOLE.GetFValue("SELECT HQ_REFERENCE FROM SXXK_DTOKHAIMD WHERE TK_ID=" + id) + "|" + clsDalOLE.GetFValue("SELECT TRANG_THAI FROM SXXK_DTOKHAIMD WHERE TK_ID=" + id));
+            }
+        }
+
         [Fact]
         public void AReopenedDeclarationIsUpdatedInPlaceAndDeletedWithItsLines()
         {
