@@ -3242,9 +3242,9 @@ namespace VELBEVIK
 
                     xlShPL.get_Range("B17", "B17").Value2 = "Tổng cộng:";
                     xlShPL.get_Range("M17", "M17").Value2 = tri_gia;
-                    xlShPL.get_Range("B29", "B29").Value2 = thue_nk.ToString("#,##0") + " VND";
-                    xlShPL.get_Range("E29", "E29").Value2 = thue_gt.ToString("#,##0") + " VND";
-                    xlShPL.get_Range("K29", "K29").Value2 = txtTONGTHUE.Text;
+                    xlShPL.get_Range("B30", "B30").Value2 = thue_nk.ToString("#,##0") + " VND";
+                    xlShPL.get_Range("E30", "E30").Value2 = thue_gt.ToString("#,##0") + " VND";
+                    xlShPL.get_Range("K30", "K30").Value2 = txtTONGTHUE.Text;
                 }
                 string sTongSo = "Tổng cộng: " + txtSOKIEN.Text + " kiện, " + txtCONT20.Text + " Cont20,  " + txtCONT40.Text
                     + " Cont40,  Trọng lượng: " + txtTRLUONG.Text + "kg";

@@ -189,9 +189,9 @@ namespace VELBEVIK
                     }
                     PLNew.get_Range("B17", "B17").Value2 = "Tổng cộng:";
                     PLNew.get_Range("M17", "M17").Value2 = totalTG;
-                    PLNew.get_Range("B29", "B29").Value2 = totalT.ToString("#,##0") + " VND";
-                    PLNew.get_Range("E29", "E29").Value2 = totalVAT.ToString("#,##0") + " VND";
-                    PLNew.get_Range("K29", "K29").Value2 = txtTONGTHUE.Text;
+                    PLNew.get_Range("B30", "B30").Value2 = totalT.ToString("#,##0") + " VND";
+                    PLNew.get_Range("E30", "E30").Value2 = totalVAT.ToString("#,##0") + " VND";
+                    PLNew.get_Range("K30", "K30").Value2 = txtTONGTHUE.Text;
                 }
                 string s = "Tổng cộng: " + txtSOKIEN.Text + " kiện, " + txtCONT20.Text + " Cont20,  " + txtCONT40.Text + " Cont40,  Trọng lượng: " + txtTRLUONG.Text + "kg";
                 s = s.Replace(", 0 Cont20", "");

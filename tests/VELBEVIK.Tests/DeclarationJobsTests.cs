@@ -327,6 +327,19 @@ namespace VELBEVIK.Tests
             }
         }
 
+        // Nine lines on the pre-printed import form fill the annex: the ninth line's taxable value stays on row 29, the
+        // tax totals go on row 30 (they overwrote the ninth line).
+        [Theory]
+        [InlineData("frmKDTKNK")]
+        [InlineData("frmSXTKNK")]
+        public void PreprintedImportAnnexWithNineLinesKeepsTheNinthLineUnderTheTotals(string ten)
+        {
+            Settings.fInTheoTT15 = false;
+            IWorkbook wb = Print(ToKhai(ten, 9), false);
+            Assert.Equal("4230000", Cell(wb, "PL1!B29"));
+            Assert.EndsWith(" VND", Cell(wb, "PL1!B30"));
+        }
+
         // Four GC import lines on TT15: three fill the first annex, the fourth starts a second one (it overwrote the
         // first annex's first line).
         [Fact]
