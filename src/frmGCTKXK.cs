@@ -356,7 +356,7 @@ namespace VELBEVIK
 						}
 					}
 					currentPS.get_Range("B25", "B25").Value2 = "Cộng phụ lục số: " + nPL;
-					currentPS.get_Range("J25", "J25").Value2 = PLtotal;
+					currentPS.get_Range("J25", "J25").Value2 = nDongPS == 0 ? PLtongto : PLtotal;
 				}
 
 				string sCont = "Tổng cộng: " + txtSOKIEN.Text + " kiện, " + txtCONT20.Text + " Cont20,  " + txtCONT40.Text + " Cont40,  Trọng lượng: " + txtTRLUONG.Text + "kg";

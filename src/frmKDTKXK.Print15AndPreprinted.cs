@@ -448,7 +448,7 @@ namespace VELBEVIK
 						}
 					}
 					myExcelWorksheetPL.get_Range("B25","B25").Value2 ="Cộng phụ lục số: " + pl;
-					myExcelWorksheetPL.get_Range("J25","J25").Value2 = TongMucThueTrang;
+					myExcelWorksheetPL.get_Range("J25","J25").Value2 = ist == 0 ? MucKeTiepTrang : TongMucThueTrang;
 				}
 				
 

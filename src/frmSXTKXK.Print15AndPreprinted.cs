@@ -409,7 +409,7 @@ namespace VELBEVIK
 						}
 					}
 					currentSheet.get_Range("B25", "B25").Value2 = "Cộng phụ lục số: " + soPhuLuc;
-					currentSheet.get_Range("J25", "J25").Value2 = pageTriGia;
+					currentSheet.get_Range("J25", "J25").Value2 = lineNo == 0 ? prevPageTriGia : pageTriGia;
 				}
 				string ghiChu = "Tổng cộng: " + this.txtSOKIEN.Text + " kiện, " + this.txtCONT20.Text + " Cont20,  " + this.txtCONT40.Text + " Cont40,  Trọng lượng: " + this.txtTRLUONG.Text + "kg";
 				ghiChu = ghiChu.Replace(", 0 Cont20", "");

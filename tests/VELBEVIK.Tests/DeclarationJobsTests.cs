@@ -327,17 +327,23 @@ namespace VELBEVIK.Tests
             }
         }
 
-        // Nine lines on the pre-printed import form fill the annex: the ninth line's taxable value stays on row 29, the
-        // tax totals go on row 30 (they overwrote the ninth line).
+        // A last annex page that is full on the pre-printed form: the import annex's ninth line keeps its taxable value on
+        // row 29 under the tax totals of row 30 (they overwrote it); the export annex's 18 lines keep their total (it was 0).
         [Theory]
-        [InlineData("frmKDTKNK")]
-        [InlineData("frmSXTKNK")]
-        public void PreprintedImportAnnexWithNineLinesKeepsTheNinthLineUnderTheTotals(string ten)
+        [InlineData("frmKDTKNK", 9, "PL1!B29=4230000|PL1!B30=1,057,500 VND")]
+        [InlineData("frmSXTKNK", 9, "PL1!B29=4230000|PL1!B30=1,057,500 VND")]
+        [InlineData("frmKDTKXK", 18, "PL1!J25=3420")]
+        [InlineData("frmSXTKXK", 18, "PL1!J25=3420")]
+        [InlineData("frmGCTKXK", 18, "PL1!J25=3420")]
+        public void PreprintedAnnexEndingFull_KeepsItsLastLineAndItsTotal(string ten, int soDong, string oHang)
         {
             Settings.fInTheoTT15 = false;
-            IWorkbook wb = Print(ToKhai(ten, 9), false);
-            Assert.Equal("4230000", Cell(wb, "PL1!B29"));
-            Assert.EndsWith(" VND", Cell(wb, "PL1!B30"));
+            IWorkbook wb = Print(ToKhai(ten, soDong), false);
+            foreach (string o in oHang.Split('|'))
+            {
+                string[] p = o.Split('=');
+                Assert.Equal(p[1], Cell(wb, p[0]));
+            }
         }
 
         // Four GC import lines on TT15: three fill the first annex, the fourth starts a second one (it overwrote the
